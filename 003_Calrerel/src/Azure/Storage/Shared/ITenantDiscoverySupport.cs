@@ -1,0 +1,17 @@
+using Azure.Core;
+
+namespace Azure.Storage.Shared
+{
+    /// <summary>
+    /// A wrapper around an instance of <see cref="TokenCredential"/> that
+    /// can be used to identify TenantId and AuthUri fields from an HTTP WWW-Authenticate
+    /// header.
+    /// </summary>
+    internal interface ITenantDiscoverySupport
+    {
+        /// <summary>
+        /// Controls whether service tenant discovery is automatically enabled.
+        /// </summary>
+        bool EnableTenantDiscovery { get; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Calrerel.ModelSync.CAD.Enums
+{
+    public enum ResultType
+    {
+        /// <summary>
+        /// Cancelled is 0, so an unassigned ResultType reads as Cancelled, not Failed.
+        /// </summary>
+        Cancelled,
+        Failed,
+        Succeeded
+    }
+}

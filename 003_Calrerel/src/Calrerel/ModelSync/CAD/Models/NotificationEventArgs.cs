@@ -1,0 +1,13 @@
+using Calrerel.ModelSync.DataModel.Enums;
+
+namespace Calrerel.ModelSync.CAD.Models
+{
+    /// <summary>
+    /// Carries a message with its log level to notification handlers.
+    /// </summary>
+    public class NotificationEventArgs
+    {
+        public LogLevel LogLevel { get; set; }
+        public string Message { get; set; }
+    }
+}

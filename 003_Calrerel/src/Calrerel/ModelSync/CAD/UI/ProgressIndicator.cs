@@ -1,0 +1,24 @@
+using Calrerel.ModelSync.CAD.Interfaces;
+using System;
+
+namespace Calrerel.ModelSync.CAD.UI
+{
+    /// <summary>
+    /// Stores nothing; calls made before a handler subscribes are lost.
+    /// </summary>
+    public class ProgressIndicator : IProgressIndicator
+    {
+        public event EventHandler<double> UpdateMaximum;
+        public event EventHandler UpdateStep;
+
+        public void SetMaximum(double maximum)
+        {
+            UpdateMaximum?.Invoke(this, maximum);
+        }
+
+        public void Step()
+        {
+            UpdateStep?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.DataModel.Interfaces;
+
+namespace Calrerel.ModelSync.DataModel.Models
+{
+  /// <summary>
+  /// Outline starts as an empty list, so code can add points without a null check.
+  /// </summary>
+  internal class Room : IIndexable
+  {
+    public double Area { get; set; }
+    public string BatchIndex { get; set; }
+    public int Index { get; set; }
+    public string LevelElementId { get; set; }
+    public Point3D Location { get; set; }
+    public string Name { get; set; }
+    public string Number { get; set; }
+    public string ElementId { get; set; }
+    /// <summary>
+    /// Unlike ScopeBox, this list is never null on a new instance.
+    /// </summary>
+    public List<Point3D> Outline { get; set; } = new List<Point3D>();
+    public double Volume { get; set; }
+    public SourceSystemType SourceSystemTypeId { get; set; }
+  }
+}

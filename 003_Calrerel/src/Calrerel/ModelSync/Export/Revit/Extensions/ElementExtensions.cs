@@ -1,0 +1,27 @@
+using Autodesk.Revit.DB;
+
+namespace Calrerel.ModelSync.Export.Revit.Extensions
+{
+    internal static class ElementExtensions
+    {
+        /// <summary>
+        /// Returns false with a null parameter when the element is null or has no parameter by that
+        /// name.
+        /// </summary>
+        public static bool TryGetParameter(this Element element, string name, out Parameter parameter)
+        {
+            bool result = false;
+            parameter = null;
+            if (element != null)
+            {
+                parameter = element.LookupParameter(name);
+                if (parameter != null)
+                {
+                    result = true;
+                }
+            }
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+namespace Calrerel.Cloud.Objects.OpenAPI
+{
+    public class TaskDefinitionDataApi
+    {
+        public string Id { get; set; }
+        public string Name { get; set; }
+        public string Color { get; set; }
+        public string Description { get; set; }
+        public string CostCategoryId { get; set; }
+        public string CostTypeId { get; set; }
+        public string TaskCategoryId { get; set; }
+        public string TrackingStatusId { get; set; }
+        public bool TrackingStatusApplyToAssembly { get; set; }
+        public bool TrackingStatusApplyToOrder { get; set; }
+        public bool TrackingStatusBypassDialog { get; set; }
+        /// <summary>
+        /// Ordering value; nothing here checks that it is unique across definitions.
+        /// </summary>
+        public int SequenceNumber { get; set; }
+        /// <summary>
+        /// Private setter; the constructor supplies an empty list so filters are added in place and
+        /// never serialize as null.
+        /// </summary>
+        public List<string> FilterIds { get; private set; }
+        public bool SeparateTaskPerFilter { get; set; }
+        public string ApplyToPackageCategoryId { get; set; }
+        public ReferenceType ReferenceType { get; set; }
+        public string InitiatedByTrackingStatusId { get; set; }
+        public string UnitOfMeasureFieldId { get; set; }
+        public double UnitVelocity { get; set; }
+        public bool IsJoin { get; set; }
+        public string ReportId { get; set; }
+        public bool AutoComplete { get; set; }
+
+        public TaskDefinitionDataApi()
+        {
+            FilterIds = new List<string>();
+        }
+
+    }
+}

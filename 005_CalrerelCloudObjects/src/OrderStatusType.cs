@@ -1,0 +1,11 @@
+namespace Calrerel.Cloud.Objects
+{
+	public enum OrderStatusType
+	{
+		/// <summary>
+		/// Active is zero, so an unset status reads as Active.
+		/// </summary>
+		Active = 0,
+		Archived
+	}
+}

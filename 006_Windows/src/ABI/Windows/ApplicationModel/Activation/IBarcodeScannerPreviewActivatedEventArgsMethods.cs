@@ -1,0 +1,19 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices.Marshalling;
+using static ABI.Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs;
+
+namespace ABI.Windows.ApplicationModel.Activation
+{
+    /// <summary>
+    /// Exposes the IBarcodeScannerPreviewActivatedEventArgs vtable pointer used when managed
+    /// objects are handed to native code.
+    /// </summary>
+    internal static class IBarcodeScannerPreviewActivatedEventArgsMethods
+    {
+        /// <summary>
+        /// Forwards to the ABI interface on each access, with nothing cached.
+        /// </summary>
+        public static nint AbiToProjectionVftablePtr => global::ABI.Windows.ApplicationModel.Activation.IBarcodeScannerPreviewActivatedEventArgs.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,135 @@
+using global::System;
+using global::System.Diagnostics;
+using global::WinRT;
+
+namespace ABI.Windows.Networking.Proximity
+{
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.Runtime.InteropServices.Guid("EFAA0B4A-F6E2-4D7D-856C-78FC8EFC021E")]
+    internal static partial class MessageTransmittedHandler
+    {
+        /// <summary>
+        /// Vtable given to native callers for managed delegates of this type. GetDelegateInterface
+        /// pairs it with IID, so both must describe the same interface.
+        /// </summary>
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// Native code calls this directly with the stdcall convention, so no managed exception may
+        /// leave it. Every failure becomes an HRESULT.
+        /// </summary>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_Invoke(nint thisPtr, nint sender, long messageId)
+        {
+            try
+            {
+                // thisPtr identifies the managed delegate behind the native wrapper. Only sender
+                // needs conversion, because messageId is a 64-bit value passed through unchanged.
+                global::WinRT.ComWrappersSupport.FindObject<global::Windows.Networking.Proximity.MessageTransmittedHandler>(thisPtr).Invoke(
+                    global::ABI.Windows.Networking.Proximity.ProximityDevice.FromAbi(sender), 
+                    messageId);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                // The error info is recorded before the HRESULT is returned, so the native caller
+                // can read the message as well as the code.
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            // 0 is S_OK. Any nonzero return reports that the handler failed.
+            return 0;
+        }
+
+        /// <summary>
+        /// A null delegate yields a null reference instead of a native object, so callers must
+        /// accept null.
+        /// </summary>
+        public static IObjectReference CreateMarshaler(global::Windows.Networking.Proximity.MessageTransmittedHandler managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, IID, /* isInAgileContext */ true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::Windows.Networking.Proximity.MessageTransmittedHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, IID, /* isInAgileContext */ true);
+
+        public static nint GetAbi(IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::Windows.Networking.Proximity.MessageTransmittedHandler>.GetAbi(value);
+        public static global::Windows.Networking.Proximity.MessageTransmittedHandler FromAbi(nint nativeDelegate) => global::WinRT.MarshalDelegate.FromAbi<global::Windows.Networking.Proximity.MessageTransmittedHandler>(nativeDelegate);
+
+        /// <summary>
+        /// The new delegate holds the wrapper as its target. That keeps the object reference for
+        /// IID alive while the delegate is reachable.
+        /// </summary>
+        public static global::Windows.Networking.Proximity.MessageTransmittedHandler CreateRcw(nint ptr) => new(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke);
+        /// <summary>
+        /// Detach hands the native reference to the caller, who then owns it and must release it,
+        /// for example through DisposeAbi.
+        /// </summary>
+        public static nint FromManaged(global::Windows.Networking.Proximity.MessageTransmittedHandler managedDelegate) => CreateMarshaler2(managedDelegate).Detach();
+
+        public static void DisposeMarshaler(IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::Windows.Networking.Proximity.MessageTransmittedHandler>.DisposeMarshaler(value);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInterfaceHelper<global::Windows.Networking.Proximity.MessageTransmittedHandler>.DisposeAbi(abi);
+
+        /// <summary>
+        /// Each element goes through CreateMarshaler2. Release the result with
+        /// DisposeMarshalerArray.
+        /// </summary>
+        public static unsafe MarshalInterfaceHelper<global::Windows.Networking.Proximity.MessageTransmittedHandler>.MarshalerArray CreateMarshalerArray(global::Windows.Networking.Proximity.MessageTransmittedHandler[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.Networking.Proximity.MessageTransmittedHandler>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.Networking.Proximity.MessageTransmittedHandler>.GetAbiArray(box);
+        public static unsafe global::Windows.Networking.Proximity.MessageTransmittedHandler[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.Networking.Proximity.MessageTransmittedHandler>.FromAbiArray(box, FromAbi);
+
+        public static unsafe void CopyAbiArray(global::Windows.Networking.Proximity.MessageTransmittedHandler[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.Networking.Proximity.MessageTransmittedHandler>.CopyAbiArray(array, box, FromAbi);
+
+        /// <summary>
+        /// Each element is detached through FromManaged, so the returned buffer owns one reference
+        /// per element.
+        /// </summary>
+        public static unsafe (int length, nint data) FromManagedArray(global::Windows.Networking.Proximity.MessageTransmittedHandler[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.Networking.Proximity.MessageTransmittedHandler>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Windows.Networking.Proximity.MessageTransmittedHandler>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Windows.Networking.Proximity.MessageTransmittedHandler>.DisposeMarshalerArray(array);
+
+        private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            /// <summary>
+            /// Tells the runtime that the native delegate can be recovered from this wrapper
+            /// instead of being wrapped again.
+            /// </summary>
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+            private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                // If two threads race here, only the first dictionary is stored and both return
+                // it. The other dictionary is dropped.
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+            private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                // This uses the same race-tolerant lazy creation as MakeQueryInterfaceCache.
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        }
+    }
+}
+
+namespace ABI.Windows.Networking.Proximity
+{
+
+    /// <summary>
+    /// Gives ComWrappers the interface entry that exposes a managed MessageTransmittedHandler to
+    /// native code.
+    /// </summary>
+    internal sealed class MessageTransmittedHandlerWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::Windows.Networking.Proximity.MessageTransmittedHandler>
+    {
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry GetDelegateInterface()
+        {
+            return new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry() { IID = ABI.Windows.Networking.Proximity.MessageTransmittedHandler.IID, Vtable = ABI.Windows.Networking.Proximity.MessageTransmittedHandler.AbiToProjectionVftablePtr };
+        }
+    }
+}

@@ -1,0 +1,115 @@
+#pragma warning disable 0169
+#pragma warning disable 0649
+#nullable enable
+
+namespace ABI.Windows.UI.Composition.Interactions
+{
+    /// <summary>
+    /// These are static helpers that marshal the argument object of the idle-state callback, and
+    /// the struct holds no fields. A null value maps to a zero pointer or a null reference. In
+    /// arrays each null element becomes a zero slot, so a three-element array with one null still
+    /// reports length 3.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal unsafe struct InteractionTrackerIdleStateEnteredArgs
+    {
+        /// <summary>
+        /// Creates the CCW for the runtime class or interface being marshaled.
+        /// </summary>
+        /// <param name="obj">The object instance to marshal to native.</param>
+        /// <returns>An object reference that marshals <paramref name="obj"/>, or <c>null</c> if it is <c>null</c>.</returns>
+        public static global::WinRT.IObjectReference? CreateMarshaler(global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerIdleStateEnteredArgsMethods.IID, true) : null;
+        /// <summary>
+        /// This requests the idle-state args IID, matching CreateMarshaler. FromManaged detaches
+        /// the pointer from this value, which transfers one native reference to whoever receives
+        /// it. That receiver must free it, for example through DisposeAbi.
+        /// </summary>
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerIdleStateEnteredArgsMethods.IID, true);
+        /// <summary>
+        /// Gets the native COM object corresponding to the projected Windows Runtime object.
+        /// </summary>
+        /// <param name="value">The runtime object reference.</param>
+        /// <returns>The COM object corresponding to the specified Windows Runtime projected object, or zero if <c>value</c> is <c>null</c>.</returns>
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        /// <summary>
+        /// Creates a Windows Runtime object reference from a existing pointer to COM object.
+        /// </summary>
+        /// <param name="thisPtr">The existing pointer.</param>
+        /// <returns>A Windows Runtime object reference corresponding to the specified value.</returns>
+        public static global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs FromAbi(nint thisPtr)
+        {
+            // The idle-state entry point of the owner interface converts its args pointer here. A
+            // failure raised here is reported to the native caller as that entry's HRESULT.
+            return global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs.FromAbi(thisPtr);
+        }
+        /// <summary>
+        /// Creates a COM wrapper for the specified Windows Runtime object.
+        /// </summary>
+        /// <param name="obj">The object instance to create a wrapper for.</param>
+        /// <returns>A pointer to the COM wrapper, corresponding to the specified Windows Runtime object.</returns>
+        public static nint FromManaged(global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
+        /// <summary>
+        /// Creates a COM wrapper for each of the Windows Runtime objects in the specified array.
+        /// </summary>
+        /// <param name="array">An array of objects to create wrappers for.</param>
+        /// <returns>A reference to an array of pointers to COM wrappers, corresponding to the values in <paramref name="array"/>.</returns>
+        public static unsafe global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs>.MarshalerArray CreateMarshalerArray(global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        /// <summary>
+        /// Gets the native array corresponding to the Windows Runtime array.
+        /// </summary>
+        /// <param name="box">The object with array data.</param>
+        /// <returns>A reference to an array of Windows Runtime objects.</returns>
+        public static unsafe (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs>.GetAbiArray(box);
+        /// <summary>
+        /// Creates a Windows Runtime object array from a existing pointer to COM object array.
+        /// </summary>
+        /// <param name="box">The object with array data.</param>
+        /// <returns>An array of Windows Runtime objects.</returns>
+        public static unsafe global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs>.FromAbiArray(box, FromAbi);
+        /// <summary>
+        /// Fills the provided native array with the corresponding Windows Runtime objects.
+        /// </summary>
+        /// <param name="array">The array to fill.</param>
+        /// <param name="box">The object with array data.</param>
+        public static unsafe void CopyAbiArray(global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs>.CopyAbiArray(array, box, FromAbi);
+        /// <summary>
+        /// Gets the native array corresponding to the specified Windows Runtime array.
+        /// </summary>
+        /// <param name="array">The array of Windows Runtime objects.</param>
+        /// <returns>A reference to an array of Windows Runtime objects.</returns>
+        public static unsafe (int length, nint data) FromManagedArray(global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        /// <summary>
+        /// Dispose the marshaler instance.
+        /// </summary>
+        /// <param name="value">The runtime object whose marshaller is to be disposed.</param>
+        public static void DisposeMarshaler(global::WinRT.IObjectReference? value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        /// <summary>
+        /// Dispose the marshaler array instance.
+        /// </summary>
+        /// <param name="array">The marshaller array to dispose.</param>
+        public static unsafe void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs>.DisposeMarshalerArray(array);
+        /// <summary>
+        /// Frees any references held by the ABI of a <see cref="InteractionTrackerIdleStateEnteredArgs"/>.
+        /// </summary>
+        /// <param name="abi">The ABI to free.</param>
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+    }
+
+    /// <summary>
+    /// This lets the runtime construct the projected idle-state args class around an inspectable it
+    /// already holds.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class InteractionTrackerIdleStateEnteredArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        /// <summary>
+        /// This wraps the existing reference and never activates a new native instance.
+        /// </summary>
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            // The projected args object keeps inspectable.ObjRef as its reference to the native
+            // arguments.
+            return new global::Windows.UI.Composition.Interactions.InteractionTrackerIdleStateEnteredArgs(inspectable.ObjRef);
+        }
+    }
+}

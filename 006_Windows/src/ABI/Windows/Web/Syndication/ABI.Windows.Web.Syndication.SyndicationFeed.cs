@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using WinRT;
+
+namespace ABI.Windows.Web.Syndication
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal partial struct SyndicationFeed
+    {
+        /// <summary>
+        /// Builds one marshaler per element, through CreateMarshaler2, to pass a feed array to
+        /// native code. Element order is kept.
+        /// </summary>
+        public static MarshalInterfaceHelper<global::Windows.Web.Syndication.SyndicationFeed>.MarshalerArray CreateMarshalerArray(global::Windows.Web.Syndication.SyndicationFeed[] array) => MarshalInterfaceHelper<global::Windows.Web.Syndication.SyndicationFeed>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        /// <summary>
+        /// Produces the native length and data pair for a feed array, converting each element with
+        /// FromManaged.
+        /// </summary>
+        public static (int length, IntPtr data) FromManagedArray(global::Windows.Web.Syndication.SyndicationFeed[] array) => MarshalInterfaceHelper<global::Windows.Web.Syndication.SyndicationFeed>.FromManagedArray(array, (o) => FromManaged(o));
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Diagnostics;
+using System.Windows;
+using Autodesk.Revit.Attributes;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+
+namespace Calrerel.ModelSync.Addin.Revit.Commands;
+
+[Transaction(TransactionMode.Manual)]
+internal class HelpCommand : IExternalCommand
+{
+    public Result Execute(ExternalCommandData commandData, ref string message, ElementSet elements)
+    {
+        try
+        {
+            // UseShellExecute must be true for a URL to open in the default browser. With the .NET
+            // default of false, Process.Start tries to run the URL as a file.
+            Process.Start(new ProcessStartInfo("https://www.product-help.example/home/help") { UseShellExecute = true });
+
+            return Result.Succeeded;
+        }
+        catch (Exception ex)
+        {
+            // If the browser cannot be launched, the address is shown so the user can open it by
+            // hand.
+            MessageBox.Show($"Go to https://www.product-help.example/home/help for Help ({ex.Message}).", "Stratus", MessageBoxButton.OK, MessageBoxImage.Error);
+            return Result.Failed;
+        }
+    }
+}

@@ -1,0 +1,3 @@
+#pragma warning disable 0105
+
+#pragma warning restore 0105

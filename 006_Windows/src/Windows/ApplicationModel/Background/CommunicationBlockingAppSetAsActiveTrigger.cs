@@ -1,0 +1,83 @@
+using System.Runtime.InteropServices;
+using WinRT;
+
+#pragma warning disable 169 // The field 'xxx' is never used
+#pragma warning disable 649 // Field 'xxx' is never assigned to, and will always have its default value null
+#pragma warning disable 67  // The event 'xxx' is never used
+
+namespace Windows.ApplicationModel.Background
+{
+    [WindowsRuntimeType("Windows.ApplicationModel.CommunicationBlocking.CommunicationBlockingContract")]
+    [WindowsRuntimeHelperType(typeof(ABI.Windows.ApplicationModel.Background.CommunicationBlockingAppSetAsActiveTrigger))]
+    [ABI.Windows.ApplicationModel.Background.CommunicationBlockingAppSetAsActiveTriggerRcwFactory]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.ApplicationModel.CommunicationBlocking.CommunicationBlockingContract), 0x10000)]
+    [ProjectedRuntimeClass(typeof(global::Windows.ApplicationModel.Background.ICommunicationBlockingAppSetAsActiveTrigger))]
+    #if EMBED
+    internal
+    #else
+    public 
+    #endif
+    sealed partial class CommunicationBlockingAppSetAsActiveTrigger :
+        global::Windows.ApplicationModel.Background.IBackgroundTrigger,
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
+        global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider,
+        global::System.IEquatable<CommunicationBlockingAppSetAsActiveTrigger>
+    {
+        private readonly global::WinRT.IObjectReference? _inner;
+        private nint ThisPtr => _inner is object ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private volatile global::WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTrigger;
+        private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_IBackgroundTrigger => ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTrigger ?? Make___objRef_global__Windows_ApplicationModel_Background_IBackgroundTrigger();
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_Background_CommunicationBlockingAppSetAsActiveTrigger;
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_CommunicationBlockingAppSetAsActiveTrigger
+        {
+            get
+            {
+                var objRef = ___objRef_global__Windows_ApplicationModel_Background_CommunicationBlockingAppSetAsActiveTrigger;
+                if (objRef is object && objRef.IsInCurrentContext)
+                {
+                    return objRef;
+                }
+                return ___objRef_global__Windows_ApplicationModel_Background_CommunicationBlockingAppSetAsActiveTrigger = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.CommunicationBlockingAppSetAsActiveTrigger");
+            }
+        }
+
+        public CommunicationBlockingAppSetAsActiveTrigger()
+        {
+            _inner = ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(_objRef_global__Windows_ApplicationModel_Background_CommunicationBlockingAppSetAsActiveTrigger, ABI.Windows.ApplicationModel.Background.ICommunicationBlockingAppSetAsActiveTriggerMethods.IID);
+            WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        internal CommunicationBlockingAppSetAsActiveTrigger(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(ABI.Windows.ApplicationModel.Background.ICommunicationBlockingAppSetAsActiveTriggerMethods.IID);
+        }
+
+        public static bool operator ==(
+            CommunicationBlockingAppSetAsActiveTrigger x,
+            CommunicationBlockingAppSetAsActiveTrigger y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+
+        public override bool Equals(
+            object obj) => obj is CommunicationBlockingAppSetAsActiveTrigger other && this == other;
+
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+
+            if (this.IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

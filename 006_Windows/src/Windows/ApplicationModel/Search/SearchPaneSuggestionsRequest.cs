@@ -1,0 +1,66 @@
+using ABI.Windows.ApplicationModel.Search;
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using WinRT;
+namespace Windows.ApplicationModel.Search
+{
+[WindowsRuntimeType("Windows.ApplicationModel.Search.SearchContract")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Windows.ApplicationModel.Search.SearchPaneSuggestionsRequest))]
+[global::ABI.Windows.ApplicationModel.Search.SearchPaneSuggestionsRequestRcwFactory]
+    [ProjectedRuntimeClass(typeof(global::Windows.ApplicationModel.Search.ISearchPaneSuggestionsRequest))]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.ApplicationModel.Search.SearchContract), 65536u)]
+    internal sealed partial class SearchPaneSuggestionsRequest : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<SearchPaneSuggestionsRequest>
+    {
+        /// <summary>
+        /// Reference to the native object, narrowed to this class's default interface.
+        /// </summary>
+        private readonly IObjectReference _inner;
+
+        private nint ThisPtr
+        {
+            get
+            {
+                // With no _inner, the native object's own pointer is used instead.
+                if (_inner is not null)
+                {
+                    return _inner.ThisPtr;
+                }
+                return ((IWinRTObject)(object)this).NativeObject.ThisPtr;
+            }
+        }
+        /// <summary>Creates a projection over an existing managed or unmanaged object of unknown type.</summary>
+        internal SearchPaneSuggestionsRequest(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.Windows.ApplicationModel.Search.ISearchPaneSuggestionsRequestMethods.IID);
+        }
+        /// <summary>
+        /// Wrappers are compared by native address; a null side counts as zero, so null equals
+        /// null.
+        /// </summary>
+        public static bool operator ==(SearchPaneSuggestionsRequest x, SearchPaneSuggestionsRequest y) => (x is not null ? x.ThisPtr : IntPtr.Zero) == (y is not null ? y.ThisPtr : IntPtr.Zero);
+        /// <summary>Determines whether the specified object is equal to the current object.</summary>
+        public override bool Equals(object obj) => obj is SearchPaneSuggestionsRequest that && this == that;
+        /// <summary>Returns the hash code for this instance.</summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        {
+            ppv = default;
+
+            // IInspectable and overridable interfaces fall through to default handling.
+            if (IsOverridableInterface(iid) || iid == WinRT.Interop.IID.IID_IInspectable)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // Other interfaces are queried on the native object; success returns that pointer.
+            var hr = ((IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
+            if (hr >= 0)
+            {
+                return CustomQueryInterfaceResult.Handled;
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

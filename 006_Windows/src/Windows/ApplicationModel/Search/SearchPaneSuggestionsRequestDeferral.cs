@@ -1,0 +1,66 @@
+using ABI.Windows.ApplicationModel.Search;
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using WinRT;
+namespace Windows.ApplicationModel.Search
+{
+[WindowsRuntimeType("Windows.ApplicationModel.Search.SearchContract")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Windows.ApplicationModel.Search.SearchPaneSuggestionsRequestDeferral))]
+[global::ABI.Windows.ApplicationModel.Search.SearchPaneSuggestionsRequestDeferralRcwFactory]
+    [ProjectedRuntimeClass(typeof(global::Windows.ApplicationModel.Search.ISearchPaneSuggestionsRequestDeferral))]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.ApplicationModel.Search.SearchContract), 65536u)]
+    internal sealed partial class SearchPaneSuggestionsRequestDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<SearchPaneSuggestionsRequestDeferral>
+    {
+        /// <summary>
+        /// Reference to the native object, narrowed to this class's default interface.
+        /// </summary>
+        private readonly IObjectReference _inner;
+
+        private nint ThisPtr
+        {
+            get
+            {
+                // When _inner is null, the pointer comes from the IWinRTObject native object.
+                if (_inner is not null)
+                {
+                    return _inner.ThisPtr;
+                }
+                return ((IWinRTObject)(object)this).NativeObject.ThisPtr;
+            }
+        }
+        /// <summary>Creates a projection over an existing managed or unmanaged object of unknown type.</summary>
+        internal SearchPaneSuggestionsRequestDeferral(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.Windows.ApplicationModel.Search.ISearchPaneSuggestionsRequestDeferralMethods.IID);
+        }
+        /// <summary>
+        /// Two wrappers over the same native object are equal; null is treated as address zero.
+        /// </summary>
+        public static bool operator ==(SearchPaneSuggestionsRequestDeferral x, SearchPaneSuggestionsRequestDeferral y) => (x is not null ? x.ThisPtr : IntPtr.Zero) == (y is not null ? y.ThisPtr : IntPtr.Zero);
+        /// <summary>Determines whether the specified object is equal to the current object.</summary>
+        public override bool Equals(object obj) => obj is SearchPaneSuggestionsRequestDeferral that && this == that;
+        /// <summary>Returns the hash code for this instance.</summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        {
+            ppv = default;
+
+            // IInspectable and overridable interfaces are left to the default handling.
+            if (IsOverridableInterface(iid) || iid == WinRT.Interop.IID.IID_IInspectable)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // Other interfaces are asked of the native object; a non-negative HRESULT means
+            // handled.
+            var hr = ((IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
+            if (hr >= 0)
+            {
+                return CustomQueryInterfaceResult.Handled;
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using ABI.Windows.ApplicationModel.Search;
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using WinRT;
+namespace Windows.ApplicationModel.Search
+{
+[WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferral))]
+[global::ABI.Windows.ApplicationModel.Search.SearchSuggestionsRequestDeferralRcwFactory]
+    [ProjectedRuntimeClass(typeof(global::Windows.ApplicationModel.Search.ISearchSuggestionsRequestDeferral))]
+    [SupportedOSPlatform("Windows10.0.10240.0")]
+    [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal sealed partial class SearchSuggestionsRequestDeferral : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<SearchSuggestionsRequestDeferral>
+    {
+        /// <summary>
+        /// Reference to the native object, narrowed to this class's default interface.
+        /// </summary>
+        private readonly IObjectReference _inner;
+
+        private nint ThisPtr
+        {
+            get
+            {
+                // The default-interface pointer is this wrapper's identity for equality and
+                // hashing.
+                if (_inner is not null)
+                {
+                    return _inner.ThisPtr;
+                }
+                return ((IWinRTObject)(object)this).NativeObject.ThisPtr;
+            }
+        }
+        /// <summary>Creates a projection over an existing managed or unmanaged object of unknown type.</summary>
+        internal SearchSuggestionsRequestDeferral(WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.Windows.ApplicationModel.Search.ISearchSuggestionsRequestDeferralMethods.IID);
+        }
+        /// <summary>
+        /// Equal when both sides wrap the same native address; null counts as zero.
+        /// </summary>
+        public static bool operator ==(SearchSuggestionsRequestDeferral x, SearchSuggestionsRequestDeferral y) => (x is not null ? x.ThisPtr : IntPtr.Zero) == (y is not null ? y.ThisPtr : IntPtr.Zero);
+        /// <summary>Determines whether the specified object is equal to the current object.</summary>
+        public override bool Equals(object obj) => obj is SearchSuggestionsRequestDeferral that && this == that;
+        /// <summary>Returns the hash code for this instance.</summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        {
+            ppv = default;
+
+            // IInspectable and overridable interfaces are left to default handling.
+            if (IsOverridableInterface(iid) || iid == WinRT.Interop.IID.IID_IInspectable)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // Other interfaces are asked of the native object; ppv is set only when the query
+            // succeeds.
+            var hr = ((IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
+            if (hr >= 0)
+            {
+                return CustomQueryInterfaceResult.Handled;
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,150 @@
+namespace Windows.Devices.Enumeration
+{
+    using global::System;
+    using global::ABI.Windows.Devices.Enumeration;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::Windows.Foundation;
+    using global::Windows.Foundation.Metadata;
+    using global::WinRT;
+    using global::WinRT.Interop;
+
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Devices.Enumeration.DeviceWatcher))]
+    [global::ABI.Windows.Devices.Enumeration.DeviceWatcherRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Devices.Enumeration.IDeviceWatcher))]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal sealed partial class DeviceWatcher : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<DeviceWatcher>
+    {
+        /// <summary>
+        /// Interface-specific reference to the native object. When it is null, ThisPtr and equality
+        /// fall back to the NativeObject of the IWinRTObject.
+        /// </summary>
+        private readonly global::WinRT.IObjectReference _inner;
+
+        /// <summary>
+        /// Cached IDeviceWatcher2 reference. It stays null until the property below first builds
+        /// it. It is volatile so a reference published on one thread is read fresh on another.
+        /// </summary>
+        private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Devices_Enumeration_IDeviceWatcher2 = null;
+
+        /// <summary>
+        /// This is the native pointer used for identity, so equality and hashing follow the native
+        /// object, not the managed wrapper.
+        /// </summary>
+        private nint ThisPtr => (_inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject : _inner).ThisPtr;
+
+        /// <summary>
+        /// The <see cref="IObjectReference"/> instance for the <see cref="global::Windows.Devices.Enumeration.IDeviceWatcher"/> interface.
+        /// </summary>
+        private global::WinRT.IObjectReference _objRef_global__Windows_Devices_Enumeration_IDeviceWatcher2 => ___objRef_global__Windows_Devices_Enumeration_IDeviceWatcher2 ?? Make___objRef_global__Windows_Devices_Enumeration_IDeviceWatcher2();
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeviceWatcher"/> <see langword="class"/>.
+        /// </summary>
+        /// <param name="objRef">The object reference to wrap and track.</param>
+        internal DeviceWatcher(global::WinRT.IObjectReference objRef)
+        {
+            // The wrapper keeps the reference returned for the IDeviceWatcher IID, not the objRef
+            // passed in. Every later call goes through that interface.
+            _inner = objRef.As(global::ABI.Windows.Devices.Enumeration.IDeviceWatcherMethods.IID);
+        }
+
+        /// <summary>
+        /// Two wrappers are equal when they point at the same native interface pointer, even if
+        /// they are different managed instances. A null side counts as IntPtr.Zero, so null == null
+        /// is true and null never equals a live wrapper.
+        /// </summary>
+        public static bool operator ==(global::Windows.Devices.Enumeration.DeviceWatcher x, global::Windows.Devices.Enumeration.DeviceWatcher y) => (x is null ? IntPtr.Zero : (x._inner == null ? ((global::WinRT.IWinRTObject)x).NativeObject : x._inner).ThisPtr) == (y is null ? IntPtr.Zero : (y._inner == null ? ((global::WinRT.IWinRTObject)y).NativeObject : y._inner).ThisPtr);
+
+        /// <inheritdoc/>
+        public override bool Equals(object obj) => obj is global::Windows.Devices.Enumeration.DeviceWatcher that && this == that;
+
+        /// <inheritdoc/>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        /// <inheritdoc cref="global::Windows.Devices.Enumeration.IDeviceWatcher.Added"/>
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Enumeration.DeviceWatcher, global::Windows.Devices.Enumeration.DeviceInformation> Added
+        {
+            // Each add looks up the event source for this object and registers the handler with
+            // the native watcher.
+            add => global::ABI.Windows.Devices.Enumeration.IDeviceWatcherMethods.Get_Added2(_objRef_global__Windows_Devices_Enumeration_IDeviceWatcher, this).Subscribe(value);
+            // Removal looks up the same event source, so only a delegate equal to the one added is
+            // taken off.
+            remove => global::ABI.Windows.Devices.Enumeration.IDeviceWatcherMethods.Get_Added2(_objRef_global__Windows_Devices_Enumeration_IDeviceWatcher, this).Unsubscribe(value);
+        }
+
+        /// <inheritdoc cref="global::Windows.Devices.Enumeration.IDeviceWatcher.EnumerationCompleted"/>
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Enumeration.DeviceWatcher, object> EnumerationCompleted
+        {
+            // EnumerationCompleted carries an object payload, so handlers get no device data from
+            // it.
+            add => global::ABI.Windows.Devices.Enumeration.IDeviceWatcherMethods.Get_EnumerationCompleted2(_objRef_global__Windows_Devices_Enumeration_IDeviceWatcher, this).Subscribe(value);
+            remove => global::ABI.Windows.Devices.Enumeration.IDeviceWatcherMethods.Get_EnumerationCompleted2(_objRef_global__Windows_Devices_Enumeration_IDeviceWatcher, this).Unsubscribe(value);
+        }
+
+        /// <inheritdoc cref="global::Windows.Devices.Enumeration.IDeviceWatcher.Removed"/>
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Enumeration.DeviceWatcher, global::Windows.Devices.Enumeration.DeviceInformationUpdate> Removed
+        {
+            // Removed reports a DeviceInformationUpdate, not the full DeviceInformation that Added
+            // delivers.
+            add => global::ABI.Windows.Devices.Enumeration.IDeviceWatcherMethods.Get_Removed2(_objRef_global__Windows_Devices_Enumeration_IDeviceWatcher, this).Subscribe(value);
+            remove => global::ABI.Windows.Devices.Enumeration.IDeviceWatcherMethods.Get_Removed2(_objRef_global__Windows_Devices_Enumeration_IDeviceWatcher, this).Unsubscribe(value);
+        }
+
+        /// <inheritdoc cref="global::Windows.Devices.Enumeration.IDeviceWatcher.Stopped"/>
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Enumeration.DeviceWatcher, object> Stopped
+        {
+            // Stopped is subscribed through the same event-source lookup as the other events, so
+            // add and remove stay symmetric.
+            add => global::ABI.Windows.Devices.Enumeration.IDeviceWatcherMethods.Get_Stopped2(_objRef_global__Windows_Devices_Enumeration_IDeviceWatcher, this).Subscribe(value);
+            remove => global::ABI.Windows.Devices.Enumeration.IDeviceWatcherMethods.Get_Stopped2(_objRef_global__Windows_Devices_Enumeration_IDeviceWatcher, this).Unsubscribe(value);
+        }
+
+        /// <inheritdoc cref="global::Windows.Devices.Enumeration.IDeviceWatcher.Updated"/>
+        public event global::Windows.Foundation.TypedEventHandler<global::Windows.Devices.Enumeration.DeviceWatcher, global::Windows.Devices.Enumeration.DeviceInformationUpdate> Updated
+        {
+            // Updated uses the DeviceInformationUpdate payload, like Removed.
+            add => global::ABI.Windows.Devices.Enumeration.IDeviceWatcherMethods.Get_Updated2(_objRef_global__Windows_Devices_Enumeration_IDeviceWatcher, this).Subscribe(value);
+            remove => global::ABI.Windows.Devices.Enumeration.IDeviceWatcherMethods.Get_Updated2(_objRef_global__Windows_Devices_Enumeration_IDeviceWatcher, this).Unsubscribe(value);
+        }
+
+        /// <inheritdoc />
+        unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            // ppv is cleared first so that every NotHandled return hands back a zero pointer.
+            ppv = default;
+
+            // Queries go to the native object itself, not to _inner, so any interface it
+            // implements can be returned.
+            var inst = ((global::WinRT.IWinRTObject)this).NativeObject;
+            if (IsOverridableInterface(iid))
+            {
+                // If we're an overridable interface, we want to skip the fast
+                // path to avoid a cycle (because calling IObjectReference::As
+                // on our overridable type will call ICustomQueryInterface
+                // for the interface(s) it's trying to get, which would be us).
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            else if (global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                // ICustomQueryInterface::GetInterface happens inside QueryInterface
+                // which also queries for the inspectable interface at times.
+                // this results in the cycle as As will also call into QueryInterface.
+                // To mitigate that, we fallback and let custom query interface
+                // on the native object handle the IInspectable QI instead.
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            else if (inst.TryAs(iid, out ppv) >= 0)
+            {
+                // TryAs returned a success HRESULT (zero or positive), so ppv holds the requested
+                // interface.
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            // Unsupported IIDs are left to the default runtime handling.
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,113 @@
+namespace Windows.Devices.Enumeration.Pnp
+{
+    using global::System;
+    using global::ABI.System.Collections.Generic;
+    using global::ABI.Windows.Devices.Enumeration.Pnp;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices.Marshalling;
+    using global::Windows.Foundation;
+    using global::Windows.Foundation.Metadata;
+    using global::WinRT;
+    using global::WinRT.Interop;
+    
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Devices.Enumeration.Pnp.PnpObjectCollection))]
+    [global::ABI.Windows.Devices.Enumeration.Pnp.PnpObjectCollectionRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Enumeration.Pnp.PnpObject>))]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    internal sealed partial class PnpObjectCollection : global::System.Collections.Generic.IReadOnlyList<global::Windows.Devices.Enumeration.Pnp.PnpObject>, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<PnpObjectCollection>
+    {
+        /// <summary>
+        /// Reference to the native collection, held as IReadOnlyList of PnpObject. When it is null,
+        /// ThisPtr falls back to the NativeObject of the IWinRTObject.
+        /// </summary>
+        private readonly global::WinRT.IObjectReference _inner;
+
+        /// <summary>
+        /// Cached list reference. It stays null until the property below first builds it, and is
+        /// volatile so other threads see it once it is published.
+        /// </summary>
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IReadOnlyList_PnpObject_ = null;
+        /// <summary>
+        /// The enumeration interface is cached separately from the list interface, so each is built
+        /// only when it is first needed.
+        /// </summary>
+        private volatile global::WinRT.IObjectReference ___objRef_global__System_Collections_Generic_IEnumerable_PnpObject_ = null;
+
+        /// <summary>
+        /// This is the native pointer used for identity, so hashing and == follow the native
+        /// collection, not the wrapper.
+        /// </summary>
+        private nint ThisPtr => (_inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject : _inner).ThisPtr;
+
+        /// <summary>
+        /// Gets the <see cref="global::WinRT.IObjectReference"/> instance for the <see cref="global::System.Collections.Generic.IReadOnlyList{T}"/> interface.
+        /// </summary>
+        private global::WinRT.IObjectReference _objRef_global__System_Collections_Generic_IReadOnlyList_PnpObject_ => ___objRef_global__System_Collections_Generic_IReadOnlyList_PnpObject_ ?? Make___objRef_global__System_Collections_Generic_IReadOnlyList_PnpObject_();
+
+        /// <summary>
+        /// Gets the <see cref="global::WinRT.IObjectReference"/> instance for the <see cref="global::System.Collections.Generic.IEnumerable{T}"/> interface.
+        /// </summary>
+        private global::WinRT.IObjectReference _objRef_global__System_Collections_Generic_IEnumerable_PnpObject_ => ___objRef_global__System_Collections_Generic_IEnumerable_PnpObject_ ?? Make___objRef_global__System_Collections_Generic_IEnumerable_PnpObject_();
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PnpObjectCollection"/> <see langword="class"/>.
+        /// </summary>
+        /// <param name="objRef">The object reference to wrap and track.</param>
+        internal PnpObjectCollection(global::WinRT.IObjectReference objRef)
+        {
+            // The wrapper keeps the reference returned for the IReadOnlyList of PnpObject IID,
+            // which backs its IReadOnlyList implementation.
+            _inner = objRef.As(global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::Windows.Devices.Enumeration.Pnp.PnpObject>.IID);
+        }
+
+        /// <summary>
+        /// Collections are equal only when they share the native pointer, never by comparing their
+        /// items. A null side counts as IntPtr.Zero.
+        /// </summary>
+        public static bool operator ==(global::Windows.Devices.Enumeration.Pnp.PnpObjectCollection x, global::Windows.Devices.Enumeration.Pnp.PnpObjectCollection y) => (x is null ? IntPtr.Zero : (x._inner == null ? ((global::WinRT.IWinRTObject)x).NativeObject : x._inner).ThisPtr) == (y is null ? IntPtr.Zero : (y._inner == null ? ((global::WinRT.IWinRTObject)y).NativeObject : y._inner).ThisPtr);
+
+        /// <inheritdoc/>
+        public override bool Equals(object obj) => obj is global::Windows.Devices.Enumeration.Pnp.PnpObjectCollection that && this == that;
+
+        /// <inheritdoc/>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        /// <inheritdoc />
+        unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            // ppv is cleared first so that every NotHandled return hands back a zero pointer.
+            ppv = default;
+
+            // Queries go to the native object itself rather than to _inner.
+            var inst = ((global::WinRT.IWinRTObject)this).NativeObject;
+            if (IsOverridableInterface(iid))
+            {
+                // If we're an overridable interface, we want to skip the fast
+                // path to avoid a cycle (because calling IObjectReference::As
+                // on our overridable type will call ICustomQueryInterface
+                // for the interface(s) it's trying to get, which would be us).
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            else if (global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                // ICustomQueryInterface::GetInterface happens inside QueryInterface
+                // which also queries for the inspectable interface at times.
+                // this results in the cycle as As will also call into QueryInterface.
+                // To mitigate that, we fallback and let custom query interface
+                // on the native object handle the IInspectable QI instead.
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            else if (inst.TryAs(iid, out ppv) >= 0)
+            {
+                // TryAs returned a success HRESULT, so ppv holds the requested interface.
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            // Unsupported IIDs are left to the default runtime handling.
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

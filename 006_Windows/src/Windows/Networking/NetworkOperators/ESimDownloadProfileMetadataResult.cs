@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using W = global::Windows.Win32;
+using WF = global::Windows.Win32.Foundation;
+
+#pragma warning disable 169    // warning CS0169: The field 'xxx' is never used
+#pragma warning disable 219    // warning CS0219: The variable 'xxx' is assigned but its value is never used
+#pragma warning disable 414    // warning CS0414: The field 'xxx' is assigned but its value is never used
+#pragma warning disable 649    // warning CS0649: Field 'xxx' is never assigned to, and will always have its default value null
+#pragma warning disable 1591   // warning CS1591: Missing XML comment for publicly visible type or member 'Type_or_Member'
+
+namespace Windows.Networking.NetworkOperators
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Networking.NetworkOperators.ESimDownloadProfileMetadataResult))]
+    [global::ABI.Windows.Networking.NetworkOperators.ESimDownloadProfileMetadataResultRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Networking.NetworkOperators.IESimDownloadProfileMetadataResult))]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
+    internal sealed partial class ESimDownloadProfileMetadataResult : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<ESimDownloadProfileMetadataResult>
+    {
+        /// <summary>
+        /// Native reference narrowed to the metadata-result interface.
+        /// </summary>
+        private readonly global::WinRT.IObjectReference _inner;
+        /// <summary>
+        /// Falls back to the underlying native object's pointer when the narrowed reference is
+        /// absent.
+        /// </summary>
+        private global::System.IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        /// <summary>
+        /// Narrows to the metadata-result interface, so identity uses that interface's pointer.
+        /// </summary>
+        internal ESimDownloadProfileMetadataResult(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Windows.Networking.NetworkOperators.IESimDownloadProfileMetadataResultMethods.IID);
+        /// <summary>
+        /// Native identity, not value equality. Null maps to zero, so null equals only null.
+        /// </summary>
+        public static bool operator ==(ESimDownloadProfileMetadataResult x, ESimDownloadProfileMetadataResult y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        /// <summary>
+        /// Consistent with ==; objects of any other type are never equal.
+        /// </summary>
+        public override bool Equals(object obj) => obj is ESimDownloadProfileMetadataResult that && this == that;
+        /// <summary>
+        /// Hash derived from the compared pointer.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            // Assigned first so every return leaves ppv defined.
+            ppv = default;
+            // The runtime answers overridable interfaces and IInspectable.
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // Success means the native object returned the interface in ppv.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            // The runtime continues when the native object declines.
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using ABI.Windows.Services.TargetedContent;
+using System;
+using Windows.Foundation;
+using WinRT;
+using WinRT.Interop;
+namespace Windows.Services.TargetedContent
+{
+    [WindowsRuntimeType("Windows.Services.TargetedContent.TargetedContentContract")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Windows.Services.TargetedContent.TargetedContentItem))]
+    [global::ABI.Windows.Services.TargetedContent.TargetedContentItemRcwFactory]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.TargetedContent.TargetedContentContract), 65536u)]
+    [ProjectedRuntimeClass(typeof(ITargetedContentItem))]
+    internal sealed partial class TargetedContentItem :
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
+        global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider,
+        global::System.IEquatable<TargetedContentItem>
+    {
+        /// <summary>
+        /// Native reference for the item, queried for its interface; its pointer defines identity.
+        /// </summary>
+        private readonly global::WinRT.IObjectReference _inner;
+        /// <summary>
+        /// Falls back to NativeObject's pointer when _inner is null, so equality stays tied to the
+        /// native object.
+        /// </summary>
+        private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr : _inner.ThisPtr;
+        /// <summary>
+        /// Throws if the native object does not expose the item interface.
+        /// </summary>
+        internal TargetedContentItem(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Windows.Services.TargetedContent.ITargetedContentItemMethods.IID);
+        /// <summary>
+        /// Compares to instances to see if they have the same ThisPtr.
+        /// </summary>
+        /// <param name="x">Projected Type</param>
+        /// <param name="y">Projected Type</param>
+        /// <returns>Returns true if they have the same pointer, otherwise, false.</returns>
+        public static bool operator ==(TargetedContentItem x, TargetedContentItem y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+        /// <summary>
+        /// Determines whether the specified object is equal to this instance.
+        /// </summary>
+        /// <param name="obj">The object to compare with this instance.</param>
+        /// <returns>true if the specified object is equals to this instance; otherwise, false.</returns>
+        public override bool Equals(object? obj) => obj is TargetedContentItem other && this == other;
+        /// <summary>
+        /// Returns a hash code for this instance.
+        /// </summary>
+        /// <returns>The hash code.</returns>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        /// <summary>
+        /// Overridable interfaces and IInspectable go to the runtime's default path; everything
+        /// else is asked of the native item.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid))
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            else if (global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // Success is any HRESULT of zero or more; failure leaves ppv at zero.
+            if (((global::WinRT.IWinRTObject) this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

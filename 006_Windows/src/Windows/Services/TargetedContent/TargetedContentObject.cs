@@ -1,0 +1,72 @@
+#pragma warning disable 0108
+
+namespace Windows.Services.TargetedContent
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Services.TargetedContent.TargetedContentContract")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Services.TargetedContent.TargetedContentObject))]
+    [global::ABI.Windows.Services.TargetedContent.TargetedContentObjectRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Services.TargetedContent.ITargetedContentObject))]
+#if NET
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.15063.0")]
+#endif
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Services.TargetedContent.TargetedContentContract), 65536u)]
+    internal sealed unsafe partial class TargetedContentObject : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<TargetedContentObject>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+
+        private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private global::WinRT.IObjectReference _objRef_global__Windows_Services_TargetedContent_ITargetedContentObject => _inner;
+
+        public static TargetedContentObject FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<TargetedContentObject>.FromAbi(thisPtr);
+
+        internal TargetedContentObject(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.Windows.Services.TargetedContent.ITargetedContentObjectMethods.IID);
+        }
+
+        public static bool operator ==(TargetedContentObject x, TargetedContentObject y) => ((object)x != null ? x.ThisPtr : global::System.IntPtr.Zero) == ((object)y != null ? y.ThisPtr : global::System.IntPtr.Zero);
+        public static bool operator !=(TargetedContentObject x, TargetedContentObject y) => !(x == y);
+        public bool Equals(TargetedContentObject other) => this == other;
+        public override bool Equals(object obj) => obj is TargetedContentObject that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        public global::Windows.Services.TargetedContent.TargetedContentCollection Collection => global::ABI.Windows.Services.TargetedContent.ITargetedContentObjectMethods.get_Collection(_objRef_global__Windows_Services_TargetedContent_ITargetedContentObject);
+        public global::Windows.Services.TargetedContent.TargetedContentItem Item => global::ABI.Windows.Services.TargetedContent.ITargetedContentObjectMethods.get_Item(_objRef_global__Windows_Services_TargetedContent_ITargetedContentObject);
+        public global::Windows.Services.TargetedContent.TargetedContentObjectKind ObjectKind => global::ABI.Windows.Services.TargetedContent.ITargetedContentObjectMethods.get_ObjectKind(_objRef_global__Windows_Services_TargetedContent_ITargetedContentObject);
+        public global::Windows.Services.TargetedContent.TargetedContentValue Value => global::ABI.Windows.Services.TargetedContent.ITargetedContentObjectMethods.get_Value(_objRef_global__Windows_Services_TargetedContent_ITargetedContentObject);
+
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

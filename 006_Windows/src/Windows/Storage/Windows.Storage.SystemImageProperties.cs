@@ -1,0 +1,42 @@
+namespace Windows.Storage
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Storage.ISystemImageProperties))]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Storage.SystemImageProperties))]
+    [global::ABI.Windows.Storage.SystemImagePropertiesRcwFactory]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    internal sealed unsafe partial class SystemImageProperties : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.IEquatable<global::Windows.Storage.SystemImageProperties>, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+    {
+        /// <summary>
+        /// Readonly, set in the constructor; null makes ThisPtr fall back to the IWinRTObject
+        /// native object.
+        /// </summary>
+        private readonly global::WinRT.IObjectReference _inner = default;
+        private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        internal SystemImageProperties(global::WinRT.IObjectReference objRef) : base()
+        {
+            // Narrows to ISystemImageProperties so that equality compares that interface pointer.
+            _inner = objRef.As(global::ABI.Windows.Storage.ISystemImagePropertiesMethods.IID);
+        }
+
+        /// <summary>
+        /// Wrappers over one native object are equal; null counts as pointer zero, so null equals
+        /// only null.
+        /// </summary>
+        public static bool operator ==(SystemImageProperties x, SystemImageProperties y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+        public override bool Equals(object obj) => obj is SystemImageProperties that && this == that;
+        /// <summary>
+        /// Equal instances share a hash because both use the same pointer.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // Overridable IIDs and IInspectable are left to the runtime; other IIDs are handled
+            // only when TryAs returns a non-negative HRESULT.
+            return (IsOverridableInterface(in iid) || global::WinRT.Interop.IID.IID_IInspectable == iid) ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled :
+            (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0) ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace Calrerel.Cloud.Web.Client.Model
+{
+}

@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Calrerel.Cloud.Web.Client.Models;
+
+public class PrintLabelMessage : BaseMessage
+{
+    // ZPL Command
+    [Required] public string ZplPrintCode { get; set; }
+}

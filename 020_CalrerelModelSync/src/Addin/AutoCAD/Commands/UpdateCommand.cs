@@ -1,0 +1,29 @@
+#region Namespaces
+
+#endregion
+
+namespace Calrerel.ModelSync.Addin.AutoCAD.Commands
+{
+
+  internal static class UpdateCommand
+  {
+    #region Command Methods
+
+    [Autodesk.AutoCAD.Runtime.CommandMethod("CalrerelModelSyncUpdate")]
+    public static void Execute()
+    {
+      try
+      {
+        // Process.Start reports its own failures with non-AutoCAD exception types, which this
+        // catch does not handle.
+        System.Diagnostics.Process.Start("https://www.product-help.example/home/help");
+      }
+      catch (Autodesk.AutoCAD.Runtime.Exception exception)
+      {
+        System.Windows.MessageBox.Show($"Go to https://www.product-help.example/home/help for Help ({exception.Message}).", "Stratus", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
+
+      }
+    }
+    #endregion
+  }
+}

@@ -1,0 +1,16 @@
+namespace Calrerel.ModelSync.CAD.Models
+{
+    /// <summary>
+    /// Identifies the company, project, model and job that a test extract runs against.
+    /// </summary>
+    public class ExtractTesterInfo
+    {
+        public string CompanyId { get; set; }
+        public string CompanyName { get; set; }
+        public int JobId { get; set; }
+        public string ModelId { get; set; }
+        public string ModelName { get; set; }
+        public string ProjectId { get; set; }
+        public string ProjectName { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Calrerel.ModelSync.CAD.Models
+{
+    /// <summary>
+    /// Every path starts empty rather than null.
+    /// </summary>
+    public class MapPaths
+    {
+        public string DatabasePath { get; set; } = string.Empty;
+        public string ProfilesPath { get; set; } = string.Empty;
+        public string CommonPath { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,12 @@
+namespace System.Diagnostics.CodeAnalysis
+{
+    /// <summary>Specifies that <see langword="null"/> is allowed as an input even if the corresponding type disallows it.</summary>
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Parameter, Inherited = false)]
+    internal sealed class AllowNullAttribute : Attribute
+    {
+        /// <summary>Initializes the attribute.</summary>
+        public AllowNullAttribute()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ABI.Windows.Devices.Geolocation.Geofencing
+{
+}
+namespace Windows.Devices.Geolocation.Geofencing
+{
+}
+#pragma warning restore

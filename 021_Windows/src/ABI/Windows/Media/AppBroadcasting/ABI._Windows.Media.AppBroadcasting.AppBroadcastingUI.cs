@@ -1,0 +1,65 @@
+namespace ABI.Windows.Media.AppBroadcasting
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Runtime.InteropServices;
+    using global::WinRT;
+
+    /// <summary>
+    /// ABI-side marshaling helpers for AppBroadcastingUI; hidden from IntelliSense so callers use
+    /// the projected class instead.
+    /// </summary>
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    internal struct AppBroadcastingUI
+    {
+        /// <summary>
+        /// Returns null for a null object, so paired DisposeMarshaler calls must tolerate null.
+        /// </summary>
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Windows.Media.AppBroadcasting.AppBroadcastingUI obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Windows.Media.AppBroadcasting.AppBroadcastingUI>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IAppBroadcastingUIMethods.IID, true);
+
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Windows.Media.AppBroadcasting.AppBroadcastingUI obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, IAppBroadcastingUIMethods.IID, true);
+
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+
+        public static global::Windows.Media.AppBroadcasting.AppBroadcastingUI FromAbi(nint thisPtr) => global::Windows.Media.AppBroadcasting.AppBroadcastingUI.FromAbi(thisPtr);
+
+        /// <summary>
+        /// Detach hands ownership to the caller, who must release it through DisposeAbi; a null
+        /// object gives a zero pointer.
+        /// </summary>
+        public static nint FromManaged(global::Windows.Media.AppBroadcasting.AppBroadcastingUI obj) => obj is null ? IntPtr.Zero : CreateMarshaler2(obj).Detach();
+
+        /// <summary>
+        /// Each element is marshaled with CreateMarshaler2; release the result with
+        /// DisposeMarshalerArray.
+        /// </summary>
+        public static MarshalInterfaceHelper<global::Windows.Media.AppBroadcasting.AppBroadcastingUI>.MarshalerArray CreateMarshalerArray(global::Windows.Media.AppBroadcasting.AppBroadcastingUI[] array) => MarshalInterfaceHelper<global::Windows.Media.AppBroadcasting.AppBroadcastingUI>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+
+        public static (int length, nint data) GetAbiArray(object box) => MarshalInterfaceHelper<global::Windows.Media.AppBroadcasting.AppBroadcastingUI>.GetAbiArray(box);
+
+        public static global::Windows.Media.AppBroadcasting.AppBroadcastingUI[] FromAbiArray(object box) => MarshalInterfaceHelper<global::Windows.Media.AppBroadcasting.AppBroadcastingUI>.FromAbiArray(box, FromAbi);
+
+        public static void CopyAbiArray(global::Windows.Media.AppBroadcasting.AppBroadcastingUI[] array, object box) => MarshalInterfaceHelper<global::Windows.Media.AppBroadcasting.AppBroadcastingUI>.CopyAbiArray(array, box, FromAbi);
+
+        /// <summary>
+        /// Element references are detached, so the receiver must release each entry.
+        /// </summary>
+        public static (int length, nint data) FromManagedArray(global::Windows.Media.AppBroadcasting.AppBroadcastingUI[] array) => MarshalInterfaceHelper<global::Windows.Media.AppBroadcasting.AppBroadcastingUI>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::Windows.Media.AppBroadcasting.AppBroadcastingUI>.MarshalerArray array) => MarshalInterfaceHelper<global::Windows.Media.AppBroadcasting.AppBroadcastingUI>.DisposeMarshalerArray(array);
+
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+    }
+
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    internal sealed class AppBroadcastingUIRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        /// <summary>
+        /// Wraps the native object's reference in the projected class when the runtime builds a
+        /// managed wrapper for it.
+        /// </summary>
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::Windows.Media.AppBroadcasting.AppBroadcastingUI(inspectable.ObjRef);
+    }
+}

@@ -1,0 +1,17 @@
+#pragma warning disable CS0169,CS0649,CS1591,IDE0008,IDE0032,IDE0049,IDE0060
+namespace ABI.Windows.UI.Input
+{
+    /// <summary>
+    /// Runtime factory that wraps a native ManipulationUpdatedEventArgs directly.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class ManipulationUpdatedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            // Reuses the incoming object reference for the new wrapper.
+            return new global::Windows.UI.Input.ManipulationUpdatedEventArgs(inspectable.ObjRef);
+        }
+    }
+}
+#pragma warning restore CS0169,CS0649,CS1591,IDE0008,IDE0032,IDE0049,IDE0060

@@ -1,0 +1,13 @@
+namespace ABI.Windows.UI.WindowManagement
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class AppWindowCloseRequestedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            // Reuses the inspectable's object reference. The cast throws InvalidCastException if
+            // ObjRef is not an IObjectReference.
+            return new global::Windows.UI.WindowManagement.AppWindowCloseRequestedEventArgs((global::WinRT.IObjectReference)inspectable.ObjRef);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace ABI.Windows.Web.Http.Diagnostics
+{
+    using global::System;
+    using global::WinRT;
+
+    /// <summary>
+    /// Builds the projected request-sent args when native code hands over an inspectable.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class HttpDiagnosticProviderRequestSentEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            // The new wrapper reuses the existing object reference and does not add a native
+            // object.
+            return new global::Windows.Web.Http.Diagnostics.HttpDiagnosticProviderRequestSentEventArgs(inspectable.ObjRef);
+        }
+    }
+}

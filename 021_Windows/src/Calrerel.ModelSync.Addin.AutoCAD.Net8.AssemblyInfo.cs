@@ -1,0 +1,3 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion("7.7.17.0")]

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.Versioning;
+using System.Threading;
+using WinRT;
+using WinRT.Interop;
+
+namespace Windows.ApplicationModel.Background
+{
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.Windows.ApplicationModel.Background.DeviceServicingTrigger))]
+    [global::ABI.Windows.ApplicationModel.Background.DeviceServicingTriggerRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.ApplicationModel.Background.IDeviceServicingTrigger))]
+    [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.10240.0")]
+    internal sealed partial class DeviceServicingTrigger : global::Windows.ApplicationModel.Background.IBackgroundTrigger, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<DeviceServicingTrigger>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+
+        private volatile global::WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTrigger;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_Background_DeviceServicingTrigger;
+
+        private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_IDeviceServicingTrigger
+        {
+            get => _inner;
+        }
+
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Background_IBackgroundTrigger()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTrigger, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Background.IBackgroundTriggerMethods.IID), null);
+            return ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTrigger;
+        }
+
+        private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_IBackgroundTrigger
+            => ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTrigger ?? Make___objRef_global__Windows_ApplicationModel_Background_IBackgroundTrigger();
+
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_DeviceServicingTrigger
+        {
+            get
+            {
+                var objRef = ___objRef_global__Windows_ApplicationModel_Background_DeviceServicingTrigger;
+                if (objRef != null && objRef.IsInCurrentContext)
+                {
+                    return objRef;
+                }
+                return ___objRef_global__Windows_ApplicationModel_Background_DeviceServicingTrigger = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.DeviceServicingTrigger");
+            }
+        }
+
+        public DeviceServicingTrigger()
+        {
+            _inner = global::ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(_objRef_global__Windows_ApplicationModel_Background_DeviceServicingTrigger, global::ABI.Windows.ApplicationModel.Background.IDeviceServicingTriggerMethods.IID);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        public static global::Windows.ApplicationModel.Background.DeviceServicingTrigger FromAbi(global::System.IntPtr thisPtr)
+        {
+            if (thisPtr == default)
+            {
+                return null;
+            }
+            return global::WinRT.MarshalInspectable<global::Windows.ApplicationModel.Background.DeviceServicingTrigger>.FromAbi(thisPtr);
+        }
+
+        internal DeviceServicingTrigger(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.Windows.ApplicationModel.Background.IDeviceServicingTriggerMethods.IID);
+        }
+
+
+        public static bool operator ==(DeviceServicingTrigger x, DeviceServicingTrigger y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(DeviceServicingTrigger x, DeviceServicingTrigger y) => !(x == y);
+        public bool Equals(DeviceServicingTrigger other) => this == other;
+        public override bool Equals(object obj) => obj is DeviceServicingTrigger that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            return _queryInterfaceCache;
+        }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            return _additionalTypeData;
+        }
+
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Background.DeviceTriggerResult> RequestAsync(string deviceId, global::System.TimeSpan expectedDuration)
+        {
+            return global::ABI.Windows.ApplicationModel.Background.IDeviceServicingTriggerMethods.RequestAsync(_objRef_global__Windows_ApplicationModel_Background_IDeviceServicingTrigger, deviceId, expectedDuration);
+        }
+
+        public global::Windows.Foundation.IAsyncOperation<global::Windows.ApplicationModel.Background.DeviceTriggerResult> RequestAsync(string deviceId, global::System.TimeSpan expectedDuration, string arguments)
+        {
+            return global::ABI.Windows.ApplicationModel.Background.IDeviceServicingTriggerMethods.RequestAsync(_objRef_global__Windows_ApplicationModel_Background_IDeviceServicingTrigger, deviceId, expectedDuration, arguments);
+        }
+
+        private bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return false;
+        }
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+           ppv = default;
+           if (IsOverridableInterface(iid) || WinRT.Interop.IID.IID_IInspectable == iid)
+           {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+           }
+
+           if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+           {
+               return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+           }
+
+
+           return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using System.Runtime;
+using System.Threading;
+using global::ABI.Windows.ApplicationModel.DataTransfer;
+using global::System.Linq;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::WinRT;
+using global::WinRT.Interop;
+
+#pragma warning disable 
+namespace Windows.ApplicationModel.DataTransfer
+{
+    [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Windows.ApplicationModel.DataTransfer.ShareProviderOperation))]
+    [global::ABI.Windows.ApplicationModel.DataTransfer.ShareProviderOperationRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(IShareProviderOperation))]
+    [SupportedOSPlatform("Windows10.0.15063.0")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 262144u)]
+    internal sealed partial class ShareProviderOperation : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, IEquatable<ShareProviderOperation>
+    {
+        private readonly WinRT.IObjectReference _inner;
+
+        private nint ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private global::WinRT.IObjectReference _objRef_Windows_ApplicationModel_DataTransfer_IShareProviderOperation => _inner;
+
+        public static ShareProviderOperation FromAbi(global::System.IntPtr thisPtr) => thisPtr == default ? null : WinRT.MarshalInspectable<ShareProviderOperation>.FromAbi(thisPtr);
+
+        internal ShareProviderOperation(WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Windows.ApplicationModel.DataTransfer.IShareProviderOperationMethods.IID);
+
+        public static bool operator ==(ShareProviderOperation x, ShareProviderOperation y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(ShareProviderOperation x, ShareProviderOperation y) => !(x == y);
+        public bool Equals(ShareProviderOperation other) => this == other;
+        public override bool Equals(object obj) => obj is ShareProviderOperation that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+
+        bool IWinRTObject.HasUnwrappableNativeObject => true;
+        IObjectReference IWinRTObject.NativeObject => _inner;
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, global::System.Object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+
+        /// <summary>
+        /// Tells the system that this provider has finished handling the share.
+        /// </summary>
+        public void ReportCompleted() => global::ABI.Windows.ApplicationModel.DataTransfer.IShareProviderOperationMethods.ReportCompleted(_objRef_Windows_ApplicationModel_DataTransfer_IShareProviderOperation);
+
+        /// <summary>
+        /// The shared content, exposed as a read-only view.
+        /// </summary>
+        public global::Windows.ApplicationModel.DataTransfer.DataPackageView Data => global::ABI.Windows.ApplicationModel.DataTransfer.IShareProviderOperationMethods.get_Data(_objRef_Windows_ApplicationModel_DataTransfer_IShareProviderOperation);
+
+        public global::Windows.ApplicationModel.DataTransfer.ShareProvider Provider => global::ABI.Windows.ApplicationModel.DataTransfer.IShareProviderOperationMethods.get_Provider(_objRef_Windows_ApplicationModel_DataTransfer_IShareProviderOperation);
+
+
+        private bool IsOverridableInterface(in Guid iid) => false;
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || IID.IID_IInspectable == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ppv) < 0)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            return CustomQueryInterfaceResult.Handled;
+        }
+    }
+}
+#pragma warning restore

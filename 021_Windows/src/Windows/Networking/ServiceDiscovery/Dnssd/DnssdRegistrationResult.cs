@@ -1,0 +1,84 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value
+#nullable enable
+
+using System;
+
+namespace Windows.Networking.ServiceDiscovery.Dnssd
+{
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationResult))]
+    [global::ABI.Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationResultRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Networking.ServiceDiscovery.Dnssd.IDnssdRegistrationResult))]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    #if !NET
+    unsafe
+    #endif
+    sealed partial class DnssdRegistrationResult : global::Windows.Foundation.IStringable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
+        , global::System.IEquatable<DnssdRegistrationResult>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+        private nint ThisPtr { get => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr; }
+        private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Foundation_IStringable;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_Foundation_IStringable() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_IStringable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.IStringableMethods.IID), null) ?? ___objRef_global__Windows_Foundation_IStringable;
+        private global::WinRT.IObjectReference _objRef_global__Windows_Foundation_IStringable => ___objRef_global__Windows_Foundation_IStringable ?? Make___objRef_global__Windows_Foundation_IStringable();
+        private global::WinRT.IObjectReference _objRef_global__Windows_Networking_ServiceDiscovery_Dnssd_IDnssdRegistrationResult => _inner;
+        private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Networking_ServiceDiscovery_Dnssd_DnssdRegistrationResult;
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_ServiceDiscovery_Dnssd_DnssdRegistrationResult
+        {
+            get
+            {
+                var factory = ___objRef_global__Windows_Networking_ServiceDiscovery_Dnssd_DnssdRegistrationResult;
+                if (factory != null && factory.IsInCurrentContext)
+                {
+                    return factory;
+                }
+                return ___objRef_global__Windows_Networking_ServiceDiscovery_Dnssd_DnssdRegistrationResult = global::WinRT.ActivationFactory.Get("Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationResult");
+            }
+        }
+        public DnssdRegistrationResult()
+        {
+            _inner = global::ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(_objRef_global__Windows_Networking_ServiceDiscovery_Dnssd_DnssdRegistrationResult, global::ABI.Windows.Networking.ServiceDiscovery.Dnssd.IDnssdRegistrationResultMethods.IID);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        public static global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationResult FromAbi(nint thisPtr) => thisPtr == default ? null! : WinRT.MarshalInspectable<global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationResult>.FromAbi(thisPtr);
+        internal DnssdRegistrationResult(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::ABI.Windows.Networking.ServiceDiscovery.Dnssd.IDnssdRegistrationResultMethods.IID);
+        }
+
+        public static bool operator ==(global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationResult x, global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationResult y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationResult x, global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationResult y) => !(x == y);
+        public bool Equals(global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationResult? other) => this == other;
+        public override bool Equals(object? obj) => obj is global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationResult that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference>(), null) ?? _queryInterfaceCache;
+        global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object>(), null) ?? _additionalTypeData;
+        global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        public override string ToString() => global::ABI.Windows.Foundation.IStringableMethods.ToString(_objRef_global__Windows_Foundation_IStringable);
+        public bool HasInstanceNameChanged => global::ABI.Windows.Networking.ServiceDiscovery.Dnssd.IDnssdRegistrationResultMethods.get_HasInstanceNameChanged(_objRef_global__Windows_Networking_ServiceDiscovery_Dnssd_IDnssdRegistrationResult);
+        public global::Windows.Networking.HostName IPAddress => global::ABI.Windows.Networking.ServiceDiscovery.Dnssd.IDnssdRegistrationResultMethods.get_IPAddress(_objRef_global__Windows_Networking_ServiceDiscovery_Dnssd_IDnssdRegistrationResult);
+        public global::Windows.Networking.ServiceDiscovery.Dnssd.DnssdRegistrationStatus Status => global::ABI.Windows.Networking.ServiceDiscovery.Dnssd.IDnssdRegistrationResultMethods.get_Status(_objRef_global__Windows_Networking_ServiceDiscovery_Dnssd_IDnssdRegistrationResult);
+        private bool IsOverridableInterface(in Guid iid) => false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if ((IsOverridableInterface(in iid) || global::WinRT.Interop.IID.IID_IInspectable == iid))
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Calrerel.ModelSync.CAD.Enums;
+
+namespace Calrerel.ModelSync.CAD.Models;
+
+/// <summary>
+/// Records one audit finding for an element, keyed by CAD id and element id.
+/// </summary>
+public class AuditResult
+{
+    public AuditType AuditType { get; set; }
+    public string CadId { get; set; }
+    public string ElementId { get; set; }
+}

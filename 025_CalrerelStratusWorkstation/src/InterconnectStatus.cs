@@ -1,0 +1,12 @@
+namespace Calrerel.Stratus.Workstation;
+
+public enum InterconnectStatus
+{
+    /// <summary>
+    /// Zero means there is no link yet; values 2 and 3 match InterconnectKind.
+    /// </summary>
+    NotConnected = 0,
+    NoInterconnect = 1,
+    AdvancedInterconnect = 2,
+    FullAuto = 3
+}
