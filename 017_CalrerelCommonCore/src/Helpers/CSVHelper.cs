@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Xml;
+using Calrerel.Cloud.Core.Extensions;
 using Calrerel.Common.Core.Extensions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

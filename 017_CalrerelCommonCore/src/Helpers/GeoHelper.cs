@@ -1,3 +1,4 @@
+using Calrerel.Cloud.Core.Helpers;
 using System;
 
 namespace Calrerel.Common.Core.Helpers
