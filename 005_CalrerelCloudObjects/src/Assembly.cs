@@ -117,8 +117,8 @@ namespace Calrerel.Cloud.Objects
             {
                 switch (AssemblyType)
                 {
-                    case Objects.AssemblyType.RevitHanger:
-                    case Objects.AssemblyType.RevitAssembly:
+                    case Common.Objects.AssemblyType.RevitHanger:
+                    case Common.Objects.AssemblyType.RevitAssembly:
                         return string.IsNullOrEmpty(InstanceIndex) ? Name : Name + " #" + InstanceIndex;
                     case AssemblyType.Unspecified:
                     case AssemblyType.RevitNestedFamily:

@@ -1,5 +1,6 @@
 using System;
 using Calrerel.Cloud.Core.Extensions;
+using Calrerel.Common.Core.Extensions;
 
 namespace Calrerel.Cloud.Objects
 {
@@ -24,9 +25,9 @@ namespace Calrerel.Cloud.Objects
         /// Reads the SignalR flag from the SignalRAttribute placed on the given tool type value,
         /// through GetAttributeValue.
         /// </summary>
-        public static bool ToolSupportsSignalR(Objects.ToolType ttype)
+        public static bool ToolSupportsSignalR(Common.Objects.ToolType ttype)
         {
-            return ttype.GetAttributeValue((SignalRAttribute attr) => attr.SignalR);
+            return ttype.GetAttributeValue((Common.Objects.Attributes.SignalRAttribute attr) => attr.SignalR);
         }
     }
 }

@@ -46,6 +46,8 @@ namespace Calrerel.Cloud.Objects
         public string Phone { get; set; }
         public string Fax { get; set; }
         public string IpRange { get; set; }
+        // Gap member: named by 018's CompanyHelper.CompanyLessDetailsProjection.
+        public int MaxFailedQuickPassAttempts { get; set; }
         public double Latitude { get; set; }
         /// <summary>
         /// Documents without this field read as LeadingZeroType.None.

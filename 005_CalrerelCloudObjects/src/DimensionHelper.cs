@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Calrerel.Cloud.Geometry.Objects;
 using Calrerel.Cloud.Core.Helpers;
+using Calrerel.Common.Core.Helpers;
 
 namespace Calrerel.Cloud.Objects
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using MongoDB.Bson.Serialization.Attributes;
-using Calrerel.Cloud.Core.Interfaces;
 using Calrerel.Cloud.Geometry.Objects;
 
 namespace Calrerel.Cloud.Objects

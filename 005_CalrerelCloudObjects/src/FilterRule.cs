@@ -4,7 +4,7 @@ using System.Linq;
 namespace Calrerel.Cloud.Objects
 {
     using Calrerel.Cloud.Geometry;
-    using Calrerel.Cloud.Objects.Constants;
+    using static Calrerel.Cloud.Objects.Constants;
     using MongoDB.Bson.Serialization.Attributes;
 
     /// <summary>

@@ -1,5 +1,5 @@
 using System;
-using Calrerel.Cloud.Objects.Constants;
+using static Calrerel.Cloud.Objects.Constants;
 
 namespace Calrerel.Cloud.Objects
 {

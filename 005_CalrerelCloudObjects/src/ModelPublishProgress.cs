@@ -1,4 +1,4 @@
-using Calrerel.Cloud.Objects.Constants;
+using static Calrerel.Cloud.Objects.Constants;
 using System;
 
 namespace Calrerel.Cloud.Objects

@@ -26,7 +26,7 @@ namespace Calrerel.Cloud.Objects
             }
         }
 
-        public static string ExtractAncillarySize(double partAncillaryWidthOrDiameter, Calrerel.Cloud.Objects.DatabaseUnits modelDatabaseUnits, ModelType modelType)
+        public static string ExtractAncillarySize(double partAncillaryWidthOrDiameter, Calrerel.Common.Objects.DatabaseUnits modelDatabaseUnits, ModelType modelType)
         {
             double size = partAncillaryWidthOrDiameter;
 
@@ -47,7 +47,7 @@ namespace Calrerel.Cloud.Objects
         /// Uses the same feet-to-millimetre rule as ExtractAncillarySize and applies it only to
         /// metric Revit models.
         /// </summary>
-        public static string ExtractAncillaryLength(double partAncillaryLength, Calrerel.Cloud.Objects.DatabaseUnits modelDatabaseUnits, ModelType modelType)
+        public static string ExtractAncillaryLength(double partAncillaryLength, Calrerel.Common.Objects.DatabaseUnits modelDatabaseUnits, ModelType modelType)
         {
             double length = partAncillaryLength;
 
@@ -207,7 +207,7 @@ namespace Calrerel.Cloud.Objects
                 {
                     // ToString uses the current culture, so the decimal separator depends on the
                     // server's locale.
-                    pipeDiameter = Cloud.Core.Helpers.MeasurementConverter.RoundToNearestSixteenthInch(diameterAsDouble * 12).ToString();
+                    pipeDiameter = Common.Core.Helpers.MeasurementConverter.RoundToNearestSixteenthInch(diameterAsDouble * 12).ToString();
                 }
             }
 

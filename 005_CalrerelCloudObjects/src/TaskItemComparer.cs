@@ -1,4 +1,3 @@
-using Calrerel.Cloud.Core.Interfaces;
 using System.Collections.Generic;
 
 namespace Calrerel.Cloud.Objects

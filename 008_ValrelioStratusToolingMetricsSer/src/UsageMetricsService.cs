@@ -8,19 +8,21 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
 {
     public partial class UsageMetricsService : IUsageMetricsService, IDisposable
     {
-        public UsageMetricsService(IHttpClientFactory httpClientFactory, ILogger<UsageMetricsService> logger, ILoggerFactory loggerFactory)
+        public UsageMetricsService(IHttpClientFactory httpClientFactory, ILoggerFactory loggerFactory, string runningEnvironment,
+            string toolingRootUrl, string appName, string amplitudeEndpoint, string appId)
         {
             _httpClientFactory = httpClientFactory;
-            _logger = logger;
+            _logger = loggerFactory.CreateLogger<UsageMetricsService>();
             _loggerFactory = loggerFactory;
+            (RunningEnvironment, AppName, _amplitudeEndpoint, _appId) = (runningEnvironment, appName, amplitudeEndpoint.TrimEnd('/'), appId);
 
-            _toolingRootUrl = $"{Constants.BackendUrl}/{Constants.BackendMetricsRoute}";
+            _toolingRootUrl = $"{toolingRootUrl}/{Constants.BackendMetricsRoute}";
             // Fire-and-forget: the constructor returns before the key is fetched, and
             // InitializeAsync catches its own exceptions.
             _ = InitializeAsync();
         }
 
-        private readonly string _amplitudeEndpoint = Constants.AmplitudeDataServerCollectionV2Endpoint.TrimEnd('/');
+        private readonly string _amplitudeEndpoint;
 
         private readonly string _toolingRootUrl;
 
@@ -68,7 +70,7 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
 
         private readonly IHttpClientFactory _httpClientFactory;
 
-        private readonly string _appId = Constants.AppId;
+        private readonly string _appId;
 
         private readonly CancellationTokenSource _cts = new();
 

@@ -1,3 +1,4 @@
+using Calrerel.Cloud.Core.Extensions;
 using Calrerel.Common.Core.Extensions;
 using Calrerel.Common.Objects;
 using Calrerel.Common.Objects.Company;
@@ -53,7 +54,7 @@ namespace Calrerel.Cloud.Forge.Legacy
             // is lazy and is evaluated again for each item here.
             var largeAttachments = attachments.Where(x => !smallAttachments.Any(y => y.Id == x.Id));
             var parallelUploadTasks = new List<Task>();
-            foreach (var attachment in smallAttachments.Where(x => x != modelAttachment && x.ReferenceType != ReferenceType.None))
+            foreach (var attachment in smallAttachments.Where(x => x != modelAttachment && x.ReferenceType != ReferenceType.Unspecified))
             {
                 parallelUploadTasks.Add( GetAttachmentUploadTask(projectId, folderId, attachmentByteData, attachmentFolderIdMap, attachment, forgeHubType) );
             }
@@ -63,7 +64,7 @@ namespace Calrerel.Cloud.Forge.Legacy
             // concurrentUploadLimit throttle.
             parallelUploadTasks.WaitAllThrottled(10, 10, concurrentUploadLimit);
 
-            foreach (var attachment in largeAttachments.Where(x => x != modelAttachment && x.ReferenceType != ReferenceType.None))
+            foreach (var attachment in largeAttachments.Where(x => x != modelAttachment && x.ReferenceType != ReferenceType.Unspecified))
             {
                 var attachmentUploadTask = GetAttachmentUploadTask(projectId, folderId, attachmentByteData, attachmentFolderIdMap, attachment, forgeHubType);
                 // Tasks from GetAttachmentUploadTask are cold, so they must be started before Wait
@@ -147,7 +148,7 @@ namespace Calrerel.Cloud.Forge.Legacy
             }
 
             // Generate custom folder for file type references
-            if (attachments.Any(x => x.Role == AttachmentRole.Reference))
+            if (attachments.Any(x => x.Role == AttachmentRole.Xref))
             {
                 // Mapped under the key "xref" while the remote folder is named "Reference". Upload
                 // code looks it up by the key.

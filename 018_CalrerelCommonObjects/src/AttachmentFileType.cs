@@ -35,6 +35,9 @@ namespace Calrerel.Common.Objects
 		/// Values 1–26 are file extensions.
 		/// </summary>
 		STEP = 26,
+		// Kinds the legacy Forge upload (012) keeps out of the type folders.
+		BlobCsv = 27,
+		Tag = 28,
 
 		/// <summary>
 		/// The fabrication kinds start at 100, leaving a gap after the extension values.

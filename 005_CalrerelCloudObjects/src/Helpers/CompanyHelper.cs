@@ -74,14 +74,14 @@ namespace Calrerel.Cloud.Objects.Helpers
         /// <summary>
         /// Ids are fixed identities; the sequence runs 0 to 3 from Pending to Done.
         /// </summary>
-        static internal List<Master.TaskStatus> DefaultTaskStatuses()
+        static internal List<Objects.TaskStatus> DefaultTaskStatuses()
         {
-            return new List<Master.TaskStatus>()
+            return new List<Objects.TaskStatus>()
             {
-                new Master.TaskStatus() { Id = "9e7534b6-3a5d-479a-97b3-d3fd79d4cbc1", SequenceNumber = 0, Name="Pending" },
-                new Master.TaskStatus() { Id = "f72010db-735f-4e0d-af84-b29abc5850c0", SequenceNumber = 1, Name="To Do" },
-                new Master.TaskStatus() { Id = "28f10c28-9be4-4d45-8e2d-d69f797902f2", SequenceNumber = 2, Name="In Progress" },
-                new Master.TaskStatus() { Id = "01e26adf-7092-4c11-85bf-7598859de04e", SequenceNumber = 3, Name="Done" },
+                new Objects.TaskStatus() { Id = "9e7534b6-3a5d-479a-97b3-d3fd79d4cbc1", SequenceNumber = 0, Name="Pending" },
+                new Objects.TaskStatus() { Id = "f72010db-735f-4e0d-af84-b29abc5850c0", SequenceNumber = 1, Name="To Do" },
+                new Objects.TaskStatus() { Id = "28f10c28-9be4-4d45-8e2d-d69f797902f2", SequenceNumber = 2, Name="In Progress" },
+                new Objects.TaskStatus() { Id = "01e26adf-7092-4c11-85bf-7598859de04e", SequenceNumber = 3, Name="Done" },
             };
         }
 

@@ -8,5 +8,9 @@ namespace Calrerel.Cloud.Core.Extensions
     {
         Default = 0,
         BreakWordsByUpperCase = 1,
+        AddSpacesBeforeCaps = 2,
+        SplitWords = 3,
+        SplitCamelCase = 4,
+        CapitalSeparateWords = 5,
     }
 }

@@ -7,7 +7,7 @@ namespace Calrerel.Common.Objects.AggregateResults
         /// Assembly and Package are typed as the Company Assembly and Order records.
         /// </summary>
         public Company.Assembly Assembly { get; set; }
-        public Company.Order Package { get; set; }
+        public Calrerel.Cloud.Objects.Order Package { get; set; }
 
     }
 }

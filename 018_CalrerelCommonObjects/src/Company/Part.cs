@@ -125,7 +125,7 @@ namespace Calrerel.Common.Objects.Company
         /// <summary>
         /// Mapping of property names, as defined in CinX, a.k.a. Domain Specific Language (DSL), to properties in the model.
         /// </summary>
-        public Dictionary<string, List<PropertyInfo>> PropertyInfoMap { get; set; }
+        public Dictionary<string, List<Calrerel.Cloud.Objects.PropertyInfo>> PropertyInfoMap { get; set; }
 
         public string QrCodeUrl { get; set; }
 
@@ -170,7 +170,7 @@ namespace Calrerel.Common.Objects.Company
             Points = new List<PartPoint>();
             Properties = new SortedDictionary<string, string>();
             PropertyDefinitionsPublished = true;
-            PropertyInfoMap = new Dictionary<string, List<PropertyInfo>>();
+            PropertyInfoMap = new Dictionary<string, List<Calrerel.Cloud.Objects.PropertyInfo>>();
             ViewIds = new HashSet<string>();
         }
 
@@ -353,6 +353,11 @@ namespace Calrerel.Common.Objects.Company
             }
             return (found);
         }
+
+        /// <summary>
+        /// Reads a model property (not a CinX one), as 005's PartHelper asks with false.
+        /// </summary>
+        public string GetPropertyAsString(string propertyName) => GetPropertyAsString(propertyName, false);
 
         public string GetPropertyAsString(string propertyName, bool isCinxProperty, string defaultValue = "")
         {

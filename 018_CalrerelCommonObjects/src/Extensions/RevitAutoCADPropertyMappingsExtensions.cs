@@ -41,7 +41,7 @@ namespace Calrerel.Common.Objects.Extensions
                         // && binds tighter than ||: AutoCAD blocks changes if the project says
                         // AutoCAD is always right, or if it defers to the project default and the
                         // mapping says so.
-                        if (projectSettings.AutoCADConflictResolutionMethod == AutoCADConflictResolution.AutoCADIsAlwaysRight || projectSettings.AutoCADConflictResolutionMethod == AutoCADConflictResolution.ProjectDefault && revitAutoCadPropertyMappings.AutocadConflictResolutionMethod == AutoCADConflictResolution.AutoCADIsAlwaysRight)
+                        if (projectSettings.AutoCADConflictResolutionMethod == AutoCADConflictResolution.AutoCADIsAlwaysRight || projectSettings.AutoCADConflictResolutionMethod == AutoCADConflictResolution.CompanyDefault && revitAutoCadPropertyMappings.AutocadConflictResolutionMethod == AutoCADConflictResolution.AutoCADIsAlwaysRight)
                         {
                             return false;
                         }
@@ -49,7 +49,7 @@ namespace Calrerel.Common.Objects.Extensions
                     // Other model types pass both checks and end up modifiable.
                     if (modelType == ModelType.Revit)
                     {
-                        if (projectSettings.RevitConflictResolutionMethod == RevitConflictResolution.RevitIsAlwaysRight || projectSettings.RevitConflictResolutionMethod == RevitConflictResolution.ProjectDefault && revitAutoCadPropertyMappings.RevitConflictResolutionMethod == RevitConflictResolution.RevitIsAlwaysRight)
+                        if (projectSettings.RevitConflictResolutionMethod == RevitConflictResolution.RevitIsAlwaysRight || projectSettings.RevitConflictResolutionMethod == RevitConflictResolution.CompanyDefault && revitAutoCadPropertyMappings.RevitConflictResolutionMethod == RevitConflictResolution.RevitIsAlwaysRight)
                         {
                             return false;
                         }

@@ -6,8 +6,7 @@ using System.Text;
 using Calrerel.Common.Core.Extensions;
 using Calrerel.Common.Objects.Company;
 using Calrerel.Common.Objects.Master;
-using Task = Calrerel.Common.Objects.Master.Task;
-using TaskStatus = Calrerel.Common.Objects.Master.TaskStatus;
+using TaskStatus = Calrerel.Cloud.Objects.TaskStatus;
 
 namespace Calrerel.Common.Objects.Helpers
 {
@@ -17,9 +16,9 @@ namespace Calrerel.Common.Objects.Helpers
         /// Field list for a light company projection; a field not listed here is left out of query
         /// results.
         /// </summary>
-        public static IList<Expression<Func<Master.Company, object>>> CompanyLessDetailsProjection()
+        public static IList<Expression<Func<Calrerel.Cloud.Objects.Company, object>>> CompanyLessDetailsProjection()
         {
-            return new Expression<Func<Master.Company, object>>[]
+            return new Expression<Func<Calrerel.Cloud.Objects.Company, object>>[]
             {
                 p => p.A360HubId,
                 p => p.Address1,
@@ -32,7 +31,7 @@ namespace Calrerel.Common.Objects.Helpers
                 p => p.Fax,
                 p => p.ForgeHubType,
                 p => p.Id,
-                p => p.IpRanges,
+                p => p.IpRange,
                 p => p.Latitude,
                 p => p.LeadingZeroSetting,
                 p => p.Longitude,
@@ -243,7 +242,7 @@ namespace Calrerel.Common.Objects.Helpers
         /// <summary>
         /// A null company counts as not high security.
         /// </summary>
-        public static bool IsHighSecurityEnabled(Master.Company company)
+        public static bool IsHighSecurityEnabled(Calrerel.Cloud.Objects.Company company)
         {
             return company?.AuthenticationType == CompanyAuthenticationType.Secure3LegAuth;
         }
@@ -253,9 +252,9 @@ namespace Calrerel.Common.Objects.Helpers
         /// invalid file-name characters are replaced in each convention and then removed from the
         /// defaults.
         /// </summary>
-        public static Master.Company RemoveUnusableSpecialCharactersFromNamingConventions(Master.Company company)
+        public static Calrerel.Cloud.Objects.Company RemoveUnusableSpecialCharactersFromNamingConventions(Calrerel.Cloud.Objects.Company company)
         {
-            NamingConventionField replacementNamingConventionField = company.CompanyNamingConventions
+            Calrerel.Cloud.Objects.NamingConventionField replacementNamingConventionField = company.CompanyNamingConventions
                 .DefaultNamingConventionFields.Find(x => x.NamingConventionFieldType ==
                 NamingConventionFieldType.StaticString && !x.Name.ContainsInvalidFileNameCharacters());
             // With no valid static default the first default is used, even if it is itself

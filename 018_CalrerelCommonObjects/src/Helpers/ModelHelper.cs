@@ -13,8 +13,8 @@ namespace Calrerel.Common.Objects.Helpers
         /// <summary>
         /// Lists the fields to load when a model is read without its heavier details.
         /// </summary>
-        public static IList<Expression<Func<Calrerel.Common.Objects.Company.Model, object>>> ModelLessDetailsProjection() =>
-            new Expression<Func<Calrerel.Common.Objects.Company.Model, object>>[]
+        public static IList<Expression<Func<Calrerel.Cloud.Objects.Model, object>>> ModelLessDetailsProjection() =>
+            new Expression<Func<Calrerel.Cloud.Objects.Model, object>>[]
             {
                 x => x.Id,
                 x => x.PublishStatus,

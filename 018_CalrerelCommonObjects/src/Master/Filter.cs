@@ -109,7 +109,7 @@ namespace Calrerel.Common.Objects.Master
         /// An empty filter passes every part; otherwise every top-level group must pass, which is
         /// an AND across groups.
         /// </summary>
-        public bool Passes(Part part, Company company)
+        public bool Passes(Part part, Calrerel.Cloud.Objects.Company company)
         {
             return !this.RuleGroups.Any() || this.RuleGroups.TrueForAll(ruleGroup => ruleGroup.Passes(part, company));
         }

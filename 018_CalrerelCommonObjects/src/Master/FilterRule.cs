@@ -52,7 +52,7 @@ namespace Calrerel.Common.Objects.Master {
         public string PossiblePropertyValues { get; set; }
 
         // Checks if the specified part passes the current filter
-        public bool Passes(Part part, Company.Company company) {
+        public bool Passes(Part part, Calrerel.Cloud.Objects.Company company) {
             // A missing part never passes, even for negative operators such as DoesNotExist.
             if (part == null) {
                 return false;

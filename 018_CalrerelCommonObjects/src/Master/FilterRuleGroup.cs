@@ -91,7 +91,7 @@ namespace Calrerel.Common.Objects.Master {
         }
 
         // Checks if the specified part passes the filter
-        public bool Passes(Part part, Company.Company company) {
+        public bool Passes(Part part, Calrerel.Cloud.Objects.Company company) {
             var retVal = false;
             switch (this.GroupType) {
                 case FilterRuleGroupType.All:

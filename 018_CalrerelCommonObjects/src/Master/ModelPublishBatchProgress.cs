@@ -21,7 +21,7 @@ namespace Calrerel.Common.Objects.Master
             // Zero counts as unset, so job ids must start above zero.
             if (JobId == 0)
                 validationResult.Add("JobId is invalid.");
-            if (ReferenceType == ReferenceType.Unknown)
+            if (ReferenceType == ReferenceType.Unspecified)
                 validationResult.Add("ReferenceType is invalid.");
             if (string.IsNullOrWhiteSpace(CompanyId))
                 validationResult.Add("CompanyId is required.");

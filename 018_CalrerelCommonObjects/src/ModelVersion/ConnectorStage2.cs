@@ -25,7 +25,7 @@ namespace Calrerel.Common.Objects.ModelVersion
         public string MatingElementId { get; set; }
         public string ParentElementId { get; set; }
         public int PointIndex { get; set; }
-        public PointType PointType { get; set; }
+        public PartPointType PointType { get; set; }
         public SourceSystemType SourceSystemTypeId { get; set; }
         public Point3D UpVector { get; set; }
         public double Width { get; set; }

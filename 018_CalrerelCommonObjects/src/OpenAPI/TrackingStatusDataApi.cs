@@ -43,7 +43,7 @@ namespace Calrerel.Common.Objects.OpenAPI
             var trackingStatusGroupNames = new List<string>();
             if (trackingStatusGroupIds?.Any() == true)
             {
-                var company = new Master.Company();
+                var company = new Calrerel.Cloud.Objects.Company();
                 foreach (var id in trackingStatusGroupIds)
                 {
                     var name = company.TrackingStatusGroups
@@ -67,7 +67,7 @@ namespace Calrerel.Common.Objects.OpenAPI
             var groupMappings    = new Dictionary<string, int>();
             if (trackingStatusGroupPercentageMapping?.Any() == true)
             {
-                var company = new Master.Company();
+                var company = new Calrerel.Cloud.Objects.Company();
                 foreach (var item in trackingStatusGroupPercentageMapping)
                 {
                     var name = company.TrackingStatusGroups.FirstOrDefault(x => x.Id == item.Key)?.Name;

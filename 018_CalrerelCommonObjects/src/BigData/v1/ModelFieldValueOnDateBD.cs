@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using MongoDB.Bson.Serialization.Attributes;
+using Calrerel.Common.Objects.BigData.MongoDB;
 
 namespace Calrerel.Common.Objects.BigData.v1 {
     public class ModelFieldValueOnDateBD : ModelFieldValueBD {
