@@ -55,6 +55,21 @@ namespace Calrerel.Common.Geometry
             return new Vector3D(from, to);
         }
 
+        public static Point3D operator +(Point3D point, Vector3D vector)
+        {
+            return new Point3D(point.X + vector.X, point.Y + vector.Y, point.Z + vector.Z);
+        }
+
+        public static Point3D operator -(Point3D point, Vector3D vector)
+        {
+            return new Point3D(point.X - vector.X, point.Y - vector.Y, point.Z - vector.Z);
+        }
+
+        public Point3D Clone()
+        {
+            return new Point3D(X, Y, Z);
+        }
+
         public override string ToString()
         {
             return String.Format("{{{0}, {1}, {2}}}", X, Y, Z);
