@@ -23,7 +23,7 @@ namespace Calrerel.Cloud.Web.Client
         /// <param name="logger">Logger used for request operation tracing.</param>
         public StratusClient(string stratusUrl, Credentials credentials, ILogger logger) : this(stratusUrl, credentials, logger, null, null) { }
 
-        public StratusClient(string stratusUrl, Credentials credentials, ILogger logger, string openApiUrl) : this(stratusUrl, credentials, logger, null, openApiUrl) { }
+        public StratusClient(string stratusUrl, Credentials credentials, ILogger logger, string openAPIRootUrl) : this(stratusUrl, credentials, logger, null, openAPIRootUrl) { }
 
         /// <summary>
         /// Both shorter constructors chain to this one, passing a null timeout. Note that this

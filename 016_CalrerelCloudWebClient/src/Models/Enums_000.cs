@@ -38,8 +38,8 @@ namespace Calrerel.Cloud.Web.Client.Models
     }
 
     /// <summary>
-    /// Values are positional, from 0 to 14. Add new tools only after BendList so existing members
-    /// keep their numbers.
+    /// Values are positional, from 0 to 16. Add new tools only after the last member so existing
+    /// members keep their numbers.
     /// </summary>
     public enum ToolType
     {
@@ -73,5 +73,9 @@ namespace Calrerel.Cloud.Web.Client.Models
         LockformerSpiral,
         [System.ComponentModel.Description("Bend List")]
         BendList,
+        [System.ComponentModel.Description("SolvoRio")]
+        SolvoRio,
+        [System.ComponentModel.Description("SolvoRio Pro")]
+        SolvoRioPro,
     }
 }

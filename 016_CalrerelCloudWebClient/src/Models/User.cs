@@ -1,4 +1,4 @@
-using Calrerel.Cloud.Web.Client.Models;
+using Calrerel.Common.Objects.Master;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

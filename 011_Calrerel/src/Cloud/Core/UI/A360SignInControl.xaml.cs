@@ -15,7 +15,7 @@ using Microsoft.Web.WebView2.Core;
 using Calrerel.Cloud.Logging;
 using System.IO;
 
-namespace Cloud.Core.UI
+namespace Calrerel.Cloud.Core.UI
 {
     /// <summary>
     /// Provides a visual interface, using Microsoft Chromium Edge browser, for retrieving credentials

@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Threading;
 
-namespace Cloud.Core.UI;
+namespace Calrerel.Cloud.Core.UI;
 
 public static class Extensions
 {

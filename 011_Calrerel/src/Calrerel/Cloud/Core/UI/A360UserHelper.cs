@@ -1,4 +1,4 @@
-using Calrerel.Cloud.Core.UI.A360FileSystemUI;
+using Calrerel.Cloud.Web.Client.Models;
 using Calrerel.Cloud.Core.UI.SignIn;
 using Calrerel.Common.Core;
 using Microsoft.Extensions.Logging;

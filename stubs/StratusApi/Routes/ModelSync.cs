@@ -1,0 +1,203 @@
+// Stand-in routes of the ModelSync API the add-ins' shared library (Calrerel.ModelSync, 006) calls
+// through VALRELIOHttpClient: {base}/modelsync/api/... (job, gtpmodelversion, activityDefinition,
+// activityEvent, blob, blobconfig, modelpublishstatus, telemetry, publishgate) and the site's
+// {base}/desktopaddins/... routes (naming conventions, import bundle, publish state, log message,
+// version). What is posted is stored and answered from; blob storage is azurite: blobconfig hands
+// out an account SAS for it (signed with azurite's development account key) and makes sure the
+// company's container exists. Azurite's blob endpoint is read from STRATUS_AZURITE_BLOB_URL
+// (default http://127.0.0.1:10000/devstoreaccount1).
+using System.Globalization;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Json.Nodes;
+
+namespace StratusApi.Routes
+{
+    public class ModelSync : IRouteModule
+    {
+        // Azurite's development storage account (its documented defaults).
+        private const string DevAccountName = "devstoreaccount1";
+        private const string DevAccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
+
+        private static readonly HttpClient storageClient = new HttpClient();
+
+        public void Map(WebApplication app, Store store)
+        {
+            const string api = "/modelsync/api";
+
+            // job: "?id=-999" answers the job with the highest id.
+            app.MapGet(api + "/job", (int? id) =>
+            {
+                var jobs = store.All("jobs");
+                if (id == -999) return Results.Json(jobs.OrderByDescending(Id).FirstOrDefault() ?? new JsonObject { ["Id"] = 0 });
+                var job = jobs.FirstOrDefault(j => Id(j) == id);
+                return job == null ? Results.NotFound() : Results.Json(job);
+            });
+            app.MapPost(api + "/job", async (HttpRequest request) =>
+            {
+                var job = await ReadObject(request);
+                job["Id"] = NextId(store, "jobs");
+                store.Add("jobs", job);
+                return Results.Json(job);
+            });
+            app.MapPut(api + "/job", async (HttpRequest request) =>
+            {
+                var job = await ReadObject(request);
+                if (store.RemoveWhere("jobs", j => Id(j) == Id(job)) == 0) return Results.NotFound();
+                store.Add("jobs", job);
+                return Results.Json(job);
+            });
+
+            // gtpmodelversion: each new version of a model gets the next version number.
+            app.MapGet(api + "/gtpmodelversion", (int? id) =>
+            {
+                var versions = store.All("modelVersions");
+                if (id == -999) return Results.Json(versions.OrderByDescending(Id).FirstOrDefault() ?? new JsonObject { ["Id"] = 0 });
+                var version = versions.FirstOrDefault(v => Id(v) == id);
+                return version == null ? Results.NotFound() : Results.Json(version);
+            });
+            app.MapPost(api + "/gtpmodelversion", async (HttpRequest request) =>
+            {
+                var version = await ReadObject(request);
+                var modelGuid = (string)version["ModelGuid"];
+                version["Id"] = NextId(store, "modelVersions");
+                version["ModelVersionNumber"] = store.All("modelVersions").Count(v => (string)v["ModelGuid"] == modelGuid) + 1;
+                store.Add("modelVersions", version);
+                return Results.Json(version);
+            });
+
+            // activityDefinition: the workflow's steps, as seeded into "activityDefinitions" with a
+            // WorkflowId, in Sequence order.
+            app.MapGet(api + "/activityDefinition", (int workflowId) =>
+                Results.Json(new JsonArray(store.All("activityDefinitions")
+                    .Where(d => (int?)d["WorkflowId"] == workflowId)
+                    .OrderBy(d => (int?)d["Sequence"] ?? 0)
+                    .Select(d => d.DeepClone()).ToArray())));
+            app.MapGet(api + "/activitydefinitionmodel/are-activity-definitions-processing", (int jobId) =>
+                Results.Json(false));
+
+            app.MapPost(api + "/activityEvent", async (HttpRequest request) =>
+            {
+                var activityEvent = await ReadObject(request);
+                activityEvent["Id"] = NextId(store, "activityEvents");
+                store.Add("activityEvents", activityEvent);
+                return Results.Json(activityEvent);
+            });
+
+            // blob: the record of an uploaded file, and the deletion of a blob before it is rewritten.
+            app.MapPost(api + "/blob/metadata", async (HttpRequest request, int activityEventId, int activityDefinitionId) =>
+            {
+                var metadata = await ReadObject(request);
+                metadata["ActivityEventId"] = activityEventId;
+                metadata["ActivityDefinitionId"] = activityDefinitionId;
+                store.Add("blobMetadata", metadata);
+                return Results.Ok();
+            });
+            app.MapDelete(api + "/blob", async (Guid companyGuid, string blobPath) =>
+            {
+                var response = await storageClient.DeleteAsync($"{BlobEndpoint()}/{companyGuid}/{EscapePath(blobPath)}?{AccountSas(TimeSpan.FromMinutes(10))}");
+                return (int)response.StatusCode < 300 || response.StatusCode == System.Net.HttpStatusCode.NotFound
+                    ? Results.Ok() : Results.StatusCode((int)response.StatusCode);
+            });
+
+            // blobconfig: where and how the add-in uploads (AzureBlobService); the container named
+            // after the company is created in azurite when missing.
+            app.MapGet(api + "/blobconfig", async (Guid companyGuid) =>
+            {
+                var expiry = DateTime.UtcNow.AddHours(1);
+                var sas = AccountSas(TimeSpan.FromHours(1));
+                var create = await storageClient.PutAsync($"{BlobEndpoint()}/{companyGuid}?restype=container&{sas}", new ByteArrayContent(Array.Empty<byte>()));
+                if (!create.IsSuccessStatusCode && create.StatusCode != System.Net.HttpStatusCode.Conflict)
+                    return Results.StatusCode((int)create.StatusCode);
+                return Results.Json(new JsonObject
+                {
+                    ["AccountUrl"] = BlobEndpoint(),
+                    ["ChunkSize"] = 4 * 1024 * 1024,
+                    ["MaxRetries"] = 3,
+                    ["RetryDelaySeconds"] = 1,
+                    ["RetryTimeoutMinutes"] = 1,
+                    ["SasBlobPath"] = $"{BlobEndpoint()}?{sas}",
+                    ["SasExpirationDT"] = expiry.ToString("o"),
+                });
+            });
+
+            app.MapGet(api + "/modelpublishstatus", (string companyGuid, string modelGuid) =>
+            {
+                var status = store.All("modelPublishStatus").LastOrDefault(s => (string)s["ModelGuid"] == modelGuid);
+                return status == null ? Results.NotFound() : Results.Json(status);
+            });
+            app.MapPost(api + "/modelpublishstatus", async (HttpRequest request, int activityEventId, int jobId, int valrelioModelVersionId) =>
+            {
+                var status = await ReadObject(request);
+                status["ActivityEventId"] = activityEventId;
+                status["JobId"] = jobId;
+                status["ValrelioModelVersionId"] = valrelioModelVersionId;
+                store.Add("modelPublishStatus", status);
+                return Results.Ok();
+            });
+
+            // addinsettings: the add-in settings of the service (seeded into "addinSettings").
+            app.MapGet(api + "/addinsettings", () =>
+                Results.Json(new JsonObject { ["Settings"] = new JsonArray(store.All("addinSettings").Select(n => n.DeepClone()).ToArray()) }));
+
+            app.MapPost(api + "/telemetry", async (HttpRequest request) =>
+            {
+                store.Add("telemetry", await ReadObject(request));
+                return Results.Ok();
+            });
+
+            // publishgate: answered from the "publishGates" document of the company (seeded), an
+            // open gate when there is none; the home page from the "homepage" document.
+            app.MapGet(api + "/publishgate", (string userguid, string companyguid, string projectguid, string modelguid) =>
+                Results.Json(store.Find("publishGates", g => (string)g["CompanyGuid"] == companyguid)?["Details"]?.DeepClone()
+                             ?? new JsonObject { ["CanPublish"] = true }));
+            app.MapGet(api + "/publishgate/homepage", () =>
+                Results.Json(store.All("homepage").LastOrDefault() ?? new JsonObject()));
+
+            // The site's desktopaddins controller.
+            app.MapGet("/desktopaddins/get-naming-conventions", (string companyId) =>
+                Results.Json(new JsonArray(store.All("namingConventions").Where(n => (string)n["CompanyId"] == companyId).Select(n => n.DeepClone()).ToArray())));
+            app.MapGet("/desktopaddins/get-import-bundle", (string companyId, string modelId) =>
+                Results.Text(store.Find("importBundles", b => (string)b["ModelId"] == modelId)?["Bundle"]?.ToJsonString() ?? "null", "application/json"));
+            app.MapGet("/desktopaddins/is-model-publish-active", (string modelId) =>
+                Results.Json(store.All("jobs").Any(j => (string)j["ModelId"] == modelId && (bool?)j["IsActive"] == true)));
+            app.MapPost("/desktopaddins/post-log-message", (string message) =>
+            {
+                store.Add("logMessages", new JsonObject { ["Message"] = message });
+                return Results.Ok();
+            });
+            app.MapGet("/desktopaddins/get-current-version-number", () =>
+                Results.Json((string)store.All("addinVersions").LastOrDefault()?["Current"] ?? "0.0.0"));
+            app.MapGet("/desktopaddins/get-minimum-version-number", () =>
+                Results.Json((string)store.All("addinVersions").LastOrDefault()?["Minimum"] ?? "0.0.0"));
+        }
+
+        private static int? Id(JsonNode node) => (int?)node?["Id"];
+
+        private static int NextId(Store store, string collection) => (store.All(collection).Select(n => Id(n) ?? 0).DefaultIfEmpty(0).Max()) + 1;
+
+        private static async Task<JsonObject> ReadObject(HttpRequest request)
+        {
+            using var reader = new StreamReader(request.Body);
+            var body = await reader.ReadToEndAsync();
+            return string.IsNullOrWhiteSpace(body) ? new JsonObject() : JsonNode.Parse(body) as JsonObject ?? new JsonObject();
+        }
+
+        private static string BlobEndpoint() =>
+            (Environment.GetEnvironmentVariable("STRATUS_AZURITE_BLOB_URL") ?? $"http://127.0.0.1:10000/{DevAccountName}").TrimEnd('/');
+
+        private static string EscapePath(string blobPath) => string.Join("/", blobPath.Split('/').Select(Uri.EscapeDataString));
+
+        /// <summary>An account SAS (blob service; service, container and object; all rights).</summary>
+        private static string AccountSas(TimeSpan lifetime)
+        {
+            const string version = "2019-12-12", permissions = "rwdlacup", services = "b", resourceTypes = "sco", protocol = "https,http";
+            var start = DateTime.UtcNow.AddMinutes(-5).ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture);
+            var expiry = DateTime.UtcNow.Add(lifetime).ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture);
+            var stringToSign = string.Join("\n", DevAccountName, permissions, services, resourceTypes, start, expiry, "", protocol, version, "");
+            using var hmac = new HMACSHA256(Convert.FromBase64String(DevAccountKey));
+            var signature = Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(stringToSign)));
+            return $"sv={version}&ss={services}&srt={resourceTypes}&sp={permissions}&st={Uri.EscapeDataString(start)}&se={Uri.EscapeDataString(expiry)}&spr={Uri.EscapeDataString(protocol)}&sig={Uri.EscapeDataString(signature)}";
+        }
+    }
+}
