@@ -1,5 +1,4 @@
 using Calrerel.Authentication.Core.Models;
-using Calrerel.Text.Net.Helpers;
 using Newtonsoft.Json;
 using Polly;
 using Polly.Registry;

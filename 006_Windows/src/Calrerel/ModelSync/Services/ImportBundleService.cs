@@ -19,6 +19,13 @@ namespace Calrerel.ModelSync.Services
         private readonly ILogger _logger;
         private readonly ServiceConfiguration _serviceConfiguration;
 
+        public ImportBundleService(ILogger logger, VALRELIOHttpClient valrelioHttpClient, DataModel.ServiceConfiguration serviceConfiguration)
+        {
+            _valrelioHttpClient = valrelioHttpClient;
+            _logger = logger;
+            _serviceConfiguration = serviceConfiguration;
+        }
+
         /// <summary>
         /// This method retrieves the import bundle from the web api service.
         /// </summary>

@@ -19,6 +19,12 @@ namespace Calrerel.ModelSync.Services
         private readonly ServiceConfiguration _serviceConfiguration;
         private readonly VALRELIOHttpClient _valrelioHttpClient;
 
+        public ProjectService(ServiceConfiguration serviceConfiguration, VALRELIOHttpClient valrelioHttpClient)
+        {
+            _serviceConfiguration = serviceConfiguration;
+            _valrelioHttpClient = valrelioHttpClient;
+        }
+
 
         /// <summary>
         /// Get all Projects. If an error occurs we just return an empty list

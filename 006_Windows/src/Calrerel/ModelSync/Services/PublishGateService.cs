@@ -11,6 +11,12 @@ namespace Calrerel.ModelSync.Services
         private readonly ServiceConfiguration _serviceConfiguration;
         private readonly VALRELIOHttpClient _valrelioHttpClient;
 
+        public PublishGateService(ServiceConfiguration serviceConfiguration, VALRELIOHttpClient valrelioHttpClient)
+        {
+            _serviceConfiguration = serviceConfiguration;
+            _valrelioHttpClient = valrelioHttpClient;
+        }
+
         /// <summary>
         /// Get the publish gate status for the given params
         /// </summary>

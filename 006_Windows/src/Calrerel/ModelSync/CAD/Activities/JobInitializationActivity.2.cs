@@ -50,7 +50,7 @@ namespace Calrerel.ModelSync.CAD.Activities
                         DesktopPlatform = currentModelContext.DesktopPlatform,
                         ModelGuid = currentModelContext.ModelId,
                         ProjectGuid = currentModelContext.Project.Id,
-                        PublishStatusId = Services.Enums.ModelPublishStatus.PublishInitiated,
+                        PublishStatusId = Calrerel.ModelSync.Services.Enums.ModelPublishStatus.PublishInitiated,
                         StratusUserId = currentModelContext.User.Id
                     },
                     valrelioModelVersionId: currentModelContext.ValrelioModelVersionId

@@ -53,6 +53,78 @@ namespace Calrerel.ModelSync.CAD.Controllers
         }
 
         /// <summary>
+        /// Runs one publish: creates the job and model version, then runs only the Extract-phase
+        /// activities in order, advancing the progress indicator once per activity.
+        /// </summary>
+        public void Execute(WorkflowType workflowType)
+        {
+            // The job must exist first, because the log and notice lines below read the job and
+            // version ids that CreateJob writes into currentModelContext.
+            var job = CreateJob(workflowType);
+
+            logger.Information($"Company Id: '{currentModelContext.Company.Id}' Name: '{currentModelContext.Company.Name}'");
+            logger.Information($"Decimal Locale Id: '{currentModelContext.LocaleId}'");
+            logger.Information($"Model Id: '{currentModelContext.ModelId}' Name: '{currentModelContext.ModelName}'");
+            logger.Information($"Project Id: '{currentModelContext.Project.Id}' Name: '{currentModelContext.Project.Name}'");
+            logger.Information($"User Id: '{currentModelContext.User.Id}' Name: '{currentModelContext.User.DisplayName}'");
+            logger.Information($"ValrelioModelVersion Id: '{currentModelContext.ValrelioModelVersionId}'");
+            logger.Information($"ValrelioModelVersion Number: '{currentModelContext.ValrelioModelVersionNumber}'");
+            logger.Information($"FLEX Enabled: {currentModelContext.Project.IsFlexEnabled}");
+
+            notifier.Information($"Starting model publish - Job Id: '{currentModelContext.JobId}'");
+
+            // This query is deferred, so Count, the main loop and the final await loop each
+            // enumerate it again. GetActivityDefinitions therefore runs three times and may hand
+            // back different objects each time.
+            var activityDefinitions =
+                GetActivityDefinitions(workflowType, job)
+                    .Where(x => x.PipelinePhaseTypeId == PipelinePhaseType.Extract);
+
+            progressIndicator.SetMaximum(activityDefinitions.Count());
+
+            foreach (var activityDefinition in activityDefinitions)
+            {
+                // The step is taken before the activity runs, so the bar counts activities
+                // started, not activities finished.
+                progressIndicator.Step();
+                try
+                {
+                    if (activityDefinition.ActivityDefinitionTypeId == ActivityDefinitionType.Exectuable)
+                    {
+                        var activityEvent = activityEventService.CreateBeginEvent(activityDefinition, job);
+                        if (activityDefinition.Activity != null)
+                        {
+                            // An executable definition with a null Activity still gets a begin
+                            // event, but no end event is written for it.
+                            activityDefinition.Activity.Execute(activityEvent);
+                            activityEventService.CreateEndEvent(activityDefinition, job);
+                        }
+                    }
+                    else if (activityDefinition.ActivityDefinitionTypeId == ActivityDefinitionType.OrchestrationRouter)
+                    {
+                        // A router definition gets only a begin event, carrying the current
+                        // publish digest summary. It never gets an end event unless it throws.
+                        activityEventService.CreateBeginEvent(activityDefinition, job, publishDigestService.GetSummary());
+                    }
+                }
+                catch
+                {
+                    // A failure writes an end event marked unsuccessful and then rethrows. The
+                    // remaining activities are skipped, and so is the await loop below.
+                    activityEventService.CreateEndEvent(activityDefinition, job, false);
+                    throw;
+                }
+            }
+
+            // Async activities may leave work running after Execute returns. All of that work is
+            // awaited here, after every activity has started, so the steps can overlap.
+            foreach (var x in activityDefinitions.Where(x => x.Activity != null && x.Activity is IActivityAsync).Select(x => x.Activity))
+            {
+                ((IActivityAsync)x).AwaitAllTasks();
+            }
+        }
+
+        /// <summary>
         /// Creates the job and model version on the thread pool and blocks for the result, so the
         /// awaits never resume on the calling thread. Failures surface as AggregateException.
         /// </summary>

@@ -34,5 +34,7 @@ namespace Calrerel.ModelSync.CAD.Models
         /// before considering that relationship as too tenuous to make the connection; which avoids shared bounding box thresholds.
         /// </summary>
         public int MaxConnectorProximityResults { get; set; } = 10;
+
+        public bool ForcePublishImportOverride { get; set; }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Calrerel.ModelSync.CAD.Constants;
 using Newtonsoft.Json;
 
 namespace Calrerel.ModelSync.CAD.Models

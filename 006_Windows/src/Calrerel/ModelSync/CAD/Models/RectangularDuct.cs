@@ -1,4 +1,3 @@
-using Calrerel.ModelSync.CAD.Constants;
 using Calrerel.ModelSync.CAD.Shared.Enums;
 
 namespace Calrerel.ModelSync.CAD.Models

@@ -1,5 +1,4 @@
 using System;
-using Calrerel.ModelSync.CAD.Constants;
 using Newtonsoft.Json;
 
 namespace Calrerel.ModelSync.CAD.Models

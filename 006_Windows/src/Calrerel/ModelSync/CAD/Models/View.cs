@@ -1,4 +1,3 @@
-using Calrerel.ModelSync.CAD.Constants;
 using Newtonsoft.Json;
 
 namespace Calrerel.ModelSync.CAD.Models

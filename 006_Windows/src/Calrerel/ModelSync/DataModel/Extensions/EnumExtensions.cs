@@ -28,5 +28,7 @@ namespace Calrerel.ModelSync.DataModel.Extensions
             }
             return value;
         }
+
+        private static string BreakWordsByUpperCase(string value) => System.Text.RegularExpressions.Regex.Replace(value, "(?<!^)([A-Z])", " $1");
     }
 }

@@ -12,5 +12,41 @@ namespace Calrerel.ModelSync.DataModel.Models
         /// The id of the attachment.
         /// </summary>
         public string Id { get; set; } = Guid.NewGuid().ToString();
+
+        public string BatchIndex { get; set; }
+
+        // Written from the callers that fill and read an attachment (attachment extractors,
+        // AttachmentStorageProvider, ModelDataAttachmentService, PublishDigestService).
+        public Enums.AttachmentCategory AttachmentCategory { get; set; }
+
+        public Enums.AttachmentFileType AttachmentFileType { get; set; }
+
+        public long FileLength { get; set; }
+
+        public string FileName { get; set; }
+
+        public string FullPath { get; set; }
+
+        public string HashCode { get; set; }
+
+        public bool IsCollaboration { get; set; }
+
+        public bool IsNew { get; set; }
+
+        public bool IsPrimaryModel { get; set; }
+
+        public string LocalFilePath { get; set; }
+
+        public string ParentAttachmentId { get; set; }
+
+        public string PlatformVersion { get; set; }
+
+        public string ReferenceId { get; set; }
+
+        public Enums.ReferenceType ReferenceType { get; set; }
+
+        public int Index { get; set; }
+
+        public Enums.SourceSystemType SourceSystemTypeId { get; set; } = Enums.SourceSystemType.AddIn;
     }
 }

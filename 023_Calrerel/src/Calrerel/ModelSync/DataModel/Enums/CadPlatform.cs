@@ -21,5 +21,9 @@ public enum CadPlatform
     Revit2023,
     Revit2024,
     Revit2025,
-    Revit2026
+    Revit2026,
+
+    // Named by BaseExtractTests, which maps them; kept after the others so their numbers stay.
+    AutoCAD2018,
+    Revit2018
 }

@@ -19,6 +19,7 @@ namespace Calrerel.ModelSync.DataModel.Models
         }
 
         public string Id { get; set; }
+        public bool IsFlexEnabled { get; set; }
         public bool IsStratusDocs { get; set; }
         public string Name { get; set; }
         public string NameOverride { get; set; }

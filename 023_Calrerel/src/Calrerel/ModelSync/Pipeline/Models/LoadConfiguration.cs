@@ -1,6 +1,5 @@
 using System.ComponentModel;
 
-using Autodesk.Revit.DB;
 
 namespace Calrerel.ModelSync.Pipeline.Models
 {

@@ -29,7 +29,7 @@ namespace Calrerel.ModelSync.Pipeline.Services
     }
 
     // no id, begin activity event
-    public ActivityEvent CreateBeginEvent(ActivityDefinition activityDefinition, Job job, string activityMetadata)
+    public ActivityEvent CreateBeginEvent(ActivityDefinition activityDefinition, Job job, string activityMetadata = null)
     {
       // Blocks the caller until the post completes; running on the thread pool keeps the await
       // from resuming on the caller's context, so a blocking call from a UI thread does not
@@ -52,7 +52,7 @@ namespace Calrerel.ModelSync.Pipeline.Services
     }
 
     // end, no id
-    public ActivityEvent CreateEndEvent(ActivityDefinition activityDefinition, Job job, bool isSuccessful)
+    public ActivityEvent CreateEndEvent(ActivityDefinition activityDefinition, Job job, bool isSuccessful = true)
     {
       return Task.Run(async () => await CreateEndEventAsync(activityDefinition, job, isSuccessful)).Result;
     }

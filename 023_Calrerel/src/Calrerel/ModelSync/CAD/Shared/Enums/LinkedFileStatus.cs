@@ -7,5 +7,7 @@ public enum LinkedFileStatus
     /// </summary>
     Current,
     Modified,
-    New
+    New,
+    // Named by LinkedFileInfo, which no copy of this enum declares.
+    Unchanged
 }

@@ -7,5 +7,7 @@ public enum GetModelStatus
     /// </summary>
     CancelPublish,
     ChangeProject,
-    Success
+    Success,
+    // Compared by PublishVM; no copy of this enum declares it.
+    UnhandledException
 }

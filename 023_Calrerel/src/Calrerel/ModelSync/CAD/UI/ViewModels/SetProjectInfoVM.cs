@@ -1,5 +1,4 @@
 using Calrerel.ModelSync.CAD.Interfaces;
-using Calrerel.ModelSync.Common;
 using Calrerel.ModelSync.Services.Interfaces;
 using Calrerel.ModelSync.Services.Models;
 using System;
@@ -107,7 +106,7 @@ namespace Calrerel.ModelSync.CAD.UI.ViewModels
 
             stratusSettingsProvider.SavePublishProjectInfo(platformSettings, stratusModelStamp);
 
-            _ = logger.Information("Saved the STRATUS project info.");
+            logger.Information("Saved the STRATUS project info.");
 
             CloseViewAction();
         }

@@ -4,12 +4,10 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
     using System.ComponentModel;
     using System.Windows;
     using Calrerel.ModelSync.CAD.Interfaces;
-    using Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels.Controls;
     using Calrerel.ModelSync.CAD.UI.ViewModels;
     using Calrerel.ModelSync.DataModel.Enums;
     using Calrerel.ModelSync.Services;
     using Calrerel.ModelSync.Services.Models;
-    using static CADCommon.Enums;
 
     public partial class PublishDialogVM : INotifyPropertyChanged
     {

@@ -252,7 +252,7 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
                 }
 
                 if (this.publishGate.IsPublishAllowed(
-                    publisherUserId: this.currentModelContext.User.Id,
+                    userId: this.currentModelContext.User.Id,
                     companyId: this.currentModelContext.Company.Id,
                     projectId: this.currentModelContext.Project.Id,
                     modelId: this.currentModelContext.ModelId,
@@ -265,8 +265,8 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
                 else if (activeJob != null && activeJob.IsCancelAllowed)
                 {
                     var messageDialogVM = new MessageDialogVM(
-                        republishResult: "Republish",
-                        continueResult: "Continue",
+                        button1Caption: "Republish",
+                        button2Caption: "Continue",
                         message: $"'{activeJob.ModelName }' is actively being published." +
                             $"{Environment.NewLine}" +
                             $"  Started: {activeJob.CreateDateTime.ToLocalTime()}{Environment.NewLine}" +
@@ -280,7 +280,7 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
                     this.mainWindowHandle.SetWindowOwner(messageDialog);
                     messageDialog.ShowDialog();
 
-                    if (messageDialogVM.ResultType == ResultType.Republish)
+                    if (messageDialogVM.ResultType == MessageDialogResultType.Button1Clicked)
                     {
                         // The active job is stopped before the new publish begins, and a failure
                         // here propagates out before Publish is called.

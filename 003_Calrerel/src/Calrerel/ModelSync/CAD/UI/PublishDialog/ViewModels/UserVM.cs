@@ -7,7 +7,6 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
     using Calrerel.ModelSync.CAD.Interfaces;
     using Calrerel.ModelSync.DataModel.Models;
     using Calrerel.ModelSync.Services;
-    using CalrerelCommon.Helpers;
 
     public partial class UserVM : INotifyPropertyChanged
     {

@@ -521,7 +521,7 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
                             messageDialog.ShowDialog();
                             // Any result other than Ok, including closing the dialog, counts as a
                             // cancelled publish.
-                            if (messageDialogVM.ResultType == MessageDialogResultType.Ok)
+                            if (messageDialogVM.ResultType == MessageDialogResultType.Button1Clicked)
                             {
                                 status = GetModelStatus.ChangeProject;
                                 notifier.Information("The user chose to select a different project.");
@@ -547,7 +547,7 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
                 }
                 catch (Exception ex)
                 {
-                    notifier.Error(errorMessage: "Could not load model from remote service.", exception: ex, showMessageBox: true);
+                    notifier.Error(message: "Could not load model from remote service.", ex: ex, allowMessageBox: true);
 
                     throw;
                 }

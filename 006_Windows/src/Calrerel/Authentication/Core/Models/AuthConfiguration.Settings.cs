@@ -1,0 +1,11 @@
+namespace Calrerel.Authentication.Core.Models
+{
+    // Gap: the settings half of the partial class (the "Authorization" section of Settings.json);
+    // Domain in AuthConfiguration.cs reads ServiceUrl.
+    public partial class AuthConfiguration
+    {
+        public bool EnableImpersonation { get; set; }
+
+        public string ServiceUrl { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Calrerel.Authentication.Core.Models
+{
+    // Gap: the process-wide sign-in result the user managers set and VALRELIOHttpClient reads.
+    public static class AuthenticationResultCache
+    {
+        private static readonly object lockObject = new object();
+        private static AuthenticationResult authenticationResult;
+
+        public static AuthenticationResult GetAuthenticationResult()
+        {
+            lock (lockObject) return authenticationResult;
+        }
+
+        public static void SetAuthenticationResult(AuthenticationResult result)
+        {
+            lock (lockObject) authenticationResult = result;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Calrerel.ModelSync.DataModel.Enums
+{
+    // Gap: written from its callers (Point.PointType and the point extractors).
+    public enum PointType
+    {
+        Anchor,
+        CenterlineIntersection,
+        Centroid,
+        Connector,
+        DimensionReference,
+        ModelOrigin,
+        TapConnector,
+        VALRELIO,
+        Wall,
+    }
+}

@@ -1,0 +1,45 @@
+namespace Calrerel.ModelSync.DataModel.Enums
+{
+    // Gap: written from its callers (property extractors and PropertyDefinition); the members in the
+    // order the Calrerel.Cloud.Objects data model (005) gives the same enum.
+    public enum PropertyDataType
+    {
+        String,
+        Integer,
+        Double,
+        DecimalFeet,
+        DecimalInches,
+        DecimalMillimeters,
+        DecimalCentimeters,
+        Meters,
+        FeetInchesFraction,
+        InchesFractions,
+        AngleDegrees,
+        AngleRadians,
+        SquareFeet,
+        SquareMeters,
+        SquareCentimeters,
+        CubicFeet,
+        CubicMeters,
+        CubicCentimeters,
+        MassPounds,
+        MassKilograms,
+        TemperatureFarenheit,
+        TemperatureCelsius,
+        TemperatureKelvin,
+        CurrencyUSD,
+        CurrencyAUSD,
+        CurrencyPoundsUK,
+        DateTimeDays,
+        DateTimeHours,
+        DateTimeMinutes,
+        DateTimeSeconds,
+        Percentage,
+        Gallons,
+        Amps,
+        Volts,
+        VoltAmps,
+        Watts,
+        Hertz,
+    }
+}

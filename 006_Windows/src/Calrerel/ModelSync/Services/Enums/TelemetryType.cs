@@ -1,0 +1,11 @@
+namespace Calrerel.ModelSync.Services.Enums
+{
+    // Gap: written from its callers (Logger maps each log level to one of these for Telemetry).
+    public enum TelemetryType
+    {
+        Debug,
+        Info,
+        Warning,
+        Error,
+    }
+}

@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+using Calrerel.ModelSync.Services.Models;
+
+namespace Calrerel.ModelSync.Services.Interfaces
+{
+    // Gap: written from its callers (TelemetryService, NullTelemetryService, Logger).
+    internal interface ITelemetryService
+    {
+        Task PostAsync(Telemetry telemetry);
+    }
+}
