@@ -46,7 +46,7 @@ namespace Calrerel.Stratus.Print
         /// </summary>
         public App()
         {
-            var logEventType = LogEventType.Info;
+            var logEventType = LogEventType.Information;
 
             Logger = Log4NetFileLogger.CreateRollingFileLogger("Calrerel.Stratus.Print",
                 System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "VALRELIO STRATUS Logs", "Print", "Log.txt"),
@@ -228,13 +228,13 @@ namespace Calrerel.Stratus.Print
             SetCredentials(snapshot);
 
             if (!StratusClient.IsValid())
-                return SessionValidationResult.NetworkOrServerError;
+                return SessionValidationResult.Unavailable;
 
             var (sessionResult, user) = await Calrerel.Cloud.Web.Client.SessionCredentialsValidation
                 .ValidateGetStratusUserAsync(() => StratusClient.GetStratusUser(), Logger)
                 .ConfigureAwait(true);
 
-            if (sessionResult != SessionValidationResult.Success || user is null)
+            if (sessionResult != SessionValidationResult.Authenticated || user is null)
             {
                 return sessionResult;
             }
@@ -268,7 +268,7 @@ namespace Calrerel.Stratus.Print
             }
 
             // This is reached even when the telemetry block threw.
-            return SessionValidationResult.Success;
+            return SessionValidationResult.Authenticated;
         }
 
         internal static bool IsTransientStratusUserLookupFailure(Exception ex) => Calrerel.Cloud.Web.Client.StratusUserLookupFailurePolicy.IsTransient(ex);

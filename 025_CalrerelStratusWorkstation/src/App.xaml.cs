@@ -122,7 +122,7 @@ public class App : global::System.Windows.Application, Interfaces.IWorkstationAp
         AuthLog.Load(Path.Combine(LocalAppFolder, "AuthLog.json"));
 
         // Setup logging
-        LogEventType logEventType = LogEventType.Release;
+        LogEventType logEventType = LogEventType.Information;
         string loggingFolder = Path.GetDirectoryName(LoggerFullPath)!;
         if (!Directory.Exists(loggingFolder))
         {
@@ -133,7 +133,7 @@ public class App : global::System.Windows.Application, Interfaces.IWorkstationAp
 
         Logger.LogInformation($"Stratus Workstation version {this.GetType().Assembly.GetName().Version} launched.");
         global::System.Net.ServicePointManager.SecurityProtocol |= global::System.Net.SecurityProtocolType.Tls12;
-        Logger.LogInformation($"Security Protocol: {global::System.Net.ServicePointManager.SecurityProtocol}");
+        Logger.LogInformation($"Security Protocol: {(global::System.Net.ServicePointManager.SecurityProtocol)}");
         
         // Define the path to the settingsFilePath
         SettingsFilePath = Path.Combine(LocalAppFolder, "Settings.json");
@@ -487,7 +487,7 @@ public class App : global::System.Windows.Application, Interfaces.IWorkstationAp
 
         if (!StratusClient.IsValid())
         {
-            return SessionValidationResult.TransientFailure;
+            return SessionValidationResult.Unavailable;
         }
 
         var (result, user) = await SessionCredentialsValidation
@@ -588,7 +588,7 @@ public class App : global::System.Windows.Application, Interfaces.IWorkstationAp
     /// <param name="message"></param>
     /// <param name="ex"></param>
     /// <param name="showErrorMessage">default: true</param>
-    public static bool HandleError(string message, Exception ex, bool showErrorMessage = true, bool showCancel = false, bool reSignOn = false)
+    public static bool HandleError(string message, Exception ex, bool showErrorMessage = true, bool showCancel = false, bool reSignOn = false, bool writeToInfoLog = false)
     {
         var okayPressed = false;
         if (Current is App app)
@@ -618,6 +618,8 @@ public class App : global::System.Windows.Application, Interfaces.IWorkstationAp
             }
 
             app.Logger.LogError(ex, message);
+            if (writeToInfoLog)
+                AuthLog.Information(message);
             if (showErrorMessage && !app.IsSigningOn)
             {
                 // Throttle duplicate error toastrs to prevent spam.

@@ -593,7 +593,7 @@ namespace Calrerel.Stratus.Workstation
         /// settles. Returns whether the final reading is within MinimumMovementThreshold of the
         /// goal, plus that reading, which may be NaN.
         /// </summary>
-        internal (bool success, double actualPosition) Fabricate(double goToHere, int timeoutSec, string context, CutItem asBendItem, bool debugIt = false)
+        internal (bool isSuccess, double currentPosition) Fabricate(double goToHere, int timeoutSec, string context, CutItem asBendItem = null, bool debugIt = false)
         {
             // Bending machines take a whole bend job instead of a length; the returned position is
             // always 0.0 for them.

@@ -228,7 +228,7 @@ namespace Calrerel.Stratus.Print.Models
                 ToolList.Clear();
                 this.SelectedTool = null; // reset until we know what we can select
                 // Only tools of type StratusRemotePrinter are offered.
-                foreach (var tool in toolsForCompany.Where( x => x.ToolType == ToolType.StratusRemotePrinter ))
+                foreach (var tool in toolsForCompany.Where( x => x.ToolType == ToolType.ZPLPrinter ))
                 {
                     ToolList.Add( tool );
                 }

@@ -141,16 +141,16 @@ namespace Calrerel.Stratus.Print.Views
                     .ConfigureAwait(true);
                 switch (result)
                 {
-                    case SessionValidationResult.Success:
+                    case SessionValidationResult.Authenticated:
                         // A success resets the failure count, so a later rejection in this dialog
                         // starts again from the shortest backoff.
                         _sessionValidationFailures = 0;
                         CompleteAuthentication("authenticated user");
                         break;
-                    case SessionValidationResult.ServiceUnavailable:
+                    case SessionValidationResult.Unavailable:
                         await HandleServiceUnavailable().ConfigureAwait(true);
                         break;
-                    case SessionValidationResult.Unauthorized:
+                    case SessionValidationResult.Rejected:
                         await HandleRejectedCredentials(e.QuickPassScanWasInProgress).ConfigureAwait(true);
                         break;
                     // Any result not listed here is handled like ServiceUnavailable. That clears
@@ -207,7 +207,7 @@ namespace Calrerel.Stratus.Print.Views
             // The failure count grows with each rejection and feeds the backoff delay, so repeated
             // rejections wait longer before the login page comes back.
             _sessionValidationFailures = CombinedLoginSessionValidation.NextValidationFailureCount(
-                SessionValidationResult.Unauthorized,
+                SessionValidationResult.Rejected,
                 _sessionValidationFailures);
             Logger.LogWarning(
                 "Sign-in validation failed (attempt {Attempt}); resetting to login page.",

@@ -229,8 +229,9 @@ public partial class SettingsView : BaseWindow
                 await MetricsService.TrackMessageBoxAsync(
                     "Failed to print ZPL test label:\n" + ex.Message,
                     "Print Error",
-                    cancel: false,
-                    pass: false);
+                    isError: true,
+                    yesno: false,
+                    useSystemMsgBox: true);
             }
         }
     }

@@ -1486,7 +1486,7 @@ namespace Calrerel.Stratus.Workstation.Commands
                 if (retract && app.Settings.ShowRetractedDialog)
                 {
                     string message = $"{Environment.NewLine}{Environment.NewLine}{app.Settings.RetractedDialogText}{Environment.NewLine}{Environment.NewLine}";
-                    App.MessageBoxShow(message, showMouseText: true);
+                    App.MessageBoxShow(message);
                     // Returns to the original position only after MessageBoxShow returns.
                     WorkstationService.Instance.Fabricate(tipPositionBeforeRetract, _settings.MoveWaitTimeInSeconds, $"Un{nameof(Retract)} by {_settings.RetractLength} to {tipPositionBeforeRetract}");
                     resetToDefaultState = true;
@@ -1537,7 +1537,7 @@ namespace Calrerel.Stratus.Workstation.Commands
             {
                var message = $"Cannot move to cut length. Your Workstation is not Connected.{Environment.NewLine}{Environment.NewLine}Do you want to work disconnected in Manual Cutting Mode?";
 
-                ((App)Application.Current).IsWorkingDisconnectedFromHardware = App.MessageBoxShow(message, showCancelButton: true);
+                ((App)Application.Current).IsWorkingDisconnectedFromHardware = App.MessageBoxShow(message, showCancel: true);
 
                 if (!((App)Application.Current).IsWorkingDisconnectedFromHardware)
                 {

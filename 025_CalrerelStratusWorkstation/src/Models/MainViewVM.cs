@@ -30,7 +30,6 @@ using Microsoft.Extensions.Logging;
 
 using Newtonsoft.Json;
 
-using PusherClient;
 
 using RM.Find.ObjectPropertyParser;
 using RM.Find.API.Models;
@@ -129,7 +128,7 @@ public partial class MainViewVM : INotifyPropertyChanged
         // The setting is saved before the lists are moved. If the move fails partway, the saved
         // mode still matches what the user chose.
         app.Settings.NestingEnabled = nestEnabled;
-        await app.SaveSettings(description: $"Nesting turned to {nestEnabled}");
+        await app.SaveSettings(null, $"Nesting turned to {nestEnabled}");
 
         _isNestingToggled = nestEnabled;
 

@@ -2334,8 +2334,7 @@ namespace Calrerel.Stratus.Workstation.Models
 
                 var response = await _stratusClient.CreateServiceDeskTicketAsync(
                     request, 
-                    includeLogBundle: true, 
-                    applicationId: appId);
+                    appId: appId);
 
                 string ticketKey = response.TicketKey;
 

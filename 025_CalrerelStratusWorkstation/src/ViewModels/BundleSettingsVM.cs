@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Windows.Input;
 using System.Windows.Threading;
 using Calrerel.Stratus.Workstation.Commands;
+using Calrerel.Stratus.Workstation.Models;
 
 namespace Calrerel.Stratus.Workstation.ViewModels
 {

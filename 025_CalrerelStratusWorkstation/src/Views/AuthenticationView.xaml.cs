@@ -181,7 +181,7 @@ namespace Calrerel.Stratus.Workstation.Views
 
                 switch (validationResult)
                 {
-                    case SessionValidationResult.Valid:
+                    case SessionValidationResult.Authenticated:
                         // Reset so a later failure starts the back-off from its smallest delay
                         // again.
                         _sessionValidationFailures = 0;
@@ -204,12 +204,12 @@ namespace Calrerel.Stratus.Workstation.Views
 
                     // Service trouble does not add to _sessionValidationFailures, so the delay
                     // stays at the current level rather than growing.
-                    case SessionValidationResult.ServiceUnavailable:
+                    case SessionValidationResult.Unavailable:
                         await HandleServiceUnavailable(e.Credentials.AspNetCookies.Count)
                             .ConfigureAwait(true);
                         break;
 
-                    case SessionValidationResult.Invalid:
+                    case SessionValidationResult.Rejected:
                         await HandleRejectedCredentials(
                                 e.Credentials.AspNetCookies.Count,
                                 e.QuickPassScanWasInProgress)
@@ -346,7 +346,7 @@ namespace Calrerel.Stratus.Workstation.Views
             // The next count comes from the shared policy, so any ceiling or wrap on attempts is
             // decided there.
             _sessionValidationFailures = CombinedLoginSessionValidation.NextValidationFailureCount(
-                SessionValidationResult.Invalid,
+                SessionValidationResult.Rejected,
                 _sessionValidationFailures);
 
             _logger.LogWarning(

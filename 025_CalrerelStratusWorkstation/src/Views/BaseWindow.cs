@@ -3,7 +3,7 @@ using System.Windows;
 
 namespace Calrerel.Stratus.Workstation.Views
 {
-    public abstract class BaseWindow : Window
+    public class BaseWindow : Window
     {
         /// <summary>
         /// Taken from App.UsageMetricsService when each window is built, so it must be set before

@@ -1,4 +1,5 @@
 using Calrerel.Stratus.Workstation.Models;
+using Calrerel.Stratus.Workstation.ViewModels;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;

@@ -107,6 +107,19 @@ namespace Calrerel.Stratus.Workstation.Views
 
         }
 
+        /// <summary>
+        /// The form the commands use: an OK/Cancel dialog that beeps or plays the exclamation
+        /// sound as it opens. (Written from its callers in WorkstationCommand and SettingsVM.)
+        /// </summary>
+        public ConfirmationView(bool beep, bool playSound, int fixedFontSize)
+            : this(false, false, (double)fixedFontSize)
+        {
+            if (beep)
+                System.Media.SystemSounds.Beep.Play();
+            if (playSound)
+                System.Media.SystemSounds.Exclamation.Play();
+        }
+
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             // Yes/No text is applied on load, overriding any OK/Cancel text the caller set before
