@@ -17,6 +17,9 @@ using System.IO;
 
 namespace Calrerel.Cloud.Core.UI
 {
+    // The sign-in hands out the web client's Credentials (StratusClient takes them), not Calrerel.Cloud.Core's.
+    using Credentials = Calrerel.Cloud.Web.Client.Models.Credentials;
+
     /// <summary>
     /// Provides a visual interface, using Microsoft Chromium Edge browser, for retrieving credentials
     /// needed for A360 authentication with the Calrerel.Cloud.Web.Client. To handle the UI, the host

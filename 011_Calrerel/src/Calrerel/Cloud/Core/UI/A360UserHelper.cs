@@ -7,6 +7,9 @@ using System.Windows;
 
 namespace Calrerel.Cloud.Core.UI
 {
+    // The sign-in hands out the web client's Credentials (StratusClient takes them), not Calrerel.Cloud.Core's.
+    using Credentials = Calrerel.Cloud.Web.Client.Models.Credentials;
+
     public class A360UserHelper
     {
         /// <summary>

@@ -6,6 +6,9 @@ using System.Windows;
 
 namespace Calrerel.Cloud.Core.UI.SignIn
 {
+    // The sign-in hands out the web client's Credentials (StratusClient takes them), not Calrerel.Cloud.Core's.
+    using Credentials = Calrerel.Cloud.Web.Client.Models.Credentials;
+
     /// <summary>
     /// Dialog hosting the <see cref="A360SignInControl"/> for A360UserHelper: sign in (the dialog
     /// returns true with <see cref="Credentials"/>), A360 sign-on, and sign out (true, after
