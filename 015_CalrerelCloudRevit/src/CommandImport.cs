@@ -6,12 +6,15 @@ using Autodesk.Revit.Attributes;
 using Calrerel.Common.Objects;
 using Calrerel.Common.Objects.Master;
 using Calrerel.Cloud.Core.UI;
-using Calrerel.Cloud.Revit.Extensions;
+using Calrerel.ModelSync.Addin.Revit.Extensions;
 using Calrerel.Common.Core;
 using Calrerel.Common.Core.Helpers;
 using System.Windows;
 using Microsoft.Extensions.Logging;
 using Calrerel.Cloud.Web.Client;
+using Calrerel.ModelSync.CAD.UI.Enums;
+using Calrerel.ModelSync.CAD.UI.ViewModels;
+using Calrerel.ModelSync.CAD.UI.Views;
 
 namespace Calrerel.Cloud.Revit
 {
@@ -198,20 +201,21 @@ namespace Calrerel.Cloud.Revit
 
                             // The third argument is true only for a workshared model that already
                             // has a referenced path.
-                            var decisionDialog = new ModelConflictDialog(previousReferencedModelPath, currentModelPath, doc.IsWorkshared && publishInfo.ReferencedFilePath != null);
+                            var decision = new ModelConflictDialogVM(currentModelPath, previousReferencedModelPath, doc.IsWorkshared && publishInfo.ReferencedFilePath != null);
+                            var decisionDialog = new ModelConflictDialog(decision, new RevitMainWindowHandle(hwnd));
                             WindowHandle.SetWindowOwner(decisionDialog, hwnd); // Add Window Owner
                             decisionDialog.ShowDialog();
 
-                            switch (decisionDialog.Decision)
+                            switch (decision.ResultType)
                             {
-                                case ModelConflictDialog.DecisionType.Cancel:
+                                case ModelConflictResultType.Cancel:
                                     logger.LogInformation($"The user: [{currentUserName}] canceled the import");
                                     return Result.Succeeded;
                                 // Treating the model as a copy drops its link to the published
                                 // model. The stored publish info is cleared, along with order and
                                 // QR code values from the company's mapped properties, and no
                                 // import runs.
-                                case ModelConflictDialog.DecisionType.TreatAsCopy:
+                                case ModelConflictResultType.Copied:
                                     if (!PublishHelper.ClearAllPublishInfoInRevit(doc))
                                     {
                                         throw new Exception("There was an error clearing the publish info");
@@ -235,7 +239,7 @@ namespace Calrerel.Cloud.Revit
                                     return Result.Succeeded;
                                 // Treating the model as a move keeps the existing model id. The
                                 // new path is saved into the document before the import continues.
-                                case ModelConflictDialog.DecisionType.TreatAsMove:
+                                case ModelConflictResultType.Moved:
                                     publishInfo.ReferencedFilePath = currentModelPath;
                                     if (!PublishHelper.SetAllPublishInfoInRevit(publishInfo, currentUserName, doc))
                                     {

@@ -1,16 +1,13 @@
 using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-using Calrerel.Cloud.Core.IO;
 using Calrerel.Cloud.Core.UI;
-using Calrerel.Cloud.Revit.Extensions;
+using Calrerel.ModelSync.Addin.Revit.Extensions;
 using Calrerel.Cloud.Web.Client;
 using Calrerel.Common.Core;
-using Calrerel.Common.Core.ViewSheetSet;
 using Calrerel.Common.Objects;
 using Calrerel.Common.Objects.Helpers;
 using Calrerel.Common.Objects.Master;
-using Calrerel.Common.Objects.ViewSheetSet;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using System;

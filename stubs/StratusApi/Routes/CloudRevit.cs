@@ -1,0 +1,55 @@
+// Stand-in for the Stratus site's route that Calrerel.Cloud.Revit's import (015) calls and the other
+// route files lack: the model's import package. The site builds it from the model's parts as they
+// are stored ("modelParts": modelId, cadId, orderName, qrCodeUrl, parameters {name: value},
+// modified) and the company's property mappings ("companies": revitAutoCADPropertyMappings).
+using System.Text.Json.Nodes;
+using static StratusApi.Routes.WebClientAuth;
+
+namespace StratusApi.Routes
+{
+    public class CloudRevit : IRouteModule
+    {
+        public void Map(WebApplication app, Store store)
+        {
+            // Parts changed after the last import (a DateTime binary; 0 for all), for a signed-in
+            // member of the model's company; no content when there is no such model.
+            app.MapGet("/desktopaddins/get-import-package", (HttpContext c, string companyId, string projectId, string modelId, long lastImportedDateTimeBinary) =>
+            {
+                var user = CurrentUser(c, store);
+                if (user == null) return Results.Unauthorized();
+                var company = store.Find("companies", co => Is(co, "id", companyId)
+                    && co["users"] is JsonArray users && users.Any(u => string.Equals((string)u, Str(user, "email"), StringComparison.OrdinalIgnoreCase)));
+                var model = company == null ? null
+                    : store.Find("models", m => (Is(m, "guid", modelId) || Is(m, "id", modelId)) && (Is(m, "companyGuid", companyId) || Is(m, "companyId", companyId)));
+                if (model == null) return Results.NoContent();
+
+                var since = lastImportedDateTimeBinary == 0 ? DateTime.MinValue : DateTime.FromBinary(lastImportedDateTimeBinary).ToUniversalTime();
+                var parts = store.All("modelParts").Where(p => Is(p, "modelId", modelId)
+                    && (!DateTime.TryParse(Str(p, "modified"), null, System.Globalization.DateTimeStyles.AdjustToUniversal, out var modified) || modified > since)).ToList();
+
+                var package = new JsonObject
+                {
+                    ["ModelName"] = Str(model, "name"),
+                    ["CompanyName"] = Str(company, "name"),
+                    ["RevitAutoCadPropertyMappings"] = company["revitAutoCADPropertyMappings"]?.DeepClone() ?? new JsonObject(),
+                    ["Orders"] = new JsonArray(parts.Where(p => !string.IsNullOrEmpty(Str(p, "orderName")))
+                        .GroupBy(p => Str(p, "orderName"))
+                        .Select(g => (JsonNode)new JsonObject
+                        {
+                            ["Name"] = g.Key,
+                            ["PartCadIds"] = new JsonArray(g.Select(p => (JsonNode)JsonValue.Create(Str(p, "cadId"))).ToArray()),
+                        }).ToArray()),
+                    ["PartCadIdToQrCodeUrlMap"] = new JsonObject(parts.Where(p => !string.IsNullOrEmpty(Str(p, "qrCodeUrl")))
+                        .Select(p => KeyValuePair.Create(Str(p, "cadId"), (JsonNode)JsonValue.Create(Str(p, "qrCodeUrl"))))),
+                    ["PartParametersToUpdate"] = new JsonArray(parts.Where(p => p["parameters"] is JsonObject)
+                        .Select(p => (JsonNode)new JsonObject
+                        {
+                            ["PartCadId"] = Str(p, "cadId"),
+                            ["ParameterNameUpdateMap"] = p["parameters"].DeepClone(),
+                        }).ToArray()),
+                };
+                return Results.Content(package.ToJsonString(), "application/json");
+            });
+        }
+    }
+}
