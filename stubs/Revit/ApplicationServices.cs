@@ -13,5 +13,15 @@ namespace Autodesk.Revit.ApplicationServices
         public string Username { get; set; } = "user";
         public LanguageType Language { get; set; } = LanguageType.English_USA;
         public List<Document> OpenDocuments { get; } = new List<Document>();
+        public Autodesk.Revit.Creation.Application Create { get; } = new Autodesk.Revit.Creation.Application();
+    }
+}
+
+namespace Autodesk.Revit.Creation
+{
+    /// <summary>Creates plain geometry objects.</summary>
+    public class Application
+    {
+        public Options NewGeometryOptions() => new Options();
     }
 }

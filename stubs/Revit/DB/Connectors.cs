@@ -26,7 +26,7 @@ namespace Autodesk.Revit.DB
     }
 
     public enum Domain { DomainUndefined = 0, DomainHvac = 1, DomainElectrical = 2, DomainPiping = 3, DomainCableTrayConduit = 4 }
-    public enum ConnectorType { Invalid = 0, End = 1, Curve = 2, Physical = 3, Logical = 4, Reference = 8 }
+    public enum ConnectorType { Invalid = 0, End = 1, Curve = 2, Physical = 3, Logical = 4, Reference = 8, Branch = 9 }
 
     public class ConnectorManager
     {

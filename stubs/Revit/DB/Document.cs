@@ -32,6 +32,10 @@ namespace Autodesk.Revit.DB
         public BindingMap ParameterBindings { get; } = new BindingMap();
         /// <summary>Central model path of a workshared document (empty otherwise).</summary>
         public string CentralModelPath { get; set; } = string.Empty;
+        public bool IsModelInCloud { get; set; }
+        public ModelPath CloudModelPath { get; set; } = new ModelPath(string.Empty);
+        public ModelPath GetCloudModelPath() => CloudModelPath;
+        public Guid WorksharingCentralGUID { get; set; } = Guid.Empty;
         public bool AllChangesFromCentral { get; set; } = true;
         /// <summary>Element owners in a workshared document (user names).</summary>
         public Dictionary<ElementId, string> ElementOwners { get; } = new Dictionary<ElementId, string>();

@@ -41,6 +41,11 @@ namespace Autodesk.Revit.DB
         public List<ElementId> MaterialIds { get; } = new List<ElementId>();
         public ICollection<ElementId> GetMaterialIds(bool returnPaintMaterials) => MaterialIds.ToList();
 
+        /// <summary>Area of each material of the element's geometry (an example or a test fills MaterialAreas).</summary>
+        public Dictionary<ElementId, double> MaterialAreas { get; } = new Dictionary<ElementId, double>();
+        public double GetMaterialArea(ElementId materialId, bool usePaintMaterial) =>
+            MaterialAreas.TryGetValue(materialId, out var area) ? area : 0.0;
+
         public Parameter AddParameter(Parameter parameter)
         {
             parameter.Element = this;

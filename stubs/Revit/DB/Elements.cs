@@ -67,6 +67,8 @@ namespace Autodesk.Revit.DB
         public double ProjectElevation { get; set; }
     }
 
+    public class AnnotationSymbol : FamilyInstance { }
+
     public class Grid : Element
     {
         public Curve Curve { get; set; }

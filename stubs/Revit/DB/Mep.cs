@@ -19,7 +19,11 @@ namespace Autodesk.Revit.DB.Mechanical
 {
     public class Duct : MEPCurve { }
     public class FlexDuct : MEPCurve { }
-    public class MechanicalSystemType : ElementType { }
+    public class MechanicalSystemType : ElementType
+    {
+        public Color FillColor { get; set; }
+        public Color LineColor { get; set; }
+    }
     public class Space : SpatialElement { }
     public class Zone : Element
     {

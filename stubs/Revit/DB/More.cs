@@ -188,6 +188,9 @@ namespace Autodesk.Revit.DB
         public ModelPath(string path) { Path = path; }
         internal string Path { get; }
         public bool Empty => string.IsNullOrEmpty(Path);
+        /// <summary>Model guid of a cloud model path (set by an example or a test).</summary>
+        public Guid ModelGuid { get; set; }
+        public Guid GetModelGUID() => ModelGuid;
     }
 
     public static class ModelPathUtils

@@ -43,6 +43,14 @@ namespace StratusApi.Routes
             app.MapPut(api + "/job", async (HttpRequest request) =>
             {
                 var job = await ReadObject(request);
+                // JobService.UpdateJob sends one field of a job: {"jobId":…,"field":…,"value":…}.
+                if (job["field"] != null)
+                {
+                    var stored = store.Find("jobs", j => Id(j) == (int)job["jobId"]);
+                    if (stored == null) return Results.NotFound();
+                    stored[(string)job["field"]] = job["value"]?.DeepClone();
+                    return Results.Json(stored);
+                }
                 if (store.RemoveWhere("jobs", j => Id(j) == Id(job)) == 0) return Results.NotFound();
                 store.Add("jobs", job);
                 return Results.Json(job);

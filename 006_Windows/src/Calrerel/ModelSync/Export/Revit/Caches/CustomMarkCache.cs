@@ -8,6 +8,9 @@ namespace Calrerel.ModelSync.Export.Revit.Caches
 {
     internal partial class CustomMarkCache
     {
+        private readonly Dictionary<string, string> customMarkToAssemblyIdMap;
+        private readonly Dictionary<string, List<Element>> customMarkToElementsMap;
+        private readonly Dictionary<string, string> customMarkToOutputFolderMap;
         private readonly CurrentModelContext currentModelContext;
         private readonly Document document;
         private readonly ParameterValueService parameterValueService;

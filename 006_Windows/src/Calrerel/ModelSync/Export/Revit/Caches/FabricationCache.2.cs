@@ -6,6 +6,11 @@ namespace Calrerel.ModelSync.Export.Revit.Caches
 {
     public partial class FabricationCache
     {
+        private readonly Dictionary<int, string> bodyConnectorIdToFabricationConnectorNameMap;
+        private readonly Dictionary<string, int> partCustomDataNameToPartCustomDataIdMap;
+        private readonly List<int> customDataIdsNotFound;
+        private readonly Dictionary<int, string> statusIdToNameMap;
+        private readonly Dictionary<string, int> statusNameToIdMap;
         /// <summary>
         /// Null when the document has no usable fabrication configuration; every lookup below
         /// checks for null and returns false or an empty result instead of throwing.

@@ -5,6 +5,7 @@ namespace Calrerel.ModelSync.Export.Revit.Caches
 {
     internal partial class ParameterBasedAssemblyCache
     {
+        private readonly Dictionary<ElementId, string> elementIdToAssemblyNameMap;
         public ParameterBasedAssemblyCache()
         {
             elementIdToAssemblyNameMap = new Dictionary<ElementId, string>();

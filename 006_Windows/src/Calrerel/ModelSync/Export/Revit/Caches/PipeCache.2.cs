@@ -7,6 +7,8 @@ namespace Calrerel.ModelSync.Export.Revit.Caches
 {
     internal partial class PipeCache
     {
+        private readonly Dictionary<ElementId, Element> elementIdToOletPipeMap;
+        private readonly Dictionary<ElementId, Element> elementIdToStraightPipeMap;
         private readonly ConnectorCache connectorCache;
         public PipeCache(ConnectorCache connectorCache)
         {

@@ -5,6 +5,7 @@ namespace Calrerel.ModelSync.Export.Revit.Caches
 {
     internal partial class RevitLinkInstanceCache
     {
+        private readonly List<RevitLinkInstance> revitLinkInstances;
         /// <summary>
         /// Links are collected once, here. Instances added to the document afterwards are not seen
         /// by this cache.

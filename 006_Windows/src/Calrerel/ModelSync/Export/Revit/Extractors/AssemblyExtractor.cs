@@ -23,6 +23,10 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
         private readonly CustomMarkBasedAssemblySubExtractor customMarkBasedAssemblySubExtractor;
         #endregion
 
+        public ActivityDefinition ActivityDefinition { get; set; }
+
+        public Job Job { get; set; }
+
         #region Constructors
         public AssemblyExtractor(
             AssemblyInstanceSubExtractor assemblyInstanceSubExtractor,

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Providers;
@@ -17,6 +18,26 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
         private readonly Document document;
         private readonly INotifier notifier;
         #endregion
+
+        public ControlPointExtractor(StorageProvider<ControlPoint> controlPointStorageProvider, Document document, INotifier notifier)
+        {
+            this.controlPointStorageProvider = controlPointStorageProvider;
+            this.document = document;
+            this.notifier = notifier;
+        }
+
+        private LogicalOrFilter GetControlPointFilter()
+        {
+            return new LogicalOrFilter(new List<ElementFilter>
+            {
+                new ElementCategoryFilter((BuiltInCategory)(-2000900)),
+                new ElementCategoryFilter(BuiltInCategory.OST_ProjectBasePoint),
+                new ElementCategoryFilter((BuiltInCategory)(-2000710)),
+                new ElementCategoryFilter((BuiltInCategory)(-2000711)),
+                new ElementCategoryFilter(BuiltInCategory.OST_SharedBasePoint),
+                new ElementCategoryFilter((BuiltInCategory)(-2001262))
+            });
+        }
 
         #region Functions
         /// <summary>

@@ -17,6 +17,7 @@ using Calrerel.ModelSync.Pipeline.Services;
 using Calrerel.ModelSync.Services;
 using System;
 using System.Diagnostics;
+using ActivityEvent = Calrerel.ModelSync.Pipeline.Models.ActivityEvent;
 using Element = Autodesk.Revit.DB.Element;
 namespace Calrerel.ModelSync.Export.Revit.Extractors
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using ActivityEvent = Calrerel.ModelSync.Pipeline.Models.ActivityEvent;
 using System.Linq;
 using Autodesk.Revit.DB;
 using Calrerel.ModelSync.CAD.Extensions;
@@ -48,7 +49,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
                     if (geomElement != null && geomElement.Count() == 12)
                     {
                         bool isValidLineGeometry = true;
-                        var lines = new List<(DataModels.Point3D start, DataModels.Point3D end)>();
+                        var lines = new List<(Point3D start, Point3D end)>();
                         // Sentinels that the first endpoint always replaces, because at least one
                         // line is read before minZ and maxZ are used.
                         double minZ = double.MaxValue;
@@ -94,12 +95,12 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
                                 maxZ = end.Z;
                             }
 
-                            lines.Add((start: new DataModels.Point3D
+                            lines.Add((start: new Point3D
                             {
                                 X = start.X,
                                 Y = start.Y,
                                 Z = start.Z
-                            }, end: new DataModels.Point3D
+                            }, end: new Point3D
                             {
                                 X = end.X,
                                 Y = end.Y,
@@ -123,7 +124,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
                                 // later edge is the one touching the last point, and its far end
                                 // is appended. Edges A-B, C-D, B-C, D-A give the outline A, B, C,
                                 // D.
-                                var outline = new List<DataModels.Point3D>
+                                var outline = new List<Point3D>
                                 {
                                     baseLines.First().start,
                                     baseLines.First().end
@@ -133,7 +134,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
                                 // FirstOrDefault on a value tuple returns (null, null) when no
                                 // edge touches the point. The null test below detects this.
                                 var connectedLine = baseLines.FirstOrDefault(e => e.start.IsAlmostEqualTo(outline[1], 1e-06) || e.end.IsAlmostEqualTo(outline[1], 1e-06));
-                                (DataModels.Point3D start, DataModels.Point3D end) connectingLine  = connectedLine;
+                                (Point3D start, Point3D end) connectingLine  = connectedLine;
 
                                 if (connectingLine.start != null || connectingLine.end != null)
                                 {

@@ -76,7 +76,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
         /// <summary>
         /// Falls back to the origin (0, 0, 0) when the location is missing or is not a point.
         /// </summary>
-        private DataModels.Point3D GetLocation(SpatialElement spatialElement)
+        private Point3D GetLocation(SpatialElement spatialElement)
         {
             var location = XYZ.Zero;
             if (spatialElement.Location != null)
@@ -95,7 +95,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
         /// adds only the start point of its curve. A four-segment rectangle therefore gives four
         /// corners with no repeated closing point, and an arc contributes a single vertex.
         /// </summary>
-        private bool TryGetOutline(SpatialElement spatialElement, out List<DataModels.Point3D> outline)
+        private bool TryGetOutline(SpatialElement spatialElement, out List<Point3D> outline)
         {
             outline = null;
             // When no loop is returned, FirstOrDefault yields null and the element is rejected.
@@ -103,7 +103,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
 
             if (boundarySegments != null && boundarySegments.Count > 2)
             {
-                outline = new List<DataModels.Point3D>();
+                outline = new List<Point3D>();
                 foreach (BoundarySegment boundarySegment in boundarySegments)
                 {
                     // A single null segment or curve discards the whole outline, so a partial
@@ -143,7 +143,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
                 // The && short-circuit means TryGetOutline is never called on an invalid room.
                 // Area and volume are in internal units (square and cubic feet) and are rounded to
                 // 8 decimals.
-                if (room.IsValidObject && TryGetOutline(room, out List<DataModels.Point3D> outline))
+                if (room.IsValidObject && TryGetOutline(room, out List<Point3D> outline))
                 {
                     roomStorageProvider.Add(new DataModels.Room()
                     {
@@ -174,7 +174,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
             var spaceCounter = 0;
             foreach (Space space in allSpaces)
             {
-                if (space.IsValidObject && TryGetOutline(space, out List<DataModels.Point3D> outline))
+                if (space.IsValidObject && TryGetOutline(space, out List<Point3D> outline))
                 {
                     spaceStorageProvider.Add(new DataModels.Space()
                     {

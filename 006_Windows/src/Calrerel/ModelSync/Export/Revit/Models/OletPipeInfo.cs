@@ -19,6 +19,7 @@ namespace Calrerel.ModelSync.Export.Revit.Models
         public XYZ MatingConnPoint { get; set; } = XYZ.Zero;
         public string OtherConnName { get; set; } = string.Empty;
         public XYZ OtherConnPoint { get; set; } = XYZ.Zero;
+        public Connector OtherConn { get; set; }
         #endregion
     }
 }

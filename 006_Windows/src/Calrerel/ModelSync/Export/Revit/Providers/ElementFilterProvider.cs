@@ -4,7 +4,7 @@ using Calrerel.ModelSync.Export.Revit.Services;
 
 namespace Calrerel.ModelSync.Export.Revit.Providers
 {
-    internal class ElementFilterProvider
+    internal partial class ElementFilterProvider
     {
         private readonly Document document;
         private readonly FabricationItemElementFilterProvider fabricationItemElementFilterProvider;

@@ -2,6 +2,7 @@ using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.ExtensibleStorage;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Models;
+using Calrerel.ModelSync.Services.Models;
 using Schema = Autodesk.Revit.DB.ExtensibleStorage.Schema;
 using Calrerel.ModelSync.Services.Interfaces;
 using Newtonsoft.Json;
@@ -65,6 +66,53 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
             var apiCleared = ClearStratusApiPublishInfo();
             var projectInfoCleared = ClearPublishProjectInfo();
             return apiCleared && projectInfoCleared;
+        }
+
+        public void Save(PlatformSettings platformSettings, StratusModelStamp stratusModelStamp)
+        {
+            // TryGet hands back the same instance it caches, so the assignments below change the
+            // cache in place before it is written.
+            if (!TryGet(out var publishProjectInfo))
+            {
+                // Generate info and save it for the next time
+                publishProjectInfo = new PublishProjectInfo
+                {
+                    ModelId = stratusModelStamp.ModelId,
+                    ProjectId = stratusModelStamp.ProjectId,
+                    CompanyId = stratusModelStamp.CompanyId,
+                    IncludeReferenceAttachments = platformSettings.IncludeReferenceFiles,
+                    IncludeUserNameInModelName = false,
+                    ReferencedFilePath = platformSettings.FilePath
+                };
+
+                Save(publishProjectInfo);
+                _publishProjectInfo = publishProjectInfo;
+            }
+            else
+            {
+                // If anything has changed, regenerate and update the saved config
+                if (publishProjectInfo.CompanyId != stratusModelStamp.CompanyId ||
+                    publishProjectInfo.ModelId != stratusModelStamp.ModelId ||
+                    publishProjectInfo.ProjectId != stratusModelStamp.ProjectId ||
+                    publishProjectInfo.IncludeReferenceAttachments != platformSettings.IncludeReferenceFiles ||
+                    publishProjectInfo.IncludeUserNameInModelName ||
+                    publishProjectInfo.ReferencedFilePath != platformSettings.FilePath)
+                {
+                    // IncludeUserNameInModelName is always stored as false, and a stored true on
+                    // its own is enough to force a rewrite.
+                    publishProjectInfo.CompanyId = stratusModelStamp.CompanyId;
+                    publishProjectInfo.ModelId = stratusModelStamp.ModelId;
+                    publishProjectInfo.ProjectId = stratusModelStamp.ProjectId;
+                    publishProjectInfo.IncludeReferenceAttachments = platformSettings.IncludeReferenceFiles;
+                    publishProjectInfo.IncludeUserNameInModelName = false;
+                    publishProjectInfo.ReferencedFilePath = platformSettings.FilePath;
+
+                    // Nothing is written when every compared value already matches, so no
+                    // transaction is opened on each call.
+                    Save(publishProjectInfo);
+                    _publishProjectInfo = publishProjectInfo;
+                }
+            }
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Calrerel.ModelSync.Export.Revit.Services
     /// Holds the connector cache, document, extraction settings and logger passed to the
     /// constructor. All of them are readonly after construction.
     /// </summary>
-    internal class MatingPartCadIdAndConnIndexService
+    internal partial class MatingPartCadIdAndConnIndexService
     {
         /// <summary>
         /// 连接器缓存实例

@@ -5,13 +5,9 @@ using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.Export.Revit.Caches;
-using Calrerel.ModelSync.Export.Revit.Entities.ModelData.DuctSystems;
-using Calrerel.ModelSync.Export.Revit.Entities.ModelData.PipingSystems;
 using Calrerel.ModelSync.Export.Revit.Extensions;
 using Calrerel.ModelSync.Export.Revit.Utilities;
 using System.IO;
-using static Calrerel.ModelSync.Export.Revit.Services.DuctworkVelocityService;
-using static Calrerel.ModelSync.Export.Revit.Services.PipingVelocityService;
 
 namespace Calrerel.ModelSync.Export.Revit.Services
 {

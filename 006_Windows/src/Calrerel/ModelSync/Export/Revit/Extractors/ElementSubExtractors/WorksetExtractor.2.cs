@@ -10,6 +10,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors.ElementSubExtractors
 {
     partial class WorksetExtractor : IElementSubExtractor
     {
+        private readonly Dictionary<WorksetId, string> worksetIdToNameMap;
         #region Fields
 
         /// <summary>

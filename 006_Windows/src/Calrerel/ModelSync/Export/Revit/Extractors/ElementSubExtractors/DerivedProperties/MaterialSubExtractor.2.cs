@@ -1,5 +1,4 @@
 using Autodesk.Revit.DB;
-using Calrerel.ModelSync.DataModel.Constants;
 using Calrerel.ModelSync.Export.Revit.Services;
 using Element = Calrerel.ModelSync.DataModel.Models.Element;
 

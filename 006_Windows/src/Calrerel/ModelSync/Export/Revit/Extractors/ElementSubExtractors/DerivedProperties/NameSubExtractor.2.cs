@@ -1,4 +1,3 @@
-using Calrerel.ModelSync.DataModel.Constants;
 using Calrerel.ModelSync.Export.Revit.Services;
 using Element = Calrerel.ModelSync.DataModel.Models.Element;
 

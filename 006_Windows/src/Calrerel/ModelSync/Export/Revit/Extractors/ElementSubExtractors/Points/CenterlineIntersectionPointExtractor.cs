@@ -38,7 +38,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors.ElementSubExtractors.Points
                 // intersect with, and larger counts add no points.
                 if (connectorPointsCount is > 1 and < 5)
                 {
-                    var locations = new DataModel.Models.Point3D[connectorPointsCount];
+                    var locations = new Point3D[connectorPointsCount];
                     var directions = new DataModel.Models.Vector3D[connectorPointsCount];
                     for (int i = 0; i < connectorPointsCount; i++)
                     {

@@ -28,7 +28,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors.ElementSubExtractors.Points
 
                     element.Points.Add(new DataModel.Models.Point
                     {
-                        Location = new DataModel.Models.Point3D { X = new_cx, Y = new_cy, Z = new_cz },
+                        Location = new Point3D { X = new_cx, Y = new_cy, Z = new_cz },
                         PointType = PointType.Centroid
                     });
                 }

@@ -19,6 +19,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors.ElementSubExtractors.Points
     {
         #region Fields
 
+        readonly List<string> fabricationPatternsToIgnore;
         readonly ConnectorCache connectorCache;
         readonly ILogger logger;
 
