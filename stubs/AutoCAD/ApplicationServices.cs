@@ -321,9 +321,11 @@ namespace Autodesk.AutoCAD.Runtime
     {
         internal static MethodInfo Find(string name)
         {
+            var host = typeof(CommandMethodAttribute).Assembly.GetName().Name;
             foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
-                if (assembly.IsDynamic) continue;
+                // Only add-ins built on this API can hold its [CommandMethod]s.
+                if (assembly.IsDynamic || !assembly.GetReferencedAssemblies().Any(a => a.Name == host)) continue;
                 Type[] types;
                 try { types = assembly.GetTypes(); }
                 catch (ReflectionTypeLoadException ex) { types = ex.Types.Where(t => t != null).ToArray(); }

@@ -69,6 +69,13 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public class IdMapping : IEnumerable<IdPair>
     {
         internal readonly List<IdPair> Pairs = new List<IdPair>();
+        /// <summary>The pair whose key is the given source id.</summary>
+        public IdPair Lookup(ObjectId key)
+        {
+            foreach (var pair in Pairs)
+                if (pair.Key == key) return pair;
+            throw new Runtime.Exception(ErrorStatus.KeyNotFound);
+        }
         public IEnumerator<IdPair> GetEnumerator() => Pairs.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -428,6 +435,16 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
         /// <summary>The factor a length in the first unit is multiplied by to give it in the second.</summary>
         public static double GetConversionFactor(UnitsValue from, UnitsValue to) => ToMillimeters(from) / ToMillimeters(to);
+    }
+
+    public static class SymbolUtilityServices
+    {
+        /// <summary>The model space block table record of the drawing.</summary>
+        public static ObjectId GetBlockModelSpaceId(Database database)
+        {
+            var blockTable = (BlockTable)database.BlockTableId.Object;
+            return blockTable[BlockTableRecord.ModelSpace];
+        }
     }
 
     public class XrefGraph

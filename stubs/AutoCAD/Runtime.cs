@@ -87,4 +87,19 @@ namespace Autodesk.AutoCAD.Runtime
         public void SetValue(string name, object value) => values[name ?? string.Empty] = value;
         public void Dispose() { }
     }
+
+    /// <summary>The host's system objects: the dynamic linker lists the loaded ObjectARX modules
+    /// (stand-in: a list an example fills, e.g. with the CADmep module).</summary>
+    public static class SystemObjects
+    {
+        public static DynamicLinker DynamicLinker { get; } = new DynamicLinker();
+    }
+
+    public class DynamicLinker
+    {
+        private readonly List<string> loadedModules = new List<string>();
+        public string[] GetLoadedModules() => loadedModules.ToArray();
+        /// <summary>Stand-in: the host loads a module.</summary>
+        public void LoadModule(string fileName) { if (!loadedModules.Contains(fileName)) loadedModules.Add(fileName); }
+    }
 }

@@ -61,14 +61,14 @@ namespace Calrerel.ModelSync.Addin.AutoCAD
 
         public bool AuthenticateUser()
         {
-            return AuthenticateUserWithExplanation().ValidToken;
+            return AuthenticateUserWithExplanation().Item1;
         }
 
         /// <summary>
         /// Reuses a cached token while it is valid. Otherwise it signs in and exchanges the cookies
         /// for a token. If that exchange fails, it signs out and tries exactly once more.
         /// </summary>
-        public (bool ValidToken, string Explanation) AuthenticateUserWithExplanation()
+        public (bool, string) AuthenticateUserWithExplanation()
         {
             var authenticationResult = AuthenticationResultCache.GetAuthenticationResult();
             if(authenticationResult?.IsValid() ?? false)

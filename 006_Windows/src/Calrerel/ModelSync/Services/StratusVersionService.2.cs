@@ -83,10 +83,10 @@ namespace Calrerel.ModelSync.Services
         /// <returns>Version number</returns>
         private string GetVersionUrl(string method)
         {
-            var domainUrl = string.IsNullOrWhiteSpace(serviceConfiguration.Environment) || serviceConfiguration.Environment.ToLower() == "production"
-                ? "https://www.publish-portal.example"
-                : $"https://{serviceConfiguration.Environment.ToLower()}.publish-portal.example";
-            var url = $"{domainUrl}/desktopaddins/{method}";
+            // The site's desktopaddins routes are reached on the domain of the configured service
+            // (as ProjectService and ModelService reach them), so the settings point the check at
+            // the server.
+            var url = Helpers.UrlHelper.StratusDesktopAddinsControllerUrl(serviceConfiguration.ServiceUrl, method);
 
             var response = valrelioHttpClient.GetAnonymous(url);
             if (response.IsSuccessStatusCode)

@@ -9,6 +9,7 @@ using Calrerel.ModelSync.Services.Models;
 using System;
 using System.IO;
 using System.Windows;
+using Application = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 #endregion
 
 namespace Calrerel.ModelSync.Addin.AutoCAD.Commands

@@ -2,6 +2,7 @@ using Autodesk.AutoCAD.ApplicationServices;
 using Calrerel.Authentication.Core.Models;
 using Calrerel.ModelSync.Addin.AutoCAD.Controllers;
 using Calrerel.ModelSync.CAD.Utilities;
+using ConfigurationManager = Calrerel.ModelSync.CAD.Utilities.ConfigurationManager;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.Pipeline.Extensions;
 using Calrerel.ModelSync.Pipeline.Models;

@@ -14,7 +14,6 @@ using Calrerel.ModelSync.Addin.AutoCAD.Providers;
 using Calrerel.ModelSync.Addin.AutoCAD.Repositories;
 using Calrerel.ModelSync.Addin.AutoCAD.Services;
 using Calrerel.ModelSync.Addin.AutoCAD.UI;
-using Calrerel.ModelSync.Addin.Revit.UI.QueryMapping.ViewModels;
 using Calrerel.ModelSync.CAD;
 using Calrerel.ModelSync.CAD.Activities;
 using Calrerel.ModelSync.CAD.Cache;

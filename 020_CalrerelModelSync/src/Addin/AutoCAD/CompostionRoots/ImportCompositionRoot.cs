@@ -14,6 +14,7 @@ using Calrerel.ModelSync.CAD.Providers;
 using Calrerel.ModelSync.CAD.Services;
 using Calrerel.ModelSync.CAD.UI;
 using Calrerel.ModelSync.CAD.Utilities;
+using ConfigurationManager = Calrerel.ModelSync.CAD.Utilities.ConfigurationManager;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.DataModel.Models;
 using Calrerel.ModelSync.Pipeline.Extensions;

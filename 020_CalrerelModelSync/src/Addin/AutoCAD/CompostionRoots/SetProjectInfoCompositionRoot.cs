@@ -10,6 +10,7 @@ using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Providers;
 using Calrerel.ModelSync.CAD.UI.ViewModels;
 using Calrerel.ModelSync.CAD.Utilities;
+using ConfigurationManager = Calrerel.ModelSync.CAD.Utilities.ConfigurationManager;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.Pipeline.Extensions;
 using Calrerel.ModelSync.Pipeline.Models;

@@ -5,6 +5,7 @@ using Calrerel.ModelSync.Addin.AutoCAD.Interfaces;
 using Calrerel.ModelSync.Addin.AutoCAD.UI;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Utilities;
+using ConfigurationManager = Calrerel.ModelSync.CAD.Utilities.ConfigurationManager;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.Pipeline.Extensions;
 using Calrerel.ModelSync.Pipeline.Models;

@@ -14,7 +14,6 @@ using Calrerel.ModelSync.CAD.Controllers;
 using Calrerel.ModelSync.CAD.UI.Interfaces;
 using Calrerel.ModelSync.CAD.UI.PublishDialog.Views;
 using Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels;
-using Calrerel.ModelSync.CAD.UI.ValidateModelDialog.Views;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.DataModel.Models;
 using Calrerel.ModelSync.DataModel.Enums;

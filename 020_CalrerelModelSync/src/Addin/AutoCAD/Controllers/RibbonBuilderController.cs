@@ -8,7 +8,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Controllers
     /// <summary>
     /// Adds the add-in's entries to the Add-ins ribbon tab.
     /// </summary>
-    public class RibbonBuilderController : ICommandController
+    internal class RibbonBuilderController : ICommandController
     {
         private readonly StratusVersionService stratusVersionService;
 

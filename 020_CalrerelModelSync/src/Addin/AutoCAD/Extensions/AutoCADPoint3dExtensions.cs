@@ -1,5 +1,6 @@
 using Autodesk.AutoCAD.Geometry;
 using Calrerel.ModelSync.DataModel.Models;
+using Point3D = Calrerel.Common.Geometry.Point3D;
 
 namespace Calrerel.ModelSync.Addin.AutoCAD.Extensions
 {

@@ -1,4 +1,5 @@
 using Calrerel.ModelSync.DataModel.Models;
+using Point3D = Calrerel.Common.Geometry.Point3D;
 using Point3d = Autodesk.AutoCAD.Geometry.Point3d;
 
 namespace Calrerel.ModelSync.Addin.AutoCAD.Extensions

@@ -8,6 +8,7 @@ using Calrerel.ModelSync.Addin.AutoCAD.Interfaces;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Providers;
 using Calrerel.ModelSync.DataModel.Models;
+using Point3D = Calrerel.Common.Geometry.Point3D;
 using Calrerel.ModelSync.Pipeline.Interfaces;
 using Calrerel.ModelSync.Pipeline.Models;
 using System;

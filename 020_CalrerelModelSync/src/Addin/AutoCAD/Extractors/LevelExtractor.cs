@@ -9,6 +9,7 @@ using Calrerel.ModelSync.Pipeline.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Job = Calrerel.ModelSync.Pipeline.Models.Job;
 
 namespace Calrerel.ModelSync.Addin.AutoCAD.Extractors
 {

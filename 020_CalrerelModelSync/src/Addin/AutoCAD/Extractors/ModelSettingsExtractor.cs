@@ -10,7 +10,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Extractors
     /// Stores a single ModelSettings record that links the model's identity to its company and
     /// project.
     /// </summary>
-    public class ModelSettingsExtractor :
+    internal class ModelSettingsExtractor :
         IActivity
     {
         private readonly CurrentModelContext currentModelContext;

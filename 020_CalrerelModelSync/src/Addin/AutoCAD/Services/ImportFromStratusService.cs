@@ -17,6 +17,7 @@ using Calrerel.ModelSync.Pipeline.Services;
 using Calrerel.ModelSync.Services;
 using Calrerel.ModelSync.Services.Interfaces;
 using Calrerel.ModelSync.Services.Models;
+using System.Threading.Tasks;
 
 namespace Calrerel.ModelSync.Addin.AutoCAD.Services;
 
@@ -123,7 +124,7 @@ public class ImportFromStratusService
                         "Republish or Continue Active Publish?", _cadVersionService.Get());
                     var republishDialog = new MessageDialog(dialogVM, _mainWindowHandle);
                     Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowModalWindow(republishDialog);
-                    if (dialogVM.ResultType == ModelConflictResultType.Acknowledge)
+                    if (dialogVM.ResultType == MessageDialogResultType.Button1Clicked)
                     {
                         // Even a queued job cannot be cancelled once its final stage is running,
                         // because interrupting it would corrupt data.
@@ -268,7 +269,7 @@ public class ImportFromStratusService
                     var dialogVM = new ModelConflictDialogVM(
                             currentReferencedFilePath,
                             lastPublishedReferencedFilePath,
-                            isFromModTab: false);
+                            false);
 
                     var modelConflictDialog = new ModelConflictDialog(dialogVM, _mainWindowHandle);
                     // The dialog is owned by the main window before it is shown modally, so it

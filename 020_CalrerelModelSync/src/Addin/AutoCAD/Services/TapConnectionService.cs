@@ -4,6 +4,7 @@ using Autodesk.Fabrication;
 using Calrerel.ModelSync.Addin.AutoCAD.Extensions;
 using Calrerel.ModelSync.CAD.Models;
 using Calrerel.ModelSync.DataModel.Models;
+using Point3D = Calrerel.Common.Geometry.Point3D;
 
 namespace Calrerel.ModelSync.Addin.AutoCAD.Services
 {

@@ -29,7 +29,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Services
         {
             if (!haveSetGeometricExtentsTolerance)
             {
-                if (platformInfoService.GetUnitType() == CAD.Models.UnitType.Imperial)
+                if (platformInfoService.GetUnitType() == DataModel.Enums.UnitType.Imperial)
                 {
                     // Half an inch in imperial drawings, the same as 12.7 mm in metric.
                     geometricExtentsTolerance = 0.5;
@@ -49,7 +49,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Services
         {
             if (!haveSetLineIntersectsPlaneTolerance)
             {
-                if (platformInfoService.GetUnitType() == CAD.Models.UnitType.Imperial)
+                if (platformInfoService.GetUnitType() == DataModel.Enums.UnitType.Imperial)
                 {
                     // One inch, matching 25.4 mm in metric.
                     lineIntersectsPlaneTolerance = 1;
@@ -69,7 +69,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Services
         {
             if (!haveSetPointOnLineTolerance)
             {
-                if (platformInfoService.GetUnitType() == CAD.Models.UnitType.Imperial)
+                if (platformInfoService.GetUnitType() == DataModel.Enums.UnitType.Imperial)
                 {
                     // 1/32 inch, matching 25.4 / 32 = 0.79375 mm in metric; only the point
                     // tolerance changes, and vector equality keeps the global setting.

@@ -48,5 +48,6 @@ namespace Calrerel.ModelSync.DataModel.Models
         public int Index { get; set; }
 
         public Enums.SourceSystemType SourceSystemTypeId { get; set; } = Enums.SourceSystemType.AddIn;
+        public double[,] TotalTransformationMatrix { get; set; }
     }
 }

@@ -34,6 +34,7 @@ namespace Calrerel.ModelSync.DataModel.Models
         public string DisplayName { get; set; }
         public string Email { get; set; }
         public string CurrentCompanyId { get; set; }
+        public string CurrentCompanyA360UserId { get; set; }
         public List<Company> Companies { get; set; } = new List<Company>();
     }
 
@@ -71,6 +72,20 @@ namespace Calrerel.ModelSync.DataModel.Models
     /// <summary>An operation on a job, e.g. a stop requested by the user (JobOperationService).</summary>
     public class JobOperation
     {
+        public JobOperation() { }
+
+        // AutoCAD/Revit ImportFromStratusService: a stop request of a queued job.
+        public JobOperation(int operationTypeId, int operationStateId, bool isFailure, DateTime operationDateTime, string requestedByUserId, int jobId)
+        {
+            OperationType = (JobOperationType)operationTypeId;
+            OperationStateId = operationStateId;
+            IsFailure = isFailure;
+            OperationDateTime = operationDateTime;
+            RequestedByUserId = requestedByUserId;
+            JobId = jobId;
+        }
+
+        public int OperationStateId { get; set; }
         public bool IsFailure { get; set; }
         public int JobId { get; set; }
         public DateTime OperationDateTime { get; set; }

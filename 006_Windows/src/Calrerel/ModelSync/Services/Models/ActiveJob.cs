@@ -7,6 +7,7 @@ namespace Calrerel.ModelSync.Services.Models
     /// </summary>
     public class ActiveJob
     {
+        public int ActivityStateId { get; set; }
         public bool IsCancelAllowed { get; set; }
         public int JobId { get; set; }
         public DateTime CreateDateTime { get; set; }

@@ -9,7 +9,7 @@ using Calrerel.ModelSync.DataModel.Models;
 
 namespace Calrerel.ModelSync.Addin.AutoCAD.Extractors.FabricationItemSubExtractors
 {
-    public class AcadObjectExtractor : IEntitySubExtractor
+    internal class AcadObjectExtractor : IEntitySubExtractor
     {
         #region private members
 

@@ -27,6 +27,37 @@ namespace Calrerel.ModelSync.CAD.UI.Views
         private static extern int SetWindowLong(nint hWnd, int nIndex, int dwNewLong);
         const int GWL_STYLE = -16;
         const int WS_SYSMENU = 0x00080000;
+        // The constructor, moved from 020's copy of this dialog (the copy the AutoCAD add-in calls).
+        public AssemblyConflictsDialog(List<AssemblyConflict> assemblyConflicts, bool isAutoCad)
+        {
+            this.InitializeComponent();
+
+            this.isAutoCad = isAutoCad;
+
+            this.AssemblyConflicts = assemblyConflicts;
+            this.AssemblyConflictIndex = 0;
+            this.UpdatePartCadIdToAssemblyDataMap = new Dictionary<string, AssemblyData>();
+            this.PartCadIdsNotReassignedAssemblyIdMap = new Dictionary<string, string>();
+            this.PartCadIdToNewAssemblyDataMap = new Dictionary<string, AssemblyCreationData>();
+
+            if (!isAutoCad)
+            {
+                this.PartAutoCadHandleOrRevitElementIdCaption.Content = "Revit Element ID:";
+                this.CadAssemblyCaption.Content = "Revit Assembly Name:";
+                this.ReassignButton.Content = "Reassign to the Assembly specified in STRATUS";
+                this.KeepButton.Content = "Keep the Assembly in the Revit Model";
+                this.KeepButton.ToolTip = $"Keep the entity assigned to the assembly specified in Revit";
+            }
+            else
+            {
+                // In AutoCAD, Cancel is hidden and the close button removed on Loaded, so only
+                // Reassign or Keep can advance and close the dialog.
+                this.CancelButton.Visibility = Visibility.Hidden;
+            }
+
+            this.UpdateDialog();
+        }
+
         /// <summary>
         /// Part CAD id to the Stratus assembly to assign. A null value means the assignment is
         /// removed, which Reassign writes for Revit-based conflicts.

@@ -6,6 +6,7 @@ using Autodesk.AutoCAD.Geometry;
 using Autodesk.Fabrication;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.DataModel.Models;
+using Point3D = Calrerel.Common.Geometry.Point3D;
 
 namespace Calrerel.ModelSync.Addin.AutoCAD.Extractors.FabricationItemSubExtractors.Points
 {
