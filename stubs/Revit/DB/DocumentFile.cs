@@ -6,7 +6,8 @@
 //     { "Type": "Grid", "Name": "A", "Curve": [[0, 0, 0], [100, 0, 0]] },
 //     { "Type": "FamilyInstance", "Name": "Valve", "Point": [10, 5, 0] } ] }
 // "Type" names a class of this stand-in (Autodesk.Revit.DB); other keys set its plain properties of
-// the same name. Parameters become string (text) or double (number) parameters.
+// the same name. Parameters become string (text) or double (number) parameters. The document gets
+// its project information element (ProjectInfo) when the file names none.
 using System;
 using System.Globalization;
 using System.IO;
@@ -26,8 +27,16 @@ namespace Autodesk.Revit.DB
                 Title = root.TryGetProperty("Title", out var title) ? title.GetString() : Path.GetFileNameWithoutExtension(path),
                 PathName = root.TryGetProperty("PathName", out var pathName) ? pathName.GetString() : Path.GetFullPath(path),
             };
-            if (!root.TryGetProperty("Elements", out var elements))
-                return document;
+            if (root.TryGetProperty("Elements", out var elements))
+                LoadElements(path, document, elements);
+            // Every project document has its project information element.
+            document.ProjectInformation ??= document.Elements.OfType<ProjectInfo>().FirstOrDefault()
+                ?? document.Add(new ProjectInfo { Name = "Project Information" });
+            return document;
+        }
+
+        private static void LoadElements(string path, Document document, JsonElement elements)
+        {
 
             foreach (var item in elements.EnumerateArray())
             {
@@ -73,7 +82,6 @@ namespace Autodesk.Revit.DB
                 }
                 document.Add(element);
             }
-            return document;
         }
 
         private static XYZ ReadXyz(JsonElement value)

@@ -158,7 +158,7 @@ namespace StratusApi.Routes
             // open gate when there is none; the home page from the "homepage" document.
             app.MapGet(api + "/publishgate", (string userguid, string companyguid, string projectguid, string modelguid) =>
                 Results.Json(store.Find("publishGates", g => (string)g["CompanyGuid"] == companyguid)?["Details"]?.DeepClone()
-                             ?? new JsonObject { ["CanPublish"] = true }));
+                             ?? new JsonObject { ["IsPublishAllowed"] = true }));
             app.MapGet(api + "/publishgate/homepage", () =>
                 Results.Json(store.All("homepage").LastOrDefault() ?? new JsonObject()));
 

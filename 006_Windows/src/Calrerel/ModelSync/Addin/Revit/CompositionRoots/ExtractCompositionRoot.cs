@@ -249,7 +249,8 @@ namespace Calrerel.ModelSync.Addin.Revit.CompositionRoots
             services.AddSingleton<CenterlineIntersectionPointExtractor>();
             services.AddSingleton<CentroidPointExtractor>();
             services.AddSingleton<ColorSubExtractor>();
-            services.AddSingleton<ConduitRunPropertyExtractor>();
+            // ConduitRunPropertyExtractor is left out of the Export.Revit build (no copy holds its
+            // ProcessElement), so it is not registered.
             services.AddSingleton<ConnectorPointExtractor>();
             services.AddSingleton<DerivedPropertySubExtractor>();
             services.AddSingleton<DescriptionSubExtractor>();

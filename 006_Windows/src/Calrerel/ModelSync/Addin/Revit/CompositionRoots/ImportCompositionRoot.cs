@@ -12,7 +12,6 @@ using Calrerel.ModelSync.CAD.UI;
 using Calrerel.ModelSync.CAD.Utilities;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.Export.Revit.Providers;
-using Calrerel.ModelSync.Export.Revit.Queries;
 using Calrerel.ModelSync.Export.Revit.Repositories;
 using Calrerel.ModelSync.Export.Revit.Services;
 using Calrerel.ModelSync.Pipeline.Extensions;

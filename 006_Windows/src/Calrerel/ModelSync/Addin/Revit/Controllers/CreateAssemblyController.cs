@@ -1,5 +1,13 @@
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using Calrerel.ModelSync.Addin.Revit.Helpers;
+using Calrerel.ModelSync.CAD.UI.Views;
+using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.DataModel.Models;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
 using Calrerel.Authentication.Core.Interfaces;
-using Calrerel.IonAPI.Interfaces.ModelMPM;
 using Calrerel.ModelSync.Addin.Revit.Interfaces;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Services;
@@ -9,8 +17,7 @@ using Calrerel.ModelSync.Services.Interfaces;
 namespace Calrerel.ModelSync.Addin.Revit.Controllers
 {
     /// <summary>
-    /// Command controller for assembly creation; it only stores the services it is constructed with
-    /// and builds a dialog title once.
+    /// Command controller for assembly creation.
     /// </summary>
     internal class CreateAssemblyController : ICommandController
     {
@@ -50,5 +57,178 @@ namespace Calrerel.ModelSync.Addin.Revit.Controllers
             // constructor requires a non-null cadVersionService.
             _messageTitle = $"Stratus v{GetType().Assembly.GetName().Version}-{_cadVersionService.Get()}";
         }
-    }
+    
+
+        // Execute stands in no copy (006 and 003 lack it): written from ICommandController, the
+        // CreateAssemblyCommand that calls it and CreateAssembly(User) below: sign in, then create.
+        public Result Execute()
+        {
+            if (!_userManager.AuthenticateUser())
+            {
+                return Result.Cancelled;
+            }
+
+            return CreateAssembly(_userService.Get());
+        }
+
+        // moved from 003's copy: the members 006's copy lacks
+        private Result CreateAssembly(User user)
+        {
+            var uiDocument = _uiApplication.ActiveUIDocument;
+            var document = uiDocument.Document;
+            if (document.IsFamilyDocument == true)
+            {
+                MessageBox.Show($"This command only works with project documents.", _messageTitle, MessageBoxButton.OK, MessageBoxImage.Error);
+                // Every early exit returns Succeeded, so Revit reports no failure and the message
+                // box is the only feedback the user gets.
+                return Result.Succeeded;
+            }
+
+            var selectionIds = uiDocument.Selection.GetElementIds().ToList();
+            if (selectionIds.Count == 0)
+            {
+                MessageBox.Show($"Please select parts prior to launching the create assembly command.", _messageTitle, MessageBoxButton.OK, MessageBoxImage.Error);
+                return Result.Succeeded;
+            }
+            var elementId = selectionIds.Any() ? document.GetElement(selectionIds[0]).UniqueId : null;
+
+            var namingConventionFields = new List<KeyValuePair<NamingConventionField, string>>();
+
+            var companyId = string.Empty;
+            var projectId = string.Empty;
+            if (_publishProjectInfoProvider.TryGet(out var publishProjectInfo))
+            {
+                // Conventions are looked up for the published model and the first selected
+                // element, so they can differ from the company-wide set fetched in the fallback.
+                namingConventionFields = _namingConventionService.GetNamingConventionsAsync(publishProjectInfo.CompanyId, publishProjectInfo.ModelId, elementId);
+                companyId = publishProjectInfo.CompanyId;
+                projectId = publishProjectInfo.ProjectId;
+            }
+
+            // This is the fallback when there is no published project info, or no naming
+            // conventions were found for it. The user's companies and projects are used instead.
+            if (string.IsNullOrEmpty(companyId) || string.IsNullOrEmpty(projectId) || namingConventionFields.Count == 0)
+            {
+                var selectedCompany = user.Companies[0];
+                var selectedProjectName = string.Empty;
+
+                var companies = new Dictionary<string, List<string>>();
+                var companyProjectIds = new Dictionary<string, string>();
+                foreach (var company in user.Companies)
+                {
+                    var projects = _projectService.GetAll(company.Id);
+                    var projectNames = projects.Select(x => x.Name).ToList();
+                    // Dictionary.Add throws on a repeated key, so company names must be distinct
+                    // here, and each company-project pair below must be distinct too.
+                    companies.Add(company.Name, projectNames);
+                    foreach (var companyProject in projects)
+                    {
+                        // With no dialog shown, the first project of the first company becomes the
+                        // default selection.
+                        if (string.IsNullOrEmpty(selectedProjectName))
+                            selectedProjectName = companyProject.Name;
+                        companyProjectIds.Add($"{company.Name}-{companyProject.Name}", companyProject.Id);
+                    }
+                }
+
+                // The dialog is shown only when there is a real choice: more than one company, or
+                // more than one project across all companies.
+                if (user.Companies.Count > 1 || companyProjectIds.Count > 1)
+                {
+                    var companyNames = user.Companies.Select(x => x.Name).ToList();
+                    var companySelectionView = new CompanySelectionView(companyNames, companies);
+                    var result = companySelectionView.ShowDialog();
+                    // ShowDialog returns a nullable bool. Only an explicit false ends the command;
+                    // a null result carries on with the dialog's selection.
+                    if (result == false)
+                    {
+                        return Result.Succeeded;
+                    }
+
+                    selectedCompany = user.Companies.Find(x => x.Name == companySelectionView.SelectedCompany);
+                    selectedProjectName = companySelectionView.SelectedProject;
+                }
+
+                // Only the company is passed here, so these are company-level conventions with no
+                // model or element context.
+                namingConventionFields = _namingConventionService.GetNamingConventionsAsync(selectedCompany.Id, null, null);
+                companyId = selectedCompany.Id;
+
+                // The key matches the one built above, so company "North" with project "Tower A"
+                // gives "North-Tower A". If it is not found, projectId stays empty and the check
+                // below stops the command.
+                var selectedUserCompanyProject = $"{selectedCompany.Name}-{selectedProjectName}";
+                if (companyProjectIds.ContainsKey(selectedUserCompanyProject))
+                    projectId = companyProjectIds[selectedUserCompanyProject];
+                else
+                    MessageBox.Show($"Warning: Could not find \"{selectedUserCompanyProject}\"", "Unknown Project");
+            }
+
+            // The company must have an active, unexpired subscription that is not Lite before
+            // anything is created.
+            var subscription = _companyService.GetSubscription(companyId);
+            if (subscription == null || !subscription.IsActive || subscription.IsExpired())
+            {
+                MessageBox.Show($"The create assembly command requires an active STRATUS company.", _messageTitle, MessageBoxButton.OK, MessageBoxImage.Error);
+                return Result.Succeeded;
+            }
+
+            if (subscription.Term == SubscriptionTerm.Lite)
+            {
+                MessageBox.Show($"The create assembly command is not available in the STRATUS Lite version.", _messageTitle, MessageBoxButton.OK, MessageBoxImage.Error);
+                return Result.Succeeded;
+            }
+
+            // This check is repeated after the fallback because a cancelled lookup or an unmatched
+            // project can still leave these values empty.
+            if (string.IsNullOrEmpty(companyId) || string.IsNullOrEmpty(projectId) || namingConventionFields.Count == 0)
+            {
+                MessageBox.Show($"The create assembly command cannot continue without valid company and project information.", _messageTitle, MessageBoxButton.OK, MessageBoxImage.Error);
+                return Result.Succeeded;
+            }
+
+            var revitAutoCADPropertyMappings = user.Companies.Find(x => x.Id == companyId).RevitAutoCADPropertyMappings;
+            var project = _projectService.GetById(companyId, projectId);
+            // The project setting overrides the company mapping for this run. A blank property
+            // name turns property-based assembly naming off.
+            if (project?.ProjectSettings != null && project.ProjectSettings.OverrideRevitPropertyForCreateAssemblies == true)
+            {
+                if (!string.IsNullOrWhiteSpace(project.ProjectSettings.RevitPropertyToCreateAssemblies))
+                {
+                    revitAutoCADPropertyMappings.RevitPropertyForCreateAssemblies = true;
+                    revitAutoCADPropertyMappings.RevitPropertyToCreateAssemblies = project.ProjectSettings.RevitPropertyToCreateAssemblies;
+                }
+                else
+                {
+                    revitAutoCADPropertyMappings.RevitPropertyForCreateAssemblies = false;
+                    revitAutoCADPropertyMappings.RevitPropertyToCreateAssemblies = string.Empty;
+                }
+            }
+
+            var assemblyInstance = AssemblyHelper.CreateAssembly(document, selectionIds, namingConventionFields, true, revitAutoCADPropertyMappings.RevitPropertyForCreateAssemblies, revitAutoCADPropertyMappings.RevitPropertyToCreateAssemblies, _logger, out var assemblyName, out var errorMessage);
+            if (assemblyInstance != null)
+            {
+                // ModelId is empty when the company and project came from the fallback rather than
+                // published project info.
+                _logDataService.LogRevitMessageToServer($"Created Revit instance assembly {assemblyName} in Revit. CompanyId: {companyId} ProjectId: {projectId} ModelId: {publishProjectInfo?.ModelId}");
+                // Sheets and views are generated only when a real assembly instance was created.
+                if (revitAutoCADPropertyMappings.RevitPropertyForAutoGenerateAssemblyViewsSheets)
+                    AssemblyHelper.CreateAssemblySheetAndViews(document, assemblyInstance);
+            }
+            else
+            { 
+                // A null instance with no error message is the parameter-based outcome, so it is
+                // logged as a creation rather than reported as an error.
+                if (!string.IsNullOrEmpty(errorMessage))
+                {
+                    MessageBox.Show($"There was a problem creating the assembly.\n{errorMessage}", _messageTitle, MessageBoxButton.OK, MessageBoxImage.Error);
+                }
+                else
+                {
+                    _logDataService.LogRevitMessageToServer($"Created parameter based assembly {assemblyName} in Revit. CompanyId: {companyId} ProjectId: {projectId} ModelId: {publishProjectInfo?.ModelId}");
+                }
+            }
+            return Result.Succeeded;
+        }
+}
 }

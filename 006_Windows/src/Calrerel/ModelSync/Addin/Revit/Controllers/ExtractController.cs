@@ -1,7 +1,4 @@
 using Autodesk.Revit.DB;
-using Calrerel.IonAPI.Interfaces;
-using Calrerel.IonAPI.Interfaces.CloudData;
-using Calrerel.IonAPI.Interfaces.ModelMPM;
 using Calrerel.Authentication.Core.Interfaces;
 using Calrerel.ModelSync.Addin.Revit.Controllers;
 using Calrerel.ModelSync.Addin.Revit.Services;
@@ -15,10 +12,11 @@ using Calrerel.ModelSync.CAD.UI.Models;
 using Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels;
 using Calrerel.ModelSync.CAD.UI.ViewModels;
 using Calrerel.ModelSync.CAD.UI.Views;
-using Calrerel.ModelSync.CAD.Utils;
 using Calrerel.ModelSync.CAD.MockFiles;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.DataModel.Models;
+using Calrerel.ModelSync.CAD.UI.Enums;
 using Calrerel.ModelSync.Export.Revit.Services;
 using Calrerel.ModelSync.Pipeline.Enums;
 using Calrerel.ModelSync.Pipeline.Models;
@@ -27,6 +25,9 @@ using Calrerel.ModelSync.Services.Interfaces;
 using Calrerel.ModelSync.Services.Models;
 using System;
 using System.Windows;
+using System.Threading.Tasks;
+using Calrerel.ModelSync.CAD.UI.PublishDialog.Views;
+using Autodesk.Revit.UI;
 using Autodesk.Revit.UI.Events;
 using Calrerel.ModelSync.CAD.Services;
 
@@ -95,6 +96,105 @@ namespace Calrerel.ModelSync.Addin.Revit.Controllers
             this.mainWindowHandle = mainWindowHandle;
         }
 
+        // Execute stands in no copy (006 and 003 lack it): written from ICommandController, the
+        // members below and the AutoCAD copy's ExecuteAsync (020): publish gate, sign-in, model and
+        // fabrication checks, the import from STRATUS, then the publish dialog (Export).
+        public Result Execute()
+        {
+            if (!publishGateService.IsPublishingEnabled(out var reason))
+            {
+                notifier.Error(reason);
+                return Result.Cancelled;
+            }
+
+            if (!userManager.AuthenticateUser())
+            {
+                return Result.Cancelled;
+            }
+
+            logger.Information("Started ExtractCommand");
+            var result = validateModel.Execute(out hasStaleProperties);
+            if (result == ResultType.Cancelled)
+            {
+                return Result.Cancelled;
+            }
+            if (result == ResultType.Failed)
+            {
+                return Result.Failed;
+            }
+
+            if (!validateFabrication.Execute())
+            {
+                return Result.Cancelled;
+            }
+
+            if (importFromStratusService.Execute())
+            {
+                Export();
+            }
+
+            return Result.Succeeded;
+        }
+
+        // moved from 003's copy: the members 006's copy lacks
+        private void CancelFailedJob()
+        {
+            // The post runs on the thread pool and this method blocks until it completes. The stop
+            // is sent before the cancel notice, and its awaits do not need the blocked calling
+            // thread.
+            var task = Task.Run(async () =>
+            {
+                // This fixed requester text marks the stop as an automatic cancel after an error
+                // rather than one requested by a user.
+                await jobOperationService.PostAsync(new JobOperation
+                {
+                    IsFailure = true,
+                    JobId = currentModelContext.JobId,
+                    OperationDateTime = DateTime.UtcNow,
+                    OperationType = JobOperationType.Stopped,
+                    RequestedByUserId = "Auto Cancel Error"
+                });
+            });
+            task.Wait();
+        }
+
+        private void Export()
+        {
+            try
+            {
+                // The dialog's callbacks are wired before the dialog is built, since it calls back
+                // into this controller to publish, save and report errors.
+                publishDialogVM.PublishVM.ModelSyncAction = ModelSync;
+                publishDialogVM.PublishVM.SaveDocumentAction = document.Save;
+                publishDialogVM.SubmitErrorReportVM.SendCustomerSupportMessageAction = SendCustomerSupportMessage;
+                publishDialogVM.PublishVM.HasStaleProperties = hasStaleProperties;
+                var publishDialog = new PublishDialog(publishDialogVM, mainWindowHandle);
+                mainWindowHandle.SetWindowOwner(publishDialog);
+                publishDialog.ShowDialog();
+                logger.Information("Finished ExtractCommand");
+            }
+            catch (Exception ex)
+            {
+                notifier.Error("Publish has failed.", ex, true);
+                CancelFailedJob();
+                notifier.Information($"Publishing job: {currentModelContext.JobId} has been canceled.");
+            }
+            finally
+            {
+                // This runs after both success and failure. Logs are uploaded only if a publish
+                // was started and a job exists; JobId 0 means no job.
+                if (publishDialogVM.PublishVM.ExecutedPublish && currentModelContext.JobId != 0)
+                {
+                    // The main log goes with definition id 0 and a false flag. The import log,
+                    // when one was written, goes with the last activity definition and a true
+                    // flag.
+                    logStorageProvider.Upload(localFileContext.GetLocalLogPath(), currentModelContext.LastActivityEventId, 0, false);
+                    if (!string.IsNullOrEmpty(localFileContext.LocalImportLogPath))
+                        logStorageProvider.Upload(localFileContext.LocalImportLogPath, currentModelContext.LastActivityEventId, currentModelContext.LastActivityDefinitionId, true);
+                }
+            }
+        }
+
         /// <summary>
         /// Returns true only when the workflow was started; false means the publish gate declined
         /// and nothing ran.
@@ -152,7 +252,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Controllers
 
                 // Only the positive button continues; closing the dialog any other way counts as
                 // cancel.
-                if (viewModel.ResultType == MessageResultType.Positive)
+                if (viewModel.ResultType == MessageDialogResultType.Button1Clicked)
                 {
                     // This flag tells later steps to publish against the default database instead
                     // of the model's configured one.

@@ -14,6 +14,13 @@ namespace Calrerel.ModelSync.Addin.Revit.Controllers
         private readonly UIControlledApplication application;
         private readonly StratusVersionService stratusVersionService;
 
+        // moved from 023's copy: 006's copy lacks its constructor
+        public RibbonBuilderController(UIControlledApplication application, StratusVersionService stratusVersionService)
+        {
+            this.application = application;
+            this.stratusVersionService = stratusVersionService;
+        }
+
         /// <summary>
         /// Always returns Succeeded; failures inside the version service or builder propagate as
         /// exceptions.

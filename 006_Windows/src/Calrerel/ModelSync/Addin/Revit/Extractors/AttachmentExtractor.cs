@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using ActivityEvent = Calrerel.ModelSync.Pipeline.Models.ActivityEvent;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Providers;
 using Calrerel.ModelSync.DataModel.Enums;
@@ -31,6 +32,9 @@ internal class AttachmentExtractor : IActivity, IActivityAsync
     private readonly CustomMarkAttachmentExtractor customMarkAttachmentExtractor;
     private readonly CustomMarkCache customMarkCache;
     private int numAttachmentsAdded;
+
+    public ActivityDefinition ActivityDefinition { get; set; }
+    public Job Job { get; set; }
 
     #region Constructors
 

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure;
-using Calrerel.Common.Extensions;
 using Calrerel.ModelSync.DataModel.Models;
 using Calrerel.ModelSync.Addin.Revit.Extensions;
 using Calrerel.ModelSync.Addin.Revit.Services;
 using Calrerel.ModelSync.CAD.UI.Views;
-using Calrerel.ModelSync.CAD.Helpers;
 using Calrerel.ModelSync.Services.Interfaces;
 
 namespace Calrerel.ModelSync.Addin.Revit.Helpers;

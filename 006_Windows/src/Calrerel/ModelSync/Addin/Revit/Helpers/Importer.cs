@@ -9,7 +9,6 @@ using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.Services;
 using Calrerel.ModelSync.Services.Interfaces;
 using Calrerel.ModelSync.Services.Models;
-using static Calrerel.ModelSync.CAD.UI.Views.PackageSelector;
 using DataModel = Calrerel.ModelSync.DataModel;
 using MessageBox = System.Windows.MessageBox;
 using ModelSyncModel = Calrerel.ModelSync.Services.Models;

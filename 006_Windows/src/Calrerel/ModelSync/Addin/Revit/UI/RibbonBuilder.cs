@@ -25,6 +25,65 @@ namespace Calrerel.ModelSync.Addin.Revit.UI
             _ribbonPanelName = "Stratus";
         }
 
+        // moved from 003's copy: 006's copy lacks it
+        public void ExtendAddinsRibbonTab(string latestVersion, string minimumVersion)
+        {
+            // Throws if a panel with this name already exists on the add-ins tab.
+            var extensionsTabPanel = _application.CreateRibbonPanel(_ribbonPanelName);
+
+            if (extensionsTabPanel == null)
+                return;
+
+            // Any failure while building buttons is swallowed, so the panel may end up partly
+            // populated.
+            try
+            {
+                var buildAssemblyButtonData = new PushButtonData(nameof(CreateAssemblyCommand), "Create\nAssembly", _assemblyPath, typeof(CreateAssemblyCommand).FullName)
+                {
+                    ToolTip = "Launches the Stratus Create Assembly Command",
+                    LargeImage = new BitmapImage(new Uri($"{_imagesPath}CreateAssembly.png")),
+                };
+                var buildAssemblyButton = extensionsTabPanel.AddItem(buildAssemblyButtonData) as PushButton;
+
+                var exportButtonData = new PushButtonData(nameof(PublishCommand), "Publish", _assemblyPath, typeof(PublishCommand).FullName)
+                {
+                    ToolTip = "Launches the Stratus Publish Command",
+                    LargeImage = new BitmapImage(new Uri($"{_imagesPath}Publish.png")),
+                };
+                var exportButton = extensionsTabPanel.AddItem(exportButtonData) as PushButton;
+
+                var importButtonData = new PushButtonData(nameof(ImportCommand), "Import", _assemblyPath, typeof(ImportCommand).FullName)
+                {
+                    ToolTip = "Launches the Stratus Import Command",
+                    LargeImage = new BitmapImage(new Uri($"{_imagesPath}Import.png")),
+                };
+                var importButton = extensionsTabPanel.AddItem(importButtonData) as PushButton;
+
+                var splitButtonData = new SplitButtonData("splitButton", "Split");
+                var splitButton = extensionsTabPanel.AddItem(splitButtonData) as SplitButton;
+
+                var helpButtonData = new PushButtonData(nameof(HelpCommand), "Help", _assemblyPath, typeof(HelpCommand).FullName)
+                {
+                    ToolTip = "Launches the Stratus Help Command",
+                    LargeImage = new BitmapImage(new Uri($"{_imagesPath}Help.png"))
+                };
+                // Help is added first, so it is shown as the split button's default face.
+                splitButton.AddPushButton(helpButtonData);
+
+                var signOutButtonData = new PushButtonData(nameof(SignOutCommand), "Sign\nOut", _assemblyPath, typeof(SignOutCommand).FullName)
+                {
+                    ToolTip = "Launches the Stratus Sign Out Command",
+                    LargeImage = new BitmapImage(new Uri($"{_imagesPath}SignOut.png"))
+                };
+                splitButton.AddPushButton(signOutButtonData);
+
+                AddSoftwareUpdateButton(buildAssemblyButton, exportButton, importButton, extensionsTabPanel, latestVersion, minimumVersion);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         /// <summary>
         /// Adds an update button only when a newer version exists; when the installed version is
         /// also below the minimum, the create, publish and import buttons are disabled.

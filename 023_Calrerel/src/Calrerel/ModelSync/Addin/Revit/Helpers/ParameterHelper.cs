@@ -352,6 +352,19 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
       return element?.LookupParameter(parameterName);
     }
 
+    // Gap: the parameter-only overload that SetParameterValue above and CommandUtils call; no copy
+    // holds it. Written from those callers: text parameters take the text, others the value string.
+    public static void SetParameterValue(DbParameter dbParameter, string parametersNewValue, ILogger logger)
+    {
+      var isSet = dbParameter.StorageType == StorageType.String
+        ? dbParameter.Set(parametersNewValue)
+        : dbParameter.SetValueString(parametersNewValue);
+      if (!isSet)
+      {
+        logger.Warning($"Unable to set parameter '{dbParameter.Definition?.Name}' to '{parametersNewValue}'.");
+      }
+    }
+
     /// <summary>
     /// Returns false only when the parameter is missing. The old value is read with AsString, so
     /// for non-string parameters it can be null or empty.

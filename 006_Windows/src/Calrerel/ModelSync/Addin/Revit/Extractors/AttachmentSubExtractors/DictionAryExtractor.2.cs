@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using ActivityEvent = Calrerel.ModelSync.Pipeline.Models.ActivityEvent;
 using System.IO;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Providers;

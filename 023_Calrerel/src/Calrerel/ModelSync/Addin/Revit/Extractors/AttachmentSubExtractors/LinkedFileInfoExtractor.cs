@@ -13,6 +13,7 @@ using Calrerel.ModelSync.Addin.Revit.Extensions;
 using Calrerel.ModelSync.Addin.Revit.Services;
 using Calrerel.ModelSync.Export.Revit.Caches;
 using Calrerel.ModelSync.Export.Revit.Services;
+using LinkedFileStatus = Calrerel.ModelSync.CAD.Shared.Enums.LinkedFileStatus;
 
 namespace Calrerel.ModelSync.Addin.Revit.Extractors.AttachmentSubExtractors;
 
@@ -104,14 +105,14 @@ internal class LinkedFileInfoExtractor : ILinkedFileInfoExtractor
         var linkedFileInfoList = new List<LinkedFileInfo>();
         foreach (var attachment in attachments)
         {
-            var status = _attachmentStorageProvider.Add(attachment);
+            var status = _attachmentStorageProvider.Add(attachment, null);
 
             var linkedFileStatus = LinkedFileStatus.New;
             // For a new attachment the Add result is ignored. Otherwise a true result from Add is
-            // reported as unchanged and a false result as changed.
+            // reported as unchanged and a false result as modified.
             if (!attachment.IsNew)
             {
-                linkedFileStatus = status ? LinkedFileStatus.Unchanged : LinkedFileStatus.Changed;
+                linkedFileStatus = status ? LinkedFileStatus.Unchanged : LinkedFileStatus.Modified;
             }
 
             var linkedFileInfo = new LinkedFileInfo

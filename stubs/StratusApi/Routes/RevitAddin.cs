@@ -1,0 +1,155 @@
+// Stand-in routes the Revit add-in (Calrerel.ModelSync.Addin.Revit) reaches through the shared
+// library's services and that ModelSync.cs does not map: the signed-in user with the companies they
+// belong to (UserService), a company's projects, one project and the user's publish rights to it
+// (ProjectService, PublishGate), a model's platform settings, registering a model
+// (ModelService.Post) and the access token of a site session (UserService.GetAccessToken).
+// Users, sessions and companies are the site's (WebClientAccount.cs, WebClient.cs): a request's
+// bearer token is a session token. Projects come from "projects" ({ id, name, companyId }), models
+// are stored in "models". Each route is mapped with a lower precedence (Order 1), so that a route of
+// the same template in ModelSync.cs wins if it is added there.
+using System.Text.Json.Nodes;
+using static StratusApi.Routes.WebClientAuth;
+
+namespace StratusApi.Routes
+{
+    public class RevitAddin : IRouteModule
+    {
+        private static void Later(IEndpointConventionBuilder route) =>
+            route.Add(b => ((RouteEndpointBuilder)b).Order = 1);
+
+        private static JsonNode SessionUser(HttpContext context, Store store)
+        {
+            var header = context.Request.Headers.Authorization.ToString();
+            var token = header.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase) ? header.Substring(7).Trim() : null;
+            var session = string.IsNullOrEmpty(token) ? null : store.Find("sessions", s => Is(s, "token", token));
+            return session == null ? CurrentUser(context, store) : store.Find("users", u => Is(u, "email", Str(session, "email")));
+        }
+
+        public void Map(WebApplication app, Store store)
+        {
+            const string api = "/modelsync/api";
+
+            // The user as the add-in reads it (DataModel User): id, name, e-mail and the companies
+            // whose "users" list holds the e-mail, with the Autodesk user id of the company user
+            // settings.
+            Later(app.MapGet(api + "/user", (HttpContext context) =>
+            {
+                var user = SessionUser(context, store);
+                if (user == null) return Results.Unauthorized();
+                var email = Str(user, "email");
+                var companies = store.All("companies")
+                    .Where(c => c["users"] is JsonArray users && users.Any(u => string.Equals((string)u, email, StringComparison.OrdinalIgnoreCase)))
+                    .ToList();
+                var currentCompanyId = Str(user, "currentCompanyId") ?? companies.Select(c => Str(c, "id")).FirstOrDefault();
+                var settings = store.Find("companyUserSettings", s => Is(s, "userEmail", email) && Is(s, "companyId", currentCompanyId));
+                var result = new JsonObject
+                {
+                    ["Id"] = Str(user, "id"),
+                    ["DisplayName"] = Str(user, "displayName") ?? $"{Str(user, "firstName")} {Str(user, "lastName")}".Trim(),
+                    ["Email"] = email,
+                    ["CurrentCompanyId"] = currentCompanyId,
+                    ["CurrentCompanyA360UserId"] = Str(settings, "a360UserId"),
+                    ["Companies"] = new JsonArray(companies.Select(c =>
+                    {
+                        var company = c.DeepClone().AsObject();
+                        company.Remove("users");
+                        return (JsonNode)company;
+                    }).ToArray()),
+                };
+                return Results.Content(result.ToJsonString(), "application/json");
+            }));
+
+            Later(app.MapGet(api + "/project", (HttpContext context, string companyGuid) =>
+            {
+                if (SessionUser(context, store) == null) return Results.Unauthorized();
+                var projects = store.All("projects").Where(p => Is(p, "companyId", companyGuid)).Select(p => p.DeepClone()).ToArray();
+                return Results.Content(new JsonArray(projects).ToJsonString(), "application/json");
+            }));
+
+            Later(app.MapGet(api + "/project/by-id", (HttpContext context, string companyGuid, string projectGuid) =>
+            {
+                if (SessionUser(context, store) == null) return Results.Unauthorized();
+                var project = store.Find("projects", p => Is(p, "companyId", companyGuid) && Is(p, "id", projectGuid));
+                return project == null ? Results.NotFound() : Results.Content(project.ToJsonString(), "application/json");
+            }));
+
+            // Why the user (x-user-guid) may not publish to the project: not a member of the
+            // project's company, or failures recorded in "projectAuthFailures"
+            // ({ companyId, projectId, userId, failures: ["NotLoggedIntoAutodesk", ...] }).
+            Later(app.MapGet(api + "/project/auth-failures", (HttpContext context, string companyGuid, string projectGuid) =>
+            {
+                if (SessionUser(context, store) == null) return Results.Unauthorized();
+                var userId = context.Request.Headers["x-user-guid"].ToString();
+                var email = Str(store.Find("users", u => Is(u, "id", userId)), "email");
+                var company = store.Find("companies", c => Is(c, "id", companyGuid));
+                var failures = new JsonArray();
+                if (email == null || company?["users"] is not JsonArray users || !users.Any(u => string.Equals((string)u, email, StringComparison.OrdinalIgnoreCase)))
+                    failures.Add("NotAuthorizedInStratus");
+                foreach (var recorded in store.All("projectAuthFailures").Where(f => Is(f, "companyId", companyGuid) && Is(f, "projectId", projectGuid) && Is(f, "userId", userId)))
+                    foreach (var failure in recorded["failures"]?.AsArray() ?? new JsonArray())
+                        failures.Add(failure?.DeepClone());
+                return Results.Content(failures.ToJsonString(), "application/json");
+            }));
+
+            // A model's platform settings (ModelPlatformSettingsService), one per company and model
+            // in "modelPlatformSettings"; none stored answers no content.
+            JsonNode PlatformSettings(string companyGuid, string modelGuid) =>
+                store.Find("modelPlatformSettings", m => Is(m, "CompanyGuid", companyGuid) && Is(m, "ModelGuid", modelGuid));
+            Later(app.MapGet(api + "/modelplatformsettings", (string companyGuid, string modelGuid) =>
+                PlatformSettings(companyGuid, modelGuid) is { } found ? Results.Content(found.ToJsonString(), "application/json") : Results.NoContent()));
+            Later(app.MapPost(api + "/modelplatformsettings", async (HttpRequest request, string companyGuid, string modelGuid) =>
+            {
+                var settings = (await JsonNode.ParseAsync(request.Body)).AsObject();
+                settings["CompanyGuid"] = companyGuid;
+                settings["ModelGuid"] = modelGuid;
+                lock (store)
+                {
+                    store.RemoveWhere("modelPlatformSettings", m => Is(m, "CompanyGuid", companyGuid) && Is(m, "ModelGuid", modelGuid));
+                    store.Add("modelPlatformSettings", settings);
+                }
+                return Results.Content(settings.ToJsonString(), "application/json");
+            }));
+            Later(app.MapPut(api + "/modelplatformsettings", async (HttpRequest request) =>
+            {
+                var settings = (await JsonNode.ParseAsync(request.Body)).AsObject();
+                lock (store)
+                {
+                    store.RemoveWhere("modelPlatformSettings", m => Is(m, "CompanyGuid", Str(settings, "CompanyGuid")) && Is(m, "ModelGuid", Str(settings, "ModelGuid")));
+                    store.Add("modelPlatformSettings", settings);
+                }
+                return Results.Ok();
+            }));
+
+            // A new model gets a Guid and an Id; the acting user is the x-user-guid header.
+            Later(app.MapPost(api + "/model", async (HttpContext context) =>
+            {
+                if (SessionUser(context, store) == null) return Results.Unauthorized();
+                var model = (await JsonNode.ParseAsync(context.Request.Body)).AsObject();
+                lock (store)
+                {
+                    if (string.IsNullOrEmpty(Str(model, "Guid"))) model["Guid"] = Guid.NewGuid().ToString();
+                    model["Id"] = store.All("models").Count + 1;
+                    model["CreatedByUserGuid"] = context.Request.Headers["x-user-guid"].ToString();
+                    store.Add("models", model);
+                }
+                return Results.Content(model.ToJsonString(), "application/json");
+            }));
+
+            // The access token of the session cookie (the add-in's sign-in window hands the site's
+            // cookies to UserService.GetAccessToken).
+            Later(app.MapGet("/account/get-access-token", (HttpContext context) =>
+            {
+                var token = context.Request.Cookies[AuthCookie];
+                var user = CurrentUser(context, store);
+                if (user == null) return Results.Unauthorized();
+                var result = new JsonObject
+                {
+                    ["oauthid"] = Str(user, "id"),
+                    ["accesstoken"] = token,
+                    ["expires"] = DateTime.UtcNow.AddHours(24).ToString("o"),
+                };
+                return Results.Content(result.ToJsonString(), "application/json");
+            }));
+        }
+    }
+}

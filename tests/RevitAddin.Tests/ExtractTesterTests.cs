@@ -1,0 +1,96 @@
+using System.IO.Compression;
+using System.Text.Json.Nodes;
+using Azure.Storage.Blobs;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using Calrerel.ModelSync.Addin.Revit.CompositionRoots;
+using Calrerel.ModelSync.CAD.Utilities;
+using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.Services.Enums;
+using Calrerel.ModelSync.Services.Models;
+
+namespace RevitAddin.Tests
+{
+    [Collection("servers")]
+    public class ExtractTesterTests
+    {
+        private const string DevAccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
+        private readonly Servers servers;
+
+        public ExtractTesterTests(Servers servers)
+        {
+            this.servers = servers;
+        }
+
+        private void EnableExtractTester()
+        {
+            servers.SetEnvironment("ExtractTesterAuthenticationResult", new JsonObject
+            {
+                ["UserId"] = servers.UserId,
+                ["AccessToken"] = servers.Token,
+                ["AccessTokenExpiration"] = DateTime.UtcNow.AddHours(8).ToString("o"),
+            }.ToJsonString());
+            servers.SetEnvironment("ExtractTesterMessage", new JsonObject
+            {
+                ["CompanyId"] = servers.CompanyId,
+                ["ProjectId"] = servers.ProjectId,
+                ["CadPlatform"] = "Revit2024",
+                ["UnitTypeId"] = "Imperial",
+            }.ToJsonString());
+        }
+
+        /// <summary>As ExternalApplication's DocumentOpened handler runs the extract (which then
+        /// closes the host, left out here since it ends the process), with the tester branch of
+        /// ExtractCompositionRoot's services (ExtractTesterComposition: Compose does not compile to
+        /// code without WPF).</summary>
+        private static Result RunExtractAsOnDocumentOpened(Document document)
+        {
+            var localFileContext = new LocalFileContext
+            {
+                ModelName = Path.GetFileNameWithoutExtension(document.PathName),
+                ModelSyncMode = ModelSyncMode.Extract,
+                PlatformType = PlatformType.Revit
+            };
+            var configurationRoot = new ConfigurationManager().GetConfigurationRoot();
+            return ExtractTesterComposition.Compose(configurationRoot, document, localFileContext).Execute();
+        }
+
+        [Fact]
+        public void Extract_tester_registers_the_model_and_runs_the_revit_extract_against_the_service()
+        {
+            servers.SeedWorkflow(1,
+                "Calrerel.ModelSync.CAD.Activities.JobInitializationActivity",
+                "Calrerel.ModelSync.Export.Revit.Extractors.LevelExtractor",
+                "Calrerel.ModelSync.Addin.Revit.Extractors.GridDefinitionExtractor");
+            EnableExtractTester();
+            var document = DocumentFile.Load(Servers.FindUp(Path.Combine("examples", "Revit", "SmallModel.json")));
+            // The host opens it (no add-in handler is subscribed here).
+            new Autodesk.Revit.ApplicationServices.ControlledApplication(new Autodesk.Revit.ApplicationServices.Application()).OpenDocument(document);
+
+            var result = RunExtractAsOnDocumentOpened(document);
+
+            var log = string.Join("\n", Directory.GetFiles(servers.DataHome, "*.log", SearchOption.AllDirectories).SelectMany(File.ReadAllLines).TakeLast(40));
+            Assert.True(result == Result.Succeeded, log);
+            var model = Assert.Single(servers.Store.All("models"), m => (string)m["Name"] == "SmallModel");
+            Assert.Equal(servers.ProjectId, (string)model["ProjectGuid"]);
+            var job = Assert.Single(servers.Store.All("jobs"), j => (string)j["UserGuid"] == servers.UserId);
+            // Begin and end of each step of the workflow, all successful.
+            var events = servers.Store.All("activityEvents").Where(e => (int)e["JobId"] == (int)job["Id"]).ToList();
+            Assert.Equal(new[] { 101, 101, 102, 102, 103, 103 }, events.Select(e => (int)e["ActivityDefinitionId"]).OrderBy(x => x));
+            Assert.All(events, e => Assert.True((bool)e["IsSuccessful"]));
+
+            // The levels and the grid definition went to blob storage; the grids A and B cross grid 1.
+            var container = new BlobServiceClient($"DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey={DevAccountKey};BlobEndpoint={servers.BlobEndpoint};")
+                .GetBlobContainerClient(servers.CompanyId);
+            var blobs = container.GetBlobs().Select(b => b.Name).Where(b => b.StartsWith((string)model["Guid"] + "/")).ToList();
+            Assert.Contains(blobs, b => b.EndsWith("/Level-BATCH-0001.jsonz"));
+            var gridBlob = Assert.Single(blobs, b => b.EndsWith("/GridDefinition-BATCH-0001.jsonz"));
+            using var gzip = new GZipStream(container.GetBlobClient(gridBlob).OpenRead(), CompressionMode.Decompress);
+            var grids = JsonNode.Parse(new StreamReader(gzip).ReadToEnd());
+            var intersections = Assert.Single(grids.AsArray())["GridIntersections"].AsArray();
+            Assert.Equal(new[] { "A 1 at 0,10", "B 1 at 30,10" }, intersections
+                .Select(i => $"{i["VerticalAnnotation"]} {i["HorizontalAnnotation"]} at {(double)i["IntersectionPoint"]["X"]},{(double)i["IntersectionPoint"]["Y"]}")
+                .OrderBy(x => x));
+        }
+    }
+}
