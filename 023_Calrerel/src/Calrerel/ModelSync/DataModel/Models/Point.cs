@@ -1,8 +1,5 @@
 using Calrerel.ModelSync.DataModel.Enums;
 
-[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Calrerel.ModelSync.Export.Revit")]
-[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("ExportRevit.Tests")]
-
 namespace Calrerel.ModelSync.DataModel.Models
 {
     /// <summary>
