@@ -14,7 +14,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
 {
     /// <summary>
     /// Runs the import command: it validates the job, then pulls shop data into the open job
-    /// without material rules.
+    /// as a standalone import (not initiated by publish).
     /// </summary>
     internal class ImportController
     {
@@ -53,8 +53,8 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     return;
                 }
 
-                // Material rules are left out here, while publish passes true.
-                if (!_importFromStratusService.Execute(includeMaterialRules: false))
+                // A standalone import: publish passes true.
+                if (!_importFromStratusService.Execute(initiatedByPublish: false))
                 {
                     _logger.Error("Import Command Failed");
                     MessageBoxHelper.Show("STRATUS Import Failed");

@@ -17,6 +17,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using JobOperationService = Calrerel.ModelSync.Services.JobOperationService;
+using Job = Autodesk.Fabrication.Job;
 
 namespace Calrerel.ModelSync.Addin.Fabrication
 {
@@ -107,9 +108,9 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     clearModelStampOnException = false;
                 }
 
-                // Publish always imports first, with material rules. If the import fails, the
+                // Publish always imports first, as an import initiated by publish. If the import fails, the
                 // dialog is never shown.
-                var importSuccessful = _importFromStratusService.Execute(includeMaterialRules: true);
+                var importSuccessful = _importFromStratusService.Execute(initiatedByPublish: true);
                 if (importSuccessful)
                 {
                     // The dialog calls back into this controller for sync, save and cache setup,
@@ -207,7 +208,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     // earlier run.
                     if (fabFileGroups is null || !fabFileGroups.Any())
                     {
-                        _notifier.Error("No Lightning databases found on server.", raiseErrorEvent: true);
+                        _notifier.Error("No Lightning databases found on server.", allowMessageBox: true);
                         ClearStratusModelStamp();
                         return false;
                     }
@@ -222,7 +223,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     var fabFileGroup = fabFileGroups.FirstOrDefault(f => f.DisplayName == fabConfigName);
                     if (fabFileGroup is null)
                     {
-                        _notifier.Error($"No Lightning database found for Fabrication configuration {fabConfigName}.", raiseErrorEvent: true);
+                        _notifier.Error($"No Lightning database found for Fabrication configuration {fabConfigName}.", allowMessageBox: true);
                         ClearStratusModelStamp();
                         return false;
                     }
@@ -350,7 +351,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
             // A failed save is reported through the notifier instead of throwing.
             if (!Job.Save())
             {
-                _notifier.Error("Job save failed.", raiseErrorEvent: true);
+                _notifier.Error("Job save failed.", allowMessageBox: true);
             }
         }
         private void SendCustomerSupportMessage()

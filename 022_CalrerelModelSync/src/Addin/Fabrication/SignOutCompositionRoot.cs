@@ -4,7 +4,6 @@ using Calrerel.Authentication.Core.Models;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Models;
 using Calrerel.ModelSync.CAD.Providers;
-using Calrerel.ModelSync.CAD.Utils;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.Pipeline.Extensions;
 using Calrerel.ModelSync.Pipeline.Models;

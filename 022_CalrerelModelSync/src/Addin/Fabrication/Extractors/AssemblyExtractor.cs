@@ -5,6 +5,7 @@ using Calrerel.ModelSync.CAD.Providers;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.Pipeline.Interfaces;
 using Calrerel.ModelSync.Pipeline.Models;
+using Job = Calrerel.ModelSync.Pipeline.Models.Job;
 using Calrerel.ModelSync.Pipeline.Services;
 using Assembly = Calrerel.ModelSync.DataModel.Models.Assembly;
 
@@ -73,7 +74,7 @@ internal class AssemblyExtractor : IActivity
 
 		// Runs even when nothing was extracted, so the job records a count of zero rather than
 		// keeping an earlier value.
-		_jobService.UpdateJob(activityEvent.JobId, nameof(Job.NumAssemblies), assemblyCount);
+		_jobService.UpdateJob(activityEvent.JobId, nameof(JobMetadata.NumAssemblies), assemblyCount);
 		_notifier.Information("Finished extracting assemblies.");
 	}
 

@@ -86,7 +86,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication.Extractors
 
             // The job's attachment count is recorded before uploading starts, so it holds even if
             // an upload fails later.
-            jobService.UpdateJob(activityEvent.JobId, nameof(Job.NumAttachments), numAttachmentsAdded);
+            jobService.UpdateJob(activityEvent.JobId, nameof(JobMetadata.NumAttachments), numAttachmentsAdded);
 
             notifier.Information("Started uploading attachment files.");
             attachmentStorageProvider.UploadFiles(activityEvent);

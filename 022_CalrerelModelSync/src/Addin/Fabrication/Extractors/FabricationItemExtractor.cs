@@ -40,8 +40,8 @@ namespace Calrerel.ModelSync.Addin.Fabrication.Extractors
             var numElements = items.Count;
 
             // One item count is written to both the fabrication part and part totals.
-            _jobService.UpdateJob(activityEvent.JobId, nameof(Job.NumFabParts), numElements);
-            _jobService.UpdateJob(activityEvent.JobId, nameof(Job.NumParts), numElements);
+            _jobService.UpdateJob(activityEvent.JobId, nameof(JobMetadata.NumFabParts), numElements);
+            _jobService.UpdateJob(activityEvent.JobId, nameof(JobMetadata.NumParts), numElements);
 
             var counter = 0;
             var interval = GetProgressInterval(numElements);

@@ -5,6 +5,7 @@ using Calrerel.ModelSync.CAD.Providers;
 using Calrerel.ModelSync.DataModel.Models;
 using Calrerel.ModelSync.Pipeline.Interfaces;
 using Calrerel.ModelSync.Pipeline.Models;
+using Job = Calrerel.ModelSync.Pipeline.Models.Job;
 using System.Collections.Generic;
 using System.Linq;
 

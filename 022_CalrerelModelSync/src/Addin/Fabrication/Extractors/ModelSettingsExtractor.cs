@@ -7,7 +7,7 @@ using Calrerel.ModelSync.Pipeline.Models;
 
 namespace Calrerel.ModelSync.Addin.Fabrication.Extractors
 {
-    public class ModelSettingsExtractor : IActivity
+    internal class ModelSettingsExtractor : IActivity
     {
         private readonly CurrentModelContext currentModelContext;
         private readonly StorageProvider<ModelSettings> modelSettingsStorageProvider;

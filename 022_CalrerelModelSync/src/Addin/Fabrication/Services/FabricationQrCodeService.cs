@@ -15,7 +15,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication.Services;
 /// Finds job items without a usable part QR code link, requests codes for them and writes each code
 /// back as a document link.
 /// </summary>
-public class FabricationQrCodeService
+internal class FabricationQrCodeService
 {
     private readonly ILogger _logger;
     private readonly PartQrCodeService _partQrCodeService;

@@ -3,6 +3,7 @@ using Autodesk.Fabrication.Results;
 using Calrerel.ModelSync.Addin.Fabrication.Helpers;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.Services;
+using Calrerel.ModelSync.Services.Enums;
 using Calrerel.ModelSync.Services.Interfaces;
 using Calrerel.ModelSync.Services.Models;
 
@@ -71,7 +72,7 @@ public class ImportFromStratusService
             _modelPublishStatusService.Get(modelStamp.CompanyId, modelStamp.ModelId);
         // Import only goes ahead when the model's latest status is Published. A missing status is
         // treated the same as an invalid one.
-        if (modelPublishDetails == null || modelPublishDetails.PublishStatusId != PublishStatusType.Published)
+        if (modelPublishDetails == null || modelPublishDetails.PublishStatusId != ModelPublishStatus.Published)
         {
             string message = "Model publish status is invalid for import command.";
             _logger.Error(message);

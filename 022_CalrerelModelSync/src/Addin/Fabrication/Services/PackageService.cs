@@ -113,7 +113,7 @@ internal class PackageService
             }
 
             _logger.Error($"Failed to create package '{packageName}' in STRATUS for model id {modelId}. {postPackageResult.ReasonPhrase}");
-            _notifier.Error($"Failed to create package '{packageName}' in STRATUS.", showUser: true);
+            _notifier.Error($"Failed to create package '{packageName}' in STRATUS.", allowMessageBox: true);
 
             string? errorResponse = postPackageResult.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrEmpty(errorResponse))
@@ -123,7 +123,7 @@ internal class PackageService
                 if (errorResponse.StartsWith("\"") && errorResponse.EndsWith("\""))
                     errorResponse = errorResponse.Substring(1, errorResponse.Length - 2);
 
-                _notifier.Error(errorResponse, showUser: true);
+                _notifier.Error(errorResponse, allowMessageBox: true);
             }
         }
         catch (Exception ex)
@@ -172,7 +172,7 @@ internal class PackageService
             }
 
             _logger.Error($"Failed to upload MAJ file attachment for model id {modelId} package id {packageId}. {result.ReasonPhrase}");
-            _notifier.Error("Failed to upload MAJ file for package to STRATUS.", showUser: true);
+            _notifier.Error("Failed to upload MAJ file for package to STRATUS.", allowMessageBox: true);
         }
         catch (Exception e)
         {

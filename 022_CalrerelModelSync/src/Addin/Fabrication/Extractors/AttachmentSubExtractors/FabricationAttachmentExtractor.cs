@@ -6,7 +6,6 @@ using Calrerel.ModelSync.CAD.Shared.Models;
 using Calrerel.ModelSync.CAD.Utilities;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.Pipeline.Models;
-using Calrerel.ModelSync.Pipeline.Utilities;
 using Calrerel.ModelSync.Services;
 using Calrerel.ModelSync.Services.Models;
 using Calrerel.ModelSync.Addin.Fabrication.Services;

@@ -6,8 +6,6 @@ using Calrerel.ModelSync.CAD.Providers;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.DataModel.Models;
 using Calrerel.ModelSync.Pipeline.Models;
-using Calrerel.ModelSync.Pipeline.Models.FabEvent;
-using Calrerel.ModelSync.Pipeline.Utilities;
 using Autodesk.Fabrication.DB;
 
 namespace Calrerel.ModelSync.Addin.Fabrication.Extractors.AttachmentSubExtractors
@@ -75,7 +73,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication.Extractors.AttachmentSubExtractor
         /// <param name="filename"></param>
         void SaveResourceToFile(string resourceName, string filename)
         {
-            using (Stream resource = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
+            using (Stream resource = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
             {
                 if (resource == null)
                 {

@@ -1,0 +1,168 @@
+using Autodesk.Fabrication;
+using Calrerel.ModelSync.Addin.Fabrication;
+using Calrerel.ModelSync.Addin.Fabrication.Helpers;
+using Calrerel.ModelSync.Addin.Fabrication.Services;
+using Calrerel.ModelSync.CAD.Interfaces;
+using Calrerel.ModelSync.CAD.Models;
+using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.Services;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Fabrication.Tests
+{
+    [Collection("host")]
+    public class PublishTests
+    {
+        private readonly Host host;
+
+        public PublishTests(Host host)
+        {
+            this.host = host;
+        }
+
+        private static T Create<T>(IServiceProvider services) => ActivatorUtilities.CreateInstance<T>(services);
+
+        /// <summary>
+        /// The publish dialog's sync of a job published as a package (PublishController.ModelSync,
+        /// whose dialog does not run here), step by step through the add-in's classes: the package is
+        /// created on the server, its id stamped into the job and the job saved, QR codes requested
+        /// and written onto the parts, and the saved job uploaded as the package's MAJ file.
+        /// </summary>
+        [Fact]
+        public void Publishing_a_job_as_a_package_stamps_the_job_writes_QR_codes_and_uploads_the_MAJ_file()
+        {
+            host.OpenJob();
+            var notifier = new RecordingNotifier();
+            using var services = host.Services(notifier);
+            var packageService = Create<PackageService>(services.WithPlatformInfo());
+            var stampProvider = Create<StratusModelStampProvider>(services);
+            var qrCodeService = Create<FabricationQrCodeService>(services);
+
+            var packageId = packageService.PostPackage(Host.CompanyId, Host.ModelId, "PKG-1", "1", "cat-1", "First package");
+            Assert.False(string.IsNullOrEmpty(packageId));
+            stampProvider.Save(new StratusModelStamp { CompanyId = Host.CompanyId, ProjectId = Host.ProjectId, ModelId = Host.ModelId, PackageId = packageId });
+            Assert.True(Job.Save());
+
+            var assigned = qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, Host.ModelId);
+
+            var posted = packageService.PostPackageMaj(Host.CompanyId, Host.ModelId, packageId, 7, "Fabrication 2025 - Imperial Content", "Global", 1033, UnitType.Imperial);
+
+            Assert.True(posted, string.Join("; ", notifier.Errors));
+            Assert.Equal(3, assigned);
+            Assert.Equal(Host.Stamp + packageId, Job.Info.CustomerPONumber);
+            Assert.All(Job.Items, item => Assert.Equal("STRATUS Part QR Code", item.Links[0].Name));
+            Assert.All(Job.Items, item => Assert.Matches("^http://short.example/[0-9A-F]{10}$", item.Links[0].Target));
+            Assert.All(Job.Items, item => Assert.Equal("Datasheet", item.Links[1].Name));
+            // The package as PublishController reads it back over HTTP for the dialog (PackageService.Get
+            // answers the shared library's internal Package model, read here through reflection).
+            var package = typeof(PackageService).GetMethod("Get").Invoke(packageService, new object[] { Host.CompanyId, packageId });
+            string Field(string name) => (string)package.GetType().GetProperty(name).GetValue(package);
+            Assert.Equal("PKG-1|1|First package", $"{Field("Name")}|{Field("Number")}|{Field("Description")}");
+            var attachment = host.Store.All("packageAttachments").Single(a => (string)a["PackageId"] == packageId);
+            Assert.Equal("SmallJob.MAJ", (string)attachment["FileName"]);
+            Assert.Equal("Fabrication 2025 - Imperial Content", (string)attachment["fab-config-name"]);
+            // The uploaded file is the job as saved after the stamp was written.
+            Assert.Contains(packageId, System.Text.Encoding.UTF8.GetString(Convert.FromBase64String((string)attachment["Content"])));
+        }
+
+        [Fact]
+        public void Parts_that_already_have_a_QR_code_link_are_not_asked_for_again()
+        {
+            host.OpenJob();
+            using var services = host.Services(new RecordingNotifier());
+            var qrCodeService = Create<FabricationQrCodeService>(services);
+            Job.Items[0].AddDocumentLink("STRATUS Part QR Code", "http://127.0.0.1/go/KEEP", string.Empty);
+
+            var assigned = qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, Host.ModelId);
+
+            Assert.Equal(2, assigned);
+            Assert.Contains(Job.Items[0].Links, l => l.Target == "http://127.0.0.1/go/KEEP");
+        }
+
+        [Fact]
+        public void A_package_the_server_refuses_gives_no_id_and_the_server_reason_is_shown()
+        {
+            host.OpenJob();
+            var notifier = new RecordingNotifier();
+            using var services = host.Services(notifier);
+            var packageService = Create<PackageService>(services.WithPlatformInfo());
+
+            var first = packageService.PostPackage(Host.CompanyId, Host.ModelId, "PKG-TWICE", "2", "cat-1", "");
+            var second = packageService.PostPackage(Host.CompanyId, Host.ModelId, "PKG-TWICE", "2", "cat-1", "");
+
+            Assert.False(string.IsNullOrEmpty(first));
+            Assert.Equal(string.Empty, second);
+            Assert.Contains("Failed to create package 'PKG-TWICE' in STRATUS.", notifier.Errors);
+            Assert.Contains(notifier.Errors, e => e.StartsWith("A package named PKG-TWICE already exists"));
+        }
+
+        /// <summary>PublishController clears the stamp of a job not published before when the
+        /// publish fails (ClearStratusModelStamp: Save(null), then the job is saved).</summary>
+        [Fact]
+        public void Clearing_the_model_stamp_empties_the_job_property_that_held_it()
+        {
+            host.OpenJob();
+            using var services = host.Services(new RecordingNotifier());
+            var stampProvider = Create<StratusModelStampProvider>(services);
+            Assert.True(stampProvider.TryGet(out var stamp));
+            Assert.Equal(Host.ModelId, stamp.ModelId);
+            Assert.False(stamp.IsPackage());
+
+            stampProvider.Save(null);
+            Job.Save();
+
+            Job.Open(host.JobFile);
+            Assert.Equal(string.Empty, Job.Info.CustomerPONumber);
+        }
+
+        /// <summary>Publish imports first; a job never published has nothing to import, and publish
+        /// goes on without a message.</summary>
+        [Fact]
+        public void The_import_before_a_publish_passes_over_a_job_never_published()
+        {
+            host.OpenJob();
+            Job.Info.CustomerPONumber = string.Empty;
+            var logger = new RecordingLogger();
+            using var services = host.Services(new RecordingNotifier());
+            var service = ActivatorUtilities.CreateInstance<ImportFromStratusService>(services,
+                Create<StratusModelStampProvider>(services), new Importer(logger), Create<ImportBundleService>(services),
+                Create<ModelPublishStatusService>(services), Create<ModelService>(services));
+
+            Assert.True(service.Execute(initiatedByPublish: true));
+            Assert.All(Job.Items, item => Assert.Equal("Datasheet", item.Links.Single().Name));
+        }
+
+        /// <summary>Before new import data is written, the order, spool and QR links of an earlier
+        /// sync are cleared; a work package description ("STRATUS:...") is kept.</summary>
+        [Fact]
+        public void Clearing_stale_data_empties_orders_and_spools_and_sets_the_QR_links_to_NA()
+        {
+            host.OpenJob();
+            Job.Info.DescriptionField1 = "STRATUS: work package 4";
+            foreach (var item in Job.Items)
+            {
+                item.Order = "PKG-A";
+                item.SpoolName = "SP-1";
+                item.AddDocumentLink("STRATUS Part QR Code", "http://127.0.0.1/go/OLD", string.Empty);
+            }
+
+            new ClearStaleDataFromModel(new Importer(new RecordingLogger())).ClearOrdersAndQrCodesFromModel(Host.CompanyId, Host.ModelId);
+
+            Assert.Equal("STRATUS: work package 4", Job.Info.DescriptionField1);
+            Assert.All(Job.Items, item => Assert.Equal(string.Empty, item.Order + item.SpoolName));
+            Assert.All(Job.Items, item => Assert.Equal("NA", item.Links.Single(l => l.Name == "STRATUS Part QR Code").Target));
+            Assert.All(Job.Items, item => Assert.Contains(item.Links, l => l.Name == "Datasheet"));
+        }
+    }
+
+    internal static class ServiceProviderExtensions
+    {
+        /// <summary>The running program's platform answers (CAMduct here).</summary>
+        public static IServiceProvider WithPlatformInfo(this IServiceProvider services) => new WithService(services, typeof(IPlatformInfoService), new PlatformInfoService());
+
+        private sealed class WithService(IServiceProvider inner, Type type, object instance) : IServiceProvider
+        {
+            public object GetService(Type serviceType) => serviceType == type ? instance : inner.GetService(serviceType);
+        }
+    }
+}
