@@ -32,7 +32,6 @@ using Calrerel.ModelSync.Services.Enums;
 using Calrerel.ModelSync.Services.Interfaces;
 using Calrerel.ModelSync.Services.Models;
 using Microsoft.Extensions.DependencyInjection;
-using View = Calrerel.ModelSync.CAD.Models.View;
 
 namespace ExportRevit.Tests
 {
@@ -45,38 +44,8 @@ namespace ExportRevit.Tests
         public static ServiceProvider Build(Servers servers, Document document, CurrentModelContext context)
         {
             var services = new ServiceCollection();
-            services.AddSingleton(new ServiceConfiguration
-            {
-                ServiceUrl = servers.BaseUrl + "modelsync/api",
-                LocalMinimumLogLevel = LogLevel.Information,
-                RemoteMinimumLogLevel = LogLevel.Warning,
-            });
-            services.AddSingleton(new AuthConfiguration { ServiceUrl = servers.BaseUrl });
-            services.AddSingleton(new ExtractConfiguration());
-            services.AddSingleton(context);
+            services.AddSharedExtractServices(servers, context);
             services.AddSingleton(document);
-            services.AddSingleton(new LocalFileContext { ModelName = "SmallModel-" + Guid.NewGuid().ToString("N"), ModelSyncMode = ModelSyncMode.Extract, PlatformType = PlatformType.Revit });
-            services.AddSingleton<WorkflowState>();
-            services.ConfigureHttpClient();
-            services.ConfigurePolly();
-            services.AddSingleton<VALRELIOHttpClient>();
-            services.AddSingleton<Log4netFileService>();
-            services.AddSingleton<ITelemetryService, TelemetryService>();
-            services.AddSingleton<ILogger, Logger>();
-            services.AddSingleton<INotifier, Notifier>();
-            services.AddSingleton<IProgressIndicator, ProgressIndicator>();
-            services.AddSingleton<IUploadProgressIndicator, UploadProgressIndicator>();
-            services.AddSingleton<IPlatformInfoService, PlatformInfo>();
-            services.AddSingleton<IJobMetadataService, JobMetadataService>();
-            services.AddSingleton<ActivityDefinitionService>();
-            services.AddSingleton<ActivityEventService>();
-            services.AddSingleton<JobService>();
-            services.AddSingleton<ValrelioModelVersionService>();
-            services.AddSingleton<PublishDigestService>();
-            services.AddSingleton<ModelPublishStatusService>();
-            services.AddSingleton<AzureBlobService>();
-            services.AddSingleton<ModelDataItemService>();
-            services.AddSingleton<AddinSettingsService>();
             services.AddSingleton<PropertyDefinitionCache>();
             services.AddSingleton<PropertyDefinitionStorageProvider>();
             services.AddSingleton(typeof(StorageProvider<>));
@@ -164,26 +133,5 @@ namespace ExportRevit.Tests
             });
             return services.BuildServiceProvider();
         }
-    }
-
-    /// <summary>The add-in's platform facts (the Revit add-in's own service stands outside this library).</summary>
-    internal class PlatformInfo : IPlatformInfoService
-    {
-        public PlatformType PlatformType => PlatformType.Revit;
-        public List<int> GetMissingCutomDataIds() => new List<int>();
-        public bool GetIsLocalWorksharedModel() => false;
-        public List<string> GetLevels() => new List<string> { "Level 1" };
-        public string GetModelName() => "Small Model";
-        public string GetModelPath() => "/models/Small Model.rvt";
-        public UnitType GetUnitType() => default;
-        public string GetUsername() => "tester";
-        public List<View> GetViews() => new List<View>();
-        public string GetPlatformBuildInfo() => "Revit stand-in 2025";
-    }
-
-    internal class JobMetadataService : IJobMetadataService
-    {
-        public JobMetadata GetJobMetadata(WorkflowType workflowType) =>
-            new JobMetadata { AddInVersion = "7.7.17", CompanyName = "Test Co", ModelName = "Small Model" };
     }
 }

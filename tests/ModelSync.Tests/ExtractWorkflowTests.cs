@@ -40,37 +40,7 @@ namespace ModelSync.Tests
         private ServiceProvider BuildServices(CurrentModelContext context)
         {
             var services = new ServiceCollection();
-            services.AddSingleton(new ServiceConfiguration
-            {
-                ServiceUrl = servers.BaseUrl + "modelsync/api",
-                LocalMinimumLogLevel = LogLevel.Information,
-                RemoteMinimumLogLevel = LogLevel.Warning,
-            });
-            services.AddSingleton(new AuthConfiguration { ServiceUrl = servers.BaseUrl });
-            services.AddSingleton(new ExtractConfiguration());
-            services.AddSingleton(context);
-            services.AddSingleton(new LocalFileContext { ModelName = "SmallModel-" + Guid.NewGuid().ToString("N"), ModelSyncMode = ModelSyncMode.Extract, PlatformType = PlatformType.Revit });
-            services.AddSingleton<WorkflowState>();
-            services.ConfigureHttpClient();
-            services.ConfigurePolly();
-            services.AddSingleton<VALRELIOHttpClient>();
-            services.AddSingleton<Log4netFileService>();
-            services.AddSingleton<ITelemetryService, TelemetryService>();
-            services.AddSingleton<ILogger, Logger>();
-            services.AddSingleton<INotifier, Notifier>();
-            services.AddSingleton<IProgressIndicator, ProgressIndicator>();
-            services.AddSingleton<IUploadProgressIndicator, UploadProgressIndicator>();
-            services.AddSingleton<IPlatformInfoService, PlatformInfo>();
-            services.AddSingleton<IJobMetadataService, JobMetadataService>();
-            services.AddSingleton<ActivityDefinitionService>();
-            services.AddSingleton<ActivityEventService>();
-            services.AddSingleton<JobService>();
-            services.AddSingleton<ValrelioModelVersionService>();
-            services.AddSingleton<PublishDigestService>();
-            services.AddSingleton<ModelPublishStatusService>();
-            services.AddSingleton<AzureBlobService>();
-            services.AddSingleton<ModelDataItemService>();
-            services.AddSingleton<AddinSettingsService>();
+            services.AddSharedExtractServices(servers, context);
             services.AddSingleton<StorageProvider<PropertyDefinition>>();
             services.AddSingleton<LogDataService>();
             services.AddSingleton<LogStorageProvider>();

@@ -9,29 +9,9 @@ using Calrerel.ModelSync.Pipeline.Models;
 
 namespace ModelSync.Tests
 {
-    // Stand-ins for what the add-ins (Revit, AutoCAD, Fabrication) give the shared library: the
-    // platform's model facts, the job's metadata, and an extract activity that stores a small data
-    // model through the library's StorageProvider the way the add-ins' extractors do.
-
-    internal class PlatformInfo : IPlatformInfoService
-    {
-        public PlatformType PlatformType => PlatformType.Revit;
-        public List<int> GetMissingCutomDataIds() => new List<int>();
-        public bool GetIsLocalWorksharedModel() => false;
-        public List<string> GetLevels() => new List<string> { "Level 1" };
-        public string GetModelName() => "SmallModel";
-        public string GetModelPath() => "/models/SmallModel.rvt";
-        public UnitType GetUnitType() => default;
-        public string GetUsername() => "tester";
-        public List<View> GetViews() => new List<View> { new View { Id = "1", Name = "3D" } };
-        public string GetPlatformBuildInfo() => "Test host 1.0";
-    }
-
-    internal class JobMetadataService : IJobMetadataService
-    {
-        public JobMetadata GetJobMetadata(WorkflowType workflowType) =>
-            new JobMetadata { AddInVersion = "7.7.17", CompanyName = "Test Co", ModelName = "SmallModel" };
-    }
+    // Stand-ins for what the add-ins give the shared library: an extract activity that stores a
+    // small data model through the library's StorageProvider the way the add-ins' extractors do,
+    // and one that fails. The platform facts and job metadata stand in SharedExtractServices.cs.
 
     /// <summary>Stores three property definitions of a small model (batch size 2: two batches).</summary>
     public class SmallModelExtractActivity : IActivity
