@@ -17,9 +17,9 @@
 //   dotnet run --project examples/AutoCAD                      all commands, one after another
 //   dotnet run --project examples/AutoCAD -- CalrerelModelSyncPublish   one command by name
 //   dotnet run --project examples/AutoCAD -- --make-drawing FILE  writes the small drawing anew
+using AzuriteStandIn;
 using System.Diagnostics;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text.Json.Nodes;
 using Autodesk.AutoCAD.ApplicationServices;
@@ -77,7 +77,7 @@ namespace AutoCADExample
             // (the folders must exist, or .NET answers an empty ApplicationData folder)
             Directory.CreateDirectory(Path.Combine(work, "config"));
             Directory.CreateDirectory(Path.Combine(work, "data"));
-            Process azurite = null;
+            AzuriteProcess azurite = null;
             try
             {
                 azurite = await StartAzuriteAsync(work);
@@ -131,11 +131,7 @@ namespace AutoCADExample
             }
             finally
             {
-                if (azurite != null && !azurite.HasExited)
-                {
-                    azurite.Kill(entireProcessTree: true);
-                    azurite.WaitForExit(10000);
-                }
+                azurite?.Dispose();
             }
         }
 
@@ -347,51 +343,17 @@ namespace AutoCADExample
             transaction.AddNewlyCreatedDBObject(entity, true);
         }
 
-        private static async Task<Process> StartAzuriteAsync(string work)
+        private static async Task<AzuriteProcess> StartAzuriteAsync(string work)
         {
-            var azuriteDirectory = FindUp(Path.Combine("stubs", "Azurite"));
-            var azuriteBlob = azuriteDirectory == null ? null : Path.Combine(azuriteDirectory, "node_modules", ".bin", "azurite-blob");
-            if (azuriteBlob == null || !File.Exists(azuriteBlob))
+            if (AzuriteProcess.Command == null)
             {
                 Console.WriteLine("azurite is not installed (npm install in stubs/Azurite): blob uploads will fail.");
                 return null;
             }
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var process = Process.Start(new ProcessStartInfo(azuriteBlob,
-                $"--blobHost 127.0.0.1 --blobPort {port} --location \"{Path.Combine(work, "azurite")}\" --silent --skipApiVersionCheck")
-            {
-                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = azuriteDirectory,
-            });
-            process.OutputDataReceived += (s, e) => { };
-            process.ErrorDataReceived += (s, e) => { };
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
-            for (var until = DateTime.UtcNow.AddSeconds(60); ; await Task.Delay(250))
-            {
-                try
-                {
-                    using var client = new TcpClient();
-                    await client.ConnectAsync(IPAddress.Loopback, port);
-                    break;
-                }
-                catch (SocketException) when (DateTime.UtcNow < until) { }
-            }
-            Environment.SetEnvironmentVariable("STRATUS_AZURITE_BLOB_URL", $"http://127.0.0.1:{port}/devstoreaccount1");
-            Console.WriteLine($"azurite: http://127.0.0.1:{port}/devstoreaccount1");
-            return process;
-        }
-
-        private static string FindUp(string relative)
-        {
-            for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-            {
-                var candidate = Path.Combine(dir.FullName, relative);
-                if (Directory.Exists(candidate)) return candidate;
-            }
-            return null;
+            var azurite = await AzuriteProcess.StartAsync(Path.Combine(work, "azurite"));
+            Environment.SetEnvironmentVariable("STRATUS_AZURITE_BLOB_URL", azurite.BlobEndpoint);
+            Console.WriteLine($"azurite: {azurite.BlobEndpoint}");
+            return azurite;
         }
     }
 }

@@ -10,6 +10,7 @@
 // the stand-in application, loads the add-in, calls ExternalApplication.OnStartup, prints the
 // ribbon, opens the document (raising DocumentOpened) and presses a ribbon button by name. After
 // the host has ended, the parent prints what the services received.
+using AzuriteStandIn;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -17,8 +18,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text.Json.Nodes;
 using Autodesk.Revit.ApplicationServices;
@@ -131,11 +130,12 @@ namespace RevitExample
             var work = Directory.CreateTempSubdirectory("revit-example-").FullName;
             var configHome = Directory.CreateDirectory(Path.Combine(work, "config")).FullName;
             var dataHome = Directory.CreateDirectory(Path.Combine(work, "data")).FullName;
-            Process azurite = null;
+            AzuriteProcess azurite = null;
             WebApplication app = null;
             try
             {
-                (azurite, var blobEndpoint) = await StartAzurite(Path.Combine(work, "azurite"));
+                azurite = await AzuriteProcess.StartAsync(Path.Combine(work, "azurite"));
+                var blobEndpoint = azurite.BlobEndpoint;
                 Environment.SetEnvironmentVariable("STRATUS_AZURITE_BLOB_URL", blobEndpoint);
                 var store = new Store();
                 (app, var baseUrl) = await ApiServer.StartAsync(store);
@@ -198,7 +198,7 @@ namespace RevitExample
             finally
             {
                 if (app != null) await app.StopAsync();
-                if (azurite != null && !azurite.HasExited) { azurite.Kill(entireProcessTree: true); azurite.WaitForExit(10000); }
+                azurite?.Dispose();
                 try { Directory.Delete(work, true); } catch { }
             }
         }
@@ -304,55 +304,6 @@ namespace RevitExample
                 foreach (var line in File.ReadAllLines(log).TakeLast(LogLines))
                     Console.WriteLine("  " + line);
             }
-        }
-
-        private static async Task<(Process, string)> StartAzurite(string location)
-        {
-            var azuriteDirectory = FindUp(Path.Combine("stubs", "Azurite"));
-            var azuriteBlob = Path.Combine(azuriteDirectory, "node_modules", ".bin", "azurite-blob");
-            if (!File.Exists(azuriteBlob))
-                throw new InvalidOperationException($"{azuriteBlob} is missing: run `npm install` in {azuriteDirectory}.");
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var azurite = Process.Start(new ProcessStartInfo(azuriteBlob,
-                $"--blobHost 127.0.0.1 --blobPort {port} --location \"{location}\" --silent --skipApiVersionCheck")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-                WorkingDirectory = azuriteDirectory,
-            });
-            azurite.OutputDataReceived += (s, e) => { };
-            azurite.ErrorDataReceived += (s, e) => { };
-            azurite.BeginOutputReadLine();
-            azurite.BeginErrorReadLine();
-            var until = DateTime.UtcNow.AddSeconds(60);
-            while (true)
-            {
-                try
-                {
-                    using var client = new TcpClient();
-                    await client.ConnectAsync(IPAddress.Loopback, port);
-                    break;
-                }
-                catch (SocketException) when (DateTime.UtcNow < until)
-                {
-                    await Task.Delay(250);
-                }
-            }
-            return (azurite, $"http://127.0.0.1:{port}/devstoreaccount1");
-        }
-
-        private static string FindUp(string relative)
-        {
-            for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-            {
-                var candidate = Path.Combine(dir.FullName, relative);
-                if (Directory.Exists(candidate)) return candidate;
-            }
-            throw new DirectoryNotFoundException(relative);
         }
 
         private sealed class Options

@@ -1,6 +1,4 @@
-using System.Diagnostics;
-using System.Net;
-using System.Net.Sockets;
+using AzuriteStandIn;
 using Microsoft.AspNetCore.Builder;
 using StratusApi;
 
@@ -12,7 +10,7 @@ namespace ModelSync.Tests
     /// </summary>
     public sealed class Servers : IAsyncLifetime
     {
-        private Process azurite;
+        private AzuriteProcess azurite;
         private string azuriteLocation;
         private string dataHome;
         private string previousDataHome;
@@ -29,28 +27,9 @@ namespace ModelSync.Tests
             dataHome = Directory.CreateTempSubdirectory("localappdata-").FullName;
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
 
-            var azuriteDirectory = FindUp(Path.Combine("stubs", "Azurite"));
-            var azuriteBlob = Path.Combine(azuriteDirectory, "node_modules", ".bin", "azurite-blob");
-            if (!File.Exists(azuriteBlob))
-                throw new InvalidOperationException($"{azuriteBlob} is missing: run `npm install` in {azuriteDirectory}.");
-
-            var port = FreePort();
             azuriteLocation = Directory.CreateTempSubdirectory("azurite-").FullName;
-            azurite = Process.Start(new ProcessStartInfo(azuriteBlob,
-                $"--blobHost 127.0.0.1 --blobPort {port} --location \"{azuriteLocation}\" --silent --skipApiVersionCheck")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-                WorkingDirectory = azuriteDirectory,
-            });
-            azurite.OutputDataReceived += (s, e) => { };
-            azurite.ErrorDataReceived += (s, e) => { };
-            azurite.BeginOutputReadLine();
-            azurite.BeginErrorReadLine();
-            await WaitForPort(port, TimeSpan.FromSeconds(60));
-
-            BlobEndpoint = $"http://127.0.0.1:{port}/devstoreaccount1";
+            azurite = await AzuriteProcess.StartAsync(azuriteLocation);
+            BlobEndpoint = azurite.BlobEndpoint;
             Environment.SetEnvironmentVariable("STRATUS_AZURITE_BLOB_URL", BlobEndpoint);
             (App, BaseUrl) = await ApiServer.StartAsync(Store);
         }
@@ -58,51 +37,10 @@ namespace ModelSync.Tests
         public async Task DisposeAsync()
         {
             if (App != null) await App.StopAsync();
-            if (azurite != null && !azurite.HasExited)
-            {
-                azurite.Kill(entireProcessTree: true);
-                azurite.WaitForExit(10000);
-            }
+            azurite?.Dispose();
             try { Directory.Delete(azuriteLocation, true); } catch { }
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", previousDataHome);
             try { Directory.Delete(dataHome, true); } catch { }
-        }
-
-        private static string FindUp(string relative)
-        {
-            for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-            {
-                var candidate = Path.Combine(dir.FullName, relative);
-                if (Directory.Exists(candidate)) return candidate;
-            }
-            throw new DirectoryNotFoundException(relative);
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        private static async Task WaitForPort(int port, TimeSpan timeout)
-        {
-            var until = DateTime.UtcNow + timeout;
-            while (true)
-            {
-                try
-                {
-                    using var client = new TcpClient();
-                    await client.ConnectAsync(IPAddress.Loopback, port);
-                    return;
-                }
-                catch (SocketException) when (DateTime.UtcNow < until)
-                {
-                    await Task.Delay(250);
-                }
-            }
         }
     }
 

@@ -1,6 +1,4 @@
-using System.Diagnostics;
-using System.Net;
-using System.Net.Sockets;
+using AzuriteStandIn;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 using StratusApi;
@@ -17,7 +15,7 @@ namespace RevitAddin.Tests
     public sealed class Servers : IAsyncLifetime
     {
         public const string Email = "detailer@example.com";
-        private Process azurite;
+        private AzuriteProcess azurite;
         private string work;
         private readonly Dictionary<string, string> previous = new Dictionary<string, string>();
 
@@ -39,25 +37,8 @@ namespace RevitAddin.Tests
             SetEnvironment("XDG_CONFIG_HOME", configHome);
             SetEnvironment("XDG_DATA_HOME", DataHome);
 
-            var azuriteDirectory = FindUp(Path.Combine("stubs", "Azurite"));
-            var azuriteBlob = Path.Combine(azuriteDirectory, "node_modules", ".bin", "azurite-blob");
-            if (!File.Exists(azuriteBlob))
-                throw new InvalidOperationException($"{azuriteBlob} is missing: run `npm install` in {azuriteDirectory}.");
-            var port = FreePort();
-            azurite = Process.Start(new ProcessStartInfo(azuriteBlob,
-                $"--blobHost 127.0.0.1 --blobPort {port} --location \"{Path.Combine(work, "azurite")}\" --silent --skipApiVersionCheck")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-                WorkingDirectory = azuriteDirectory,
-            });
-            azurite.OutputDataReceived += (s, e) => { };
-            azurite.ErrorDataReceived += (s, e) => { };
-            azurite.BeginOutputReadLine();
-            azurite.BeginErrorReadLine();
-            await WaitForPort(port, TimeSpan.FromSeconds(60));
-            BlobEndpoint = $"http://127.0.0.1:{port}/devstoreaccount1";
+            azurite = await AzuriteProcess.StartAsync(Path.Combine(work, "azurite"));
+            BlobEndpoint = azurite.BlobEndpoint;
             SetEnvironment("STRATUS_AZURITE_BLOB_URL", BlobEndpoint);
             (App, BaseUrl) = await ApiServer.StartAsync(Store);
 
@@ -118,11 +99,7 @@ namespace RevitAddin.Tests
         public async Task DisposeAsync()
         {
             if (App != null) await App.StopAsync();
-            if (azurite != null && !azurite.HasExited)
-            {
-                azurite.Kill(entireProcessTree: true);
-                azurite.WaitForExit(10000);
-            }
+            azurite?.Dispose();
             foreach (var (name, value) in previous) Environment.SetEnvironmentVariable(name, value);
             try { Directory.Delete(work, true); } catch { }
         }
@@ -135,33 +112,6 @@ namespace RevitAddin.Tests
                 if (Directory.Exists(candidate) || File.Exists(candidate)) return candidate;
             }
             throw new DirectoryNotFoundException(relative);
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        private static async Task WaitForPort(int port, TimeSpan timeout)
-        {
-            var until = DateTime.UtcNow + timeout;
-            while (true)
-            {
-                try
-                {
-                    using var client = new TcpClient();
-                    await client.ConnectAsync(IPAddress.Loopback, port);
-                    return;
-                }
-                catch (SocketException) when (DateTime.UtcNow < until)
-                {
-                    await Task.Delay(250);
-                }
-            }
         }
     }
 
