@@ -1,7 +1,10 @@
 using System;
+using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using Autodesk.Revit.UI;
 using Calrerel.Cloud.Revit;
+using Calrerel.Cloud.Web.Client;
+using Calrerel.Cloud.Web.Client.Models;
 using Microsoft.Extensions.Logging.Abstractions;
 
 namespace CloudRevit.Tests
@@ -86,6 +89,18 @@ namespace CloudRevit.Tests
             Assert.False(Calrerel.Common.Core.Helpers.ModelPath.PathEquals(@"C:\Models\Hospital.rvt", @"D:\Jobs\Hospital.rvt"));
             Assert.False(Calrerel.Common.Core.Helpers.ModelPath.PathEquals(@"C:\Models\Hospital.rvt", @"C:\Models\Hospital copy.rvt"));
             Assert.True(Calrerel.Common.Core.Helpers.ModelPath.PathEquals(@"C:\Models\Hospital.rvt", "c:/models/HOSPITAL.rvt"));
+        }
+
+        [Fact]
+        public async Task BothImportCommandsFirstAskWhetherPublishingIsDisabledBeforeSignIn()
+        {
+            await using var site = await Site.StartAsync();
+            site.Store.Add("homepage", new JsonObject { ["isPublishingDisabled"] = true, ["publishingDisabledNote"] = "maintenance" });
+
+            // CommandImport's and CommandImportSilent's first call, with the credentials cached before sign-in (none).
+            var details = new StratusClient(site.BaseUrl, new Credentials(), NullLogger.Instance).GetPublishDisableDetails();
+
+            Assert.Equal((true, "maintenance"), (details.IsPublishingDisabled, details.PublishingDisabledNote));
         }
 
         [Fact]

@@ -46,8 +46,13 @@ namespace Fabrication.Tests
             Store.Add("companies", new JsonObject
             {
                 ["id"] = CompanyId, ["name"] = "Example Mechanical", ["users"] = new JsonArray(email),
-                ["RevitAutoCADPropertyMappings"] = new JsonObject { ["FabricationJobProperty"] = 0 },
+                ["RevitAutoCADPropertyMappings"] = new JsonObject { ["FabricationJobProperty"] = 0 }, ["isCamEstPublishEnabled"] = true,
             });
+            Store.Add("projects", new JsonObject { ["id"] = ProjectId, ["companyId"] = CompanyId, ["name"] = "Example Project" });
+            Store.Add("models", new JsonObject { ["id"] = ModelId, ["companyId"] = CompanyId, ["projectId"] = ProjectId, ["name"] = "SmallJob" });
+            Store.Add("fileGroups", new JsonObject { ["CompanyGuid"] = CompanyId, ["FileGroupId"] = 7, ["DisplayName"] = "Fabrication 2025 - Imperial Content" });
+            Store.Add("addinSettings", new JsonObject { ["Key"] = "ModelDataItemsBatchSize", ["Value"] = "100" });
+            Store.Add("addinSettings", new JsonObject { ["Key"] = "NumberOfProgressStepsForExtractElements", ["Value"] = "100" });
             // The signed-in state the add-in's sign-in window leaves: a site session and its token.
             var token = Guid.NewGuid().ToString("N");
             Store.Add("sessions", new JsonObject { ["token"] = token, ["email"] = email });

@@ -1,3 +1,4 @@
+using System.Text.Json.Nodes;
 using Autodesk.Fabrication;
 using Calrerel.ModelSync.Addin.Fabrication;
 using Calrerel.ModelSync.Addin.Fabrication.Helpers;
@@ -44,8 +45,10 @@ namespace Fabrication.Tests
             Assert.True(Job.Save());
 
             var assigned = qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, Host.ModelId);
+            // The company's Fabrication database whose name is the job's configuration's.
+            var fileGroup = Create<FabFileGroupService>(services).Get(Host.CompanyId).Single(f => f.DisplayName == "Fabrication 2025 - Imperial Content");
 
-            var posted = packageService.PostPackageMaj(Host.CompanyId, Host.ModelId, packageId, 7, "Fabrication 2025 - Imperial Content", "Global", 1033, UnitType.Imperial);
+            var posted = packageService.PostPackageMaj(Host.CompanyId, Host.ModelId, packageId, fileGroup.FileGroupId, fileGroup.DisplayName, "Global", 1033, UnitType.Imperial);
 
             Assert.True(posted, string.Join("; ", notifier.Errors));
             Assert.Equal(3, assigned);
@@ -60,9 +63,58 @@ namespace Fabrication.Tests
             Assert.Equal("PKG-1|1|First package", $"{Field("Name")}|{Field("Number")}|{Field("Description")}");
             var attachment = host.Store.All("packageAttachments").Single(a => (string)a["PackageId"] == packageId);
             Assert.Equal("SmallJob.MAJ", (string)attachment["FileName"]);
-            Assert.Equal("Fabrication 2025 - Imperial Content", (string)attachment["fab-config-name"]);
+            Assert.Equal("Fabrication 2025 - Imperial Content|7", $"{attachment["fab-config-name"]}|{attachment["fab-file-group-id"]}");
             // The uploaded file is the job as saved after the stamp was written.
             Assert.Contains(packageId, System.Text.Encoding.UTF8.GetString(Convert.FromBase64String((string)attachment["Content"])));
+        }
+
+        /// <summary>The publish dialog's model (ModelVM.TryGetModel and LoadModels, whose dialogs do
+        /// not run here): a republished job's model is found by its id and updated, not posted again;
+        /// packages go to the project's models or, with the dynamic geometry viewer, to the default
+        /// model, made once.</summary>
+        [Fact]
+        public void Republishing_a_job_updates_its_model_and_packages_find_the_projects_models()
+        {
+            using var services = host.Services(new RecordingNotifier());
+            var models = Create<ModelService>(services);
+
+            var model = models.Get(Host.CompanyId, Host.ModelId);
+            model.FabProfile = "Global";
+            models.Put(model, "44444444-4444-4444-4444-444444444444");
+            var defaultModel = models.GetOrCreateDefaultModel(Host.CompanyId, Host.ProjectId, "CAMduct", PlatformType.CAMduct);
+
+            Assert.Equal("Global", models.Get(Host.CompanyId, Host.ProjectId, "SmallJob").FabProfile);
+            Assert.Single(host.Store.All("models"), m => (string)m["Guid"] == Host.ModelId);
+            Assert.Equal(defaultModel.Guid, models.GetOrCreateDefaultModel(Host.CompanyId, Host.ProjectId, "CAMduct", PlatformType.CAMduct).Guid);
+            Assert.Equal(new[] { "CAMduct", "SmallJob" }, models.GetAllForPackagePublishing(Host.CompanyId, Host.ProjectId).Select(m => m.Name).Order());
+        }
+
+        /// <summary>Import (ImportFromStratusService, whose message boxes do not run here), step by
+        /// step: the job's model is on the server, CAMduct/ESTmep publishing is on for the company,
+        /// the import bundle is made and downloaded, and the Importer writes it onto the job.</summary>
+        [Fact]
+        public void Importing_a_published_job_writes_the_model_parts_packages_spools_statuses_and_QR_codes()
+        {
+            host.OpenJob();
+            Autodesk.Fabrication.DB.Database.ItemStatuses.Add(new ItemStatus { Name = "Fabricated" });
+            host.Store.Add("trackingStatuses", new JsonObject { ["id"] = "ts-1", ["companyId"] = Host.CompanyId, ["name"] = "Fabricated" });
+            host.Store.Add("modelParts", new JsonObject
+            {
+                ["modelId"] = Host.ModelId, ["cadId"] = Job.Items[0].UniqueId, ["orderName"] = "PKG-A", ["assemblyName"] = "SP-001",
+                ["trackingStatusId"] = "ts-1", ["qrCodeUrl"] = "http://127.0.0.1/go/P1",
+            });
+            using var services = host.Services(new RecordingNotifier());
+
+            Assert.NotNull(Create<ModelService>(services).Get(Host.CompanyId, Host.ModelId));
+            Assert.True(Create<CamEstEnabledService>(services).Get(Host.CompanyId));
+            var importPackage = Create<ImportBundleService>(services).GetImportBundle(Host.CompanyId, Host.ProjectId, Host.ModelId, null, true, out var message);
+            Assert.True(importPackage != null, message);
+            Assert.True(new Importer(new RecordingLogger()).Import(importPackage));
+
+            var item = Job.Items[0];
+            Assert.Equal("PKG-A|SP-001|Fabricated", $"{item.Order}|{item.SpoolName}|{item.Status?.Name}");
+            Assert.Equal("http://127.0.0.1/go/P1", item.Links.Single(l => l.Name == "STRATUS Part QR Code").Target);
+            Assert.Equal(string.Empty, Job.Items[1].Order + Job.Items[1].SpoolName);
         }
 
         [Fact]

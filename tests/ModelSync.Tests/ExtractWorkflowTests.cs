@@ -97,6 +97,7 @@ namespace ModelSync.Tests
             after["WorkflowId"] = (int)WorkflowType.AutoCadExtract;
             servers.Store.Add("activityDefinitions", after);
             servers.Store.Add("addinSettings", new JsonObject { ["Key"] = "ModelDataItemsBatchSize", ["Value"] = "2" });
+            servers.Store.Add("addinSettings", new JsonObject { ["Key"] = "NumberOfProgressStepsForExtractElements", ["Value"] = "100" });
         }
 
         [Fact]
@@ -132,6 +133,33 @@ namespace ModelSync.Tests
             var blobs = container.GetBlobs().Select(b => b.Name).ToList();
             Assert.Equal(2, blobs.Count(b => b.StartsWith(context.ModelId + "/v001/") && b.EndsWith(".jsonz")));
             Assert.Contains(blobs, b => b == $"{context.ModelId}/v001/Log.log.zip");
+        }
+
+        /// <summary>The attachment extractors' upload (AttachmentStorageProvider): a file the model
+        /// had uploaded before with the same hash is not new to the service. The provider's wait for
+        /// its uploads pumps the WPF dispatcher, so the upload it starts is run here directly.</summary>
+        [Fact]
+        public async Task An_attachment_uploaded_before_is_known_to_the_service_by_its_hash()
+        {
+            var context = NewContext();
+            using var provider = BuildServices(context);
+            var file = Path.Combine(Directory.CreateTempSubdirectory("attachments-").FullName, "Spool-1.jpg");
+            File.WriteAllText(file, "spool drawing");
+            var activityEvent = new ActivityEvent { Id = 1, ActivityDefinitionId = 11 };
+            Attachment Attachment() => new Attachment { FileName = "Spool-1.jpg", LocalFilePath = file, HashCode = "h-1", AttachmentFileType = AttachmentFileType.JPG };
+            var upload = ActivatorUtilities.CreateInstance<ModelDataAttachmentService>(provider);
+            AttachmentStorageProvider Storage() => ActivatorUtilities.CreateInstance<AttachmentStorageProvider>(provider,
+                ActivatorUtilities.CreateInstance<AttachmentDataHashService>(provider), upload,
+                ActivatorUtilities.CreateInstance<StorageProvider<Attachment>>(provider), ActivatorUtilities.CreateInstance<TempStorageService>(provider));
+
+            var first = Attachment();
+            Assert.True(Storage().Add(first, activityEvent));
+            await upload.StoreAttachmentFileAsync(activityEvent.Id, activityEvent.ActivityDefinitionId, first);
+            var again = Attachment();
+            Storage().Add(again, activityEvent);
+
+            Assert.True(first.IsNew);
+            Assert.False(again.IsNew);
         }
 
         [Fact]

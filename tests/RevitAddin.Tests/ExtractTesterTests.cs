@@ -61,7 +61,8 @@ namespace RevitAddin.Tests
             servers.SeedWorkflow(1,
                 "Calrerel.ModelSync.CAD.Activities.JobInitializationActivity",
                 "Calrerel.ModelSync.Export.Revit.Extractors.LevelExtractor",
-                "Calrerel.ModelSync.Addin.Revit.Extractors.GridDefinitionExtractor");
+                "Calrerel.ModelSync.Addin.Revit.Extractors.GridDefinitionExtractor",
+                "Calrerel.ModelSync.Export.Revit.Extractors.AssemblyExtractor");
             EnableExtractTester();
             var document = DocumentFile.Load(Servers.FindUp(Path.Combine("examples", "Revit", "SmallModel.json")));
             // The host opens it (no add-in handler is subscribed here).
@@ -76,7 +77,7 @@ namespace RevitAddin.Tests
             var job = Assert.Single(servers.Store.All("jobs"), j => (string)j["UserGuid"] == servers.UserId);
             // Begin and end of each step of the workflow, all successful.
             var events = servers.Store.All("activityEvents").Where(e => (int)e["JobId"] == (int)job["Id"]).ToList();
-            Assert.Equal(new[] { 101, 101, 102, 102, 103, 103 }, events.Select(e => (int)e["ActivityDefinitionId"]).OrderBy(x => x));
+            Assert.Equal(new[] { 101, 101, 102, 102, 103, 103, 104, 104 }, events.Select(e => (int)e["ActivityDefinitionId"]).OrderBy(x => x));
             Assert.All(events, e => Assert.True((bool)e["IsSuccessful"]));
 
             // The levels and the grid definition went to blob storage; the grids A and B cross grid 1.

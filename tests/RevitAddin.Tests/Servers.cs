@@ -62,6 +62,9 @@ namespace RevitAddin.Tests
             Store.Add("publishGates", new JsonObject { ["CompanyGuid"] = CompanyId, ["Details"] = new JsonObject { ["IsPublishAllowed"] = true } });
             Store.Add("addinVersions", new JsonObject { ["Current"] = "7.7.17", ["Minimum"] = "7.0.0" });
             Store.Add("addinSettings", new JsonObject { ["Key"] = "ModelDataItemsBatchSize", ["Value"] = "100" });
+            Store.Add("addinSettings", new JsonObject { ["Key"] = "NumberOfProgressStepsForExtractElements", ["Value"] = "100" });
+            // The company's subscription, which Create Assembly requires.
+            Store.Add("subscriptions", new JsonObject { ["companyId"] = CompanyId, ["IsActive"] = true, ["EndDate"] = DateTime.UtcNow.AddYears(1), ["Term"] = 2 });
         }
 
         /// <summary>The workflow the API hands out for an extract: each step names an activity class (DependencyMap).</summary>

@@ -1,7 +1,8 @@
 // Stand-in for the Stratus site's route that Calrerel.Cloud.Revit's import (015) calls and the other
 // route files lack: the model's import package. The site builds it from the model's parts as they
 // are stored ("modelParts": modelId, cadId, orderName, qrCodeUrl, parameters {name: value},
-// modified) and the company's property mappings ("companies": revitAutoCADPropertyMappings).
+// trackingStatusId, assemblyName, modified) and the company's property mappings ("companies":
+// revitAutoCADPropertyMappings); the add-ins' import bundle (ModelSync.cs) is built the same way.
 using System.Text.Json.Nodes;
 using static StratusApi.Routes.WebClientAuth;
 
@@ -24,32 +25,49 @@ namespace StratusApi.Routes
                 if (model == null) return Results.NoContent();
 
                 var since = lastImportedDateTimeBinary == 0 ? DateTime.MinValue : DateTime.FromBinary(lastImportedDateTimeBinary).ToUniversalTime();
-                var parts = store.All("modelParts").Where(p => Is(p, "modelId", modelId)
-                    && (!DateTime.TryParse(Str(p, "modified"), null, System.Globalization.DateTimeStyles.AdjustToUniversal, out var modified) || modified > since)).ToList();
-
-                var package = new JsonObject
-                {
-                    ["ModelName"] = Str(model, "name"),
-                    ["CompanyName"] = Str(company, "name"),
-                    ["RevitAutoCadPropertyMappings"] = company["revitAutoCADPropertyMappings"]?.DeepClone() ?? new JsonObject(),
-                    ["Orders"] = new JsonArray(parts.Where(p => !string.IsNullOrEmpty(Str(p, "orderName")))
-                        .GroupBy(p => Str(p, "orderName"))
-                        .Select(g => (JsonNode)new JsonObject
-                        {
-                            ["Name"] = g.Key,
-                            ["PartCadIds"] = new JsonArray(g.Select(p => (JsonNode)JsonValue.Create(Str(p, "cadId"))).ToArray()),
-                        }).ToArray()),
-                    ["PartCadIdToQrCodeUrlMap"] = new JsonObject(parts.Where(p => !string.IsNullOrEmpty(Str(p, "qrCodeUrl")))
-                        .Select(p => KeyValuePair.Create(Str(p, "cadId"), (JsonNode)JsonValue.Create(Str(p, "qrCodeUrl"))))),
-                    ["PartParametersToUpdate"] = new JsonArray(parts.Where(p => p["parameters"] is JsonObject)
-                        .Select(p => (JsonNode)new JsonObject
-                        {
-                            ["PartCadId"] = Str(p, "cadId"),
-                            ["ParameterNameUpdateMap"] = p["parameters"].DeepClone(),
-                        }).ToArray()),
-                };
+                var package = ImportPackage(store, company, model, modelId, since);
                 return Results.Content(package.ToJsonString(), "application/json");
             });
+        }
+
+        /// <summary>
+        /// The model's import data (005's ImportPackage, read by 015 and, as the import bundle, by the
+        /// add-ins) from its parts changed after <paramref name="since"/>: each part's order, QR code,
+        /// parameter values, tracking status ("trackingStatusId" of "trackingStatuses": id, name,
+        /// color) and assembly ("assemblyName").
+        /// </summary>
+        public static JsonObject ImportPackage(Store store, JsonNode company, JsonNode model, string modelId, DateTime since)
+        {
+            var parts = store.All("modelParts").Where(p => Is(p, "modelId", modelId)
+                && (!DateTime.TryParse(Str(p, "modified"), null, System.Globalization.DateTimeStyles.AdjustToUniversal, out var modified) || modified > since)).ToList();
+            JsonArray CadIds(IEnumerable<JsonNode> group) => new JsonArray(group.Select(p => (JsonNode)JsonValue.Create(Str(p, "cadId"))).ToArray());
+            var statusParts = parts.Where(p => !string.IsNullOrEmpty(Str(p, "trackingStatusId"))).ToList();
+            return new JsonObject
+            {
+                ["ModelName"] = Str(model, "name"),
+                ["CompanyName"] = Str(company, "name"),
+                ["ProjectName"] = Str(store.Find("projects", p => Is(p, "id", Str(model, "projectGuid") ?? Str(model, "projectId"))), "name"),
+                ["RevitAutoCadPropertyMappings"] = Node(company, "revitAutoCADPropertyMappings")?.DeepClone() ?? new JsonObject(),
+                ["Orders"] = new JsonArray(parts.Where(p => !string.IsNullOrEmpty(Str(p, "orderName")))
+                    .GroupBy(p => Str(p, "orderName"))
+                    .Select(g => (JsonNode)new JsonObject { ["Name"] = g.Key, ["PartCadIds"] = CadIds(g) }).ToArray()),
+                ["Assemblies"] = new JsonArray(parts.Where(p => !string.IsNullOrEmpty(Str(p, "assemblyName")))
+                    .GroupBy(p => Str(p, "assemblyName"))
+                    .Select(g => (JsonNode)new JsonObject { ["CadId"] = g.Key, ["Name"] = g.Key, ["LastPublishedName"] = g.Key, ["PartCadIds"] = CadIds(g) }).ToArray()),
+                ["PartCadIdToQrCodeUrlMap"] = new JsonObject(parts.Where(p => !string.IsNullOrEmpty(Str(p, "qrCodeUrl")))
+                    .Select(p => KeyValuePair.Create(Str(p, "cadId"), (JsonNode)JsonValue.Create(Str(p, "qrCodeUrl"))))),
+                ["PartCadIdToTrackingStatusIdMap"] = new JsonObject(statusParts
+                    .Select(p => KeyValuePair.Create(Str(p, "cadId"), (JsonNode)JsonValue.Create(Str(p, "trackingStatusId"))))),
+                ["TrackingStatusIdToTrackingStatusMap"] = new JsonObject(statusParts.Select(p => Str(p, "trackingStatusId")).Distinct()
+                    .Select(id => store.Find("trackingStatuses", t => Is(t, "id", id))).Where(t => t != null)
+                    .Select(t => KeyValuePair.Create(Str(t, "id"), (JsonNode)new JsonObject { ["Name"] = Str(t, "name"), ["Color"] = Str(t, "color") }))),
+                ["PartParametersToUpdate"] = new JsonArray(parts.Where(p => p["parameters"] is JsonObject)
+                    .Select(p => (JsonNode)new JsonObject
+                    {
+                        ["PartCadId"] = Str(p, "cadId"),
+                        ["ParameterNameUpdateMap"] = p["parameters"].DeepClone(),
+                    }).ToArray()),
+            };
         }
     }
 }

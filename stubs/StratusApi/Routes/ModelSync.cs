@@ -1,12 +1,14 @@
 // Stand-in routes of the ModelSync API the add-ins' shared library (Calrerel.ModelSync, 006) calls
 // through VALRELIOHttpClient: {base}/modelsync/api/... (job, gtpmodelversion, activityDefinition,
-// activityEvent, blob, blobconfig, modelpublishstatus, telemetry, publishgate) and the site's
-// {base}/desktopaddins/... routes (naming conventions, import bundle, publish state, log message,
-// version). What is posted is stored and answered from; blob storage is azurite: blobconfig hands
+// activityEvent, blob, blobconfig, modelpublishstatus, addinsettings, camestenabled, filegroup,
+// attachmentdatahash, telemetry, publishgate) and the site's {base}/desktopaddins/... routes (naming
+// conventions, import bundle job, progress, bundle, log and assembly publish, company subscription,
+// publish state, log message, version). What is posted is stored and answered from; blob storage is azurite: blobconfig hands
 // out an account SAS for it (signed with azurite's development account key) and makes sure the
 // company's container exists. Azurite's blob endpoint is read from STRATUS_AZURITE_BLOB_URL
 // (default http://127.0.0.1:10000/devstoreaccount1).
 using System.Globalization;
+using System.IO.Compression;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json.Nodes;
@@ -148,6 +150,30 @@ namespace StratusApi.Routes
             app.MapGet(api + "/addinsettings", () =>
                 Results.Json(new JsonObject { ["Settings"] = new JsonArray(store.All("addinSettings").Select(n => n.DeepClone()).ToArray()) }));
 
+            // camestenabled: the company's CAMduct/ESTmep publishing switch ("companies":
+            // isCamEstPublishEnabled); filegroup: its Fabrication databases ("fileGroups": CompanyGuid,
+            // FileGroupId, DisplayName).
+            app.MapGet(api + "/camestenabled", (string companyGuid) =>
+                store.Find("companies", c => WebClientAuth.Is(c, "id", companyGuid)) is { } company
+                    ? Results.Json(WebClientAuth.Bool(company, "isCamEstPublishEnabled")) : Results.NotFound());
+            app.MapGet(api + "/filegroup", (string companyGuid) =>
+                Results.Json(new JsonArray(store.All("fileGroups").Where(g => WebClientAuth.Is(g, "CompanyGuid", companyGuid)).Select(g => g.DeepClone()).ToArray())));
+
+            // attachmentdatahash: the hash of the model's attachment as last recorded with its blob
+            // metadata (the file's name compared without case), or null.
+            app.MapGet(api + "/attachmentdatahash", (string companyGuid, string modelGuid, string filename) =>
+            {
+                var metadata = store.All("blobMetadata").LastOrDefault(m => WebClientAuth.Is(m, "CompanyId", companyGuid) && WebClientAuth.Is(m, "ModelId", modelGuid)
+                    && WebClientAuth.Is(m["Attachment"], "FileName", filename));
+                return Results.Json(metadata == null ? null : new JsonObject
+                {
+                    ["FileName"] = WebClientAuth.Str(metadata["Attachment"], "FileName"),
+                    ["HashCode"] = WebClientAuth.Str(metadata["Attachment"], "HashCode"),
+                    ["Bim360ItemLink"] = WebClientAuth.Str(metadata["Attachment"], "Bim360ItemLink"),
+                    ["Bim360LinkId"] = WebClientAuth.Str(metadata["Attachment"], "Bim360LinkId"),
+                });
+            });
+
             app.MapPost(api + "/telemetry", async (HttpRequest request) =>
             {
                 store.Add("telemetry", await ReadObject(request));
@@ -165,8 +191,76 @@ namespace StratusApi.Routes
             // The site's desktopaddins controller.
             app.MapGet("/desktopaddins/get-naming-conventions", (string companyId) =>
                 Results.Json(new JsonArray(store.All("namingConventions").Where(n => (string)n["CompanyId"] == companyId).Select(n => n.DeepClone()).ToArray())));
-            app.MapGet("/desktopaddins/get-import-bundle", (string companyId, string modelId) =>
-                Results.Text(store.Find("importBundles", b => (string)b["ModelId"] == modelId)?["Bundle"]?.ToJsonString() ?? "null", "application/json"));
+            // The import bundle: a job builds the model's import data from its stored parts
+            // (CloudRevit.ImportPackage) at once and keeps it in "modelImportProgress" under the
+            // correlation id; its progress then reads "Import Bundle Saved". get-import-bundle answers
+            // the address of the bundle (plain text, as a storage link), a zip whose first entry is
+            // the bundle's JSON in UTF-16.
+            app.MapPost("/desktopaddins/publish-import-bundle-job", (string companyId, string projectId, string modelId, string packageId, long lastImportedDateTimeBinary, bool isImportOnly, string correlationId) =>
+            {
+                var company = store.Find("companies", c => WebClientAuth.Is(c, "id", companyId));
+                var model = company == null ? null : store.Find("models", m => (WebClientAuth.Is(m, "guid", modelId) || WebClientAuth.Is(m, "id", modelId))
+                    && (WebClientAuth.Is(m, "companyGuid", companyId) || WebClientAuth.Is(m, "companyId", companyId)));
+                var since = lastImportedDateTimeBinary == 0 ? DateTime.MinValue : DateTime.FromBinary(lastImportedDateTimeBinary).ToUniversalTime();
+                store.Add("modelImportProgress", new JsonObject
+                {
+                    ["Id"] = correlationId, ["CompanyId"] = companyId, ["ProjectId"] = projectId, ["ModelId"] = modelId, ["PackageId"] = packageId, ["IsImportOnly"] = isImportOnly,
+                    ["Progress"] = model == null ? $"Error: model {modelId} of company {companyId} not found" : "Import Bundle Saved",
+                    ["Bundle"] = model == null ? null : CloudRevit.ImportPackage(store, company, model, modelId, since),
+                });
+                return Results.Json(correlationId);
+            });
+            JsonNode ImportJob(string correlationId) => store.Find("modelImportProgress", j => (string)j["Id"] == correlationId);
+            app.MapGet("/desktopaddins/get-model-import-progress", (string correlationId) =>
+                Results.Json((string)ImportJob(correlationId)?["Progress"] ?? $"Error: no import bundle job {correlationId}"));
+            app.MapPut("/desktopaddins/update-model-import-progress", async (HttpRequest request) =>
+            {
+                var update = await ReadObject(request);
+                var job = ImportJob((string)update["id"]);
+                if (job == null) return Results.NotFound();
+                job["Step"] = update["step"]?.DeepClone();
+                return Results.Ok();
+            });
+            app.MapGet("/desktopaddins/get-import-bundle", (HttpRequest request, string companyId, string modelId, string correlationId) =>
+                ImportJob(correlationId)?["Bundle"] == null ? Results.NoContent()
+                    : Results.Text($"{request.Scheme}://{request.Host}/standin/import-bundles/{Uri.EscapeDataString(correlationId)}.zip", "text/plain"));
+            app.MapGet("/standin/import-bundles/{correlationId}.zip", (string correlationId) =>
+            {
+                var bundle = ImportJob(correlationId)?["Bundle"];
+                if (bundle == null) return Results.NotFound();
+                using var zip = new MemoryStream();
+                using (var archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
+                using (var entry = archive.CreateEntry("ImportBundle.json").Open())
+                    entry.Write(Encoding.Unicode.GetBytes(bundle.ToJsonString()));
+                return Results.File(zip.ToArray(), "application/zip");
+            });
+            // The import's log (a zip of one text file) and the assembly changes sent after an
+            // import (a gzipped ImportResponsePackage), each stored with the request's ids.
+            app.MapPost("/desktopaddins/publish-import-log", async (HttpRequest request, string companyId, string modelId, string correlationId) =>
+            {
+                var form = await request.ReadFormAsync();
+                using var archive = new ZipArchive(form.Files["zippedImportLog"].OpenReadStream());
+                using var reader = new StreamReader(archive.Entries.First().Open());
+                store.Add("importLogs", new JsonObject { ["CompanyId"] = companyId, ["ModelId"] = modelId, ["CorrelationId"] = correlationId, ["Log"] = await reader.ReadToEndAsync() });
+                return Results.Ok();
+            });
+            app.MapPost("/desktopaddins/post-assembly-publish-job", async (HttpRequest request, string companyId, string projectId, string modelId, string correlationId) =>
+            {
+                var form = await request.ReadFormAsync();
+                using var reader = new StreamReader(new GZipStream(form.Files["gzipPackage"].OpenReadStream(), CompressionMode.Decompress));
+                store.Add("assemblyPublishJobs", new JsonObject
+                {
+                    ["CompanyId"] = companyId, ["ProjectId"] = projectId, ["ModelId"] = modelId, ["CorrelationId"] = correlationId,
+                    ["Package"] = JsonNode.Parse(await reader.ReadToEndAsync()),
+                });
+                return Results.Json(new JsonObject { ["Success"] = true, ["ErrorMessages"] = string.Empty });
+            });
+
+            // The company's subscription ("subscriptions": companyId, IsActive, EndDate, Term); no
+            // content when it has none.
+            app.MapGet("/desktopaddins/get-company-subscription", (string companyId) =>
+                store.All("subscriptions").LastOrDefault(s => WebClientAuth.Is(s, "companyId", companyId)) is { } subscription
+                    ? Results.Json(subscription) : Results.NoContent());
             app.MapGet("/desktopaddins/is-model-publish-active", (string modelId) =>
                 Results.Json(store.All("jobs").Any(j => (string)j["ModelId"] == modelId && (bool?)j["IsActive"] == true)));
             app.MapPost("/desktopaddins/post-log-message", (string message) =>

@@ -1,8 +1,9 @@
 // Stand-in routes the Revit add-in (Calrerel.ModelSync.Addin.Revit) reaches through the shared
 // library's services and that ModelSync.cs does not map: the signed-in user with the companies they
 // belong to (UserService), a company's projects, one project and the user's publish rights to it
-// (ProjectService, PublishGate), a model's platform settings, registering a model
-// (ModelService.Post) and the access token of a site session (UserService.GetAccessToken).
+// (ProjectService, PublishGate), a model's platform settings, the models of ModelService (get by
+// Guid or name, register, update, the project's models for package publishing, the site's default
+// model) and the access token of a site session (UserService.GetAccessToken).
 // Users, sessions and companies are the site's (WebClientAccount.cs, WebClient.cs): a request's
 // bearer token is a session token. Projects come from "projects" ({ id, name, companyId }), models
 // are stored in "models". Each route is mapped with a lower precedence (Order 1), so that a route of
@@ -23,6 +24,21 @@ namespace StratusApi.Routes
             var token = header.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase) ? header.Substring(7).Trim() : null;
             var session = string.IsNullOrEmpty(token) ? null : store.Find("sessions", s => Is(s, "token", token));
             return session == null ? CurrentUser(context, store) : store.Find("users", u => Is(u, "email", Str(session, "email")));
+        }
+
+        /// <summary>A stored model as the DataModel Model reads it: a numeric Id, the Guid and the
+        /// company and project Guids (seeded models name them id/guid, companyId, projectId).</summary>
+        private static JsonObject AsModel(JsonNode stored)
+        {
+            var renamed = new[] { "id", "guid", "companyGuid", "companyId", "projectGuid", "projectId" };
+            var model = new JsonObject();
+            foreach (var (key, value) in stored.AsObject())
+                if (!renamed.Contains(key, StringComparer.OrdinalIgnoreCase)) model[key] = value?.DeepClone();
+            model["Id"] = int.TryParse(Str(stored, "id"), out var id) ? id : 0;
+            model["Guid"] = Str(stored, "guid") ?? Str(stored, "id");
+            model["CompanyGuid"] = Str(stored, "companyGuid") ?? Str(stored, "companyId");
+            model["ProjectGuid"] = Str(stored, "projectGuid") ?? Str(stored, "projectId");
+            return model;
         }
 
         public void Map(WebApplication app, Store store)
@@ -53,6 +69,8 @@ namespace StratusApi.Routes
                     {
                         var company = c.DeepClone().AsObject();
                         company.Remove("users");
+                        // The site answers a company's mappings with their defaults where none were set.
+                        if (Node(company, "RevitAutoCADPropertyMappings") == null) company["RevitAutoCADPropertyMappings"] = new JsonObject();
                         return (JsonNode)company;
                     }).ToArray()),
                 };
@@ -62,7 +80,13 @@ namespace StratusApi.Routes
             Later(app.MapGet(api + "/project", (HttpContext context, string companyGuid) =>
             {
                 if (SessionUser(context, store) == null) return Results.Unauthorized();
-                var projects = store.All("projects").Where(p => Is(p, "companyId", companyGuid)).Select(p => p.DeepClone()).ToArray();
+                // A project's settings are answered with their defaults where none were set.
+                var projects = store.All("projects").Where(p => Is(p, "companyId", companyGuid)).Select(p =>
+                {
+                    var project = p.DeepClone().AsObject();
+                    if (Node(project, "ProjectSettings") == null) project["ProjectSettings"] = new JsonObject();
+                    return (JsonNode)project;
+                }).ToArray();
                 return Results.Content(new JsonArray(projects).ToJsonString(), "application/json");
             }));
 
@@ -133,6 +157,69 @@ namespace StratusApi.Routes
                     store.Add("models", model);
                 }
                 return Results.Content(model.ToJsonString(), "application/json");
+            }));
+
+            // The stored models (ModelService) in the DataModel Model's shape, seeded ({ id, guid,
+            // companyId, projectId, name }) or posted above; none found answers no content.
+            JsonNode FindModel(string companyGuid, Func<JsonNode, bool> match) =>
+                store.Find("models", m => (Is(m, "CompanyGuid", companyGuid) || Is(m, "companyId", companyGuid)) && !Bool(m, "IsDeleted") && match(m));
+            bool InProject(JsonNode m, string projectGuid) => Is(m, "ProjectGuid", projectGuid) || Is(m, "projectId", projectGuid);
+            IResult ModelResult(JsonNode m) => m == null ? Results.NoContent() : Results.Content(AsModel(m).ToJsonString(), "application/json");
+            Later(app.MapGet(api + "/model", (HttpContext context, string companyGuid, string modelGuid) =>
+                SessionUser(context, store) == null ? Results.Unauthorized() : ModelResult(FindModel(companyGuid, m => Is(m, "Guid", modelGuid) || Is(m, "id", modelGuid)))));
+            Later(app.MapGet(api + "/model/get-model-by-name", (HttpContext context, string companyGuid, string projectGuid, string name) =>
+                SessionUser(context, store) == null ? Results.Unauthorized() : ModelResult(FindModel(companyGuid, m => InProject(m, projectGuid) && Is(m, "Name", name)))));
+            Later(app.MapGet(api + "/model/get-all-for-package-publishing", (HttpContext context, string companyGuid, string projectGuid) =>
+            {
+                if (SessionUser(context, store) == null) return Results.Unauthorized();
+                var models = store.All("models").Where(m => (Is(m, "CompanyGuid", companyGuid) || Is(m, "companyId", companyGuid)) && InProject(m, projectGuid) && !Bool(m, "IsDeleted"));
+                return Results.Content(new JsonArray(models.Select(m => (JsonNode)AsModel(m)).ToArray()).ToJsonString(), "application/json");
+            }));
+            // An update keeps the model's Id and Guid and takes the other fields sent.
+            Later(app.MapPut(api + "/model", async (HttpContext context) =>
+            {
+                if (SessionUser(context, store) == null) return Results.Unauthorized();
+                var update = (await JsonNode.ParseAsync(context.Request.Body)).AsObject();
+                lock (store)
+                {
+                    var stored = FindModel(Str(update, "CompanyGuid"), m => Is(m, "Guid", Str(update, "Guid")) || Is(m, "id", Str(update, "Guid")));
+                    if (stored == null) return Results.NotFound();
+                    var model = AsModel(stored);
+                    foreach (var (key, value) in update.Where(p => p.Key != "Id" && p.Key != "Guid").ToList())
+                        model[key] = value?.DeepClone();
+                    store.RemoveWhere("models", m => ReferenceEquals(m, stored));
+                    store.Add("models", model);
+                    return Results.Content(model.ToJsonString(), "application/json");
+                }
+            }));
+            // The site's default model of a project (package publishing with the dynamic geometry
+            // viewer), by name; made when missing. Answered as the site's model (StratusModel).
+            Later(app.MapGet("/desktopaddins/get-or-create-default-model", (HttpContext context, string companyId, string projectId, string modelName, int modelType) =>
+            {
+                if (SessionUser(context, store) == null) return Results.Unauthorized();
+                JsonNode model;
+                lock (store)
+                {
+                    model = FindModel(companyId, m => InProject(m, projectId) && Is(m, "Name", modelName));
+                    if (model == null)
+                    {
+                        model = new JsonObject
+                        {
+                            ["Id"] = store.All("models").Count + 1, ["Guid"] = Guid.NewGuid().ToString(), ["CompanyGuid"] = companyId, ["ProjectGuid"] = projectId,
+                            ["Name"] = modelName, ["PlatformTypeId"] = modelType, ["CreateDateTime"] = DateTime.UtcNow.ToString("o"),
+                            ["CreatedByUserGuid"] = context.Request.Headers["x-user-guid"].ToString(),
+                        };
+                        store.Add("models", model);
+                    }
+                }
+                var found = AsModel(model);
+                var stratusModel = new JsonObject
+                {
+                    ["Id"] = Str(found, "Guid"), ["Name"] = Str(found, "Name"), ["ProjectId"] = Str(found, "ProjectGuid"),
+                    ["ModelType"] = int.TryParse(Str(found, "PlatformTypeId"), out var type) ? type : modelType,
+                    ["CreatedDT"] = Str(found, "CreateDateTime"), ["A360FolderId"] = Str(found, "Bim360FolderId"), ["IsFieldOrderz"] = Bool(found, "IsFieldOrderz"),
+                };
+                return Results.Content(stratusModel.ToJsonString(), "application/json");
             }));
 
             // The access token of the session cookie (the add-in's sign-in window hands the site's

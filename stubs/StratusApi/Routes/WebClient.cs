@@ -57,11 +57,23 @@ namespace StratusApi.Routes
             // Site settings: one document in "settings".
             JsonNode Settings() => store.All("settings").LastOrDefault();
 
-            // ---- anonymous: the sign-on address. The version gate (get-current-version-number,
+            // ---- anonymous: the sign-on address and the publish switch (015's import commands ask
+            // for it before sign-in). The version gate (get-current-version-number,
             // get-minimum-version-number, from "addinVersions") and is-model-publish-active (from
             // "jobs") are the site routes the add-ins call too: ModelSync.cs maps them. ----
             app.MapGet("/desktopaddins/get-a360-url", (HttpRequest request) =>
                 JsonString(Str(Settings(), "a360Url") ?? $"{request.Scheme}://{request.Host}"));
+
+            // The site's home page document holds the publish switch.
+            app.MapGet("/desktopaddins/get-publish-disabled-details", () =>
+            {
+                var homepage = store.All("homepage").LastOrDefault();
+                return Json(new JsonObject
+                {
+                    ["isPublishingDisabled"] = Bool(homepage, "isPublishingDisabled"),
+                    ["publishingDisabledNote"] = Str(homepage, "publishingDisabledNote"),
+                });
+            });
 
             // ---- signed-in user ----
             var api = app.MapGroup("").AddEndpointFilter(async (context, next) =>
@@ -99,17 +111,6 @@ namespace StratusApi.Routes
                 var current = Str(UserOf(c), "currentCompanyId");
                 var id = current != null && CompanyOf(c, current) != null ? current : Str(CompaniesOf(c).FirstOrDefault(), "id");
                 return id == null ? Results.NoContent() : JsonString(id);
-            });
-
-            // The site's home page document holds the publish switch.
-            api.MapGet("/desktopaddins/get-publish-disabled-details", () =>
-            {
-                var homepage = store.All("homepage").LastOrDefault();
-                return Json(new JsonObject
-                {
-                    ["isPublishingDisabled"] = Bool(homepage, "isPublishingDisabled"),
-                    ["publishingDisabledNote"] = Str(homepage, "publishingDisabledNote"),
-                });
             });
 
             api.MapGet("/desktopaddins/get-company-user-settings", (HttpContext c, string companyId) =>

@@ -28,6 +28,10 @@ namespace StratusApi.Routes
             return null;
         }
 
+        /// <summary>A property's node, found case-insensitively as <see cref="Str"/> does.</summary>
+        public static JsonNode Node(JsonNode node, string name) =>
+            node is JsonObject obj ? obj.FirstOrDefault(p => string.Equals(p.Key, name, StringComparison.OrdinalIgnoreCase)).Value : null;
+
         public static bool Bool(JsonNode node, string name) =>
             bool.TryParse(Str(node, name), out var b) && b;
 
@@ -91,10 +95,11 @@ namespace StratusApi.Routes
             IResult Form(string returnUrl, string message) =>
                 Results.Content(string.Format(LoginForm, WebUtility.HtmlEncode(returnUrl ?? "/"), WebUtility.HtmlEncode(message ?? "")), "text/html");
 
-            // The sign-in pages the sign-in window opens (A360SignInNavigationUrl.Resolve): all
-            // show the form; signing in returns to the home page, where the window takes the cookie.
+            // The sign-in pages the sign-in windows open (A360SignInNavigationUrl.Resolve, the
+            // add-ins' A360SignInControl): all show the form; signing in returns to the home page, where the window takes the cookie.
             app.MapGet("/account/login", (string returnUrl) => Form(returnUrl, null));
             app.MapGet("/Account/ForceSignIn", () => Form("/", null));
+            app.MapGet("/MicrosoftIdentity/Account/SignIn", () => Form("/", null));
             app.MapGet("/Account/WorkstationLogin", () => Form("/", null));
 
             app.MapGet("/", (HttpContext context) =>

@@ -163,19 +163,9 @@ namespace Calrerel.ModelSync.Services
             // The enum's numeric value is what the endpoint expects as modelType.
             int modelType = (int)platformType;
 
-            // Determine the base URL based on environment
-            string baseUrl;
-            if (string.IsNullOrWhiteSpace(_serviceConfiguration.Environment) || _serviceConfiguration.Environment.ToLower() == "production")
-            {
-                baseUrl = "https://www.fabservice.example";
-            }
-            else
-            {
-                baseUrl = "https://" + _serviceConfiguration.Environment.ToLower() + ".fabservice.example";
-            }
-
-            // Call the controller endpoint
-            var path = $"{baseUrl}/desktopaddins/get-or-create-default-model?companyId={companyGuid}&projectId={projectGuid}&modelName={Uri.EscapeDataString(modelName)}&modelType={modelType}";
+            // The site's desktopaddins controller is reached on the domain of the configured
+            // service (as GetStratusModel reaches it), so the settings point the call at the server.
+            var path = UrlHelper.StratusDesktopAddinsControllerUrl(_serviceConfiguration.ServiceUrl, $"get-or-create-default-model?companyId={companyGuid}&projectId={projectGuid}&modelName={Uri.EscapeDataString(modelName)}&modelType={modelType}");
 
             // Uri.EscapeDataString keeps names with spaces or '&' from breaking the query string;
             // the ids are not escaped.
