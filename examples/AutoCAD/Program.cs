@@ -295,7 +295,7 @@ namespace AutoCADExample
         }
 
         /// <summary>What the site knows: the user, the company, project and model, the add-in's
-        /// current and minimum versions.</summary>
+        /// current and minimum versions, its settings and the AutoCAD extract workflow.</summary>
         private static void Seed(Store store)
         {
             store.Add("users", new JsonObject
@@ -307,6 +307,26 @@ namespace AutoCADExample
             store.Add("projects", new JsonObject { ["id"] = ProjectId, ["companyId"] = CompanyId, ["name"] = "Example Project" });
             store.Add("models", new JsonObject { ["id"] = ModelId, ["guid"] = ModelId, ["companyId"] = CompanyId, ["projectId"] = ProjectId, ["name"] = "SmallDrawing" });
             store.Add("addinVersions", new JsonObject { ["Current"] = "7.7.17", ["Minimum"] = "7.0.0" });
+            store.Add("addinSettings", new JsonObject { ["Key"] = "ModelDataItemsBatchSize", ["Value"] = "100" });
+            store.Add("addinSettings", new JsonObject { ["Key"] = "NumberOfProgressStepsForExtractElements", ["Value"] = "100" });
+
+            // The workflow the API hands out for an AutoCAD extract (activityDefinition?workflowId=2):
+            // each step names an activity class the add-in registers (DependencyMap).
+            var sequence = 1;
+            foreach (var step in new[]
+            {
+                "Calrerel.ModelSync.CAD.Activities.JobInitializationActivity", "Calrerel.ModelSync.Addin.AutoCAD.Extractors.LevelExtractor",
+                "Calrerel.ModelSync.Addin.AutoCAD.Extractors.FabricationItemExtractor", "Calrerel.ModelSync.Addin.AutoCAD.Extractors.AssemblyExtractor",
+                "Calrerel.ModelSync.Addin.AutoCAD.Extractors.AttachmentExtractor",
+            })
+            {
+                store.Add("activityDefinitions", new JsonObject
+                {
+                    ["Id"] = 200 + sequence, ["WorkflowId"] = 2, ["Sequence"] = sequence++, ["Name"] = step.Substring(step.LastIndexOf('.') + 1),
+                    ["ActivityDefinitionTypeId"] = 1, ["PipelinePhaseTypeId"] = 1, ["DependencyMap"] = step,
+                    ["AssemblyName"] = step.Contains(".Addin.") ? "Calrerel.ModelSync.Addin.AutoCAD" : "Calrerel.ModelSync",
+                });
+            }
         }
 
         /// <summary>The small drawing: two straight pipes and an elbow of spool SP-001 on level 1,

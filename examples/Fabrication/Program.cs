@@ -120,6 +120,7 @@ namespace FabricationExample
             services.AddSingleton<FabricationQrCodeService>();
             services.AddSingleton<FabricationCamEstPlatformService>();
             services.AddSingleton<FabConfigurationService>();
+            services.AddSingleton<FabFileGroupService>();
             using var provider = services.BuildServiceProvider();
 
             var platform = provider.GetRequiredService<FabricationCamEstPlatformService>();
@@ -134,7 +135,9 @@ namespace FabricationExample
             var assigned = provider.GetRequiredService<FabricationQrCodeService>().RequestAndAssignQrCodes(CompanyId, ProjectId, ModelId);
             Console.WriteLine($"QR codes assigned to parts: {assigned}");
             var fabConfiguration = provider.GetRequiredService<FabConfigurationService>();
-            var posted = packageService.PostPackageMaj(CompanyId, ModelId, packageId, 1, fabConfiguration.GetFabricationConfigName(),
+            // The company's Fabrication database whose name is the job's configuration's.
+            var fileGroup = provider.GetRequiredService<FabFileGroupService>().Get(CompanyId).Single(f => f.DisplayName == fabConfiguration.GetFabricationConfigName());
+            var posted = packageService.PostPackageMaj(CompanyId, ModelId, packageId, fileGroup.FileGroupId, fabConfiguration.GetFabricationConfigName(),
                 fabConfiguration.GetFabricationProfileName(), 1033, provider.GetRequiredService<IPlatformInfoService>().GetUnitType());
             Console.WriteLine($"Package {packageId} created; MAJ file posted: {posted}");
         }
@@ -253,8 +256,9 @@ namespace FabricationExample
             Console.WriteLine($"Settings: {file}");
         }
 
-        /// <summary>What the site knows: the user, the company, project and model the job is
-        /// stamped with, the model's published state and its import data.</summary>
+        /// <summary>What the site knows: the user, the company (its Fabrication databases), project
+        /// and model the job is stamped with, the model's published state and parts (its import
+        /// data), the add-in's settings and the CAMduct and ESTmep extract workflows.</summary>
         private static void Seed(Store store)
         {
             store.Add("users", new JsonObject
@@ -267,31 +271,47 @@ namespace FabricationExample
                 ["id"] = CompanyId, ["name"] = "Example Mechanical", ["users"] = new JsonArray(Email),
                 // The job property that holds the STRATUS model stamp in Fabrication jobs.
                 ["RevitAutoCADPropertyMappings"] = new JsonObject { ["FabricationJobProperty"] = 0 },
+                ["isCamEstPublishEnabled"] = true,
             });
             store.Add("models", new JsonObject { ["id"] = ModelId, ["guid"] = ModelId, ["companyId"] = CompanyId, ["projectId"] = ProjectId, ["name"] = "SmallJob" });
             store.Add("modelPublishStatus", new JsonObject { ["ModelGuid"] = ModelId, ["CompanyGuid"] = CompanyId, ["PublishStatusId"] = 0 });
             store.Add("addinVersions", new JsonObject { ["Current"] = "99.0.0", ["Minimum"] = "0.0.0" });
-            store.Add("importBundles", new JsonObject
+            store.Add("projects", new JsonObject { ["id"] = ProjectId, ["companyId"] = CompanyId, ["name"] = "Example Project" });
+            store.Add("fileGroups", new JsonObject { ["CompanyGuid"] = CompanyId, ["FileGroupId"] = 1, ["DisplayName"] = "Fabrication 2025 - Imperial Content" });
+            store.Add("addinSettings", new JsonObject { ["Key"] = "ModelDataItemsBatchSize", ["Value"] = "100" });
+            store.Add("addinSettings", new JsonObject { ["Key"] = "NumberOfProgressStepsForExtractElements", ["Value"] = "100" });
+            // The model's parts as the site holds them, from which it builds the import bundle.
+            store.Add("trackingStatuses", new JsonObject { ["id"] = "ts-1", ["companyId"] = CompanyId, ["name"] = "Fabricated", ["color"] = "#00FF00" });
+            store.Add("modelParts", new JsonObject
             {
-                ["ModelId"] = ModelId,
-                ["Bundle"] = new JsonObject
-                {
-                    ["ModelName"] = "SmallJob",
-                    ["Assemblies"] = new JsonArray(new JsonObject
-                    {
-                        ["Id"] = "55555555-5555-5555-5555-555555555555", ["CadId"] = "spool-1", ["Name"] = "SP-001", ["LastPublishedName"] = "SP-001",
-                        ["PartCadIds"] = new JsonArray("a1f6a7a0-0000-4000-8000-000000000001", "a1f6a7a0-0000-4000-8000-000000000002"),
-                    }),
-                    ["Orders"] = new JsonArray(new JsonObject
-                    {
-                        ["Id"] = "66666666-6666-6666-6666-666666666666", ["Name"] = "PKG-A", ["Number"] = "A",
-                        ["PartCadIds"] = new JsonArray("a1f6a7a0-0000-4000-8000-000000000001", "a1f6a7a0-0000-4000-8000-000000000003"),
-                    }),
-                    ["PartCadIdToTrackingStatusIdMap"] = new JsonObject { ["a1f6a7a0-0000-4000-8000-000000000001"] = "ts-1" },
-                    ["TrackingStatusIdToTrackingStatusMap"] = new JsonObject { ["ts-1"] = new JsonObject { ["Name"] = "Fabricated", ["Color"] = "#00FF00" } },
-                    ["PartCadIdToQrCodeUrlMap"] = new JsonObject { ["a1f6a7a0-0000-4000-8000-000000000001"] = "http://127.0.0.1/go/P1" },
-                },
+                ["modelId"] = ModelId, ["cadId"] = "a1f6a7a0-0000-4000-8000-000000000001", ["orderName"] = "PKG-A", ["assemblyName"] = "SP-001",
+                ["trackingStatusId"] = "ts-1", ["qrCodeUrl"] = "http://127.0.0.1/go/P1",
             });
+            store.Add("modelParts", new JsonObject { ["modelId"] = ModelId, ["cadId"] = "a1f6a7a0-0000-4000-8000-000000000002", ["assemblyName"] = "SP-001" });
+            store.Add("modelParts", new JsonObject { ["modelId"] = ModelId, ["cadId"] = "a1f6a7a0-0000-4000-8000-000000000003", ["orderName"] = "PKG-A" });
+
+            // The workflows the API hands out for a CAMduct and an ESTmep extract
+            // (activityDefinition?workflowId=15 / 20): each step names an activity class the add-in
+            // registers (DependencyMap).
+            var id = 1500;
+            foreach (var workflow in new[] { 15, 20 })
+            {
+                var sequence = 1;
+                foreach (var step in new[]
+                {
+                    "Calrerel.ModelSync.CAD.Activities.JobInitializationActivity", "Calrerel.ModelSync.Addin.Fabrication.Extractors.LevelExtractor",
+                    "Calrerel.ModelSync.Addin.Fabrication.Extractors.FabricationItemExtractor", "Calrerel.ModelSync.Addin.Fabrication.Extractors.AssemblyExtractor",
+                    "Calrerel.ModelSync.Addin.Fabrication.Extractors.AttachmentExtractor",
+                })
+                {
+                    store.Add("activityDefinitions", new JsonObject
+                    {
+                        ["Id"] = ++id, ["WorkflowId"] = workflow, ["Sequence"] = sequence++, ["Name"] = step.Substring(step.LastIndexOf('.') + 1),
+                        ["ActivityDefinitionTypeId"] = 1, ["PipelinePhaseTypeId"] = 1, ["DependencyMap"] = step,
+                        ["AssemblyName"] = step.Contains(".Addin.") ? "Calrerel.ModelSync.Addin.Fabrication" : "Calrerel.ModelSync",
+                    });
+                }
+            }
         }
 
         private static async Task<AzuriteProcess> StartAzuriteAsync(string work)

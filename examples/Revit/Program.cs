@@ -221,8 +221,9 @@ namespace RevitExample
 
         private sealed record SeedIds(string UserId, string Token, string CompanyId, string ProjectId);
 
-        /// <summary>What the site would hold: a user with a session, their company and project, the
-        /// add-in versions and the Revit extract workflow's activity definitions.</summary>
+        /// <summary>What the site would hold: a user with a session, their company (and its
+        /// subscription) and project, the add-in versions and settings and the Revit extract
+        /// workflow's activity definitions.</summary>
         private static SeedIds Seed(Store store)
         {
             var ids = new SeedIds(Guid.NewGuid().ToString(), Convert.ToHexString(Guid.NewGuid().ToByteArray()), Guid.NewGuid().ToString(), Guid.NewGuid().ToString());
@@ -236,6 +237,9 @@ namespace RevitExample
             store.Add("publishGates", new JsonObject { ["CompanyGuid"] = ids.CompanyId, ["Details"] = new JsonObject { ["IsPublishAllowed"] = true } });
             store.Add("addinVersions", new JsonObject { ["Current"] = "7.7.17", ["Minimum"] = "7.0.0" });
             store.Add("addinSettings", new JsonObject { ["Key"] = "ModelDataItemsBatchSize", ["Value"] = "100" });
+            store.Add("addinSettings", new JsonObject { ["Key"] = "NumberOfProgressStepsForExtractElements", ["Value"] = "100" });
+            // The company's subscription, which Create Assembly requires.
+            store.Add("subscriptions", new JsonObject { ["companyId"] = ids.CompanyId, ["IsActive"] = true, ["EndDate"] = DateTime.UtcNow.AddYears(1), ["Term"] = 2 });
 
             // The workflow the API hands out for a Revit extract (activityDefinition?workflowId=):
             // each step names an activity class the add-in registers (DependencyMap).
