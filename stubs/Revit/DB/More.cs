@@ -9,11 +9,18 @@ namespace Autodesk.Revit.DB
     {
         public List<ElementId> MemberIds { get; } = new List<ElementId>();
         public string AssemblyTypeName { get; set; } = string.Empty;
+        /// <summary>An assembly instance is named by its assembly type.</summary>
+        public override string Name { get => AssemblyTypeName; set => AssemblyTypeName = value; }
         public ElementId NamingCategoryId { get; set; } = ElementId.InvalidElementId;
         public ICollection<ElementId> GetMemberIds() => MemberIds.ToList();
         public void SetMemberIds(ICollection<ElementId> ids) { MemberIds.Clear(); MemberIds.AddRange(ids); }
-        public void AddMemberIds(ICollection<ElementId> ids) { MemberIds.AddRange(ids.Where(id => !MemberIds.Contains(id))); }
-        public void RemoveMemberIds(ICollection<ElementId> ids) { MemberIds.RemoveAll(ids.Contains); }
+        public void AddMemberIds(ICollection<ElementId> ids) { MemberIds.AddRange(ids.Where(id => !MemberIds.Contains(id))); SetMembersAssembly(ids, Id); }
+        public void RemoveMemberIds(ICollection<ElementId> ids) { MemberIds.RemoveAll(ids.Contains); SetMembersAssembly(ids, ElementId.InvalidElementId); }
+
+        private void SetMembersAssembly(ICollection<ElementId> ids, ElementId assemblyId)
+        {
+            foreach (var member in ids.Select(id => Document?.GetElement(id)).Where(e => e != null)) member.AssemblyInstanceId = assemblyId;
+        }
         public Transform Transform { get; set; } = Transform.Identity;
         public Transform GetTransform() => Transform;
         public bool AllowsAssemblyViewCreation() => true;
@@ -22,10 +29,12 @@ namespace Autodesk.Revit.DB
         public static bool IsValidNamingCategory(Document document, ElementId namingCategoryId, ICollection<ElementId> memberIds) =>
             memberIds.Select(document.GetElement).Any(e => e?.Category != null && (e.Category.Id == namingCategoryId || new ElementId(e.Category.BuiltInCategory) == namingCategoryId));
 
-        /// <summary>Creates an assembly of the given members in the document (names it after the category).</summary>
+        /// <summary>Creates an assembly of the given members in the document; it has the text parameters
+        /// the document binds (ParameterBindings).</summary>
         public static AssemblyInstance Create(Document document, ICollection<ElementId> memberIds, ElementId namingCategoryId)
         {
             var assembly = document.Add(new AssemblyInstance { NamingCategoryId = namingCategoryId });
+            foreach (var binding in document.ParameterBindings.Entries) assembly.AddParameter(new Parameter(binding.Key, StorageType.String));
             assembly.MemberIds.AddRange(memberIds);
             foreach (var id in memberIds)
             {

@@ -42,7 +42,7 @@ namespace Calrerel.ModelSync.Services
         /// This method retrieves the import bundle from the web api service.
         /// </summary>
         /// <returns>Return Json Import Bundle</returns>
-        public ImportPackage GetImportBundle(string companyId, string projectId, string modelId, string packageId, bool isImportOnly, out string message)
+        public ImportPackage GetImportBundle(string companyId, string projectId, string modelId, string packageId, bool isImportOnly, out string message, string correlationId = null)
         {
             // All three ids go into the request query strings, so blank values are rejected here
             // before any server job is started.
@@ -53,8 +53,8 @@ namespace Calrerel.ModelSync.Services
             }
 
             // One correlation id ties together the job request, the progress polls and the bundle
-            // fetch for this import.
-            var correlationId = Guid.NewGuid().ToString();
+            // fetch for this import; a caller that keeps the import's progress record passes its own.
+            correlationId ??= Guid.NewGuid().ToString();
             _logger.Information($"Import bundle correlationId: {correlationId}");
 
             // Start Import Bundle Process On Server (CanonifyJob) and Set Progress To 'Loading Setup Data'

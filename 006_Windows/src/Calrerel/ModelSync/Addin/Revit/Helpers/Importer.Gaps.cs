@@ -1,17 +1,22 @@
 // Gap: the rest of the Revit Importer. Only a piece of it stands in 006 (Importer.cs: the import
 // options, the bundle file, log helpers); its constructor, option fields and Import stand in no
 // folder. Written from its callers (ImportFromStratusService, the composition roots), the fields
-// and calls of Importer.cs, and the AutoCAD copy's flow (020 Helpers/Importer.cs): request the
-// import bundle, write QR codes and package names onto the model's parts, record the import.
+// and calls of Importer.cs, the AutoCAD copy's flow (020 Helpers/Importer.cs) and the Revit
+// assembly import it runs (023 Helpers/AssembliesImporter.cs): request the import bundle, then write
+// what the import options select into the model (assemblies, package names, part and assembly QR
+// codes, tracking statuses, part parameters), record the import.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using Autodesk.Revit.DB;
+using Calrerel.ModelSync.Addin.Revit.Models;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Models;
 using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.DataModel.Models;
 using Calrerel.ModelSync.Services;
+using Calrerel.ModelSync.Services.Helpers;
 using Calrerel.ModelSync.Services.Interfaces;
 using Calrerel.ModelSync.Services.Models;
 
@@ -21,12 +26,13 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
     {
         private readonly List<string> _importLogs = new List<string>();
 
-        private bool _importQRCodes = true;
-        private bool _importPackageNames = true;
-        private bool _importTrackingStatuses = true;
+        // The import options (AskUserImportOptions); a publish imports all.
+        internal bool _importQRCodes = true;
+        internal bool _importPackageNames = true;
+        internal bool _importTrackingStatuses = true;
         private bool _diagnosticMode;
-        private bool _importPartProperties = true;
-        private bool _importAssemblies = true;
+        internal bool _importPartProperties = true;
+        internal bool _importAssemblies = true;
         private bool _exportAssemblies = true;
         private bool _syncWithCentral;
         private bool _autoCheckoutElements;
@@ -68,14 +74,18 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
             }
 
             AppendInfoLog("Getting Import Bundle", false);
+            var importBundleCorrelationId = Guid.NewGuid().ToString();
             var importPackage = _importBundleService.GetImportBundle(publishProjectInfo.CompanyId, publishProjectInfo.ProjectId,
-                publishProjectInfo.ModelId, null, isFromImportCommand, out var message);
+                publishProjectInfo.ModelId, null, isFromImportCommand, out var message, importBundleCorrelationId);
             if (importPackage == null)
             {
                 MessageBox.Show($"The import bundle could not be retrieved for the STRATUS server\n{message}", "Import Bundle",
                     MessageBoxButton.OK, MessageBoxImage.Error);
                 return false;
             }
+
+            // The import's progress record on the server is the bundle request's (as 020's Importer).
+            ModelImportProgressId = importBundleCorrelationId;
 
             if (importPackage.IsProjectArchived)
             {
@@ -90,32 +100,10 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
             AppendInfoLog("Property To Map to QR Code: " + importPackage.RevitAutoCadPropertyMappings?.CadPropertyForQrCode, false);
             AppendInfoLog("Property To Map to Package Name: " + importPackage.RevitAutoCadPropertyMappings?.CadPropertyForOrderName, false);
 
-            using (var transaction = new Transaction(document, "STRATUS Import"))
+            if (!ImportBundle(document, importPackage))
             {
-                transaction.Start();
-
-                if (_importQRCodes && importPackage.PartCadIdToQrCodeUrlMap != null)
-                {
-                    var propertyForQrCode = importPackage.RevitAutoCadPropertyMappings?.CadPropertyForQrCode;
-                    foreach (var partQrCode in importPackage.PartCadIdToQrCodeUrlMap)
-                    {
-                        SetPartParameter(document, partQrCode.Key, propertyForQrCode, partQrCode.Value);
-                    }
-                }
-
-                if (_importPackageNames && importPackage.Orders != null)
-                {
-                    var propertyForOrderName = importPackage.RevitAutoCadPropertyMappings?.CadPropertyForOrderName;
-                    foreach (var order in importPackage.Orders)
-                    {
-                        foreach (var partCadId in order.PartCadIds ?? new HashSet<string>())
-                        {
-                            SetPartParameter(document, partCadId, propertyForOrderName, order.DisplayNumberName);
-                        }
-                    }
-                }
-
-                transaction.Commit();
+                AppendInfoLog("STRATUS Import was cancelled.", false);
+                return false;
             }
 
             publishProjectInfo.LastImportedTimeStamp = DateTime.UtcNow;
@@ -127,6 +115,269 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
         public void UpdateModelImportProgress(ModelImportStep step)
         {
             _importBundleService.UpdateModelImportProgress(ModelImportProgressId, step);
+        }
+
+        /// <summary>
+        /// Writes what the import options select of the bundle into the document, in one
+        /// transaction: assemblies (their conflicts resolved as the company's mappings say),
+        /// package names, part and assembly QR codes, tracking statuses and part parameters. False
+        /// when the user cancels an assembly conflict dialog.
+        /// </summary>
+        internal bool ImportBundle(Document document, ImportPackage importPackage)
+        {
+            var mappings = importPackage.RevitAutoCadPropertyMappings ?? new RevitAutoCADPropertyMappings();
+            var assemblyExtensibleStorage = AssemblyExtensibleStorageRevit.Retrieve(document);
+            var revitPackageNames = CollectRevitOrderInfo(document, mappings.CadPropertyForOrderName);
+
+            AssembliesImporterResult assembliesImporterResult = null;
+            if (_importAssemblies)
+            {
+                AppendInfoLog("Checking For Assembly Updates", false);
+                // Parts STRATUS holds in its assemblies that the model no longer has.
+                var deletedPartCadIds = importPackage.Assemblies.Where(x => x.PartCadIds != null).SelectMany(x => x.PartCadIds)
+                    .Where(x => document.GetElement(x) == null).ToHashSet();
+                assembliesImporterResult = new AssembliesImporter(_logger, _mainWindowHandle, assemblyExtensibleStorage, importPackage,
+                    deletedPartCadIds, revitPackageNames, CollectElementParts(document, mappings), _serviceConfiguration).ProcessAssemblies();
+                if (assembliesImporterResult == null)
+                {
+                    return false;
+                }
+            }
+
+            using (var transaction = new Transaction(document, "STRATUS Import"))
+            {
+                transaction.Start();
+
+                if (assembliesImporterResult != null)
+                {
+                    AppendInfoLog("Assigning assemblies", false);
+                    AssignAssemblies(document, assemblyExtensibleStorage, mappings, assembliesImporterResult);
+                }
+
+                if (_importPackageNames && !string.IsNullOrWhiteSpace(mappings.CadPropertyForOrderName))
+                {
+                    AppendInfoLog("Assigning orders", false);
+                    // A part or assembly takes all its package names; one no longer in a package is cleared.
+                    var updatePartCadIdToOrderNamesMap = assembliesImporterResult?.UpdatePartOrAssemblyCadIdToPackageNamesMap
+                        ?? GetPartsNeedingOrderUpdate(revitPackageNames, importPackage.Orders, mappings.CadIncludePackageNumberPrefix);
+                    foreach (var partOrders in updatePartCadIdToOrderNamesMap)
+                    {
+                        SetPartParameter(document, partOrders.Key, mappings.CadPropertyForOrderName, string.Join(";", partOrders.Value));
+                    }
+                }
+
+                if (_importQRCodes)
+                {
+                    AppendInfoLog("Assigning QRCode Urls", false);
+                    foreach (var qrCode in importPackage.PartCadIdToQrCodeUrlMap.Concat(importPackage.AssemblyCadIdToQrCodeUrlMap))
+                    {
+                        SetPartParameter(document, ToRevitCadId(document, assemblyExtensibleStorage, qrCode.Key), mappings.CadPropertyForQrCode,
+                            UrlHelper.StratusMinimalQRUrl(_serviceConfiguration.ServiceUrl, qrCode.Value));
+                    }
+                }
+
+                if (_importTrackingStatuses)
+                {
+                    AppendInfoLog("Assigning tracking statuses", false);
+                    foreach (var trackingStatusId in importPackage.PartCadIdToTrackingStatusIdMap.Concat(importPackage.AssemblyCadIdToTrackingStatusIdMap))
+                    {
+                        if (importPackage.TrackingStatusIdToTrackingStatusMap.TryGetValue(trackingStatusId.Value, out var trackingStatus))
+                        {
+                            SetPartParameter(document, ToRevitCadId(document, assemblyExtensibleStorage, trackingStatusId.Key), mappings.RevitPropertyForStatusName, trackingStatus.Name);
+                        }
+                    }
+                }
+
+                if (_importPartProperties)
+                {
+                    AppendInfoLog("Assigning properties for parts", false);
+                    foreach (var partParameters in importPackage.PartParametersToUpdate)
+                    {
+                        foreach (var parameter in partParameters.ParameterNameUpdateMap ?? new Dictionary<string, string>())
+                        {
+                            SetPartParameter(document, partParameters.PartCadId, parameter.Key, parameter.Value);
+                        }
+                    }
+                }
+
+                AssemblyExtensibleStorageRevit.Store(document, assemblyExtensibleStorage);
+                transaction.Commit();
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Renames the assemblies whose names were resolved and puts each part in the assembly the
+        /// resolution chose (none when its assembly data is null). Parameter and custom mark
+        /// assemblies are a value on their parts; the others are assembly instances, made when the
+        /// model has none yet and mapped to the STRATUS assembly in the model's storage.
+        /// </summary>
+        private void AssignAssemblies(Document document, AssemblyExtensibleStorage assemblyExtensibleStorage,
+            RevitAutoCADPropertyMappings mappings, AssembliesImporterResult assembliesImporterResult)
+        {
+            try
+            {
+                assemblyExtensibleStorage.AddAssemblyNameMappings(assembliesImporterResult.RevitAssemblyNameToStratusLastPublishedAssemblyNameMap);
+                var assemblyParameterName = mappings.RevitPropertyForCreateAssemblies && !string.IsNullOrWhiteSpace(mappings.RevitPropertyToCreateAssemblies)
+                    ? mappings.RevitPropertyToCreateAssemblies : null;
+
+                foreach (var assemblyData in assembliesImporterResult.RenamedAssemblyCadIdToAssemblyDataMap.Values)
+                {
+                    if (assemblyData.AssemblyType == AssemblyType.RevitCustomMark || assemblyData.AssemblyType == AssemblyType.RevitParameter)
+                    {
+                        foreach (var partCadId in assemblyData.PartCadIds ?? new HashSet<string>())
+                        {
+                            SetPartParameter(document, partCadId, assemblyData.AssemblyType == AssemblyType.RevitCustomMark ? CustomMarkParameterName : assemblyParameterName, assemblyData.Name);
+                        }
+                    }
+                    else if (GetRevitAssemblyInstance(document, assemblyExtensibleStorage, assemblyData.CadId) is AssemblyInstance assemblyInstance)
+                    {
+                        assemblyInstance.AssemblyTypeName = assemblyData.Name;
+                    }
+                }
+
+                foreach (var partAssembly in assembliesImporterResult.AutoUpdatePartCadIdToAssemblyDataMap.Concat(assembliesImporterResult.ManualUpdatePartCadIdToAssemblyDataMap))
+                {
+                    var assemblyData = partAssembly.Value;
+                    var element = document.GetElement(partAssembly.Key);
+                    var parameterName = assemblyData?.AssemblyType == AssemblyType.RevitCustomMark ? CustomMarkParameterName : assemblyParameterName;
+                    if (element == null || parameterName != null)
+                    {
+                        SetPartParameter(document, partAssembly.Key, parameterName, assemblyData?.Name ?? string.Empty);
+                        continue;
+                    }
+
+                    var currentAssemblyInstance = document.GetElement(element.AssemblyInstanceId) as AssemblyInstance;
+                    var assemblyInstance = assemblyData == null ? null : GetRevitAssemblyInstance(document, assemblyExtensibleStorage, assemblyData.CadId);
+                    if (currentAssemblyInstance != null && currentAssemblyInstance.Id != assemblyInstance?.Id)
+                    {
+                        currentAssemblyInstance.RemoveMemberIds(new List<ElementId> { element.Id });
+                    }
+
+                    if (assemblyData == null || (assemblyInstance != null && assemblyInstance.Id == currentAssemblyInstance?.Id))
+                    {
+                        continue;
+                    }
+
+                    if (assemblyInstance == null)
+                    {
+                        assemblyInstance = AssemblyInstance.Create(document, new List<ElementId> { element.Id }, element.Category.Id);
+                        document.Regenerate();
+                        assemblyInstance.AssemblyTypeName = assemblyData.Name;
+                        assemblyExtensibleStorage.AddAssemblyCadIdMapping(assemblyInstance.UniqueId, assemblyData.CadId, AssemblyType.RevitAssembly);
+                        AppendInfoLog($"Created assembly [{assemblyData.Name}] for STRATUS assembly CadId [{assemblyData.CadId}].", false);
+                    }
+                    else
+                    {
+                        assemblyInstance.AddMemberIds(new List<ElementId> { element.Id });
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                _logger.Error("Failed to assign assemblies for parts.", ex);
+            }
+        }
+
+        private const string CustomMarkParameterName = "Custom Mark";
+
+        /// <summary>
+        /// The model's assembly instance of a CAD id: the instance whose UniqueId it is, or the one
+        /// the model's storage maps that STRATUS assembly CadId to.
+        /// </summary>
+        private static AssemblyInstance GetRevitAssemblyInstance(Document document, AssemblyExtensibleStorage assemblyExtensibleStorage, string cadId)
+        {
+            return (document.GetElement(cadId) as AssemblyInstance)
+                ?? document.GetElement(assemblyExtensibleStorage.GetRevitAssemblyCadIdByStratusAssemblyCadId(cadId, AssemblyType.RevitAssembly)) as AssemblyInstance;
+        }
+
+        /// <summary>A part's CAD id as it is, an assembly's as the UniqueId of its assembly instance.</summary>
+        private static string ToRevitCadId(Document document, AssemblyExtensibleStorage assemblyExtensibleStorage, string cadId)
+        {
+            return GetRevitAssemblyInstance(document, assemblyExtensibleStorage, cadId)?.UniqueId ?? cadId;
+        }
+
+        /// <summary>
+        /// The model's parts (model-category instances) keyed by CAD id, with the assembly each is in:
+        /// its assembly instance, assembly parameter value and custom mark.
+        /// </summary>
+        private static Dictionary<string, ElementPart> CollectElementParts(Document document, RevitAutoCADPropertyMappings mappings)
+        {
+            var elementParts = new Dictionary<string, ElementPart>();
+            foreach (var element in new FilteredElementCollector(document).WhereElementIsNotElementType())
+            {
+                if (element is AssemblyInstance || element.Category == null || element.Category.CategoryType != CategoryType.Model)
+                {
+                    continue;
+                }
+
+                var assemblyInstance = document.GetElement(element.AssemblyInstanceId) as AssemblyInstance;
+                elementParts[element.UniqueId] = new ElementPart
+                {
+                    ElementId = element.Id.ToString(),
+                    UniqueId = element.UniqueId,
+                    AssemblyCustomMarkValue = element.LookupParameter(CustomMarkParameterName)?.AsString() ?? string.Empty,
+                    AssemblyInstanceElementId = assemblyInstance?.Id.ToString() ?? string.Empty,
+                    AssemblyInstanceUniqueId = assemblyInstance?.UniqueId ?? string.Empty,
+                    AssemblyInstanceName = assemblyInstance?.Name ?? string.Empty,
+                    AssemblyParameterValue = string.IsNullOrWhiteSpace(mappings.RevitPropertyToCreateAssemblies)
+                        ? string.Empty : element.LookupParameter(mappings.RevitPropertyToCreateAssemblies)?.AsString() ?? string.Empty,
+                };
+            }
+
+            return elementParts;
+        }
+
+        /// <summary>The package names the model's parts and assemblies carry (";"-separated), keyed by CAD id.</summary>
+        private static Dictionary<string, HashSet<string>> CollectRevitOrderInfo(Document document, string propertyForOrderName)
+        {
+            var partCadIdToOrderNamesMap = new Dictionary<string, HashSet<string>>();
+            if (!string.IsNullOrWhiteSpace(propertyForOrderName))
+            {
+                foreach (var element in new FilteredElementCollector(document).WhereElementIsNotElementType())
+                {
+                    var orderNames = element.LookupParameter(propertyForOrderName)?.AsString();
+                    if (!string.IsNullOrWhiteSpace(orderNames))
+                    {
+                        partCadIdToOrderNamesMap[element.UniqueId] = orderNames.Split(';').ToHashSet();
+                    }
+                }
+            }
+
+            return partCadIdToOrderNamesMap;
+        }
+
+        /// <summary>
+        /// As 020's Importer: each part in a package gets the names of all its packages, when they
+        /// differ from the model's; a part of the model no longer in any package gets none.
+        /// </summary>
+        private static Dictionary<string, HashSet<string>> GetPartsNeedingOrderUpdate(Dictionary<string, HashSet<string>> revitPartCadIdToOrderNamesMap,
+            List<OrderData> orderDataList, bool includePackageNumberPrefix)
+        {
+            var stratusPartCadIdToOrderNamesMap = new Dictionary<string, HashSet<string>>();
+            foreach (var orderData in orderDataList.Where(x => !string.IsNullOrEmpty(x.Name)))
+            {
+                foreach (var partCadId in orderData.PartCadIds ?? new HashSet<string>())
+                {
+                    if (!stratusPartCadIdToOrderNamesMap.TryGetValue(partCadId, out var orderNames))
+                    {
+                        stratusPartCadIdToOrderNamesMap[partCadId] = orderNames = new HashSet<string>();
+                    }
+
+                    orderNames.Add(includePackageNumberPrefix && !string.IsNullOrWhiteSpace(orderData.Number) ? orderData.Number + " - " + orderData.Name : orderData.Name);
+                }
+            }
+
+            var updatePartCadIdToOrderNamesMap = stratusPartCadIdToOrderNamesMap
+                .Where(x => !revitPartCadIdToOrderNamesMap.TryGetValue(x.Key, out var revitOrderNames) || !revitOrderNames.SetEquals(x.Value))
+                .ToDictionary(x => x.Key, x => x.Value);
+            foreach (var partCadId in revitPartCadIdToOrderNamesMap.Keys.Where(x => !stratusPartCadIdToOrderNamesMap.ContainsKey(x)))
+            {
+                updatePartCadIdToOrderNamesMap[partCadId] = new HashSet<string>();
+            }
+
+            return updatePartCadIdToOrderNamesMap;
         }
 
         private void AppendInfoLog(string message, bool isWarning)
@@ -142,7 +393,8 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
             }
         }
 
-        // A part's CAD id in Revit is its element's UniqueId.
+        // A part's CAD id in Revit is its element's UniqueId; a text parameter takes the text, any
+        // other its value string.
         private void SetPartParameter(Document document, string partCadId, string parameterName, string value)
         {
             if (string.IsNullOrWhiteSpace(parameterName))
@@ -151,7 +403,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
             }
 
             var parameter = document.GetElement(partCadId)?.LookupParameter(parameterName);
-            if (parameter == null || !parameter.Set(value))
+            if (parameter == null || !(parameter.StorageType == StorageType.String ? parameter.Set(value) : parameter.SetValueString(value)))
             {
                 AppendInfoLog($"Could not set '{parameterName}' on part {partCadId}.", true);
             }

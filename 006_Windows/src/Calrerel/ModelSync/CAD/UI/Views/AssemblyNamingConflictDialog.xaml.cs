@@ -32,6 +32,18 @@ namespace Calrerel.ModelSync.CAD.UI.Views
 
         private int AssemblyConflictsCount { get; set; }
 
+        public AssemblyNamingConflictDialog(List<AssemblyNamingConflict> assemblyConflicts)
+        {
+            InitializeComponent();
+
+            this.AssemblyConflicts = assemblyConflicts;
+            this.AssemblyConflictIndex = 0;
+            this.AssemblyConflictsCount = -1;
+            this.ResolvedConflicts = new List<AssemblyNamingConflict>();
+
+            this.UpdateDialog();
+        }
+
         /// <summary>
         /// Only a negative count is replaced by the list size. An empty or null list ends the
         /// dialog with a true result.

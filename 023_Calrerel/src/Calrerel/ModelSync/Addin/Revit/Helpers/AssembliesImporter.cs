@@ -157,37 +157,11 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                         }
                         break;
                     case RevitConflictResolution.PromptUser:
-                        if (assembliesImporterResult.AssemblyConflicts.Count > 0)
+                        // The dialogs stand in a method of their own, so this one runs where no
+                        // window can be shown.
+                        if (!ResolveConflictsWithUser(assembliesImporterResult))
                         {
-                            var assemblyConflictsDialog = new AssemblyConflictsDialog(assembliesImporterResult.AssemblyConflicts, false);
-                            _mainWindowHandle.SetWindowOwner(assemblyConflictsDialog);
-                            if (!(assemblyConflictsDialog.ShowDialog() ?? false))
-                            {
-                                AppendInfoLog("STRATUS Import was cancelled by user from assembly conflict dialog.");
-                                return null;
-                            }
-                            assembliesImporterResult.ManualUpdatePartCadIdToAssemblyDataMap = assemblyConflictsDialog.UpdatePartCadIdToAssemblyDataMap;
-                            assembliesImporterResult.ManualPartCadIdsNotReassigned = assemblyConflictsDialog.PartCadIdsNotReassignedAssemblyIdMap.Keys.ToList();
-                            assembliesImporterResult.ManualPartCadIdToNewAssemblyDataMap = assemblyConflictsDialog.PartCadIdToNewAssemblyDataMap;
-                            assembliesImporterResult.ImportResponsePackage.PartCadIdRemovedAssemblyIdMap = assemblyConflictsDialog.PartCadIdsNotReassignedAssemblyIdMap;
-                            // Only parts that are not already listed in the chosen assembly are
-                            // reported as added.
-                            assembliesImporterResult.ImportResponsePackage.PartCadIdAddedAssemblyIdMap = assemblyConflictsDialog.UpdatePartCadIdToAssemblyDataMap
-                                .Where(x => x.Value != null && !x.Value.PartCadIds.Contains(x.Key))
-                                .ToDictionary(x => x.Key, x => x.Value.Id);
-                            assembliesImporterResult.ImportResponsePackage.PartCadIdToNewAssemblyDataMap = assemblyConflictsDialog.PartCadIdToNewAssemblyDataMap;
-                        }
-                        if (assembliesImporterResult.AssemblyNamingConflicts.Count > 0)
-                        {
-                            var assemblyNamingConflictDialog = new AssemblyNamingConflictDialog(assembliesImporterResult.AssemblyNamingConflicts);
-                            _mainWindowHandle.SetWindowOwner(assemblyNamingConflictDialog);
-                            if (!(assemblyNamingConflictDialog.ShowDialog() ?? false))
-                            {
-                                AppendInfoLog("STRATUS Import was cancelled by user from assembly naming conflict dialog.");
-                                return null;
-                            }
-                            assembliesImporterResult.RenamedAssemblyCadIdToAssemblyDataMap = assemblyNamingConflictDialog.RenamedAssemblyCadIdToAssemblyDataMap;
-                            assembliesImporterResult.RevitAssemblyNameToStratusLastPublishedAssemblyNameMap = assemblyNamingConflictDialog.RevitAssemblyNameToStratusLastPublishedAssemblyNameMap;
+                            return null;
                         }
                         break;
                     case RevitConflictResolution.StratusIsAlwaysRight:
@@ -244,6 +218,47 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                 );
 
             return assembliesImporterResult;
+        }
+
+        /// <summary>
+        /// Shows the assembly and naming conflict dialogs and takes the user's choices into the
+        /// result; false when the user cancels either dialog.
+        /// </summary>
+        private bool ResolveConflictsWithUser(AssembliesImporterResult assembliesImporterResult)
+        {
+            if (assembliesImporterResult.AssemblyConflicts.Count > 0)
+            {
+                var assemblyConflictsDialog = new AssemblyConflictsDialog(assembliesImporterResult.AssemblyConflicts, false);
+                _mainWindowHandle.SetWindowOwner(assemblyConflictsDialog);
+                if (!(assemblyConflictsDialog.ShowDialog() ?? false))
+                {
+                    AppendInfoLog("STRATUS Import was cancelled by user from assembly conflict dialog.");
+                    return false;
+                }
+                assembliesImporterResult.ManualUpdatePartCadIdToAssemblyDataMap = assemblyConflictsDialog.UpdatePartCadIdToAssemblyDataMap;
+                assembliesImporterResult.ManualPartCadIdsNotReassigned = assemblyConflictsDialog.PartCadIdsNotReassignedAssemblyIdMap.Keys.ToList();
+                assembliesImporterResult.ManualPartCadIdToNewAssemblyDataMap = assemblyConflictsDialog.PartCadIdToNewAssemblyDataMap;
+                assembliesImporterResult.ImportResponsePackage.PartCadIdRemovedAssemblyIdMap = assemblyConflictsDialog.PartCadIdsNotReassignedAssemblyIdMap;
+                // Only parts that are not already listed in the chosen assembly are
+                // reported as added.
+                assembliesImporterResult.ImportResponsePackage.PartCadIdAddedAssemblyIdMap = assemblyConflictsDialog.UpdatePartCadIdToAssemblyDataMap
+                    .Where(x => x.Value != null && !x.Value.PartCadIds.Contains(x.Key))
+                    .ToDictionary(x => x.Key, x => x.Value.Id);
+                assembliesImporterResult.ImportResponsePackage.PartCadIdToNewAssemblyDataMap = assemblyConflictsDialog.PartCadIdToNewAssemblyDataMap;
+            }
+            if (assembliesImporterResult.AssemblyNamingConflicts.Count > 0)
+            {
+                var assemblyNamingConflictDialog = new AssemblyNamingConflictDialog(assembliesImporterResult.AssemblyNamingConflicts);
+                _mainWindowHandle.SetWindowOwner(assemblyNamingConflictDialog);
+                if (!(assemblyNamingConflictDialog.ShowDialog() ?? false))
+                {
+                    AppendInfoLog("STRATUS Import was cancelled by user from assembly naming conflict dialog.");
+                    return false;
+                }
+                assembliesImporterResult.RenamedAssemblyCadIdToAssemblyDataMap = assemblyNamingConflictDialog.RenamedAssemblyCadIdToAssemblyDataMap;
+                assembliesImporterResult.RevitAssemblyNameToStratusLastPublishedAssemblyNameMap = assemblyNamingConflictDialog.RevitAssemblyNameToStratusLastPublishedAssemblyNameMap;
+            }
+            return true;
         }
 
         /// <summary>
