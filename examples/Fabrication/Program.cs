@@ -133,6 +133,7 @@ namespace FabricationExample
             Job.Save();
             var assigned = provider.GetRequiredService<FabricationQrCodeService>().RequestAndAssignQrCodes(CompanyId, ProjectId, ModelId);
             Console.WriteLine($"QR codes assigned to parts: {assigned}");
+            Job.Save();
             var fabConfiguration = provider.GetRequiredService<FabConfigurationService>();
             var posted = packageService.PostPackageMaj(CompanyId, ModelId, packageId, 1, fabConfiguration.GetFabricationConfigName(),
                 fabConfiguration.GetFabricationProfileName(), 1033, provider.GetRequiredService<IPlatformInfoService>().GetUnitType());

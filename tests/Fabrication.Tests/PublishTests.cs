@@ -5,7 +5,9 @@ using Calrerel.ModelSync.Addin.Fabrication.Services;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Models;
 using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.Services;
+using Calrerel.ModelSync.Services.Models;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Fabrication.Tests
@@ -44,6 +46,7 @@ namespace Fabrication.Tests
             Assert.True(Job.Save());
 
             var assigned = qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, Host.ModelId);
+            Assert.True(Job.Save());
 
             var posted = packageService.PostPackageMaj(Host.CompanyId, Host.ModelId, packageId, 7, "Fabrication 2025 - Imperial Content", "Global", 1033, UnitType.Imperial);
 
@@ -61,8 +64,10 @@ namespace Fabrication.Tests
             var attachment = host.Store.All("packageAttachments").Single(a => (string)a["PackageId"] == packageId);
             Assert.Equal("SmallJob.MAJ", (string)attachment["FileName"]);
             Assert.Equal("Fabrication 2025 - Imperial Content", (string)attachment["fab-config-name"]);
-            // The uploaded file is the job as saved after the stamp was written.
-            Assert.Contains(packageId, System.Text.Encoding.UTF8.GetString(Convert.FromBase64String((string)attachment["Content"])));
+            // The uploaded file is the job as saved after the stamp and the QR codes were written.
+            var uploaded = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String((string)attachment["Content"]));
+            Assert.Contains(packageId, uploaded);
+            Assert.All(Job.Items, item => Assert.Contains(item.Links[0].Target, uploaded));
         }
 
         [Fact]
@@ -125,11 +130,25 @@ namespace Fabrication.Tests
             var logger = new RecordingLogger();
             using var services = host.Services(new RecordingNotifier());
             var service = ActivatorUtilities.CreateInstance<ImportFromStratusService>(services,
-                Create<StratusModelStampProvider>(services), new Importer(logger), Create<ImportBundleService>(services),
+                Create<StratusModelStampProvider>(services), new Importer(logger, null), Create<ImportBundleService>(services),
                 Create<ModelPublishStatusService>(services), Create<ModelService>(services));
 
             Assert.True(service.Execute(initiatedByPublish: true));
             Assert.All(Job.Items, item => Assert.Equal("Datasheet", item.Links.Single().Name));
+        }
+
+        /// <summary>The bundle's QR codes ("/go/CODE") are written as full links on the site's short
+        /// domain.</summary>
+        [Fact]
+        public void Import_writes_the_bundle_QR_codes_as_full_links()
+        {
+            host.OpenJob();
+            var bundle = new ImportPackage();
+            bundle.PartCadIdToQrCodeUrlMap[Job.Items[0].UniqueId] = "/go/A1B2C3";
+
+            Assert.True(new Importer(new RecordingLogger(), new ServiceConfiguration { ServiceUrl = "https://mapi.site-main.example/modelsync/api" }).Import(bundle));
+
+            Assert.Equal("http://short.example/A1B2C3", Job.Items[0].Links.Single(l => l.Name == "STRATUS Part QR Code").Target);
         }
 
         /// <summary>Before new import data is written, the order, spool and QR links of an earlier
@@ -146,7 +165,7 @@ namespace Fabrication.Tests
                 item.AddDocumentLink("STRATUS Part QR Code", "http://127.0.0.1/go/OLD", string.Empty);
             }
 
-            new ClearStaleDataFromModel(new Importer(new RecordingLogger())).ClearOrdersAndQrCodesFromModel(Host.CompanyId, Host.ModelId);
+            new ClearStaleDataFromModel(new Importer(new RecordingLogger(), null)).ClearOrdersAndQrCodesFromModel(Host.CompanyId, Host.ModelId);
 
             Assert.Equal("STRATUS: work package 4", Job.Info.DescriptionField1);
             Assert.All(Job.Items, item => Assert.Equal(string.Empty, item.Order + item.SpoolName));

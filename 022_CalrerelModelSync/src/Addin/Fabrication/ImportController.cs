@@ -48,7 +48,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
 
                 // Passing true selects the import variant of the shared checks. On failure the
                 // method returns without a message of its own.
-                if (!_jobValidator.PassedPublishImportInitialChecks(true))
+                if (!_jobValidator.PassedPublishImportInitialChecks(true, out _))
                 {
                     return;
                 }

@@ -3,6 +3,7 @@ using Calrerel.Authentication.Core.Interfaces;
 using Calrerel.ModelSync.CAD.Enums;
 using Calrerel.ModelSync.CAD.Models;
 using Calrerel.ModelSync.CAD.UI.Interfaces;
+using Calrerel.ModelSync.CAD.UI.Models;
 using Calrerel.ModelSync.Services;
 using Calrerel.ModelSync.Services.Interfaces;
 using System;
@@ -30,8 +31,11 @@ namespace Calrerel.ModelSync.Addin.Fabrication
             _validateModel = validateModel ?? throw new ArgumentNullException(nameof(IValidateModel));
         }
 
-        public bool PassedPublishImportInitialChecks(bool isImportCommand)
+        /// <param name="hasStaleProperties">The model validation's finding (a model published as new or
+        /// copied), for the publish dialog to clear the stale data on publish.</param>
+        public bool PassedPublishImportInitialChecks(bool isImportCommand, out HasStaleProperties hasStaleProperties)
         {
+            hasStaleProperties = null;
             // The override lets a blocked publish or import go ahead, but the gate is still asked
             // first so its message is available.
             if (!_publishGateService.IsPublishingEnabled(out string publishBlockingMessage) && !_extractConfiguration.ForcePublishImportOverride)
@@ -50,7 +54,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
             }
 
             // Cancelled and Failed both stop the command; any other result lets it go on.
-            var validationResult = _validateModel.Execute(out _);
+            var validationResult = _validateModel.Execute(out hasStaleProperties);
             if (validationResult.Equals(ResultType.Cancelled) || validationResult.Equals(ResultType.Failed))
             {
                 return false;

@@ -96,7 +96,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                 _platformSettingsProvider.Initialize();
                 _stratusModelStampProvider.Initialize();
 
-                if (!_jobValidator.PassedPublishImportInitialChecks(false))
+                if (!_jobValidator.PassedPublishImportInitialChecks(false, out var hasStaleProperties))
                 {
                     return;
                 }
@@ -120,6 +120,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     _publishDialogVM.PublishVM.InitializeCachesAction = InitializeCaches;
 
                     _publishDialogVM.SubmitErrorReportVM.SendCustomerSupportMessageAction = SendCustomerSupportMessage;
+                    _publishDialogVM.PublishVM.HasStaleProperties = hasStaleProperties;
 
                     // Here clearModelStampOnException being false means stratusModelStamp is
                     // non-null and has a value.
@@ -282,10 +283,11 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     }
 
                     _logger.Information("Requesting QR codes for parts before MAJ file upload.");
-                    // QR codes have to be on the parts before the job file is uploaded, so the
-                    // upload includes them.
+                    // QR codes have to be on the parts, and the job saved, before the job file is
+                    // uploaded, so the upload includes them.
                     var qrCodesAssignedToParts = _fabricationQrCodeService.RequestAndAssignQrCodes(_currentModelContext.Company.Id, _currentModelContext.Project.Id, _currentModelContext.ModelId);
                     _logger.Information($"QR code assignment completed. {qrCodesAssignedToParts} QR codes assigned to parts.");
+                    Job.Save();
 
                     _logger.Information("Calling server to post package maj.");
                     var postPackageMajSuccessful = _packageService.PostPackageMaj(

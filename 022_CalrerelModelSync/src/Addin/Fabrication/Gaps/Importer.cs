@@ -6,6 +6,8 @@
 // item's UniqueId (the part CAD id the extract sends), and the job is saved.
 using Autodesk.Fabrication;
 using Autodesk.Fabrication.Results;
+using Calrerel.ModelSync.DataModel;
+using Calrerel.ModelSync.Services.Helpers;
 using Calrerel.ModelSync.Services.Interfaces;
 using Calrerel.ModelSync.Services.Models;
 using Database = Autodesk.Fabrication.DB.Database;
@@ -19,10 +21,12 @@ namespace Calrerel.ModelSync.Addin.Fabrication.Helpers
         internal const string PackageQrCodeLinkName = "STRATUS Package QR Code";
 
         private readonly ILogger _logger;
+        private readonly ServiceConfiguration _serviceConfiguration;
 
-        public Importer(ILogger logger)
+        public Importer(ILogger logger, ServiceConfiguration serviceConfiguration)
         {
             _logger = logger;
+            _serviceConfiguration = serviceConfiguration;
         }
 
         /// <summary>False when applying the data failed; the job is then left unsaved.</summary>
@@ -89,7 +93,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication.Helpers
                     {
                         importPackage.PackageIdToQrCodeUrlMap?.TryGetValue(packageId, out packageQrCodeUrl);
                     }
-                    UpdateLinksWithStratusQRCodes(item, partQrCodeUrl ?? "NA", assemblyQrCodeUrl ?? "NA", packageQrCodeUrl ?? "NA");
+                    UpdateLinksWithStratusQRCodes(item, QrCodeLink(partQrCodeUrl), QrCodeLink(assemblyQrCodeUrl), QrCodeLink(packageQrCodeUrl));
                     numUpdated++;
                 }
 
@@ -126,6 +130,15 @@ namespace Calrerel.ModelSync.Addin.Fabrication.Helpers
                 _logger.Error("Import failed.", ex);
                 return false;
             }
+        }
+
+        /// <summary>
+        /// A bundle's QR code ("/go/CODE") as the full link on the site's short domain (as 020's
+        /// Importer writes it); "NA" for none.
+        /// </summary>
+        private string QrCodeLink(string qrCodeUrl)
+        {
+            return qrCodeUrl == null ? "NA" : UrlHelper.StratusMinimalQRUrl(_serviceConfiguration.ServiceUrl, qrCodeUrl);
         }
 
         /// <summary>
