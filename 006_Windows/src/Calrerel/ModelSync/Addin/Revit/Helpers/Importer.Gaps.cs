@@ -144,6 +144,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                 }
             }
 
+            var newAssemblyNames = new Dictionary<AssemblyInstance, string>();
             using (var transaction = new Transaction(document, "STRATUS Import"))
             {
                 transaction.Start();
@@ -151,7 +152,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                 if (assembliesImporterResult != null)
                 {
                     AppendInfoLog("Assigning assemblies", false);
-                    AssignAssemblies(document, assemblyExtensibleStorage, mappings, assembliesImporterResult);
+                    AssignAssemblies(document, assemblyExtensibleStorage, mappings, assembliesImporterResult, newAssemblyNames);
                 }
 
                 if (_importPackageNames && !string.IsNullOrWhiteSpace(mappings.CadPropertyForOrderName))
@@ -204,6 +205,18 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                 transaction.Commit();
             }
 
+            // As AssemblyHelper.CreateAssembly: a new assembly is named once its creation is committed.
+            if (newAssemblyNames.Count > 0)
+            {
+                using var transaction = new Transaction(document, "STRATUS Import Assembly Names");
+                transaction.Start();
+                foreach (var newAssemblyName in newAssemblyNames)
+                {
+                    newAssemblyName.Key.AssemblyTypeName = newAssemblyName.Value;
+                }
+                transaction.Commit();
+            }
+
             return true;
         }
 
@@ -211,10 +224,11 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
         /// Renames the assemblies whose names were resolved and puts each part in the assembly the
         /// resolution chose (none when its assembly data is null). Parameter and custom mark
         /// assemblies are a value on their parts; the others are assembly instances, made when the
-        /// model has none yet and mapped to the STRATUS assembly in the model's storage.
+        /// model has none yet (named after the commit, from newAssemblyNames) and mapped to the
+        /// STRATUS assembly in the model's storage.
         /// </summary>
         private void AssignAssemblies(Document document, AssemblyExtensibleStorage assemblyExtensibleStorage,
-            RevitAutoCADPropertyMappings mappings, AssembliesImporterResult assembliesImporterResult)
+            RevitAutoCADPropertyMappings mappings, AssembliesImporterResult assembliesImporterResult, Dictionary<AssemblyInstance, string> newAssemblyNames)
         {
             try
             {
@@ -263,8 +277,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                     if (assemblyInstance == null)
                     {
                         assemblyInstance = AssemblyInstance.Create(document, new List<ElementId> { element.Id }, element.Category.Id);
-                        document.Regenerate();
-                        assemblyInstance.AssemblyTypeName = assemblyData.Name;
+                        newAssemblyNames[assemblyInstance] = assemblyData.Name;
                         assemblyExtensibleStorage.AddAssemblyCadIdMapping(assemblyInstance.UniqueId, assemblyData.CadId, AssemblyType.RevitAssembly);
                         AppendInfoLog($"Created assembly [{assemblyData.Name}] for STRATUS assembly CadId [{assemblyData.CadId}].", false);
                     }
