@@ -134,6 +134,7 @@ namespace FabricationExample
             Job.Save();
             var assigned = provider.GetRequiredService<FabricationQrCodeService>().RequestAndAssignQrCodes(CompanyId, ProjectId, ModelId);
             Console.WriteLine($"QR codes assigned to parts: {assigned}");
+            Job.Save();
             var fabConfiguration = provider.GetRequiredService<FabConfigurationService>();
             // The company's Fabrication database whose name is the job's configuration's.
             var fileGroup = provider.GetRequiredService<FabFileGroupService>().Get(CompanyId).Single(f => f.DisplayName == fabConfiguration.GetFabricationConfigName());

@@ -6,7 +6,9 @@ using Calrerel.ModelSync.Addin.Fabrication.Services;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Models;
 using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.Services;
+using Calrerel.ModelSync.Services.Models;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Fabrication.Tests
@@ -45,6 +47,7 @@ namespace Fabrication.Tests
             Assert.True(Job.Save());
 
             var assigned = qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, Host.ModelId);
+            Assert.True(Job.Save());
             // The company's Fabrication database whose name is the job's configuration's.
             var fileGroup = Create<FabFileGroupService>(services).Get(Host.CompanyId).Single(f => f.DisplayName == "Fabrication 2025 - Imperial Content");
 
@@ -64,8 +67,10 @@ namespace Fabrication.Tests
             var attachment = host.Store.All("packageAttachments").Single(a => (string)a["PackageId"] == packageId);
             Assert.Equal("SmallJob.MAJ", (string)attachment["FileName"]);
             Assert.Equal("Fabrication 2025 - Imperial Content|7", $"{attachment["fab-config-name"]}|{attachment["fab-file-group-id"]}");
-            // The uploaded file is the job as saved after the stamp was written.
-            Assert.Contains(packageId, System.Text.Encoding.UTF8.GetString(Convert.FromBase64String((string)attachment["Content"])));
+            // The uploaded file is the job as saved after the stamp and the QR codes were written.
+            var uploaded = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String((string)attachment["Content"]));
+            Assert.Contains(packageId, uploaded);
+            Assert.All(Job.Items, item => Assert.Contains(item.Links[0].Target, uploaded));
         }
 
         /// <summary>The publish dialog's model (ModelVM.TryGetModel and LoadModels, whose dialogs do
@@ -101,7 +106,7 @@ namespace Fabrication.Tests
             host.Store.Add("modelParts", new JsonObject
             {
                 ["modelId"] = Host.ModelId, ["cadId"] = Job.Items[0].UniqueId, ["orderName"] = "PKG-A", ["assemblyName"] = "SP-001",
-                ["trackingStatusId"] = "ts-1", ["qrCodeUrl"] = "http://127.0.0.1/go/P1",
+                ["trackingStatusId"] = "ts-1", ["qrCodeUrl"] = "/go/P1",
             });
             using var services = host.Services(new RecordingNotifier());
 
@@ -109,11 +114,11 @@ namespace Fabrication.Tests
             Assert.True(Create<CamEstEnabledService>(services).Get(Host.CompanyId));
             var importPackage = Create<ImportBundleService>(services).GetImportBundle(Host.CompanyId, Host.ProjectId, Host.ModelId, null, true, out var message);
             Assert.True(importPackage != null, message);
-            Assert.True(new Importer(new RecordingLogger()).Import(importPackage));
+            Assert.True(new Importer(new RecordingLogger(), services.GetRequiredService<ServiceConfiguration>()).Import(importPackage));
 
             var item = Job.Items[0];
             Assert.Equal("PKG-A|SP-001|Fabricated", $"{item.Order}|{item.SpoolName}|{item.Status?.Name}");
-            Assert.Equal("http://127.0.0.1/go/P1", item.Links.Single(l => l.Name == "STRATUS Part QR Code").Target);
+            Assert.Matches(@"^http://127\.0\.0\.1:\d+/P1$", item.Links.Single(l => l.Name == "STRATUS Part QR Code").Target);
             Assert.Equal(string.Empty, Job.Items[1].Order + Job.Items[1].SpoolName);
         }
 
@@ -177,11 +182,25 @@ namespace Fabrication.Tests
             var logger = new RecordingLogger();
             using var services = host.Services(new RecordingNotifier());
             var service = ActivatorUtilities.CreateInstance<ImportFromStratusService>(services,
-                Create<StratusModelStampProvider>(services), new Importer(logger), Create<ImportBundleService>(services),
+                Create<StratusModelStampProvider>(services), new Importer(logger, null), Create<ImportBundleService>(services),
                 Create<ModelPublishStatusService>(services), Create<ModelService>(services));
 
             Assert.True(service.Execute(initiatedByPublish: true));
             Assert.All(Job.Items, item => Assert.Equal("Datasheet", item.Links.Single().Name));
+        }
+
+        /// <summary>The bundle's QR codes ("/go/CODE") are written as full links on the site's short
+        /// domain.</summary>
+        [Fact]
+        public void Import_writes_the_bundle_QR_codes_as_full_links()
+        {
+            host.OpenJob();
+            var bundle = new ImportPackage();
+            bundle.PartCadIdToQrCodeUrlMap[Job.Items[0].UniqueId] = "/go/A1B2C3";
+
+            Assert.True(new Importer(new RecordingLogger(), new ServiceConfiguration { ServiceUrl = "https://mapi.site-main.example/modelsync/api" }).Import(bundle));
+
+            Assert.Equal("http://short.example/A1B2C3", Job.Items[0].Links.Single(l => l.Name == "STRATUS Part QR Code").Target);
         }
 
         /// <summary>Before new import data is written, the order, spool and QR links of an earlier
@@ -198,7 +217,7 @@ namespace Fabrication.Tests
                 item.AddDocumentLink("STRATUS Part QR Code", "http://127.0.0.1/go/OLD", string.Empty);
             }
 
-            new ClearStaleDataFromModel(new Importer(new RecordingLogger())).ClearOrdersAndQrCodesFromModel(Host.CompanyId, Host.ModelId);
+            new ClearStaleDataFromModel(new Importer(new RecordingLogger(), null)).ClearOrdersAndQrCodesFromModel(Host.CompanyId, Host.ModelId);
 
             Assert.Equal("STRATUS: work package 4", Job.Info.DescriptionField1);
             Assert.All(Job.Items, item => Assert.Equal(string.Empty, item.Order + item.SpoolName));
