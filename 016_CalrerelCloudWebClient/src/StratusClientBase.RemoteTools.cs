@@ -127,6 +127,22 @@ namespace Calrerel.Cloud.Web.Client
             }
         }
 
+        /// <summary>Completes the task definition started for the cut item's part; true when Stratus completed it.</summary>
+        public bool TryCompleteTaskDefinitionForCutItem(string applicationKeyId, string toolId, string taskDefinitionId, string modelId, string cadId)
+        {
+            try
+            {
+                return GetFromRestRequest<bool>(
+                    $"remotetools/complete-task-definition-for-cut-item?applicationKeyId={Q(applicationKeyId)}&toolId={Q(toolId)}&taskDefinitionId={Q(taskDefinitionId)}&modelId={Q(modelId)}&cadId={Q(cadId)}",
+                    HttpMethod.Post);
+            }
+            catch (Exception ex) when (ex is InvalidOperationException or HttpRequestException)
+            {
+                Logger?.LogWarning(ex, "TryCompleteTaskDefinitionForCutItem failed.");
+                return false;
+            }
+        }
+
         /// <summary>The label template (ZPL) assigned to the tool.</summary>
         public string GetLabelTemplateForTool(string applicationKeyId, string toolId)
         {

@@ -357,10 +357,13 @@ public class App : global::System.Windows.Application, Interfaces.IWorkstationAp
                 if (UsageMetricsService is not null)
                 {
                     UsageMetricsService.UserId = Settings.UserId;
-                    UsageMetricsService.UserProperties.TryAdd("Name", Settings.UserName);
-                    UsageMetricsService.UserProperties.TryAdd("Email", Settings.UserEmail);
-                    UsageMetricsService.UserProperties.TryAdd("CompanyName", Settings.CompanyName);
-                    UsageMetricsService.UserProperties.TryAdd("CompanyId", Settings.CompanyId);
+                    // The getter hands out a copy: the properties are added to it and set back.
+                    var userProperties = UsageMetricsService.UserProperties;
+                    userProperties.TryAdd("Name", Settings.UserName);
+                    userProperties.TryAdd("Email", Settings.UserEmail);
+                    userProperties.TryAdd("CompanyName", Settings.CompanyName);
+                    userProperties.TryAdd("CompanyId", Settings.CompanyId);
+                    UsageMetricsService.UserProperties = userProperties;
                 }
 
                 // Make sure things look correct

@@ -92,6 +92,7 @@ namespace Calrerel.Stratus.Workstation
         public NestedItemGrouping NestedItemGrouping { get; set; }
         public bool ShowCutItems { get; set; } = true;
         public bool MoveOnRowClick { get; set; }
+        public Models.ScanFilterScope ScanFilterScope { get; set; }
         public bool ChangeRowOnDone { get; set; } = true;
         public int CutHistoryLength { get; set; } = 100;
         public DimensionMode DimensionMode { get; set; }
@@ -174,8 +175,14 @@ namespace Calrerel.Stratus.Workstation
         public string? CrippaMaterialGuid { get; set; }
         public bool CrippaRemoveBendDataFilesAfterDone { get; set; }
         public string? CrippaBatchDropLocation { get; set; }
-        public int CrippaFileNameLenLimit { get; set; } = 32;
         public int MaxFilePathLenCrippa { get; set; } = 260;
+
+        /// <summary>
+        /// The room a bend's batch name has: the Crippa path limit less the batch drop location and
+        /// its separator (zero or less when the location leaves none).
+        /// </summary>
+        [JsonIgnore]
+        public int CrippaFileNameLenLimit => MaxFilePathLenCrippa - (string.IsNullOrEmpty(CrippaBatchDropLocation) ? 0 : CrippaBatchDropLocation.Length + 1);
 
         /// <summary>The file this instance was loaded from; SaveSortColumns writes back to it.</summary>
         [JsonIgnore]

@@ -183,6 +183,7 @@ namespace Calrerel.Stratus.Workstation
             _pusherIO.NackReceived += LowLevel_IO_NackReceived;
             _pusherIO.MachineStateChanged += LowLevel_IO_MachineStateChanged;
 
+            ((IWorkstationApp)Application.Current).MainViewVM?.OnPropertyChanged(nameof(MainViewVM.IsWorkstationConnected));
             return _pusherIO.IsOpen;
         }
 
@@ -225,7 +226,7 @@ namespace Calrerel.Stratus.Workstation
                 {
                     var window = Application.Current.MainWindow as MainView;
                     var model = window?.Model;
-                    model?.Dispatcher.BeginInvoke(() => { model?.OnPropertyChanged(nameof(model.MachineState)); });
+                    model?.Dispatcher.BeginInvoke(() => { model?.OnPropertyChanged(nameof(model.MachineState)); model?.OnPropertyChanged(nameof(model.IsWorkstationConnected)); });
                 });
             }
 

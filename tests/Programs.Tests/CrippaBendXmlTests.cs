@@ -7,7 +7,8 @@ namespace Programs.Tests
 {
     /// <summary>
     /// The Crippa bend job of Stratus Workstation: the batch XML that Crippa_File.WriteBendItemXml
-    /// writes for a cut item's bend program (built by CrippaXmlBuilder), and the ReverseBend rule.
+    /// writes for a cut item's bend program (built by CrippaXmlBuilder), the batch folders Done
+    /// removes, and the ReverseBend rule.
     /// </summary>
     public class CrippaBendXmlTests
     {
@@ -57,6 +58,36 @@ namespace Programs.Tests
             var polars = tube.Element("PolarList")!.Elements("Polar")
                 .Select(p => string.Join(",", p.Elements().Select(e => e.Value))).ToList();
             Assert.Equal(new[] { "5,0,30,0", "20,-45,90,3", "10,0,0,0" }, polars);
+        }
+
+        [Fact]
+        public void DoneRemovesTheBatchFoldersOfItsPart_NotThoseOfAnotherPartOfTheAssembly()
+        {
+            var drop = Directory.CreateTempSubdirectory("crippa").FullName;
+            try
+            {
+                var settings = new Calrerel.Stratus.Workstation.Settings { CrippaBatchDropLocation = drop };
+                var parts = new[] { "C-101", "C-102" }.Select(cadId => new CutItem
+                {
+                    CutItemData = { new CutItemData { AssemblyName = "Level 2 Mechanical Room Riser", CadId = cadId } },
+                }).ToList();
+                // Each bend file dropped gets a batch folder of its name on the bender's side.
+                foreach (var part in parts)
+                {
+                    var (written, _, path) = new Crippa_File(drop, false).WriteBendItemXml(settings.CrippaFileNameLenLimit, part, "T1", "M1", 0, 0, 0);
+                    Assert.True(written);
+                    Directory.CreateDirectory(Path.ChangeExtension(path, null));
+                }
+
+                // Done on the first part (DeleteCrippaBatchBendFilesAfterDone).
+                Assert.True(Crippa_File.DeleteCrippaBatchBend(settings.CrippaFileNameLenLimit, parts[0], settings.CrippaBatchDropLocation).success);
+
+                Assert.StartsWith("Level_2_Mechanical_Room_Riser_C-102", Path.GetFileName(Assert.Single(Directory.GetDirectories(drop))));
+            }
+            finally
+            {
+                Directory.Delete(drop, true);
+            }
         }
 
         [Fact]

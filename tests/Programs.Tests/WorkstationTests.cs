@@ -11,9 +11,10 @@ namespace Programs.Tests
 {
     /// <summary>
     /// Stratus Workstation (025): the steps its jobs rest on. The commands themselves
-    /// (WorkstationCommand, MainViewVM, WorkstationService) are WPF-bound and can't load on Linux;
-    /// these tests drive the non-WPF product code they call (cut items and their nesting, the
-    /// BelraDex pusher, the Stratus client, the settings) with the values the commands use.
+    /// (WorkstationCommand, WorkstationService and most of MainViewVM) name WPF types and can't load
+    /// on Linux; these tests drive the non-WPF product code they call (cut items and their nesting,
+    /// MainViewVM's members that name no WPF type, the BelraDex pusher, the Stratus client, the
+    /// settings) with the values the commands use.
     /// </summary>
     public class WorkstationTests : IDisposable
     {
@@ -35,7 +36,7 @@ namespace Programs.Tests
             // "baud rate" the TCP port.
             IPusher pusher = new SolvoRioPro_IO("127.0.0.1", machine.Start());
             const double stock = 120, blade = 0.125;
-            var group = new CutItemGroup("4\"", "Galv") { BladeThicknessInches = blade };
+            var group = new CutItemGroup("4\"", "Galv") { Settings = new Settings { BladeThicknessInches = blade } };
             foreach (var item in new[] { Item("a", 30), Item("b", 50), Item("c", 20), Item("d", 90) })
                 group.CutItems.Add(item);
 
@@ -44,6 +45,8 @@ namespace Programs.Tests
             // 90 and 20 fit the first 120" stock with the blade between them; 50 and 30 the second.
             Assert.Equal(new[] { "d", "c", "b", "a" }, group.CutItems.Select(x => x.CadId).ToArray());
             Assert.Equal(new[] { 0, 0, 1, 1 }, group.CutItems.Select(x => group.StockItems.IndexOf(x.StockItem)).ToArray());
+            // Each piece's scrap (ScrapLengthOrPercentage): what is left past the last cut's blade.
+            Assert.Equal(new[] { 9.75, 39.75 }, group.StockItems.Select(s => s.Slices.OfType<ScrapItem>().Single().Length).ToArray());
 
             // ResetStock in push mode moves the tip to the stock length; MoveCutLabelAutomatedLoop
             // then moves to tip - length - blade for each item, the next one by GetNextItem.
@@ -61,51 +64,95 @@ namespace Programs.Tests
             Assert.Equal(new[] { 29.875, 9.75 }, positions.ToArray());
         }
 
-        [Fact]
-        public async Task Done_PostsTheTaskStartTheCompletionAndTheAssemblyStatus()
+        /// <summary>A signed-in workstation's settings, with three parts of one assembly queued for its tool.</summary>
+        private static async Task<(StandIn, Settings, List<CutItem>)> QueuedPartsAsync()
         {
-            await using var standIn = await StandIn.StartAsync();
-            var client = standIn.Client();
-            var key = await client.CreateApplicationKeyAsync(StandIn.CompanyId, Environment.MachineName, "Calrerel.Stratus.Workstation");
+            var standIn = await StandIn.StartAsync();
+            var key = await standIn.Client().CreateApplicationKeyAsync(StandIn.CompanyId, Environment.MachineName, "Calrerel.Stratus.Workstation");
             var settings = new Settings
             {
                 CompanyId = StandIn.CompanyId, ToolId = StandIn.SawToolId, ApplicationKeyId = key.Id, UserId = key.UserId,
                 TaskDefinitionIdToUpdate = "td-cut", ApplyTrackingStatusToAssembly = true,
             };
+            await standIn.QueueForToolAsync("remotetools/send-cut-items-to-tool?toolId={toolId}", settings.ToolId, "[" + string.Join(",",
+                new[] { "a", "b", "c" }.Select(cad => $$"""{"modelId":"m-1","projectId":"p-1","cadId":"{{cad}}","assemblyId":"asm-3","length":42.5,"partDescription":"Duct","size":"4\"","material":"Galv"}"""))
+                + "]");
+            return (standIn, settings, await ReadQueueAsync(standIn, settings));
+        }
 
-            // The site sends a cut item; the hub tells the workstation, which reads its queue.
+        /// <summary>ReadItemsFromQueueAsync's read: one row per queued cut-item message.</summary>
+        private static async Task<List<CutItem>> ReadQueueAsync(StandIn standIn, Settings settings) =>
+            (await standIn.Client().GetQueuedMessagesForToolAsync(settings.ApplicationKeyId, settings.ToolId, settings.CompanyId, settings.UserId, nameof(CutItemMessage)))
+                .Select(CutItem.FromQueuedMessage).Cast<CutItem>().ToList();
+
+        /// <summary>MarkItemDoneInSTRATUS's update for one message of a row.</summary>
+        private static ServerUpdate Update(Settings settings, CutItemData data) => new()
+        {
+            ApplicationKeyId = settings.ApplicationKeyId, ModelId = data.ModelId, PartCadId = data.CadId, ProjectId = data.ProjectId,
+            QueuedMessageId = data.RemoteToolQueuedMessageId, TaskDefinitionId = settings.TaskDefinitionIdToUpdate, ToolId = settings.ToolId,
+        };
+
+        [Fact]
+        public async Task Done_CompletesTheTaskAndTheMessage_AndSelectsTheNextRow()
+        {
+            var (standIn, settings, items) = await QueuedPartsAsync();
+            await using var _ = standIn;
+            var client = standIn.Client();
+            var group = new CutItemGroup("4\"", "Galv") { Settings = settings };
+            items.ForEach(group.CutItems.Add);
+            // The main view model without its window (MainView is WPF); its members used here name no WPF type.
+            var model = (MainViewVM)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(MainViewVM));
+            model.SelectedCutItemGroup = group;
+            var (a, b) = (items[0], items[1]);
+            group.SelectedCutItem = a;
+
+            // Move: the task definition starts for the part.
+            Assert.True(client.TryStartTaskDefintionForCutItem(settings.ApplicationKeyId, settings.ToolId, settings.TaskDefinitionIdToUpdate, a.ModelId, a.CadId));
+            // Done: the update is posted (MainViewVM.TryServerUpdate), then the assembly's status;
+            // the row leaves the list (PossiblyRemoveCutItemFromListsAndSaveHistory) and, with
+            // ChangeRowOnDone, MoveToNextRow runs.
+            a.WasDoneCommandIssued = true;
+            Update(settings, a.CutItemData[0]).PostTo(client);
+            Assert.True(client.PostAssemblyTrackingStatus(settings.ApplicationKeyId, a.AssemblyId, settings.ToolId));
+            group.RemoveAndSelectNext(a);
+            model.SetPreviousCutItem(a);
+            model.MoveToNextRow();
+
+            Assert.Same(b, model.SelectedCutItem);
+            var run = Assert.Single(standIn.Store.All("taskRuns"));
+            Assert.Equal(("td-cut", "a"), ((string)run["taskDefinitionId"], (string)run["cadId"]));
+            Assert.NotNull(run["completedDateTimeUtc"]);
+            Assert.Equal(a.RemoteToolQueuedMessageId, (string)Assert.Single(standIn.Store.All("remoteToolsCompletedMessages"))["id"]);
+            Assert.Equal(2, standIn.Store.All("remoteToolsQueuedMessages").Count);
+            var status = Assert.Single(standIn.Store.All("assemblyTrackingStatuses"));
+            Assert.Equal(("asm-3", "ts-cut"), ((string)status["assemblyId"], (string)status["trackingStatusId"]));
+        }
+
+        [Fact]
+        public async Task QueueRead_AddsNoMessageABundledRowOrAWaitingDoneHolds()
+        {
+            var (standIn, settings, items) = await QueuedPartsAsync();
+            await using var _ = standIn;
+            var rows = MainViewVM.NotHeldYet(items, new List<CutItem>(), new List<ServerUpdate>());
+            Assert.Equal(3, rows.Count);
+            // Bundle (BundleSettingsCommand): the second message joins the first row.
+            rows[0].CutItemData.AddRange(rows[1].CutItemData);
+            // Done on the third row, whose update could not be posted: it waits in ServerUpdatesRequired.
+            var waiting = Update(settings, rows[2].CutItemData[0]);
+
+            // The site sends one more item; the hub tells the workstation, which reads its queue again.
             var hub = new HubConnectionBuilder().WithUrl(standIn.BaseUrl + "hubs/subscriptions").Build();
             var notified = new TaskCompletionSource<string>();
             hub.On<string>("SentCutItemsToTool", toolId => notified.TrySetResult(toolId));
             await hub.StartAsync();
             await hub.InvokeAsync("Subscribe", "RemoteTool", new[] { settings.ToolId });
             await standIn.QueueForToolAsync("remotetools/send-cut-items-to-tool?toolId={toolId}", settings.ToolId,
-                """{"modelId":"m-1","projectId":"p-1","cadId":"cad-7","assemblyId":"asm-3","length":42.5,"partDescription":"Duct","size":"4\"","material":"Galv"}""");
+                """{"modelId":"m-1","projectId":"p-1","cadId":"d","length":12,"partDescription":"Duct","size":"4\"","material":"Galv"}""");
             Assert.Equal(settings.ToolId, await notified.Task.WaitAsync(TimeSpan.FromSeconds(10)));
             await hub.DisposeAsync();
-            var queued = await client.GetQueuedMessagesForToolAsync(settings.ApplicationKeyId, settings.ToolId, settings.CompanyId, settings.UserId, nameof(CutItemMessage));
-            var item = CutItem.FromQueuedMessage(Assert.Single(queued));
-            Assert.Equal(42.5, item.Length);
-            Assert.Equal("Duct", item.Description);
+            var again = MainViewVM.NotHeldYet(await ReadQueueAsync(standIn, settings), new[] { rows[0] }, new[] { waiting });
 
-            // Move: the task definition starts for the item's part.
-            Assert.True(client.TryStartTaskDefintionForCutItem(settings.ApplicationKeyId, settings.ToolId, settings.TaskDefinitionIdToUpdate, item.ModelId, item.CadId));
-            // Done (MarkItemDoneInSTRATUS): one server update per queued message, posted as the
-            // message's completion (MainViewVM.TryServerUpdate), then the assembly's status.
-            var update = new ServerUpdate
-            {
-                ApplicationKeyId = settings.ApplicationKeyId, ModelId = item.CutItemData[0].ModelId, PartCadId = item.CutItemData[0].CadId,
-                ProjectId = item.CutItemData[0].ProjectId, QueuedMessageId = item.RemoteToolQueuedMessageId,
-                TaskDefinitionId = settings.TaskDefinitionIdToUpdate, ToolId = settings.ToolId,
-            };
-            client.MarkMessagesCompleteForTool(update.ApplicationKeyId, update.ToolId, new List<string> { update.QueuedMessageId });
-            Assert.True(client.PostAssemblyTrackingStatus(settings.ApplicationKeyId, item.AssemblyId, settings.ToolId));
-
-            var run = Assert.Single(standIn.Store.All("taskRuns"));
-            Assert.Equal(("td-cut", "cad-7"), ((string)run["taskDefinitionId"], (string)run["cadId"]));
-            Assert.Equal(item.RemoteToolQueuedMessageId, (string)Assert.Single(standIn.Store.All("remoteToolsCompletedMessages"))["id"]);
-            var status = Assert.Single(standIn.Store.All("assemblyTrackingStatuses"));
-            Assert.Equal(("asm-3", "ts-cut"), ((string)status["assemblyId"], (string)status["trackingStatusId"]));
+            Assert.Equal("d", Assert.Single(again).CadId);
         }
 
         [Fact]

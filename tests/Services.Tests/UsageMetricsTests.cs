@@ -45,6 +45,26 @@ namespace Services.Tests
         }
 
         [Fact]
+        public async Task ErrorEventCarriesItsException()
+        {
+            var store = new StratusApi.Store();
+            var (app, baseUrl) = await StratusApi.ApiServer.StartAsync(store);
+            await using var _ = app;
+            using var service = new UsageMetricsService(HttpClientFactory(), LoggerFactory.Create(b => { }), "QA",
+                baseUrl + "tooling", "WORKSTATION", baseUrl + "2/httpapi", "YOUR_APP_ID");
+
+            // App.HandleError's event: the message and the exception that was thrown.
+            Exception thrown;
+            try { throw new IOException("The port is closed."); }
+            catch (Exception ex) { thrown = ex; }
+            await service.TrackEventAsync(EventTypes.Error, "Move failed",
+                new Dictionary<string, object> { { "Message", "Move failed" }, { "Exception", thrown } });
+
+            var e = Assert.Single(await WaitForEvents(store, 1));
+            Assert.Equal("The port is closed.", (string)e["event_properties"]["Exception"]["Message"]);
+        }
+
+        [Fact]
         public async Task WithoutAKeyFromTheToolingBackendNoEventIsSent()
         {
             var store = new StratusApi.Store();

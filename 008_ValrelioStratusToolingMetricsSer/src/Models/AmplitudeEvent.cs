@@ -1,4 +1,4 @@
-using System.Text.Json.Serialization;
+using Newtonsoft.Json;
 
 namespace Valrelio.Stratus.Tooling.Metrics.Models
 {
@@ -7,16 +7,16 @@ namespace Valrelio.Stratus.Tooling.Metrics.Models
     /// </summary>
     public class AmplitudeEvent
     {
-        [JsonPropertyName("event_type")] public string EventType { get; set; }
-        [JsonPropertyName("user_id")] public string UserId { get; set; }
-        [JsonPropertyName("device_id")] public string DeviceId { get; set; }
-        [JsonPropertyName("time")] public long Time { get; set; }
-        [JsonPropertyName("session_id")] public string SessionId { get; set; }
-        [JsonPropertyName("app_version")] public string AppVersion { get; set; }
-        [JsonPropertyName("os_name")] public string OsName { get; set; }
-        [JsonPropertyName("os_version")] public string OsVersion { get; set; }
-        [JsonPropertyName("ip")] public string Ip { get; set; }
-        [JsonPropertyName("event_properties")] public Dictionary<string, object> EventProperties { get; set; }
-        [JsonPropertyName("user_properties")] public Dictionary<string, object> UserProperties { get; set; }
+        [JsonProperty("event_type")] public string EventType { get; set; }
+        [JsonProperty("user_id")] public string UserId { get; set; }
+        [JsonProperty("device_id")] public string DeviceId { get; set; }
+        [JsonProperty("time")] public long Time { get; set; }
+        [JsonProperty("session_id")] public string SessionId { get; set; }
+        [JsonProperty("app_version")] public string AppVersion { get; set; }
+        [JsonProperty("os_name")] public string OsName { get; set; }
+        [JsonProperty("os_version")] public string OsVersion { get; set; }
+        [JsonProperty("ip")] public string Ip { get; set; }
+        [JsonProperty("event_properties")] public Dictionary<string, object> EventProperties { get; set; }
+        [JsonProperty("user_properties")] public Dictionary<string, object> UserProperties { get; set; }
     }
 }

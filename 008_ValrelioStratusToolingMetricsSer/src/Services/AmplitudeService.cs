@@ -1,12 +1,14 @@
-using System.Net.Http.Json;
+using System.Text;
 using Microsoft.Extensions.Logging;
+using Newtonsoft.Json;
 using Valrelio.Stratus.Tooling.Metrics.Models;
 
 namespace Valrelio.Stratus.Tooling.Metrics.Services
 {
     /// <summary>
     /// Posts events with the project key to the Amplitude endpoint; a failed post throws, so the
-    /// caller's queue can retry it.
+    /// caller's queue can retry it. The payload is written with Newtonsoft.Json, as the rest of the
+    /// product writes JSON, so event properties such as an exception serialise.
     /// </summary>
     public class AmplitudeService
     {
@@ -27,7 +29,8 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
         {
             var client = _httpClientFactory.CreateClient();
             var payload = new Dictionary<string, object> { { "api_key", _apiKey }, { "events", new[] { aEvent } } };
-            using var response = await client.PostAsJsonAsync(_endpoint, payload);
+            using var content = new StringContent(JsonConvert.SerializeObject(payload), Encoding.UTF8, "application/json");
+            using var response = await client.PostAsync(_endpoint, content);
             response.EnsureSuccessStatusCode();
             _logger.LogDebug("Sent Amplitude event {EventType}.", aEvent.EventType);
         }

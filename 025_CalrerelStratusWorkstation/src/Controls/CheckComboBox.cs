@@ -24,11 +24,26 @@ namespace Calrerel.Stratus.Workstation.Controls
             add => AddHandler(SelectAllChangingEvent, value);
             remove => RemoveHandler(SelectAllChangingEvent, value);
         }
+
+        /// <summary>The "select all" entry was clicked: SelectAllChanging, its new state, then SelectAllChanged.</summary>
+        internal void OnSelectAllClicked(SelectAllSelectorItem item, bool isChecked)
+        {
+            RaiseEvent(new SelectAllChangingEventArgs { SelectAllChecked = isChecked, Item = item });
+            item.IsChecked = isChecked;
+            RaiseEvent(new SelectAllChangedEventArgs { SelectAllChecked = isChecked, Item = item, ComboBox = this });
+        }
     }
 
     /// <summary>The "select all" entry of a <see cref="CheckComboBox"/>.</summary>
     public class SelectAllSelectorItem : ComboBoxItem
     {
-        public bool IsChecked { get; set; }
+        public SelectAllSelectorItem()
+        {
+            var box = new CheckBox { Content = "All", IsChecked = IsChecked };
+            box.Click += (_, _) => (ItemsControl.ItemsControlFromItemContainer(this) as CheckComboBox)?.OnSelectAllClicked(this, box.IsChecked == true);
+            Content = box;
+        }
+
+        public bool IsChecked { get; set; } = true;
     }
 }

@@ -105,6 +105,8 @@ namespace Calrerel.Stratus.Workstation.Models
             data.Description = message.PartDescription;
             data.User = message.UserDisplayName;
             data.QrCodeUrl = message.QrCodeRelativePath;
+            data.CreatedDateTimeUtc = message.CreatedDateTimeUtc;
+            data.LengthInInches = message.Length.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture);
 
             return new CutItem
             {

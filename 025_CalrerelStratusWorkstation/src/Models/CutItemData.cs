@@ -10,6 +10,8 @@ namespace Calrerel.Stratus.Workstation.Models
         public string? AssemblyId { get; set; }
         public string? AssemblyName { get; set; }
         public string? CadId { get; set; }
+        /// <summary>When the message was queued for the tool (the grids' "Updated" column).</summary>
+        public DateTime CreatedDateTimeUtc { get; set; }
         public string? PartId { get; set; }
         public string? Description { get; set; }
         public string? Fitting1 { get; set; }

@@ -44,8 +44,9 @@ namespace Calrerel.Stratus.Workstation.Models
             set { _selectedCutItem = value; OnPropertyChanged(); }
         }
 
-        /// <summary>The saw blade's width, left between two cuts on one stock piece.</summary>
-        public double BladeThicknessInches { get; set; }
+        /// <summary>The settings the items are nested with: the saw blade's width, left between two
+        /// cuts on one stock piece, and where the scrap of a piece goes.</summary>
+        public Settings Settings { get; set; } = new();
 
         /// <summary>Set when items were added since the last nesting.</summary>
         public bool NeedsRenest { get; set; }
@@ -57,12 +58,12 @@ namespace Calrerel.Stratus.Workstation.Models
         /// Nests the items not yet moved onto stock: first the remaining piece of
         /// <paramref name="resetStockLength"/>, then new pieces of <paramref name="stockLength"/>,
         /// longest items first, each into the first piece it fits with the blade between cuts. The
-        /// list is reordered piece by piece (moved items keep their place ahead) and the first
-        /// pending item is selected.
+        /// list is reordered piece by piece (moved items keep their place ahead), each piece's
+        /// scrap is added (FinalizeSlices) and the first pending item is selected.
         /// </summary>
         public void SortCutItems(double stockLength, double resetStockLength)
         {
-            double blade = BladeThicknessInches;
+            double blade = Settings.BladeThicknessInches;
 
             var done = CutItems.Where(x => x.WasMoveCommandIssued || x.Deleted).ToList();
             var pending = CutItems.Except(done).OrderByDescending(x => x.Length).ToList();
@@ -87,6 +88,8 @@ namespace Calrerel.Stratus.Workstation.Models
                 item.StockItem = StockItems[index];
                 StockItems[index].Slices.Add(item);
             }
+            foreach (var stock in StockItems)
+                stock.FinalizeSlices(Settings);
 
             var ordered = done.Concat(StockItems.SelectMany(s => s.Slices.OfType<CutItem>())).ToList();
             for (int i = 0; i < ordered.Count; i++)
@@ -98,6 +101,17 @@ namespace Calrerel.Stratus.Workstation.Models
 
             NeedsRenest = false;
             SelectedCutItem = CutItems.FirstOrDefault(x => !x.WasMoveCommandIssued && !x.Deleted) ?? SelectedCutItem;
+        }
+
+        /// <summary>
+        /// Takes a done or deleted item out of the list and selects the item after it (for the
+        /// last one, the last pending item).
+        /// </summary>
+        public void RemoveAndSelectNext(CutItem item)
+        {
+            var next = item.GetNextItem() ?? CutItems.LastOrDefault(x => x != item && !x.WasDoneCommandIssued && !x.Deleted);
+            CutItems.Remove(item);
+            SelectedCutItem = next;
         }
 
         /// <summary>Tells the bindings the list order and the selection changed after nesting.</summary>

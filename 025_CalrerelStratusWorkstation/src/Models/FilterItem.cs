@@ -1,5 +1,6 @@
 // Gap written from its caller (MainViewVM.GenerateFilterItemFromCutItem): one checked entry of the
-// cut-list filter (a package, by default), pointing back to the main view model.
+// cut-list filter (a package, by default), pointing back to the main view model, whose grid
+// follows its check.
 using Calrerel.Cloud.Web.Client.Models;
 using CommunityToolkit.Mvvm.ComponentModel;
 
@@ -15,5 +16,7 @@ namespace Calrerel.Stratus.Workstation.Models
         [ObservableProperty] private bool _checked;
         public MainViewVM? ModelView { get; set; }
         public ReferenceType Kind { get; set; }
+
+        partial void OnCheckedChanged(bool value) => ModelView?.OnFilterChanged();
     }
 }

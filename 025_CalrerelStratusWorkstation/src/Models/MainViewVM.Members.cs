@@ -48,6 +48,7 @@ public partial class MainViewVM
     private string? _heatNumber;
     private bool _isRetractEnabled = true;
     private bool _isRetracted;
+    private bool _hasCtrlClickSelection;
 
     public event PropertyChangedEventHandler? PropertyChanged;
 
@@ -70,7 +71,6 @@ public partial class MainViewVM
         MoveCommand = new WorkstationCommand(this, _logger, "Move");
         HistoryMoveCommand = new WorkstationCommand(this, _logger, "HistoryMove");
         ResetStock1Command = new WorkstationCommand(this, _logger, "ResetStock1");
-        ResetStock2Command = new WorkstationCommand(this, _logger, "ResetStock2");
         ResetStockCustomCommand = new WorkstationCommand(this, _logger, "ResetStockCustom");
         RetractCommand = new WorkstationCommand(this, _logger, "Retract");
         HomeCommand = new WorkstationCommand(this, _logger, "Home");
@@ -111,7 +111,6 @@ public partial class MainViewVM
     public ICommand MoveCommand { get; }
     public ICommand HistoryMoveCommand { get; }
     public ICommand ResetStock1Command { get; }
-    public ICommand ResetStock2Command { get; }
     public ICommand ResetStockCustomCommand { get; }
     public ICommand RetractCommand { get; }
     public ICommand HomeCommand { get; }
@@ -150,8 +149,10 @@ public partial class MainViewVM
         }
     }
 
-    /// <summary>The items of the selected group.</summary>
-    public ObservableCollection<CutItem> CutItems => SelectedCutItemGroup?.CutItems ?? new ObservableCollection<CutItem>();
+    /// <summary>The items of the selected group, those of unchecked packages left out.</summary>
+    public ObservableCollection<CutItem> CutItems => SelectedCutItemGroup == null ? new ObservableCollection<CutItem>()
+        : FilterItems.All(f => f.Checked) ? SelectedCutItemGroup.CutItems
+        : new ObservableCollection<CutItem>(SelectedCutItemGroup.CutItems.Where(IsShownByFilter));
 
     public CutItem? SelectedCutItem
     {
@@ -177,7 +178,11 @@ public partial class MainViewVM
     }
 
     /// <summary>Set by Ctrl+click on a second grid row (Crippa bends all selected items).</summary>
-    public bool HasCtrlClickSelection { get; set; }
+    public bool HasCtrlClickSelection
+    {
+        get => _hasCtrlClickSelection;
+        set => Set(ref _hasCtrlClickSelection, value);
+    }
 
     public bool HistoryDialogShowing { get; set; }
 
@@ -403,14 +408,9 @@ public partial class MainViewVM
         var group = item.Group ?? SelectedCutItemGroup;
         if (!keepInList && group != null)
         {
-            CutItem? next;
             lock (CutItemsLock)
-            {
-                next = item.GetNextItem() ?? group.CutItems.LastOrDefault(x => x != item && !x.WasDoneCommandIssued && !x.Deleted);
-                group.CutItems.Remove(item);
-            }
+                group.RemoveAndSelectNext(item);
 
-            group.SelectedCutItem = next;
             if (group.CutItems.Count == 0)
             {
                 group.NeedsDelete = true;
@@ -434,11 +434,14 @@ public partial class MainViewVM
         OnPropertyChanged(nameof(ItemCountText));
     }
 
-    /// <summary>Selects the row after the selected one (non-nesting mode, after Done).</summary>
+    /// <summary>
+    /// Selects the row after the selected one (non-nesting mode, after Done). A done row that
+    /// Done took out of the list already had the row after it selected, which stays.
+    /// </summary>
     public void MoveToNextRow()
     {
         var group = SelectedCutItemGroup;
-        if (group == null)
+        if (group == null || (_previousCutItem != null && !group.CutItems.Contains(_previousCutItem)))
             return;
         var pending = group.CutItems.Where(x => !x.WasDoneCommandIssued && !x.Deleted).ToList();
         var index = group.SelectedCutItem == null ? -1 : pending.IndexOf(group.SelectedCutItem);
@@ -540,15 +543,15 @@ public partial class MainViewVM
     }
 
     /// <summary>
-    /// Posts one done update: the item's queued message is marked complete for the tool, which
-    /// sets the tool's done status on the part. Accepted updates leave ServerUpdatesRequired.
+    /// Posts one done update (ServerUpdate.PostTo): the task started at Move is completed and the
+    /// item's queued message is marked complete for the tool, which sets the tool's done status on
+    /// the part. Accepted updates leave ServerUpdatesRequired.
     /// </summary>
     public bool TryServerUpdate(ServerUpdate serverUpdate)
     {
         try
         {
-            var client = ((App)Application.Current).StratusClient;
-            client.MarkMessagesCompleteForTool(serverUpdate.ApplicationKeyId, serverUpdate.ToolId, new List<string> { serverUpdate.QueuedMessageId });
+            serverUpdate.PostTo(((App)Application.Current).StratusClient);
             ServerUpdatesRequired.TryRemove(serverUpdate.Id, out _);
             SaveServerUpdatesRequired();
             return true;
@@ -560,7 +563,7 @@ public partial class MainViewVM
         }
     }
 
-    /// <summary>Posts the updates left from earlier runs (called after the queue is read).</summary>
+    /// <summary>Posts the updates left from earlier runs (called before the queue is read).</summary>
     private void RetryServerUpdates()
     {
         foreach (var update in ServerUpdatesRequired.Values.ToList())
@@ -649,8 +652,8 @@ public partial class MainViewVM
     }
 
     /// <summary>
-    /// Reads the cut-item messages queued for the tool and adds those not in the lists yet, one
-    /// group per size and material; then posts the done updates left from earlier.
+    /// Posts the done updates left from earlier, then reads the cut-item messages queued for the
+    /// tool and adds those not held yet, one group per size and material.
     /// </summary>
     private async Task ReadItemsFromQueueAsync()
     {
@@ -664,12 +667,12 @@ public partial class MainViewVM
 
         try
         {
+            RetryServerUpdates();
             var queued = await app.StratusClient.GetQueuedMessagesForToolAsync(
                 settings.ApplicationKeyId, settings.ToolId, settings.CompanyId, settings.UserId, nameof(CutItemMessage));
 
             var items = queued.Select(CutItem.FromQueuedMessage).Where(x => x != null).Cast<CutItem>().ToList();
             await Dispatcher.InvokeAsync(() => AddCutItems(items));
-            RetryServerUpdates();
         }
         catch (Exception ex)
         {
@@ -677,24 +680,24 @@ public partial class MainViewVM
         }
     }
 
-    /// <summary>Adds the items whose queued message is not listed yet, grouped by size and material.</summary>
+    /// <summary>Adds the items whose queued message is not held yet, grouped by size and material.</summary>
     internal void AddCutItems(IEnumerable<CutItem> items)
     {
         var settings = ((App)Application.Current).Settings;
         lock (CutItemsLock)
         {
-            var known = CutItemGroups.SelectMany(g => g.CutItems).Select(x => x.RemoteToolQueuedMessageId).ToHashSet();
-            foreach (var item in items.Where(x => !known.Contains(x.RemoteToolQueuedMessageId)))
+            foreach (var item in NotHeldYet(items, CutItemGroups.SelectMany(g => g.CutItems).Concat(CutItemHistory), ServerUpdatesRequired.Values))
             {
                 var group = CutItemGroups.FirstOrDefault(g => g.Size == item.Size && g.Material == item.Material);
                 if (group == null)
                 {
-                    group = new CutItemGroup(item.Size, item.Material) { BladeThicknessInches = settings.BladeThicknessInches };
+                    group = new CutItemGroup(item.Size, item.Material) { Settings = settings };
                     CutItemGroups.Add(group);
                 }
                 group.CutItems.Add(item);
                 group.SelectedCutItem ??= item;
             }
+            UpdateFilterItems();
         }
 
         SelectedCutItemGroup ??= CutItemGroups.FirstOrDefault();
@@ -703,6 +706,45 @@ public partial class MainViewVM
 
         OnPropertyChanged(nameof(CutItemGroups));
         ResetColors();
+    }
+
+    /// <summary>
+    /// The queued items whose message the workstation holds in none of its rows (every message
+    /// of a bundled row), its history or the done updates still to post.
+    /// </summary>
+    public static List<CutItem> NotHeldYet(IEnumerable<CutItem> queued, IEnumerable<CutItem> held, IEnumerable<ServerUpdate> updatesToPost)
+    {
+        var known = held.SelectMany(x => x.CutItemData).Select(x => x.RemoteToolQueuedMessageId)
+            .Concat(updatesToPost.Select(x => x.QueuedMessageId)).ToHashSet();
+        return queued.Where(x => !known.Contains(x.RemoteToolQueuedMessageId)).ToList();
+    }
+
+    #endregion
+
+    #region Filter
+
+    /// <summary>One checked entry per package of the cut items; the grid shows the items of the checked ones.</summary>
+    public ObservableCollection<FilterItem> FilterItems { get; } = new();
+
+    /// <summary>Adds an entry (GenerateFilterItemFromCutItem) for each package of the cut items that has none yet.</summary>
+    private void UpdateFilterItems()
+    {
+        var packages = CutItemGroups.SelectMany(g => g.CutItems).GroupBy(x => (x.OrderId, x.OrderName, x.ProjectId, x.ModelId));
+        foreach (var filter in packages.Select(GenerateFilterItemFromCutItem).ToList())
+        {
+            if (!FilterItems.Any(f => f.OrderId == filter.OrderId && f.ProjectId == filter.ProjectId && f.ModelId == filter.ModelId))
+                FilterItems.Add(filter);
+        }
+    }
+
+    private bool IsShownByFilter(CutItem item) =>
+        FilterItems.Any(f => f.Checked && f.OrderId == item.OrderId && f.ProjectId == item.ProjectId && f.ModelId == item.ModelId);
+
+    /// <summary>A filter entry was checked or cleared: the grid's rows and count follow.</summary>
+    internal void OnFilterChanged()
+    {
+        OnPropertyChanged(nameof(CutItems));
+        OnPropertyChanged(nameof(ItemCountText));
     }
 
     #endregion

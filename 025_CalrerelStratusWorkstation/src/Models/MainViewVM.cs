@@ -50,7 +50,6 @@ public partial class MainViewVM : INotifyPropertyChanged
         ((WorkstationCommand)HistoryCommand).OnCanExecuteChanged();
         ((WorkstationCommand)HomeCommand).OnCanExecuteChanged();
         ((WorkstationCommand)ResetStock1Command).OnCanExecuteChanged();
-        ((WorkstationCommand)ResetStock2Command).OnCanExecuteChanged();
         ((WorkstationCommand)ResetStockCustomCommand).OnCanExecuteChanged();
         ((WorkstationCommand)RetractCommand).OnCanExecuteChanged();
         ((SettingsCommand)ShowSettingsCommand).OnCanExecuteChanged();

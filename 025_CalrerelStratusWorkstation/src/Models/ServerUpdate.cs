@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Calrerel.Cloud.Web.Client;
 
 namespace Calrerel.Stratus.Workstation.Models
 {
@@ -22,6 +24,19 @@ namespace Calrerel.Stratus.Workstation.Models
         {
             CreatedDT = DateTime.UtcNow;
             Id = Guid.NewGuid().ToString();
+        }
+
+        /// <summary>
+        /// Posts this done update: the task started at Move for the part (when one ran) is
+        /// completed, then the queued message is marked complete for the tool. Throws when Stratus
+        /// refuses either, so the update stays to be retried.
+        /// </summary>
+        public void PostTo(StratusClient client)
+        {
+            if (!string.IsNullOrEmpty(TaskDefinitionId)
+                && !client.TryCompleteTaskDefinitionForCutItem(ApplicationKeyId, ToolId, TaskDefinitionId, ModelId, PartCadId))
+                throw new InvalidOperationException($"Task {TaskDefinitionId} was not completed for part {PartCadId}.");
+            client.MarkMessagesCompleteForTool(ApplicationKeyId, ToolId, new List<string> { QueuedMessageId });
         }
 
         public string ToString(string delimiter)

@@ -172,6 +172,18 @@ namespace Calrerel.Stratus.Workstation.Models
         }
 
         public string SignInOutLabel => ((App)Application.Current).IsUserLoggedIn == true ? "SIGN OUT" : "SIGN IN";
+
+        /// <summary>The button labelled SignInOutLabel: signs the user out of Stratus, or on when signed out.</summary>
+        [RelayCommand]
+        void SignInOut()
+        {
+            var app = (App)Application.Current;
+            if (app.IsUserLoggedIn == true)
+                app.SignOut();
+            else
+                app.SignOn();
+            OnPropertyChanged(nameof(SignInOutLabel));
+        }
         public double PortWriteTimeoutSeconds
         {
             get => _portWriteTimeoutSeconds;

@@ -77,6 +77,13 @@ namespace Calrerel.Stratus.Workstation.Views
             }
         }
 
+        /// <summary>The filter's "select all" entry checks or clears every package.</summary>
+        private void FilterComboBox_SelectAllChanged(object sender, RoutedEventArgs e)
+        {
+            foreach (var filter in Model.FilterItems)
+                filter.Checked = ((Workstation.Controls.SelectAllChangedEventArgs)e).SelectAllChecked;
+        }
+
         public void RefreshGrid() => CutItemDataGrid.Items.Refresh();
 
         public void ResetColumnWidths()
