@@ -232,5 +232,40 @@ namespace ExportRevit.Tests
             Assert.Equal(1.0, (double)anchorPoint["Direction"]["Z"]);
             Assert.Contains(points, p => (int)p["PointType"] == (int)PointType.Centroid);
         }
+
+        [Fact]
+        public void Only_a_family_instance_without_connectors_gets_a_dimension_reference_point()
+        {
+            SeedWorkflow();
+            var model = StandInModel.Create();
+            var document = model.Document;
+            var fittings = Autodesk.Revit.DB.Category.Create("Pipe Fittings", BuiltInCategory.OST_PipeFitting);
+            document.Settings.Categories.Insert(fittings.Name, fittings);
+            FamilyInstance Add(string name, XYZ location) => document.Add(new FamilyInstance
+            {
+                Name = name,
+                Symbol = document.Add(new FamilySymbol { Name = name }),
+                Category = fittings,
+                Location = new LocationPoint { Point = location },
+                Geometry = new GeometryElement(),
+                MEPModel = new MechanicalFitting(),
+            });
+            var tee = Add("Tee", new XYZ(20, 0, 10));
+            foreach (var index in new[] { 0, 1 })
+            {
+                tee.MEPModel.ConnectorManager.ConnectorList.Add(new Connector { Id = index, Origin = new XYZ(19 + 2 * index, 0, 10), Owner = tee });
+            }
+            var cap = Add("Cap", new XYZ(30, 0, 10));
+            var context = NewContext();
+            using var provider = ExtractServices.Build(servers, document, context);
+
+            provider.GetRequiredService<ExtractWorkflowController>().Execute(WorkflowType.RevitExtract);
+
+            var elements = Uploaded(context, "Element");
+            int DimensionReferencePoints(FamilyInstance instance) => elements.Single(e => (string)e["ElementId"] == instance.UniqueId)["Points"].AsArray()
+                .Count(p => (int)p["PointType"] == (int)PointType.DimensionReference);
+            Assert.Equal(0, DimensionReferencePoints(tee));
+            Assert.Equal(1, DimensionReferencePoints(cap));
+        }
     }
 }

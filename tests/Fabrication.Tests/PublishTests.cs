@@ -22,6 +22,18 @@ namespace Fabrication.Tests
 
         private static T Create<T>(IServiceProvider services) => ActivatorUtilities.CreateInstance<T>(services);
 
+        /// <summary>Publish's root registers all that the publish controller, the publish dialog's view
+        /// models and the services take.</summary>
+        [Fact]
+        public void The_publish_root_registers_what_its_controller_and_dialog_take()
+        {
+            var services = RootRegistrations.Read(Path.Combine("022_CalrerelModelSync", "src", "Addin", "Fabrication", "PublishCompositionRoot.cs"),
+                typeof(PublishCompositionRoot), null, _ => null);
+
+            Assert.Contains(services, d => d.ImplementationType == typeof(PublishController));
+            Assert.Equal("", string.Join("; ", RootRegistrations.Unregistered(services)));
+        }
+
         /// <summary>
         /// The publish dialog's sync of a job published as a package (PublishController.ModelSync,
         /// whose dialog does not run here), step by step through the add-in's classes: the package is

@@ -35,5 +35,17 @@ namespace RevitAddin.Tests
             Assert.IsType<SetProjectInfoController>(new SetProjectInfoCompositionRoot().Compose(document, Context(ModelSyncMode.SetProjectInfo), uiApplication));
             Assert.IsType<RibbonBuilderController>(new RibbonBuilderCompositionRoot().Compose(new UIControlledApplication(new ControlledApplication(application))));
         }
+
+        /// <summary>The Publish button's root (the interactive branch of ExtractCompositionRoot) registers
+        /// all that the extract controller, the publish dialog's view models and the services take.</summary>
+        [Fact]
+        public void The_publish_root_registers_what_its_controller_and_dialog_take()
+        {
+            var services = RootRegistrations.Read(Path.Combine("006_Windows", "src", "Calrerel", "ModelSync", "Addin", "Revit", "CompositionRoots", "ExtractCompositionRoot.cs"),
+                typeof(ExtractCompositionRoot), "            if (ExtractTesterUtilities.IsExtractTesterEnabled())\n", _ => null);
+
+            Assert.Contains(services, d => d.ImplementationType == typeof(ExtractController));
+            Assert.Equal("", string.Join("; ", RootRegistrations.Unregistered(services)));
+        }
     }
 }

@@ -92,5 +92,44 @@ namespace RevitAddin.Tests
                 .Select(i => $"{i["VerticalAnnotation"]} {i["HorizontalAnnotation"]} at {(double)i["IntersectionPoint"]["X"]},{(double)i["IntersectionPoint"]["Y"]}")
                 .OrderBy(x => x));
         }
+
+        [Fact]
+        public void Extract_tester_publish_of_a_model_with_fabrication_parts_uploads_its_fabrication_database_and_model_file()
+        {
+            // A model with fabrication parts runs the Revit-with-fabrication extract workflow (3).
+            servers.SeedWorkflow(3, "Calrerel.ModelSync.CAD.Activities.JobInitializationActivity", "Calrerel.ModelSync.Addin.Revit.Extractors.AttachmentExtractor");
+            EnableExtractTester();
+            // The company's Revit/AutoCAD property mappings and the project's settings, as the site holds them.
+            servers.Store.Find("companies", c => (string)c["id"] == servers.CompanyId)["RevitAutoCADPropertyMappings"] ??= new JsonObject();
+            servers.Store.Find("projects", p => (string)p["id"] == servers.ProjectId)["ProjectSettings"] ??= new JsonObject();
+            // The model file on disk, with one fabrication part, and its fabrication database (MAP.INI and a .map file).
+            var folder = Directory.CreateTempSubdirectory("fabrication-model-").FullName;
+            var database = Directory.CreateDirectory(Path.Combine(folder, "Fabrication")).FullName;
+            File.WriteAllLines(Path.Combine(database, "MAP.INI"), new[] { "Database=./DATABASE", "Profiles=./PROFILES", "Common=./COMMON" });
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(database, "DATABASE")).FullName, "Materials.map"), "steel");
+            var document = new Document { Title = "PlantRoom", PathName = Path.Combine(folder, "PlantRoom.rvt") };
+            File.WriteAllText(document.PathName, "model");
+            document.ProjectInformation = document.Add(new ProjectInfo { Name = "Project Information" });
+            var pipework = Category.Create("MEP Fabrication Pipework", BuiltInCategory.OST_FabricationPipework);
+            document.Settings.Categories.Insert(pipework.Name, pipework);
+            document.Add(new FabricationPart { Name = "Pipe", Category = pipework });
+            FabricationConfiguration.GetFabricationConfiguration(document).Info = new FabricationConfigurationInfo { Name = "Imperial Content", Path = database };
+            FabricationConfigurationInfo.Available.Add(FabricationConfiguration.GetFabricationConfiguration(document).Info);
+            new Autodesk.Revit.ApplicationServices.ControlledApplication(new Autodesk.Revit.ApplicationServices.Application()).OpenDocument(document);
+
+            RunExtractAsOnDocumentOpened(document);
+
+            // The attachment step starts the uploads and then waits for them through the WPF
+            // dispatcher (AttachmentStorageProvider.WaitForAllUploadsToComplete), which does not load
+            // here, so the run stops there while the uploads go on.
+            var model = Assert.Single(servers.Store.All("models"), m => (string)m["Name"] == "PlantRoom");
+            var container = new BlobServiceClient($"DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey={DevAccountKey};BlobEndpoint={servers.BlobEndpoint};")
+                .GetBlobContainerClient(servers.CompanyId);
+            var expected = new HashSet<string> { "FabricationDatabase.zip", "PlantRoom.rvt" };
+            HashSet<string> Uploaded() => container.Exists() ? container.GetBlobs(prefix: (string)model["Guid"] + "/").Select(b => Path.GetFileName(b.Name)).ToHashSet() : new HashSet<string>();
+            for (var i = 0; i < 100 && !expected.IsSubsetOf(Uploaded()); i++) System.Threading.Thread.Sleep(100);
+            var log = string.Join("\n", Directory.GetFiles(servers.DataHome, "*.log", SearchOption.AllDirectories).SelectMany(File.ReadAllLines).TakeLast(40));
+            Assert.True(expected.IsSubsetOf(Uploaded()), log);
+        }
     }
 }

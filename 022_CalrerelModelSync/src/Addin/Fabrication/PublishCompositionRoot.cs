@@ -114,6 +114,7 @@ internal class PublishCompositionRoot
         services.AddSingleton<AttachmentDataHashService>();
         services.AddSingleton<AttachmentStorageProvider>();
         services.AddSingleton<CamDuctProcess>();
+        services.AddSingleton<CamEstEnabledService>();
         services.AddSingleton<CurrentModelContext>();
         // This concrete registration is separate from the IFabConfigurationService registration
         // above, so resolving the interface and resolving the class give two different instances.

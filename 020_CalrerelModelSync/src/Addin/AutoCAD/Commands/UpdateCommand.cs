@@ -14,9 +14,9 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Commands
     {
       try
       {
-        // Process.Start reports its own failures with non-AutoCAD exception types, which this
-        // catch does not handle.
-        System.Diagnostics.Process.Start("https://www.product-help.example/home/help");
+        // Through the shell, so the URL opens in the default browser. Process.Start reports its own
+        // failures with non-AutoCAD exception types, which this catch does not handle.
+        System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("https://www.product-help.example/home/help") { UseShellExecute = true });
       }
       catch (Autodesk.AutoCAD.Runtime.Exception exception)
       {

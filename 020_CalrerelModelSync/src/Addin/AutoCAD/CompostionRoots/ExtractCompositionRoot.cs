@@ -140,6 +140,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.CompostionRoots
             services.AddSingleton<AttachmentDataHashService>();
             services.AddSingleton<AttachmentStorageProvider>();
             services.AddSingleton<CamDuctProcess>();
+            services.AddSingleton<CamEstEnabledService>();
             services.AddSingleton<CommandUtils>();
             services.AddSingleton<FabricationFileParser>();
             services.AddSingleton<FabricationDatabaseAttachmentService>();

@@ -116,6 +116,7 @@ namespace Calrerel.ModelSync.CAD.Utilities
                         binaryWriter.Write(GetHash(algorithmName, new List<DirectoryInfo>() {directoryInfo}, extFilter));
                     }
                 }
+                cryptoStream.FlushFinalBlock();
                 return algorithm.Hash;
             }
         }

@@ -7,7 +7,8 @@ namespace Calrerel.ModelSync.Services.Models
 {
     // Gap: the local files of one run of a command (its log file, the import log, the extract
     // tester info), written from its callers: the composition roots create it with the model name,
-    // mode and platform; Log4netFileService writes the log, LogStorageProvider uploads it.
+    // mode and platform; Log4netFileService writes the log, LogStorageProvider uploads it. The
+    // import log path stays unset until an import writes a log there (nothing does yet).
     public class LocalFileContext
     {
         private readonly string runStamp = DateTime.UtcNow.ToString("yyyyMMdd-HHmmss-fff");
@@ -20,7 +21,7 @@ namespace Calrerel.ModelSync.Services.Models
 
         public PlatformType PlatformType { get; set; }
 
-        public string LocalImportLogPath => Path.Combine(GetLocalDirectory(), $"{PlatformType}-{ModelName}-Import-{runStamp}.log");
+        public string LocalImportLogPath { get; set; }
 
         public string GetLocalExtractTesterInfoPath()
         {

@@ -91,6 +91,7 @@ namespace Calrerel.ModelSync.Addin.Revit.CompositionRoots
 
             services.AddSingleton<AzureBlobService>();
             services.AddSingleton<CamDuctProcess>();
+            services.AddSingleton<CamEstEnabledService>();
             services.AddSingleton<FabricationCache>();
             services.AddSingleton<IFabConfigurationService, FabConfigurationService>();
             services.AddSingleton<Log4netFileService>();

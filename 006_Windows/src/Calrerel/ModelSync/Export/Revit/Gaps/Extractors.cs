@@ -229,15 +229,23 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors.ElementSubExtractors.Derive
 namespace Calrerel.ModelSync.Export.Revit.Extractors.FamilyInstances
 {
     /// <summary>
-    /// Adds a dimension reference point at the instance's location when the element has no
-    /// connector points (as the AutoCAD add-in's DimensionReferencePointExtractor does for items
-    /// without connectors).
+    /// Adds a dimension reference point at the instance's location when the instance has no
+    /// connectors (as the AutoCAD add-in's DimensionReferencePointExtractor does for items without
+    /// connectors). The element's connector points are filled only after the family instance
+    /// extract, so the connectors are read from the cache.
     /// </summary>
     internal class DimensionReferencePointExtractor : IFamilyInstanceSubExtractor
     {
+        private readonly ConnectorCache connectorCache;
+
+        public DimensionReferencePointExtractor(ConnectorCache connectorCache)
+        {
+            this.connectorCache = connectorCache;
+        }
+
         public void ProcessFamilyInstance(FamilyInstance familyInstance, Element element)
         {
-            if (!element.ConnectorPoints.Any(x => x.PointType == PointType.Connector) &&
+            if (!connectorCache.GetConnectors(familyInstance).Any() &&
                 familyInstance.Location is LocationPoint locationPoint)
             {
                 element.Points.Add(new Point
