@@ -56,5 +56,17 @@ namespace RevitAddin.Tests
             Assert.True(subscription.IsActive && !subscription.IsExpired() && subscription.Term != SubscriptionTerm.Lite);
             Assert.Null(companyService.GetSubscription(Guid.NewGuid().ToString()));
         }
+
+        /// <summary>The Publish button's root (the interactive branch of ExtractCompositionRoot) registers
+        /// all that the extract controller, the publish dialog's view models and the services take.</summary>
+        [Fact]
+        public void The_publish_root_registers_what_its_controller_and_dialog_take()
+        {
+            var services = RootRegistrations.Read(Path.Combine("006_Windows", "src", "Calrerel", "ModelSync", "Addin", "Revit", "CompositionRoots", "ExtractCompositionRoot.cs"),
+                typeof(ExtractCompositionRoot), "            if (ExtractTesterUtilities.IsExtractTesterEnabled())\n", _ => null);
+
+            Assert.Contains(services, d => d.ImplementationType == typeof(ExtractController));
+            Assert.Equal("", string.Join("; ", RootRegistrations.Unregistered(services)));
+        }
     }
 }
