@@ -100,9 +100,6 @@ namespace RevitAddin.Tests
             // A model with fabrication parts runs the Revit-with-fabrication extract workflow (3).
             servers.SeedWorkflow(3, "Calrerel.ModelSync.CAD.Activities.JobInitializationActivity", "Calrerel.ModelSync.Addin.Revit.Extractors.AttachmentExtractor");
             EnableExtractTester();
-            // The company's Revit/AutoCAD property mappings and the project's settings, as the site holds them.
-            servers.Store.Find("companies", c => (string)c["id"] == servers.CompanyId)["RevitAutoCADPropertyMappings"] ??= new JsonObject();
-            servers.Store.Find("projects", p => (string)p["id"] == servers.ProjectId)["ProjectSettings"] ??= new JsonObject();
             // The model file on disk, with one fabrication part, and its fabrication database (MAP.INI and a .map file).
             var folder = Directory.CreateTempSubdirectory("fabrication-model-").FullName;
             var database = Directory.CreateDirectory(Path.Combine(folder, "Fabrication")).FullName;

@@ -20,24 +20,25 @@ namespace StratusApi.Routes
                 if (user == null) return Results.Unauthorized();
                 var company = store.Find("companies", co => Is(co, "id", companyId)
                     && co["users"] is JsonArray users && users.Any(u => string.Equals((string)u, Str(user, "email"), StringComparison.OrdinalIgnoreCase)));
-                var model = company == null ? null
-                    : store.Find("models", m => (Is(m, "guid", modelId) || Is(m, "id", modelId)) && (Is(m, "companyGuid", companyId) || Is(m, "companyId", companyId)));
-                if (model == null) return Results.NoContent();
-
-                var since = lastImportedDateTimeBinary == 0 ? DateTime.MinValue : DateTime.FromBinary(lastImportedDateTimeBinary).ToUniversalTime();
-                var package = ImportPackage(store, company, model, modelId, since);
-                return Results.Content(package.ToJsonString(), "application/json");
+                var package = company == null ? null : ImportPackage(store, company, modelId, lastImportedDateTimeBinary);
+                return package == null ? Results.NoContent() : Results.Content(package.ToJsonString(), "application/json");
             });
         }
 
         /// <summary>
-        /// The model's import data (005's ImportPackage, read by 015 and, as the import bundle, by the
-        /// add-ins) from its parts changed after <paramref name="since"/>: each part's order, QR code,
-        /// parameter values, tracking status ("trackingStatusId" of "trackingStatuses": id, name,
-        /// color) and assembly ("assemblyName").
+        /// The import data (005's ImportPackage, read by 015 and, as the import bundle, by the
+        /// add-ins) of the company's model from its parts changed after the last import (a DateTime
+        /// binary; 0 for all): each part's order, QR code, parameter values, tracking status
+        /// ("trackingStatusId" of "trackingStatuses": id, name, color) and assembly ("assemblyName").
+        /// Null when the company has no such model.
         /// </summary>
-        public static JsonObject ImportPackage(Store store, JsonNode company, JsonNode model, string modelId, DateTime since)
+        public static JsonObject ImportPackage(Store store, JsonNode company, string modelId, long lastImportedDateTimeBinary)
         {
+            var companyId = Str(company, "id");
+            var model = store.Find("models", m => (Is(m, "guid", modelId) || Is(m, "id", modelId)) && (Is(m, "companyGuid", companyId) || Is(m, "companyId", companyId)));
+            if (model == null) return null;
+
+            var since = lastImportedDateTimeBinary == 0 ? DateTime.MinValue : DateTime.FromBinary(lastImportedDateTimeBinary).ToUniversalTime();
             var parts = store.All("modelParts").Where(p => Is(p, "modelId", modelId)
                 && (!DateTime.TryParse(Str(p, "modified"), null, System.Globalization.DateTimeStyles.AdjustToUniversal, out var modified) || modified > since)).ToList();
             JsonArray CadIds(IEnumerable<JsonNode> group) => new JsonArray(group.Select(p => (JsonNode)JsonValue.Create(Str(p, "cadId"))).ToArray());

@@ -199,14 +199,12 @@ namespace StratusApi.Routes
             app.MapPost("/desktopaddins/publish-import-bundle-job", (string companyId, string projectId, string modelId, string packageId, long lastImportedDateTimeBinary, bool isImportOnly, string correlationId) =>
             {
                 var company = store.Find("companies", c => WebClientAuth.Is(c, "id", companyId));
-                var model = company == null ? null : store.Find("models", m => (WebClientAuth.Is(m, "guid", modelId) || WebClientAuth.Is(m, "id", modelId))
-                    && (WebClientAuth.Is(m, "companyGuid", companyId) || WebClientAuth.Is(m, "companyId", companyId)));
-                var since = lastImportedDateTimeBinary == 0 ? DateTime.MinValue : DateTime.FromBinary(lastImportedDateTimeBinary).ToUniversalTime();
+                var bundle = company == null ? null : CloudRevit.ImportPackage(store, company, modelId, lastImportedDateTimeBinary);
                 store.Add("modelImportProgress", new JsonObject
                 {
                     ["Id"] = correlationId, ["CompanyId"] = companyId, ["ProjectId"] = projectId, ["ModelId"] = modelId, ["PackageId"] = packageId, ["IsImportOnly"] = isImportOnly,
-                    ["Progress"] = model == null ? $"Error: model {modelId} of company {companyId} not found" : "Import Bundle Saved",
-                    ["Bundle"] = model == null ? null : CloudRevit.ImportPackage(store, company, model, modelId, since),
+                    ["Progress"] = bundle == null ? $"Error: model {modelId} of company {companyId} not found" : "Import Bundle Saved",
+                    ["Bundle"] = bundle,
                 });
                 return Results.Json(correlationId);
             });

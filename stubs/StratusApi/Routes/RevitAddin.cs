@@ -161,8 +161,9 @@ namespace StratusApi.Routes
 
             // The stored models (ModelService) in the DataModel Model's shape, seeded ({ id, guid,
             // companyId, projectId, name }) or posted above; none found answers no content.
-            JsonNode FindModel(string companyGuid, Func<JsonNode, bool> match) =>
-                store.Find("models", m => (Is(m, "CompanyGuid", companyGuid) || Is(m, "companyId", companyGuid)) && !Bool(m, "IsDeleted") && match(m));
+            IEnumerable<JsonNode> CompanyModels(string companyGuid) =>
+                store.All("models").Where(m => (Is(m, "CompanyGuid", companyGuid) || Is(m, "companyId", companyGuid)) && !Bool(m, "IsDeleted"));
+            JsonNode FindModel(string companyGuid, Func<JsonNode, bool> match) => CompanyModels(companyGuid).FirstOrDefault(match);
             bool InProject(JsonNode m, string projectGuid) => Is(m, "ProjectGuid", projectGuid) || Is(m, "projectId", projectGuid);
             IResult ModelResult(JsonNode m) => m == null ? Results.NoContent() : Results.Content(AsModel(m).ToJsonString(), "application/json");
             Later(app.MapGet(api + "/model", (HttpContext context, string companyGuid, string modelGuid) =>
@@ -172,7 +173,7 @@ namespace StratusApi.Routes
             Later(app.MapGet(api + "/model/get-all-for-package-publishing", (HttpContext context, string companyGuid, string projectGuid) =>
             {
                 if (SessionUser(context, store) == null) return Results.Unauthorized();
-                var models = store.All("models").Where(m => (Is(m, "CompanyGuid", companyGuid) || Is(m, "companyId", companyGuid)) && InProject(m, projectGuid) && !Bool(m, "IsDeleted"));
+                var models = CompanyModels(companyGuid).Where(m => InProject(m, projectGuid));
                 return Results.Content(new JsonArray(models.Select(m => (JsonNode)AsModel(m)).ToArray()).ToJsonString(), "application/json");
             }));
             // An update keeps the model's Id and Guid and takes the other fields sent.

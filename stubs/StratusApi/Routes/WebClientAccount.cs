@@ -17,18 +17,11 @@ namespace StratusApi.Routes
         /// <summary>Reads a property case-insensitively, as posted JSON may use either casing.</summary>
         public static string Str(JsonNode node, string name)
         {
-            if (node is not JsonObject obj) return null;
-            foreach (var (key, value) in obj)
-            {
-                if (string.Equals(key, name, StringComparison.OrdinalIgnoreCase))
-                {
-                    return value is JsonValue v && v.TryGetValue<string>(out var s) ? s : value?.ToJsonString();
-                }
-            }
-            return null;
+            var value = Node(node, name);
+            return value is JsonValue v && v.TryGetValue<string>(out var s) ? s : value?.ToJsonString();
         }
 
-        /// <summary>A property's node, found case-insensitively as <see cref="Str"/> does.</summary>
+        /// <summary>A property's node, found case-insensitively as <see cref="Str"/> reads it.</summary>
         public static JsonNode Node(JsonNode node, string name) =>
             node is JsonObject obj ? obj.FirstOrDefault(p => string.Equals(p.Key, name, StringComparison.OrdinalIgnoreCase)).Value : null;
 
