@@ -14,14 +14,19 @@ namespace Calrerel.Cloud.Revit
     /// <summary>
     /// Gap written from its callers (CommandImport, CommandImportSilent): the V2 import. It asks
     /// Stratus for the model's import package (Calrerel.Cloud.Objects.WebAPI.ImportPackage, 005)
-    /// and writes its order names, QR code URLs and part parameter values into the elements whose
-    /// UniqueId is the part's (or assembly's) CAD id, in one transaction, then records the import
-    /// time in the document's publish info. The command's TransactionGroup gathers both.
+    /// and writes its order names, QR code URLs, tracking status names and part parameter values (as
+    /// the import options choose) into the elements whose UniqueId is the part's (or assembly's) CAD
+    /// id, in one transaction, then records the import time in the document's publish info. The
+    /// command's TransactionGroup gathers both.
     /// </summary>
     public class Importer
     {
         private readonly ILogger _logger;
         private readonly bool _silent;
+        internal bool _importPackageNames = true;
+        internal bool _importQRCodes = true;
+        internal bool _importTrackingStatuses = true;
+        internal bool _importPartProperties = true;
 
         /// <param name="silent">True for the silent import: no import options dialog.</param>
         public Importer(ILogger logger, bool silent)
@@ -44,11 +49,11 @@ namespace Calrerel.Cloud.Revit
                 return false;
             }
 
-            return Import(_logger, document, publishInfo, client, true);
+            return Import(_logger, document, publishInfo, client, _importPackageNames, _importQRCodes, _importTrackingStatuses, _importPartProperties);
         }
 
-        /// <summary>Shared with ImporterV1, which writes no part parameter values.</summary>
-        internal static bool Import(ILogger logger, Document document, PublishProjectInfo publishInfo, StratusClient client, bool includePartParameters)
+        /// <summary>Shared with ImporterV1, which writes no tracking statuses or part parameter values.</summary>
+        internal static bool Import(ILogger logger, Document document, PublishProjectInfo publishInfo, StratusClient client, bool importPackageNames, bool importQRCodes, bool importTrackingStatuses, bool importPartProperties)
         {
             ImportPackage package = client.GetImportPackage(publishInfo.CompanyId, publishInfo.ProjectId, publishInfo.ModelId, publishInfo.LastImportedTimeStamp?.ToBinary() ?? 0);
             if (package == null)
@@ -68,7 +73,7 @@ namespace Calrerel.Cloud.Revit
             using (var transaction = new Transaction(document, "Import from STRATUS"))
             {
                 transaction.Start();
-                foreach (var order in package.Orders ?? Enumerable.Empty<OrderData>())
+                foreach (var order in (importPackageNames ? package.Orders : null) ?? Enumerable.Empty<OrderData>())
                 {
                     foreach (var partCadId in order.PartCadIds ?? Enumerable.Empty<string>())
                     {
@@ -76,12 +81,23 @@ namespace Calrerel.Cloud.Revit
                     }
                 }
 
-                foreach (var qrCode in (package.PartCadIdToQrCodeUrlMap ?? new Dictionary<string, string>()).Concat(package.AssemblyCadIdToQrCodeUrlMap ?? new Dictionary<string, string>()))
+                foreach (var qrCode in importQRCodes ? (package.PartCadIdToQrCodeUrlMap ?? new Dictionary<string, string>()).Concat(package.AssemblyCadIdToQrCodeUrlMap ?? new Dictionary<string, string>()) : Enumerable.Empty<KeyValuePair<string, string>>())
                 {
                     changed += SetValue(logger, document, qrCode.Key, mappings?.CadPropertyForQrCode, qrCode.Value);
                 }
 
-                if (includePartParameters)
+                if (importTrackingStatuses)
+                {
+                    foreach (var trackingStatusId in (package.PartCadIdToTrackingStatusIdMap ?? new Dictionary<string, string>()).Concat(package.AssemblyCadIdToTrackingStatusIdMap ?? new Dictionary<string, string>()))
+                    {
+                        if (package.TrackingStatusIdToTrackingStatusMap != null && package.TrackingStatusIdToTrackingStatusMap.TryGetValue(trackingStatusId.Value, out var trackingStatus))
+                        {
+                            changed += SetValue(logger, document, trackingStatusId.Key, mappings?.RevitPropertyForStatusName, trackingStatus.Name);
+                        }
+                    }
+                }
+
+                if (importPartProperties)
                 {
                     foreach (var update in package.PartParametersToUpdate ?? Enumerable.Empty<ParameterUpdateData>())
                     {
@@ -135,6 +151,10 @@ namespace Calrerel.Cloud.Revit
                 return false;
             }
 
+            _importPackageNames = window.ImportPackageNames;
+            _importQRCodes = window.ImportQRCodes;
+            _importTrackingStatuses = window.ImportTrackingStatuses;
+            _importPartProperties = window.ImportPartProperties;
             reloadLinks = window.SyncWithCentral;
             return true;
         }

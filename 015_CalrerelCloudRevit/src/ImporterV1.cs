@@ -24,7 +24,7 @@ namespace Calrerel.Cloud.Revit
 
         public bool Import(UIApplication application)
         {
-            return Importer.Import(CloudApplication.GetLogger(), _document, _publishInfo, _client, false);
+            return Importer.Import(CloudApplication.GetLogger(), _document, _publishInfo, _client, true, true, false, false);
         }
     }
 }

@@ -42,6 +42,26 @@ namespace CloudRevit.Tests
         }
 
         [Fact]
+        public async Task ImportWritesEachPartsStatusNameAndLeavesWhatAnOptionTurnsOff()
+        {
+            await using var site = await Site.StartAsync();
+            site.AddPart("duct-1", "PKG-01", "https://qr.example/duct-1");
+            site.Store.Find("modelParts", p => (string)p["cadId"] == "duct-1")["trackingStatusId"] = "ts-1";
+            site.Store.Add("trackingStatuses", new JsonObject { ["id"] = "ts-1", ["companyId"] = Site.CompanyId, ["name"] = "Shipped" });
+            site.Store.Find("companies", c => true)["revitAutoCADPropertyMappings"]["revitPropertyForStatusName"] = "STRATUS Status";
+            var document = Model.Create();
+            var duct = Model.AddPart(document, "duct-1", extraParameter: "STRATUS Status");
+
+            // "QR codes" cleared, as AskUserImportOptions takes it from the import options dialog.
+            var importer = new Importer(NullLogger.Instance, true) { _importQRCodes = false };
+            Assert.True(importer.Import(new UIApplication(document.Application), document, Published(document), site.Client(), out _));
+
+            Assert.Equal("PKG-01", Model.Value(duct, Site.OrderParameter));
+            Assert.Null(Model.Value(duct, Site.QrParameter));
+            Assert.Equal("Shipped", Model.Value(duct, "STRATUS Status"));
+        }
+
+        [Fact]
         public async Task ImportV1WritesOrdersAndQrCodesButNoPartValues()
         {
             await using var site = await Site.StartAsync();

@@ -1,4 +1,8 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using Calrerel.Cloud.Label.Service;
+using Calrerel.Stratus.Print.Models;
+using Microsoft.AspNetCore.SignalR.Client;
 using Calrerel.Cloud.Web.Client.Models;
 using Microsoft.Extensions.Logging.Abstractions;
 using PrintSettings = Calrerel.Stratus.Print.Settings;
@@ -9,7 +13,7 @@ namespace Programs.Tests
     /// Stratus Print (024): the steps its jobs rest on, with the values the program passes:
     /// the application key it registers and checks, the queue of PrintLabelMessage it reads, the
     /// raw ZPL it prints (spooler stand-in, a printer is a file "name.prn") and the completion it
-    /// posts. The WPF parts (App, MainWindowVM) can't load on Linux.
+    /// posts. The WPF parts (App, most of MainWindowVM) can't load on Linux.
     /// </summary>
     public class PrintTests : IDisposable
     {
@@ -80,6 +84,24 @@ namespace Programs.Tests
             Assert.Equal("^XA^FDDuct 2^FS^XZ", File.ReadAllText(settings.SelectedPrinter + ".prn"));
             Assert.Empty(await client.GetQueuedMessagesForToolAsync(settings.ApplicationKeyId, settings.ToolId, settings.CompanyId, settings.UserId, nameof(PrintLabelMessage)));
             Assert.Equal(queued.Id, (string)Assert.Single(standIn.Store.All("remoteToolsCompletedMessages"))["id"]);
+        }
+
+        [Fact]
+        public async Task HubDisconnect_StopsTheConnectionWithoutItsClosedReconnect()
+        {
+            await using var standIn = await StandIn.StartAsync();
+            var connection = new HubConnectionBuilder().WithUrl(standIn.BaseUrl.TrimEnd('/') + "/hubs/subscriptions").Build();
+            await connection.StartAsync();
+            // The model as ConnectToRemoteToolsHubAsync leaves it once connected (its window can't load here).
+            var model = (MainWindowVM)RuntimeHelpers.GetUninitializedObject(typeof(MainWindowVM));
+            typeof(MainWindowVM).GetProperty("SubscriptionsHubConnection", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(model, connection);
+            connection.Closed += Delegate.CreateDelegate(typeof(Func<Exception, Task>), model, "SubscriptionsHubConnection_Closed") as Func<Exception, Task>;
+
+            // As a Settings save does before it connects again.
+            await model.DisconnectRemoteToolsHubAsync();
+
+            Assert.Equal(HubConnectionState.Disconnected, connection.State);
+            Assert.Null(typeof(HubConnection).GetField("Closed", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(connection));
         }
 
         [Fact]

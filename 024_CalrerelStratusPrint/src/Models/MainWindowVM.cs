@@ -301,6 +301,8 @@ namespace Calrerel.Stratus.Print.Models
         {
             if (SubscriptionsHubConnection != null)
             {
+                // Closed fires on this stop too: unhooked first, so no reconnect follows.
+                SubscriptionsHubConnection.Closed -= SubscriptionsHubConnection_Closed;
                 await SubscriptionsHubConnection.StopAsync();
                 SubscriptionsHubConnection = null;
             }
