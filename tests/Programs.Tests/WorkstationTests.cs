@@ -2,6 +2,10 @@ using BelraDex;
 using Calrerel.Cloud.Web.Client.Models;
 using Calrerel.Stratus.Workstation;
 using Calrerel.Stratus.Workstation.Models;
+using System.Collections.ObjectModel;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using Machines;
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.Extensions.Logging.Abstractions;
@@ -22,10 +26,10 @@ namespace Programs.Tests
 
         public void Dispose() => Directory.Delete(_dir, true);
 
-        private static CutItem Item(string cadId, double length) => new()
+        private static CutItem Item(string cadId, double length, string? orderId = null) => new()
         {
             Length = length,
-            CutItemData = { new CutItemData { CadId = cadId, Size = "4\"", Material = "Galv", Length = length } },
+            CutItemData = { new CutItemData { CadId = cadId, Size = "4\"", Material = "Galv", Length = length, OrderId = orderId } },
         };
 
         [Fact]
@@ -92,6 +96,15 @@ namespace Programs.Tests
             QueuedMessageId = data.RemoteToolQueuedMessageId, TaskDefinitionId = settings.TaskDefinitionIdToUpdate, ToolId = settings.ToolId,
         };
 
+        /// <summary>The main view model without its window (MainView is WPF), with the package filter's
+        /// entries; its members used here name no WPF type.</summary>
+        private static MainViewVM Model(params FilterItem[] filters)
+        {
+            var model = (MainViewVM)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(MainViewVM));
+            typeof(MainViewVM).GetField("<FilterItems>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance)!.SetValue(model, new ObservableCollection<FilterItem>(filters));
+            return model;
+        }
+
         [Fact]
         public async Task Done_CompletesTheTaskAndTheMessage_AndSelectsTheNextRow()
         {
@@ -100,8 +113,7 @@ namespace Programs.Tests
             var client = standIn.Client();
             var group = new CutItemGroup("4\"", "Galv") { Settings = settings };
             items.ForEach(group.CutItems.Add);
-            // The main view model without its window (MainView is WPF); its members used here name no WPF type.
-            var model = (MainViewVM)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(MainViewVM));
+            var model = Model();
             model.SelectedCutItemGroup = group;
             var (a, b) = (items[0], items[1]);
             group.SelectedCutItem = a;
@@ -114,7 +126,7 @@ namespace Programs.Tests
             a.WasDoneCommandIssued = true;
             Update(settings, a.CutItemData[0]).PostTo(client);
             Assert.True(client.PostAssemblyTrackingStatus(settings.ApplicationKeyId, a.AssemblyId, settings.ToolId));
-            group.RemoveAndSelectNext(a);
+            group.RemoveAndSelectNext(a, model.IsShownByFilter);
             model.SetPreviousCutItem(a);
             model.MoveToNextRow();
 
@@ -126,6 +138,53 @@ namespace Programs.Tests
             Assert.Equal(2, standIn.Store.All("remoteToolsQueuedMessages").Count);
             var status = Assert.Single(standIn.Store.All("assemblyTrackingStatuses"));
             Assert.Equal(("asm-3", "ts-cut"), ((string)status["assemblyId"], (string)status["trackingStatusId"]));
+        }
+
+        [Fact]
+        public void DoneAndNextRow_PickOnlyTheRowsThePackageFilterShows()
+        {
+            // UpdateFilterItems' entries, package "p2" cleared in the filter box.
+            var model = Model(new() { OrderId = "p1", Checked = true }, new() { OrderId = "p2" });
+            var (a, b, c, d, e) = (Item("a", 10, "p1"), Item("b", 10, "p2"), Item("c", 10, "p1"), Item("d", 10, "p2"), Item("e", 10, "p1"));
+            var group = new CutItemGroup("4\"", "Galv") { CutItems = { a, b, c, d, e }, SelectedCutItem = a };
+            model.SelectedCutItemGroup = group;
+
+            // Done on a (PossiblyRemoveCutItemFromListsAndSaveHistory): the row after it that is shown.
+            group.RemoveAndSelectNext(a, model.IsShownByFilter);
+            Assert.Same(c, model.SelectedCutItem);
+            // ChangeRowOnDone's MoveToNextRow, then Done on the last row: the last pending row shown.
+            model.MoveToNextRow();
+            Assert.Same(e, model.SelectedCutItem);
+            group.RemoveAndSelectNext(e, model.IsShownByFilter);
+            Assert.Same(c, model.SelectedCutItem);
+        }
+
+        [Fact]
+        public void RetractToggleAndHistoryPrint_BindToMainViewVM()
+        {
+            var root = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(root.FullName, "BackEnd.sln"))) root = root.Parent!;
+            XElement Button(string view, string content) => XDocument.Load(Path.Combine(root.FullName, "025_CalrerelStratusWorkstation", "src", "Views", view))
+                .Descendants().Single(x => (string?)x.Attribute("Content") == content);
+            PropertyInfo? Bound(XElement button, string attribute) => typeof(MainViewVM).GetProperty(Regex.Match((string)button.Attribute(attribute)!, @"\{Binding (\w+)\}").Groups[1].Value);
+
+            // The Retract button passes its check as a bool: true retracts, the next press (still checked) restores.
+            var retract = Button("MainView.xaml", "Retract");
+            Assert.Equal(("ToggleButton", "{Binding IsChecked, RelativeSource={RelativeSource Self}}"), (retract.Name.LocalName, (string?)retract.Attribute("CommandParameter")));
+            Assert.Equal(nameof(MainViewVM.RetractCommand), Bound(retract, "Command")?.Name);
+            var state = Bound(retract, "IsChecked");
+            Assert.True(state?.PropertyType == typeof(bool) && state.CanWrite);
+            // The history window (DataContext MainViewVM) prints its selection through the main Print command.
+            Assert.Equal(nameof(MainViewVM.PrintLabelCommand), Bound(Button("CutListHistoryView.xaml", "Print"), "Command")?.Name);
+
+            // SetRetractButtonToDefaultState (after Move or the retracted dialog) unchecks the button.
+            var model = Model();
+            state.SetValue(model, true);
+            var changed = new List<string?>();
+            model.PropertyChanged += (_, args) => changed.Add(args.PropertyName);
+            model.SetRetractButtonToDefaultState();
+            Assert.False((bool)state.GetValue(model)!);
+            Assert.Contains(state.Name, changed);
         }
 
         [Fact]

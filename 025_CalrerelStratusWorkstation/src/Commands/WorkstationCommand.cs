@@ -510,8 +510,8 @@ namespace Calrerel.Stratus.Workstation.Commands
                                 break;
                             case "Retract":
                                 _logger.LogInformation("Retract Command Received");
-                                // Without a bool parameter this calls Retract(false), which moves
-                                // by minus RetractLength.
+                                // The Retract toggle button passes its check (MainView.xaml): true
+                                // retracts, false moves back by RetractLength.
                                 bool retractOrRestoreRetract = parameter != null && parameter is bool debugParam ? debugParam : false;
                                 Retract(retractOrRestoreRetract);
                                 break;

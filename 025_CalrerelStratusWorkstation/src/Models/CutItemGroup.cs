@@ -104,12 +104,13 @@ namespace Calrerel.Stratus.Workstation.Models
         }
 
         /// <summary>
-        /// Takes a done or deleted item out of the list and selects the item after it (for the
-        /// last one, the last pending item).
+        /// Takes a done or deleted item out of the list and selects the <paramref name="shown"/> item
+        /// after it (for the last one, the last pending shown item).
         /// </summary>
-        public void RemoveAndSelectNext(CutItem item)
+        public void RemoveAndSelectNext(CutItem item, Func<CutItem, bool> shown)
         {
-            var next = item.GetNextItem() ?? CutItems.LastOrDefault(x => x != item && !x.WasDoneCommandIssued && !x.Deleted);
+            var next = CutItems.SkipWhile(x => x != item).Skip(1).FirstOrDefault(shown)
+                ?? CutItems.LastOrDefault(x => x != item && !x.WasDoneCommandIssued && !x.Deleted && shown(x));
             CutItems.Remove(item);
             SelectedCutItem = next;
         }

@@ -327,10 +327,19 @@ public partial class MainViewVM
         OnPropertyChanged(nameof(DisplayRetractButton));
     }
 
+    /// <summary>The Retract button's state, bound to its check: a press when not retracted passes
+    /// true (Retract(true)), the next press false; SetRetractButtonToDefaultState clears it.</summary>
+    public bool IsRetracted
+    {
+        get => _isRetracted;
+        set => Set(ref _isRetracted, value);
+    }
+
     public void SetRetractButtonToDefaultState()
     {
         _isRetracted = false;
         _isRetractEnabled = true;
+        OnPropertyChanged(nameof(IsRetracted));
         OnPropertyChanged(nameof(DisplayRetractButton));
         OnPropertyChanged(nameof(RetractButtonImageSource));
     }
@@ -409,7 +418,7 @@ public partial class MainViewVM
         if (!keepInList && group != null)
         {
             lock (CutItemsLock)
-                group.RemoveAndSelectNext(item);
+                group.RemoveAndSelectNext(item, IsShownByFilter);
 
             if (group.CutItems.Count == 0)
             {
@@ -435,7 +444,7 @@ public partial class MainViewVM
     }
 
     /// <summary>
-    /// Selects the row after the selected one (non-nesting mode, after Done). A done row that
+    /// Selects the shown row after the selected one (non-nesting mode, after Done). A done row that
     /// Done took out of the list already had the row after it selected, which stays.
     /// </summary>
     public void MoveToNextRow()
@@ -443,7 +452,7 @@ public partial class MainViewVM
         var group = SelectedCutItemGroup;
         if (group == null || (_previousCutItem != null && !group.CutItems.Contains(_previousCutItem)))
             return;
-        var pending = group.CutItems.Where(x => !x.WasDoneCommandIssued && !x.Deleted).ToList();
+        var pending = group.CutItems.Where(x => !x.WasDoneCommandIssued && !x.Deleted && IsShownByFilter(x)).ToList();
         var index = group.SelectedCutItem == null ? -1 : pending.IndexOf(group.SelectedCutItem);
         group.SelectedCutItem = index + 1 < pending.Count ? pending[index + 1] : pending.FirstOrDefault();
         OnPropertyChanged(nameof(SelectedCutItem));
@@ -737,7 +746,8 @@ public partial class MainViewVM
         }
     }
 
-    private bool IsShownByFilter(CutItem item) =>
+    /// <summary>Whether the grid (CutItems) shows the item: all of them while every package is checked.</summary>
+    public bool IsShownByFilter(CutItem item) => FilterItems.All(f => f.Checked) ||
         FilterItems.Any(f => f.Checked && f.OrderId == item.OrderId && f.ProjectId == item.ProjectId && f.ModelId == item.ModelId);
 
     /// <summary>A filter entry was checked or cleared: the grid's rows and count follow.</summary>
