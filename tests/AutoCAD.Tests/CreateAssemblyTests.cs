@@ -15,12 +15,22 @@ namespace AutoCAD.Tests
     /// stand-in. The command method itself holds a WPF message box (its error path), which does not
     /// load here, so the test starts at the composition root the command calls.
     /// </summary>
+    [Collection("settings")]
     public class CreateAssemblyTests
     {
         public CreateAssemblyTests()
         {
-            // The user's settings (%APPDATA%/Contoso Labs/STRATUS/Settings.json) and logs live in a
-            // folder of this test run.
+            UseSettings("http://127.0.0.1:9");
+
+            // The assembly resolve is hooked once per session after the CADmep check, whose method
+            // also holds a WPF message box; it is taken as done, as after a first command.
+            typeof(ControllerUtilities).GetProperty(nameof(ControllerUtilities.HaveSubscribedToAssemblyResolveEvent)).SetValue(null, true);
+        }
+
+        /// <summary>The user's settings (%APPDATA%/Contoso Labs/STRATUS/Settings.json), pointing at the
+        /// site, and logs live in a folder of this test run.</summary>
+        internal static void UseSettings(string site)
+        {
             var work = Directory.CreateTempSubdirectory("autocad-tests-").FullName;
             Directory.CreateDirectory(Path.Combine(work, "config"));
             Directory.CreateDirectory(Path.Combine(work, "data"));
@@ -29,11 +39,7 @@ namespace AutoCAD.Tests
             var settings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"Contoso Labs\STRATUS");
             Directory.CreateDirectory(settings);
             File.WriteAllText(Path.Combine(settings, "Settings.json"),
-                "{\"Service\":{\"ServiceUrl\":\"http://127.0.0.1:9/modelsync/api\"},\"Authorization\":{\"ServiceUrl\":\"http://127.0.0.1:9\"},\"Extract\":{}}");
-
-            // The assembly resolve is hooked once per session after the CADmep check, whose method
-            // also holds a WPF message box; it is taken as done, as after a first command.
-            typeof(ControllerUtilities).GetProperty(nameof(ControllerUtilities.HaveSubscribedToAssemblyResolveEvent)).SetValue(null, true);
+                "{\"Service\":{\"ServiceUrl\":\"" + site + "/modelsync/api\"},\"Authorization\":{\"ServiceUrl\":\"" + site + "\"},\"Extract\":{}}");
         }
 
         [Fact]

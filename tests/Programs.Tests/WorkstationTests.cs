@@ -153,6 +153,8 @@ namespace Programs.Tests
             var again = MainViewVM.NotHeldYet(await ReadQueueAsync(standIn, settings), new[] { rows[0] }, new[] { waiting });
 
             Assert.Equal("d", Assert.Single(again).CadId);
+            // Its "Updated" column is the time it was queued, the same on the next read.
+            Assert.Equal(again[0].CutItemData[0].CreatedDateTimeUtc, (await ReadQueueAsync(standIn, settings)).Single(i => i.CadId == "d").CutItemData[0].CreatedDateTimeUtc);
         }
 
         [Fact]

@@ -1,11 +1,15 @@
+using System.Text.Json.Nodes;
 using Autodesk.Revit.DB;
 using Calrerel.ModelSync.Addin.Revit.Helpers;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.Pipeline.Extensions;
+using Calrerel.ModelSync.Services;
 using RevitAutoCADPropertyMappings = Calrerel.ModelSync.DataModel.Models.RevitAutoCADPropertyMappings;
 using Calrerel.ModelSync.Services.Interfaces;
 using Calrerel.ModelSync.Services.Models;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace RevitAddin.Tests
 {
@@ -13,16 +17,19 @@ namespace RevitAddin.Tests
     /// Import's step that writes the bundle into the model (Importer.ImportBundle; Import itself
     /// fetches the bundle and shows message boxes and the options dialog, which do not run here).
     /// </summary>
+    [Collection("servers")]
     public class ImportTests
     {
+        private readonly Servers servers;
         private const string Qr = "STRATUS QR", Package = "STRATUS Package", Status = "STRATUS Status";
         private static readonly string NewAssemblyCadId = Guid.NewGuid().ToString();
         private readonly Document document = new Document();
         private readonly Element[] parts;
         private readonly AssemblyInstance spool;
 
-        public ImportTests()
+        public ImportTests(Servers servers)
         {
+            this.servers = servers;
             document.ProjectInformation = document.Add(new ProjectInfo());
             var pipe = Category.Create("Pipe Fittings", BuiltInCategory.OST_PipeFitting);
             parts = Enumerable.Range(1, 3).Select(i => AddWithParameters(new FamilyInstance { UniqueId = $"6f0c1c2a-61a4-4bd3-9d6e-0b4f1a2c3d4e-0001e24{i}", Category = pipe }, "Comments")).ToArray();
@@ -105,6 +112,31 @@ namespace RevitAddin.Tests
             Assert.Equal("SP-2-OLD", spool.Name);
             Assert.All(parts, part => Assert.Equal(string.Empty, Value(part, Qr) + Value(part, Status) + Value(part, "Comments")));
             Assert.Equal("PKG-OLD", Value(parts[1], Package));
+        }
+
+        /// <summary>The bundle as the site builds it from the model's stored parts, fetched as Import
+        /// fetches it (ImportBundleService): its package holds a part of an assembly.</summary>
+        [Fact]
+        public void Import_of_the_sites_bundle_writes_the_package_names_of_parts_in_assemblies()
+        {
+            var (companyId, modelId) = (Guid.NewGuid().ToString(), Guid.NewGuid().ToString());
+            servers.Store.Add("companies", new JsonObject { ["id"] = companyId, ["users"] = new JsonArray(Servers.Email), ["revitAutoCADPropertyMappings"] = new JsonObject { ["CadPropertyForOrderName"] = Package } });
+            servers.Store.Add("models", new JsonObject { ["id"] = modelId, ["companyId"] = companyId });
+            servers.Store.Add("modelParts", new JsonObject { ["modelId"] = modelId, ["cadId"] = parts[0].UniqueId, ["orderName"] = "PKG-A", ["assemblyName"] = "SP-1" });
+            servers.Store.Add("modelParts", new JsonObject { ["modelId"] = modelId, ["cadId"] = parts[1].UniqueId, ["orderName"] = "PKG-A" });
+            var services = new ServiceCollection();
+            services.ConfigureHttpClient();
+            services.ConfigurePolly();
+            services.AddSingleton(new ServiceConfiguration { ServiceUrl = servers.BaseUrl + "modelsync/api" });
+            services.AddSingleton<ILogger, NullLogger>();
+            services.AddSingleton<ImportBundleService>();
+
+            var bundle = services.BuildServiceProvider().GetRequiredService<ImportBundleService>().GetImportBundle(companyId, servers.ProjectId, modelId, null, true, out var message);
+            Assert.True(bundle != null, message);
+            Assert.Equal(bundle.Assemblies.Single().Id, bundle.Orders.Single().AssemblyIds.Single());
+            Assert.True(NewImporter().ImportBundle(document, bundle));
+
+            Assert.Equal(("PKG-A", "PKG-A"), (Value(parts[0], Package), Value(parts[1], Package)));
         }
 
         private sealed class CadVersion : ICadVersionService

@@ -28,8 +28,9 @@ namespace StratusApi.Routes
         /// <summary>
         /// The import data (005's ImportPackage, read by 015 and, as the import bundle, by the
         /// add-ins) of the company's model from its parts changed after the last import (a DateTime
-        /// binary; 0 for all): each part's order, QR code, parameter values, tracking status
-        /// ("trackingStatusId" of "trackingStatuses": id, name, color) and assembly ("assemblyName").
+        /// binary; 0 for all): each part's order (with the assemblies of its parts), QR code, parameter
+        /// values, tracking status ("trackingStatusId" of "trackingStatuses": id, name, color) and
+        /// assembly ("assemblyName").
         /// Null when the company has no such model.
         /// </summary>
         public static JsonObject ImportPackage(Store store, JsonNode company, string modelId, long lastImportedDateTimeBinary)
@@ -42,6 +43,8 @@ namespace StratusApi.Routes
             var parts = store.All("modelParts").Where(p => Is(p, "modelId", modelId)
                 && (!DateTime.TryParse(Str(p, "modified"), null, System.Globalization.DateTimeStyles.AdjustToUniversal, out var modified) || modified > since)).ToList();
             JsonArray CadIds(IEnumerable<JsonNode> group) => new JsonArray(group.Select(p => (JsonNode)JsonValue.Create(Str(p, "cadId"))).ToArray());
+            // An assembly's id: a Guid of the model and the assembly's name, the same on every import.
+            string AssemblyId(string name) => new Guid(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(modelId + "/" + name))).ToString();
             var statusParts = parts.Where(p => !string.IsNullOrEmpty(Str(p, "trackingStatusId"))).ToList();
             return new JsonObject
             {
@@ -51,10 +54,15 @@ namespace StratusApi.Routes
                 ["RevitAutoCadPropertyMappings"] = Node(company, "revitAutoCADPropertyMappings")?.DeepClone() ?? new JsonObject(),
                 ["Orders"] = new JsonArray(parts.Where(p => !string.IsNullOrEmpty(Str(p, "orderName")))
                     .GroupBy(p => Str(p, "orderName"))
-                    .Select(g => (JsonNode)new JsonObject { ["Name"] = g.Key, ["PartCadIds"] = CadIds(g) }).ToArray()),
+                    .Select(g => (JsonNode)new JsonObject
+                    {
+                        ["Name"] = g.Key, ["PartCadIds"] = CadIds(g),
+                        ["AssemblyIds"] = new JsonArray(g.Select(p => Str(p, "assemblyName")).Where(n => !string.IsNullOrEmpty(n)).Distinct()
+                            .Select(n => (JsonNode)JsonValue.Create(AssemblyId(n))).ToArray()),
+                    }).ToArray()),
                 ["Assemblies"] = new JsonArray(parts.Where(p => !string.IsNullOrEmpty(Str(p, "assemblyName")))
                     .GroupBy(p => Str(p, "assemblyName"))
-                    .Select(g => (JsonNode)new JsonObject { ["CadId"] = g.Key, ["Name"] = g.Key, ["LastPublishedName"] = g.Key, ["PartCadIds"] = CadIds(g) }).ToArray()),
+                    .Select(g => (JsonNode)new JsonObject { ["Id"] = AssemblyId(g.Key), ["CadId"] = g.Key, ["Name"] = g.Key, ["LastPublishedName"] = g.Key, ["PartCadIds"] = CadIds(g) }).ToArray()),
                 ["PartCadIdToQrCodeUrlMap"] = new JsonObject(parts.Where(p => !string.IsNullOrEmpty(Str(p, "qrCodeUrl")))
                     .Select(p => KeyValuePair.Create(Str(p, "cadId"), (JsonNode)JsonValue.Create(Str(p, "qrCodeUrl"))))),
                 ["PartCadIdToTrackingStatusIdMap"] = new JsonObject(statusParts

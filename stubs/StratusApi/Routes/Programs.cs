@@ -1,6 +1,7 @@
 // Stand-in for the Stratus site's side of Stratus Workstation (025): what the site's page does
 // when a user sends cut items to a workstation tool. Each item is queued for the tool as a
-// CutItemMessage (the queue the other remote-tools routes serve) and the tool's subscribers on
+// CutItemMessage stamped with the time it was queued (the queue the other remote-tools routes
+// serve) and the tool's subscribers on
 // hubs/subscriptions are notified with "SentCutItemsToTool", the event the Workstation's
 // MainViewVM listens for before it reads the queue. Done completes the task run that Move
 // started for the part (complete-task-definition-for-cut-item).
@@ -30,6 +31,7 @@ namespace StratusApi.Routes
                 foreach (var item in items)
                 {
                     if (item?["length"] == null) return Results.BadRequest("each cut item needs a length");
+                    item["createdDateTimeUtc"] ??= DateTime.UtcNow;
                     var message = new JsonObject
                     {
                         ["id"] = Guid.NewGuid().ToString(),

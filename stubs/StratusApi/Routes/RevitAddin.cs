@@ -116,7 +116,8 @@ namespace StratusApi.Routes
             }));
 
             // A model's platform settings (ModelPlatformSettingsService), one per company and model
-            // in "modelPlatformSettings"; none stored answers no content.
+            // in "modelPlatformSettings"; none stored answers no content. A new record gets the next
+            // Id, by which an update (whose body holds no company or model) replaces it.
             JsonNode PlatformSettings(string companyGuid, string modelGuid) =>
                 store.Find("modelPlatformSettings", m => Is(m, "CompanyGuid", companyGuid) && Is(m, "ModelGuid", modelGuid));
             Later(app.MapGet(api + "/modelplatformsettings", (string companyGuid, string modelGuid) =>
@@ -128,6 +129,7 @@ namespace StratusApi.Routes
                 settings["ModelGuid"] = modelGuid;
                 lock (store)
                 {
+                    settings["Id"] = store.All("modelPlatformSettings").Select(m => int.TryParse(Str(m, "Id"), out var id) ? id : 0).DefaultIfEmpty().Max() + 1;
                     store.RemoveWhere("modelPlatformSettings", m => Is(m, "CompanyGuid", companyGuid) && Is(m, "ModelGuid", modelGuid));
                     store.Add("modelPlatformSettings", settings);
                 }
@@ -138,7 +140,11 @@ namespace StratusApi.Routes
                 var settings = (await JsonNode.ParseAsync(request.Body)).AsObject();
                 lock (store)
                 {
-                    store.RemoveWhere("modelPlatformSettings", m => Is(m, "CompanyGuid", Str(settings, "CompanyGuid")) && Is(m, "ModelGuid", Str(settings, "ModelGuid")));
+                    var stored = store.Find("modelPlatformSettings", m => Is(m, "Id", Str(settings, "Id")));
+                    if (stored == null) return Results.NotFound();
+                    settings["CompanyGuid"] = Str(stored, "CompanyGuid");
+                    settings["ModelGuid"] = Str(stored, "ModelGuid");
+                    store.RemoveWhere("modelPlatformSettings", m => ReferenceEquals(m, stored));
                     store.Add("modelPlatformSettings", settings);
                 }
                 return Results.Ok();

@@ -1,0 +1,55 @@
+using System.Reflection;
+using Autodesk.AutoCAD.DatabaseServices;
+using Calrerel.ModelSync.Addin.AutoCAD.CompostionRoots;
+using Calrerel.ModelSync.Addin.AutoCAD.Controllers;
+using Calrerel.ModelSync.Addin.AutoCAD.Providers;
+using Calrerel.ModelSync.CAD.Interfaces;
+using Calrerel.ModelSync.CAD.Models;
+using Calrerel.ModelSync.CAD.UI.ViewModels;
+using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.Services.Enums;
+using Calrerel.ModelSync.Services.Models;
+using StratusApi;
+using Application = Autodesk.AutoCAD.ApplicationServices.Core.Application;
+
+namespace AutoCAD.Tests
+{
+    /// <summary>
+    /// Set Project Info (command CalrerelModelSyncSetProjectInfo) on the API stand-in: its dialog's
+    /// view model (SetProjectInfoVM, whose load and save name WPF message boxes and do not load here)
+    /// reads and saves the model's platform settings through the provider its composition root gives it.
+    /// </summary>
+    [Collection("settings")]
+    public class SetProjectInfoTests
+    {
+        [Fact]
+        public async Task A_changed_reference_path_and_level_are_read_back_by_the_next_command()
+        {
+            var (app, baseUrl) = await ApiServer.StartAsync();
+            await using var _ = app;
+            CreateAssemblyTests.UseSettings(baseUrl.TrimEnd('/'));
+            var document = Application.DocumentManager.Add(new Database(true, true), Path.Combine(Path.GetTempPath(), "Level4.dwg"));
+            new StratusModelStampProvider(document).Save(new StratusModelStamp { CompanyId = "c-4", ProjectId = "p-4", ModelId = "m-4" });
+            IStratusSettingsProvider Command()
+            {
+                var controller = new SetProjectInfoCompositionRoot().Compose(document, new LocalFileContext { ModelName = "Level4", ModelSyncMode = ModelSyncMode.SetProjectInfo, PlatformType = PlatformType.AutoCAD });
+                var viewModel = typeof(SetProjectInfoController).GetField("setProjectInfoVM", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(controller);
+                return (IStratusSettingsProvider)typeof(SetProjectInfoVM).GetField("stratusSettingsProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewModel);
+            }
+
+            // The first save creates the model's settings; the next command changes them.
+            var first = Command();
+            var settings = first.GetPlatformSettings();
+            settings.FilePath = "/refs/Level4-arch.dwg";
+            first.SavePlatformSettings(settings);
+            var second = Command();
+            settings = second.GetPlatformSettings();
+            settings.FilePath = "/refs/Level4-arch-rev2.dwg";
+            settings.SelectedLevelName = "Level 4";
+            second.SavePlatformSettings(settings);
+
+            var read = Command().GetPlatformSettings();
+            Assert.Equal(("/refs/Level4-arch-rev2.dwg", "Level 4"), (read.FilePath, read.SelectedLevelName));
+        }
+    }
+}
