@@ -3,11 +3,19 @@ using Autodesk.Fabrication;
 using Calrerel.ModelSync.Addin.Fabrication;
 using Calrerel.ModelSync.Addin.Fabrication.Helpers;
 using Calrerel.ModelSync.Addin.Fabrication.Services;
+using Calrerel.ModelSync.CAD.Activities;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Models;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.DataModel;
+using Calrerel.ModelSync.DataModel.Models;
+using Calrerel.ModelSync.Pipeline.Enums;
+using ActivityDefinition = Calrerel.ModelSync.Pipeline.Models.ActivityDefinition;
+using CurrentModelContext = Calrerel.ModelSync.Pipeline.Models.CurrentModelContext;
+using WorkflowState = Calrerel.ModelSync.Pipeline.Models.WorkflowState;
+using Calrerel.ModelSync.Pipeline.Services;
 using Calrerel.ModelSync.Services;
+using Calrerel.ModelSync.Services.Interfaces;
 using Calrerel.ModelSync.Services.Models;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -199,6 +207,36 @@ namespace Fabrication.Tests
 
             Assert.True(service.Execute(initiatedByPublish: true));
             Assert.All(Job.Items, item => Assert.Equal("Datasheet", item.Links.Single().Name));
+        }
+
+        /// <summary>Publish posts the job's PublishInitiated status (JobInitializationActivity) and its
+        /// activities' events; the import (signed in with the add-in's bearer session) stops at the
+        /// publish-status check until the workflow's last activity has completed, and then goes on to
+        /// write the bundle onto the job. Its closing message box does not run here.</summary>
+        [Fact]
+        public void A_second_import_after_a_completed_publish_passes_the_publish_status_check()
+        {
+            host.OpenJob();
+            foreach (var sequence in new[] { 1, 2 })
+                host.Store.Add("activityDefinitions", new JsonObject { ["Id"] = 1500 + sequence, ["WorkflowId"] = (int)WorkflowType.CAMduct, ["Sequence"] = sequence });
+            using var services = host.Services(new RecordingNotifier());
+            var logger = (RecordingLogger)services.GetRequiredService<ILogger>();
+            var context = new CurrentModelContext { Company = new Company { Id = Host.CompanyId }, Project = new Project { Id = Host.ProjectId }, User = new User { Id = "44444444-4444-4444-4444-444444444444" }, ModelId = Host.ModelId };
+            var events = ActivatorUtilities.CreateInstance<ActivityEventService>(services, context, new WorkflowState());
+            var (job, first, last) = (new Calrerel.ModelSync.Pipeline.Models.Job { Id = 15 }, new ActivityDefinition { Id = 1501 }, new ActivityDefinition { Id = 1502 });
+            var service = ActivatorUtilities.CreateInstance<ImportFromStratusService>(services, Create<StratusModelStampProvider>(services),
+                new Importer(logger, services.GetRequiredService<ServiceConfiguration>()), Create<ImportBundleService>(services), Create<ModelPublishStatusService>(services), Create<ModelService>(services));
+
+            ActivatorUtilities.CreateInstance<JobInitializationActivity>(services, context, Create<ModelPublishStatusService>(services)).Execute(events.CreateBeginEvent(first, job));
+            events.CreateEndEvent(first, job);
+            Assert.Throws<FileNotFoundException>(() => service.Execute(initiatedByPublish: true));
+            Assert.Contains("ERROR Model publish status is invalid for import command.", logger.Lines);
+            events.CreateBeginEvent(last, job);
+            events.CreateEndEvent(last, job);
+            logger.Lines.Clear();
+            Assert.Throws<FileNotFoundException>(() => service.Execute(initiatedByPublish: true));
+
+            Assert.Contains("INFO Completed Import Command", logger.Lines);
         }
 
         /// <summary>The bundle's QR codes ("/go/CODE") are written as full links on the site's short

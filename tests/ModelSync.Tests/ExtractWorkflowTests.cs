@@ -178,22 +178,33 @@ namespace ModelSync.Tests
             Assert.False((bool)events.Last()["IsSuccessful"]);
         }
 
+        /// <summary>The gate is closed while a job of the model is active and names that job (the
+        /// Republish branches of the publish dialog and the import); a job is processing while an
+        /// activity it started has not completed; the Republish choice's stop (JobOperationService)
+        /// opens the gate.</summary>
         [Fact]
-        public void Publish_gate_refuses_a_model_the_service_locks_and_names_the_reason()
+        public async Task Publish_gate_refuses_a_model_while_its_job_is_active_until_the_job_is_stopped()
         {
             var context = NewContext();
             servers.Store.Add("homepage", new JsonObject { ["IsPublishingDisabled"] = false });
-            servers.Store.Add("publishGates", new JsonObject
-            {
-                ["CompanyGuid"] = context.Company.Id,
-                ["Details"] = new JsonObject { ["IsPublishAllowed"] = false, ["Message"] = "Model is being published by another user." },
-            });
+            servers.Store.Add("models", new JsonObject { ["id"] = context.ModelId, ["companyId"] = context.Company.Id, ["name"] = "SmallModel" });
+            servers.Store.Add("jobs", new JsonObject { ["Id"] = 900, ["ModelId"] = context.ModelId, ["IsActive"] = true, ["IsCancelAllowed"] = true });
+            JsonObject Event(int jobId, ActivityEventType type) => new JsonObject { ["JobId"] = jobId, ["ActivityDefinitionId"] = 11, ["ActivityEventTypeId"] = (int)type };
+            foreach (var e in new[] { Event(900, ActivityEventType.Started), Event(899, ActivityEventType.Started), Event(899, ActivityEventType.Completed) })
+                servers.Store.Add("activityEvents", e);
             using var provider = BuildServices(context);
+            var gate = provider.GetRequiredService<PublishGate>();
+            var activities = provider.GetRequiredService<ActivityDefinitionService>();
 
-            var allowed = provider.GetRequiredService<PublishGate>().IsPublishAllowed(context.User.Id, context.Company.Id, null, context.ModelId, false, out _, out var message);
+            var allowed = gate.IsPublishAllowed(context.User.Id, context.Company.Id, null, context.ModelId, false, out var activeJob, out var message);
+            Assert.True(await activities.CheckActivityDefinitionUnderProcessingAsync(900));
+            Assert.False(await activities.CheckActivityDefinitionUnderProcessingAsync(899));
+            await ActivatorUtilities.CreateInstance<JobOperationService>(provider).PostAsync(new JobOperation { JobId = 900, OperationType = JobOperationType.Stopped, OperationDateTime = DateTime.UtcNow });
 
             Assert.False(allowed);
-            Assert.Equal("Model is being published by another user.", message);
+            Assert.Equal("'SmallModel' is actively being published.", message);
+            Assert.True(activeJob.JobId == 900 && activeJob.IsCancelAllowed);
+            Assert.True(gate.IsPublishAllowed(context.User.Id, context.Company.Id, null, context.ModelId, false, out _, out _));
         }
 
         [Fact]

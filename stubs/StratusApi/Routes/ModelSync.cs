@@ -1,7 +1,7 @@
 // Stand-in routes of the ModelSync API the add-ins' shared library (Calrerel.ModelSync, 006) calls
 // through VALRELIOHttpClient: {base}/modelsync/api/... (job, gtpmodelversion, activityDefinition,
 // activityEvent, blob, blobconfig, modelpublishstatus, addinsettings, camestenabled, filegroup,
-// attachmentdatahash, telemetry, publishgate) and the site's {base}/desktopaddins/... routes (naming
+// attachmentdatahash, joboperation, telemetry, publishgate) and the site's {base}/desktopaddins/... routes (naming
 // conventions, import bundle job, progress, bundle, log and assembly publish, company subscription,
 // publish state, log message, version). What is posted is stored and answered from; blob storage is azurite: blobconfig hands
 // out an account SAS for it (signed with azurite's development account key) and makes sure the
@@ -83,14 +83,34 @@ namespace StratusApi.Routes
                     .Where(d => (int?)d["WorkflowId"] == workflowId)
                     .OrderBy(d => (int?)d["Sequence"] ?? 0)
                     .Select(d => d.DeepClone()).ToArray())));
+            // A job is processing while one of its activities has started (event type 1) and not
+            // completed (2).
             app.MapGet(api + "/activitydefinitionmodel/are-activity-definitions-processing", (int jobId) =>
-                Results.Json(false));
+            {
+                var events = store.All("activityEvents").Where(e => (int?)e["JobId"] == jobId).ToList();
+                bool Completed(JsonNode started) => events.Any(c => (int?)c["ActivityEventTypeId"] == 2 && (int?)c["ActivityDefinitionId"] == (int?)started["ActivityDefinitionId"]);
+                return Results.Json(events.Any(s => (int?)s["ActivityEventTypeId"] == 1 && !Completed(s)));
+            });
 
+            // When the last activity of a job's workflow completes successfully, the job's processing
+            // ends: the model of its PublishInitiated status is stored as Published (0).
             app.MapPost(api + "/activityEvent", async (HttpRequest request) =>
             {
                 var activityEvent = await ReadObject(request);
                 activityEvent["Id"] = NextId(store, "activityEvents");
                 store.Add("activityEvents", activityEvent);
+                var definitions = store.All("activityDefinitions");
+                var definition = definitions.FirstOrDefault(d => Id(d) == (int?)activityEvent["ActivityDefinitionId"]);
+                var isLast = definition != null && definitions.Where(d => (int?)d["WorkflowId"] == (int?)definition["WorkflowId"])
+                    .All(d => ((int?)d["Sequence"] ?? 0) <= ((int?)definition["Sequence"] ?? 0));
+                var initiated = store.All("modelPublishStatus").LastOrDefault(s => (int?)s["JobId"] == (int?)activityEvent["JobId"]);
+                if (isLast && (int?)activityEvent["ActivityEventTypeId"] == 2 && (bool?)activityEvent["IsSuccessful"] == true && initiated != null)
+                {
+                    var published = initiated.DeepClone();
+                    published["PublishStatusId"] = 0;
+                    published["ActivityEventId"] = activityEvent["Id"].DeepClone();
+                    store.Add("modelPublishStatus", published);
+                }
                 return Results.Json(activityEvent);
             });
 
@@ -174,17 +194,43 @@ namespace StratusApi.Routes
                 });
             });
 
+            // joboperation: an operation on a job (JobOperationService), stored; a stop (OperationType
+            // 1) marks the job inactive.
+            app.MapPost(api + "/joboperation", async (HttpRequest request) =>
+            {
+                var operation = await ReadObject(request);
+                store.Add("jobOperations", operation);
+                if ((int?)operation["OperationType"] == 1 && store.Find("jobs", j => Id(j) == (int?)operation["JobId"]) is JsonObject job)
+                    job["IsActive"] = false;
+                return Results.Ok();
+            });
+
             app.MapPost(api + "/telemetry", async (HttpRequest request) =>
             {
                 store.Add("telemetry", await ReadObject(request));
                 return Results.Ok();
             });
 
-            // publishgate: answered from the "publishGates" document of the company (seeded), an
-            // open gate when there is none; the home page from the "homepage" document.
+            // publishgate: closed while a job of the model is active (as is-model-publish-active reads
+            // "jobs"), naming that job; the home page from the "homepage" document.
             app.MapGet(api + "/publishgate", (string userguid, string companyguid, string projectguid, string modelguid) =>
-                Results.Json(store.Find("publishGates", g => (string)g["CompanyGuid"] == companyguid)?["Details"]?.DeepClone()
-                             ?? new JsonObject { ["IsPublishAllowed"] = true }));
+            {
+                var job = store.All("jobs").LastOrDefault(j => (string)j["ModelId"] == modelguid && (bool?)j["IsActive"] == true);
+                if (job == null) return Results.Json(new JsonObject { ["IsPublishAllowed"] = true });
+                var modelName = WebClientAuth.Str(store.Find("models", m => WebClientAuth.Is(m, "guid", modelguid) || WebClientAuth.Is(m, "id", modelguid)), "name");
+                var user = store.Find("users", u => WebClientAuth.Is(u, "id", (string)job["UserGuid"]));
+                return Results.Json(new JsonObject
+                {
+                    ["IsPublishAllowed"] = false,
+                    ["Message"] = $"'{modelName}' is actively being published.",
+                    ["ActiveJob"] = new JsonObject
+                    {
+                        ["JobId"] = Id(job), ["ActivityStateId"] = (int?)job["ActivityStateId"] ?? 0, ["IsCancelAllowed"] = (bool?)job["IsCancelAllowed"] == true,
+                        ["CreateDateTime"] = job["CreateDateTime"]?.DeepClone() ?? default(DateTime), ["ModelName"] = modelName,
+                        ["UserDisplayName"] = WebClientAuth.Str(user, "displayName") ?? $"{WebClientAuth.Str(user, "firstName")} {WebClientAuth.Str(user, "lastName")}".Trim(),
+                    },
+                });
+            });
             app.MapGet(api + "/publishgate/homepage", () =>
                 Results.Json(store.All("homepage").LastOrDefault() ?? new JsonObject()));
 

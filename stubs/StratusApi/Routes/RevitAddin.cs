@@ -18,14 +18,6 @@ namespace StratusApi.Routes
         private static void Later(IEndpointConventionBuilder route) =>
             route.Add(b => ((RouteEndpointBuilder)b).Order = 1);
 
-        private static JsonNode SessionUser(HttpContext context, Store store)
-        {
-            var header = context.Request.Headers.Authorization.ToString();
-            var token = header.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase) ? header.Substring(7).Trim() : null;
-            var session = string.IsNullOrEmpty(token) ? null : store.Find("sessions", s => Is(s, "token", token));
-            return session == null ? CurrentUser(context, store) : store.Find("users", u => Is(u, "email", Str(session, "email")));
-        }
-
         /// <summary>A stored model as the DataModel Model reads it: a numeric Id, the Guid and the
         /// company and project Guids (seeded models name them id/guid, companyId, projectId).</summary>
         private static JsonObject AsModel(JsonNode stored)

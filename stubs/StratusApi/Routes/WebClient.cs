@@ -78,7 +78,7 @@ namespace StratusApi.Routes
             // ---- signed-in user ----
             var api = app.MapGroup("").AddEndpointFilter(async (context, next) =>
             {
-                var user = CurrentUser(context.HttpContext, store);
+                var user = SessionUser(context.HttpContext, store);
                 if (user == null) return Results.Unauthorized();
                 context.HttpContext.Items["user"] = user;
                 return await next(context);
@@ -117,6 +117,10 @@ namespace StratusApi.Routes
                 Json(store.Find("companyUserSettings", s => Is(s, "companyId", companyId) && Is(s, "userEmail", EmailOf(c)))));
 
             api.MapGet("/desktopaddins/get-company-by-id", (HttpContext c, string companyId) => Json(CompanyOf(c, companyId)));
+
+            // The stored projects ("projects") of a company of the user, as modelsync/api/project answers them.
+            api.MapGet("/desktopaddins/get-projects-for-user", (HttpContext c, string companyId) =>
+                CompanyOf(c, companyId) == null ? Results.NotFound() : JsonList(store.All("projects").Where(p => Is(p, "companyId", companyId))));
 
             api.MapGet("/desktopaddins/get-model-by-id", (HttpContext c, string companyId, string modelId) =>
                 CompanyOf(c, companyId) == null

@@ -2,7 +2,7 @@
 // 016 StratusClient's cookie authentication rests on). Users are registered with a password
 // (POST /account/register); signing in on /account/login checks it and sets the site's
 // ".AspNetCore.Cookies" cookie, whose value names a session kept in the store. Every API route
-// of WebClient.cs finds its user through that cookie.
+// of WebClient.cs finds its user through that cookie or, from the add-ins, a bearer session token.
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
@@ -39,6 +39,16 @@ namespace StratusApi.Routes
             var session = store.Find("sessions", s => Is(s, "token", token));
             if (session == null) return null;
             return store.Find("users", u => Is(u, "email", Str(session, "email")));
+        }
+
+        /// <summary>The user of the request's bearer session token (the add-ins' VALRELIOHttpClient
+        /// sends it), else of the session cookie, or null.</summary>
+        public static JsonNode SessionUser(HttpContext context, Store store)
+        {
+            var header = context.Request.Headers.Authorization.ToString();
+            var token = header.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase) ? header.Substring(7).Trim() : null;
+            var session = string.IsNullOrEmpty(token) ? null : store.Find("sessions", s => Is(s, "token", token));
+            return session == null ? CurrentUser(context, store) : store.Find("users", u => Is(u, "email", Str(session, "email")));
         }
 
         public static string HashPassword(string email, string password) =>
