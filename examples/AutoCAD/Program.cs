@@ -89,6 +89,10 @@ namespace AutoCADExample
 
                 // The host: AutoCAD with CADmep loaded and the small drawing open.
                 SystemObjects.DynamicLinker.LoadModule("CADmep24.arx");
+                // Its Fabrication database: MAP.INI in the folder above the working directory (no
+                // trailing slash: the add-in takes the parent of the path as given).
+                Autodesk.Fabrication.ApplicationServices.Application.WorkingDirectory = Directory.CreateDirectory(Path.Combine(work, "Database", "Working")).FullName;
+                File.WriteAllText(Path.Combine(work, "Database", "MAP.INI"), "[Fabrication database]\n");
                 var drawing = Path.Combine(work, "SmallDrawing.dwg");
                 File.Copy(Path.Combine(AppContext.BaseDirectory, "SmallDrawing.json"), drawing);
                 var document = Application.DocumentManager.Open(drawing, false);
@@ -289,13 +293,15 @@ namespace AutoCADExample
             {
                 ["Service"] = new JsonObject { ["ServiceUrl"] = baseUrl + "modelsync/api", ["Environment"] = "" },
                 ["Authorization"] = new JsonObject { ["ServiceUrl"] = baseUrl.TrimEnd('/') },
-                ["Extract"] = new JsonObject(),
+                // The add-ins' default (ApplicationConfiguration): an empty section binds to null.
+                ["Extract"] = new JsonObject { ["DimensionPointThreshold"] = 40 },
             };
             File.WriteAllText(Path.Combine(directory, "Settings.json"), settings.ToJsonString());
         }
 
-        /// <summary>What the site knows: the user, the company, project and model, the add-in's
-        /// current and minimum versions, its settings and the AutoCAD extract workflow.</summary>
+        /// <summary>What the site knows: the user (and their Autodesk user id), the company, project
+        /// and model, the add-in's current and minimum versions, its settings and the AutoCAD extract
+        /// workflow.</summary>
         private static void Seed(Store store)
         {
             store.Add("users", new JsonObject
@@ -304,6 +310,9 @@ namespace AutoCADExample
                 ["passwordHash"] = WebClientAuth.HashPassword(Email, Password), ["currentCompanyId"] = CompanyId,
             });
             store.Add("companies", new JsonObject { ["id"] = CompanyId, ["name"] = "Example Mechanical", ["users"] = new JsonArray(Email) });
+            // The user's Autodesk user id for the company, as the site holds it after an Autodesk
+            // sign-on (Import asks for the sign-on without it).
+            store.Add("companyUserSettings", new JsonObject { ["companyId"] = CompanyId, ["userEmail"] = Email, ["a360UserId"] = "A360DEETAILER" });
             store.Add("projects", new JsonObject { ["id"] = ProjectId, ["companyId"] = CompanyId, ["name"] = "Example Project" });
             store.Add("models", new JsonObject { ["id"] = ModelId, ["guid"] = ModelId, ["companyId"] = CompanyId, ["projectId"] = ProjectId, ["name"] = "SmallDrawing" });
             store.Add("addinVersions", new JsonObject { ["Current"] = "7.7.17", ["Minimum"] = "7.0.0" });

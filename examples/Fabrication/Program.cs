@@ -274,7 +274,12 @@ namespace FabricationExample
                 ["RevitAutoCADPropertyMappings"] = new JsonObject { ["FabricationJobProperty"] = 0 },
                 ["isCamEstPublishEnabled"] = true,
             });
-            store.Add("models", new JsonObject { ["id"] = ModelId, ["guid"] = ModelId, ["companyId"] = CompanyId, ["projectId"] = ProjectId, ["name"] = "SmallJob" });
+            store.Add("models", new JsonObject
+            {
+                ["id"] = ModelId, ["guid"] = ModelId, ["companyId"] = CompanyId, ["projectId"] = ProjectId, ["name"] = "SmallJob",
+                // Published from CAMduct, the program the example plays: another platform reads as "model not found".
+                ["platformTypeId"] = (int)Calrerel.ModelSync.DataModel.Enums.PlatformType.CAMduct,
+            });
             store.Add("modelPublishStatus", new JsonObject { ["ModelGuid"] = ModelId, ["CompanyGuid"] = CompanyId, ["PublishStatusId"] = 0 });
             store.Add("addinVersions", new JsonObject { ["Current"] = "99.0.0", ["Minimum"] = "0.0.0" });
             store.Add("projects", new JsonObject { ["id"] = ProjectId, ["companyId"] = CompanyId, ["name"] = "Example Project" });

@@ -221,8 +221,8 @@ namespace RevitExample
 
         private sealed record SeedIds(string UserId, string Token, string CompanyId, string ProjectId);
 
-        /// <summary>What the site would hold: a user with a session, their company (and its
-        /// subscription) and project, the add-in versions and settings and the Revit extract
+        /// <summary>What the site would hold: a user with a session (and their Autodesk user id), their
+        /// company (and its subscription) and project, the add-in versions and settings and the Revit extract
         /// workflow's activity definitions.</summary>
         private static SeedIds Seed(Store store)
         {
@@ -231,6 +231,9 @@ namespace RevitExample
             store.Add("users", new JsonObject { ["id"] = ids.UserId, ["email"] = email, ["firstName"] = "Dana", ["lastName"] = "Detailer" });
             store.Add("sessions", new JsonObject { ["token"] = ids.Token, ["email"] = email });
             store.Add("companies", new JsonObject { ["id"] = ids.CompanyId, ["name"] = "Example Mechanical", ["users"] = new JsonArray(email) });
+            // The user's Autodesk user id for the company, as the site holds it after an Autodesk
+            // sign-on (Import asks for the sign-on without it).
+            store.Add("companyUserSettings", new JsonObject { ["companyId"] = ids.CompanyId, ["userEmail"] = email, ["a360UserId"] = "A360DANADETAILER" });
             store.Add("projects", new JsonObject { ["id"] = ids.ProjectId, ["name"] = "Example Plant", ["companyId"] = ids.CompanyId });
             store.Add("homepage", new JsonObject { ["IsPublishingDisabled"] = false });
             // The company's publish gate is open for the user's models.
