@@ -236,8 +236,6 @@ namespace RevitExample
             store.Add("companyUserSettings", new JsonObject { ["companyId"] = ids.CompanyId, ["userEmail"] = email, ["a360UserId"] = "A360DANADETAILER" });
             store.Add("projects", new JsonObject { ["id"] = ids.ProjectId, ["name"] = "Example Plant", ["companyId"] = ids.CompanyId });
             store.Add("homepage", new JsonObject { ["IsPublishingDisabled"] = false });
-            // The company's publish gate is open for the user's models.
-            store.Add("publishGates", new JsonObject { ["CompanyGuid"] = ids.CompanyId, ["Details"] = new JsonObject { ["IsPublishAllowed"] = true } });
             store.Add("addinVersions", new JsonObject { ["Current"] = "7.7.17", ["Minimum"] = "7.0.0" });
             store.Add("addinSettings", new JsonObject { ["Key"] = "ModelDataItemsBatchSize", ["Value"] = "100" });
             store.Add("addinSettings", new JsonObject { ["Key"] = "NumberOfProgressStepsForExtractElements", ["Value"] = "100" });

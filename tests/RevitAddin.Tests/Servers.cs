@@ -59,7 +59,6 @@ namespace RevitAddin.Tests
             Store.Add("projects", new JsonObject { ["id"] = ProjectId, ["name"] = "Example Plant", ["companyId"] = CompanyId });
             Store.Add("homepage", new JsonObject { ["IsPublishingDisabled"] = false });
             // The company's publish gate is open for the user's models.
-            Store.Add("publishGates", new JsonObject { ["CompanyGuid"] = CompanyId, ["Details"] = new JsonObject { ["IsPublishAllowed"] = true } });
             Store.Add("addinVersions", new JsonObject { ["Current"] = "7.7.17", ["Minimum"] = "7.0.0" });
             Store.Add("addinSettings", new JsonObject { ["Key"] = "ModelDataItemsBatchSize", ["Value"] = "100" });
             Store.Add("addinSettings", new JsonObject { ["Key"] = "NumberOfProgressStepsForExtractElements", ["Value"] = "100" });

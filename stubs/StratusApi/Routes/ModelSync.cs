@@ -93,7 +93,7 @@ namespace StratusApi.Routes
             });
 
             // When the last activity of a job's workflow completes successfully, the job's processing
-            // ends: the model of its PublishInitiated status is stored as Published (0).
+            // ends: the model of its PublishInitiated status is stored as Published (0), the job inactive.
             app.MapPost(api + "/activityEvent", async (HttpRequest request) =>
             {
                 var activityEvent = await ReadObject(request);
@@ -110,6 +110,7 @@ namespace StratusApi.Routes
                     published["PublishStatusId"] = 0;
                     published["ActivityEventId"] = activityEvent["Id"].DeepClone();
                     store.Add("modelPublishStatus", published);
+                    if (store.Find("jobs", j => Id(j) == (int?)activityEvent["JobId"]) is JsonObject job) job["IsActive"] = false;
                 }
                 return Results.Json(activityEvent);
             });
@@ -163,6 +164,12 @@ namespace StratusApi.Routes
                 status["JobId"] = jobId;
                 status["ValrelioModelVersionId"] = valrelioModelVersionId;
                 store.Add("modelPublishStatus", status);
+                // PublishInitiated (8) ties the job to its model and starts it (see publishgate).
+                if ((int?)status["PublishStatusId"] == 8 && store.Find("jobs", j => Id(j) == jobId) is JsonObject job)
+                {
+                    job["ModelId"] = status["ModelGuid"]?.DeepClone();
+                    job["IsActive"] = true;
+                }
                 return Results.Ok();
             });
 
