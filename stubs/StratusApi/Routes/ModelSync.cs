@@ -27,6 +27,8 @@ namespace StratusApi.Routes
         {
             const string api = "/modelsync/api";
 
+            JsonObject Job(int? id) => store.Find("jobs", j => Id(j) == id) as JsonObject;
+
             // job: "?id=-999" answers the job with the highest id.
             app.MapGet(api + "/job", (int? id) =>
             {
@@ -48,7 +50,7 @@ namespace StratusApi.Routes
                 // JobService.UpdateJob sends one field of a job: {"jobId":…,"field":…,"value":…}.
                 if (job["field"] != null)
                 {
-                    var stored = store.Find("jobs", j => Id(j) == (int)job["jobId"]);
+                    var stored = Job((int)job["jobId"]);
                     if (stored == null) return Results.NotFound();
                     stored[(string)job["field"]] = job["value"]?.DeepClone();
                     return Results.Json(stored);
@@ -110,7 +112,7 @@ namespace StratusApi.Routes
                     published["PublishStatusId"] = 0;
                     published["ActivityEventId"] = activityEvent["Id"].DeepClone();
                     store.Add("modelPublishStatus", published);
-                    if (store.Find("jobs", j => Id(j) == (int?)activityEvent["JobId"]) is JsonObject job) job["IsActive"] = false;
+                    if (Job((int?)activityEvent["JobId"]) is { } job) job["IsActive"] = false;
                 }
                 return Results.Json(activityEvent);
             });
@@ -165,7 +167,7 @@ namespace StratusApi.Routes
                 status["ValrelioModelVersionId"] = valrelioModelVersionId;
                 store.Add("modelPublishStatus", status);
                 // PublishInitiated (8) ties the job to its model and starts it (see publishgate).
-                if ((int?)status["PublishStatusId"] == 8 && store.Find("jobs", j => Id(j) == jobId) is JsonObject job)
+                if ((int?)status["PublishStatusId"] == 8 && Job(jobId) is { } job)
                 {
                     job["ModelId"] = status["ModelGuid"]?.DeepClone();
                     job["IsActive"] = true;
@@ -207,7 +209,7 @@ namespace StratusApi.Routes
             {
                 var operation = await ReadObject(request);
                 store.Add("jobOperations", operation);
-                if ((int?)operation["OperationType"] == 1 && store.Find("jobs", j => Id(j) == (int?)operation["JobId"]) is JsonObject job)
+                if ((int?)operation["OperationType"] == 1 && Job((int?)operation["JobId"]) is { } job)
                     job["IsActive"] = false;
                 return Results.Ok();
             });
@@ -222,7 +224,7 @@ namespace StratusApi.Routes
             // "jobs"), naming that job; the home page from the "homepage" document.
             app.MapGet(api + "/publishgate", (string userguid, string companyguid, string projectguid, string modelguid) =>
             {
-                var job = store.All("jobs").LastOrDefault(j => (string)j["ModelId"] == modelguid && (bool?)j["IsActive"] == true);
+                var job = ActiveJob(store, modelguid);
                 if (job == null) return Results.Json(new JsonObject { ["IsPublishAllowed"] = true });
                 var modelName = WebClientAuth.Str(store.Find("models", m => WebClientAuth.Is(m, "guid", modelguid) || WebClientAuth.Is(m, "id", modelguid)), "name");
                 var user = store.Find("users", u => WebClientAuth.Is(u, "id", (string)job["UserGuid"]));
@@ -313,7 +315,7 @@ namespace StratusApi.Routes
                 store.All("subscriptions").LastOrDefault(s => WebClientAuth.Is(s, "companyId", companyId)) is { } subscription
                     ? Results.Json(subscription) : Results.NoContent());
             app.MapGet("/desktopaddins/is-model-publish-active", (string modelId) =>
-                Results.Json(store.All("jobs").Any(j => (string)j["ModelId"] == modelId && (bool?)j["IsActive"] == true)));
+                Results.Json(ActiveJob(store, modelId) != null));
             app.MapPost("/desktopaddins/post-log-message", (string message) =>
             {
                 store.Add("logMessages", new JsonObject { ["Message"] = message });
@@ -327,7 +329,11 @@ namespace StratusApi.Routes
 
         private static int? Id(JsonNode node) => (int?)node?["Id"];
 
-        private static int NextId(Store store, string collection) => (store.All(collection).Select(n => Id(n) ?? 0).DefaultIfEmpty(0).Max()) + 1;
+        /// <summary>The model's active job ("jobs": ModelId, IsActive), or null.</summary>
+        internal static JsonNode ActiveJob(Store store, string modelId) =>
+            store.All("jobs").LastOrDefault(j => WebClientAuth.Is(j, "ModelId", modelId) && WebClientAuth.Bool(j, "IsActive"));
+
+        internal static int NextId(Store store, string collection) => (store.All(collection).Select(n => Id(n) ?? 0).DefaultIfEmpty(0).Max()) + 1;
 
         private static async Task<JsonObject> ReadObject(HttpRequest request)
         {

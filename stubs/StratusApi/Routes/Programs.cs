@@ -1,10 +1,9 @@
 // Stand-in for the Stratus site's side of Stratus Workstation (025): what the site's page does
 // when a user sends cut items to a workstation tool. Each item is queued for the tool as a
 // CutItemMessage stamped with the time it was queued (the queue the other remote-tools routes
-// serve) and the tool's subscribers on
-// hubs/subscriptions are notified with "SentCutItemsToTool", the event the Workstation's
-// MainViewVM listens for before it reads the queue. Done completes the task run that Move
-// started for the part (complete-task-definition-for-cut-item).
+// serve) and the tool's subscribers on hubs/subscriptions are notified with "SentCutItemsToTool",
+// the event the Workstation's MainViewVM listens for before it reads the queue. Done completes the
+// task run that Move started for the part (complete-task-definition-for-cut-item).
 using Microsoft.AspNetCore.SignalR;
 using System.Text.Json.Nodes;
 using static StratusApi.Routes.WebClientAuth;

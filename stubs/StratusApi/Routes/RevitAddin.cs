@@ -121,7 +121,7 @@ namespace StratusApi.Routes
                 settings["ModelGuid"] = modelGuid;
                 lock (store)
                 {
-                    settings["Id"] = store.All("modelPlatformSettings").Select(m => int.TryParse(Str(m, "Id"), out var id) ? id : 0).DefaultIfEmpty().Max() + 1;
+                    settings["Id"] = ModelSync.NextId(store, "modelPlatformSettings");
                     store.RemoveWhere("modelPlatformSettings", m => Is(m, "CompanyGuid", companyGuid) && Is(m, "ModelGuid", modelGuid));
                     store.Add("modelPlatformSettings", settings);
                 }

@@ -130,7 +130,7 @@ namespace StratusApi.Routes
             // The progress of the model's running publish: its active job (see is-model-publish-active).
             api.MapGet("/desktopaddins/get-model-publish-progress", (string modelId) =>
             {
-                var job = store.All("jobs").LastOrDefault(j => Is(j, "ModelId", modelId) && Bool(j, "IsActive"));
+                var job = ModelSync.ActiveJob(store, modelId);
                 if (job == null) return JsonString(string.Empty);
                 var progress = Str(job, "ProgressMessage");
                 return JsonString($"The model is being published (job {Str(job, "Id")})." + (string.IsNullOrEmpty(progress) ? "" : " " + progress));
