@@ -87,7 +87,7 @@ namespace Calrerel.ModelSync.CAD.UI.Views
         /// Only a negative value is replaced by the list size, so the total is captured once and
         /// does not shrink as conflicts are removed.
         /// </summary>
-        private int AssemblyConflictsCount { get; set; }
+        private int AssemblyConflictsCount { get; set; } = -1;
 
         /// <summary>
         /// Always shows the first remaining conflict. An empty list, including one that is empty

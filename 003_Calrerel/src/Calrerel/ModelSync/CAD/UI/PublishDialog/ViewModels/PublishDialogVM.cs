@@ -74,7 +74,7 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
 
             this.PublishVM.DisableControlsAction = this.DisableControls;
             this.PublishVM.EnableControlsAction = this.EnableControls;
-            this.Title = $"{title} [v{this.GetType().Assembly.GetName().Version}-{cadVersionService.Get()}]";
+            this.Title = $"{publishTitle} [v{this.GetType().Assembly.GetName().Version}-{cadVersionService.Get()}]";
             this.UserVM.DisableControlsAction = this.DisableControls;
             this.UserVM.EnableControlsAction = this.EnableControls;
 

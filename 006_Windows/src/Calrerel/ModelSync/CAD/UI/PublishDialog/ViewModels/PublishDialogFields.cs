@@ -94,7 +94,7 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
     public partial class PublishDialogVM
     {
         private const string loading = PublishDialogText.Loading;
-        private const string title = "STRATUS Publish";
+        private const string publishTitle = "STRATUS Publish";
         private bool companyAndProjectControlsDisabled;
         private bool companyAndProjectControlsEnabled;
         private Action disablecloseButton;
