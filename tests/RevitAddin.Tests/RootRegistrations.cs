@@ -10,7 +10,8 @@ namespace RevitAddin.Tests
     /// mode check), then its own AddExtractors, run. Compose itself does not compile to code here:
     /// it registers the publish dialog's view models, some of which hold WPF types. Many registered
     /// types are internal, hence registration by type name. A line that registers a variable gets
-    /// instance(name) when first resolved. AutoCAD.Tests and Fabrication.Tests compile this file too.
+    /// instance(name) when first resolved; one that casts what another service resolves to resolves
+    /// that service. AutoCAD.Tests and Fabrication.Tests compile this file too.
     /// </summary>
     internal static class RootRegistrations
     {
@@ -49,12 +50,17 @@ namespace RevitAddin.Tests
             }
 
             var services = new ServiceCollection();
-            foreach (Match line in Regex.Matches(compose, @"(Configure(?:HttpClient|Polly))\((?:services)?\)|services\.AddSingleton(?:<([\w.]+)(?:, ([\w.]+))?>)?\((?:typeof\(([\w.]+)<>\)|(\w*))\)"))
+            foreach (Match line in Regex.Matches(compose, @"(Configure(?:HttpClient|Polly))\((?:services)?\)|services\.AddSingleton(?:<([\w.]+)(?:, ([\w.]+))?>)?\((?:typeof\(([\w.]+)<>\)|(\w*)|\w+ => \(([\w.]+)\)\w+\.GetRequiredService<([\w.]+)>\(\))\)"))
             {
                 if (line.Groups[1].Success)
                 {
                     types.Where(t => t.IsAbstract && t.IsSealed).SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static))
                         .First(m => m.Name == line.Groups[1].Value && m.GetParameters().Length == 1).Invoke(null, new object[] { services });
+                }
+                else if (line.Groups[6].Success)
+                {
+                    var resolved = Find(line.Groups[7].Value);
+                    services.AddSingleton(Find(line.Groups[6].Value), provider => provider.GetRequiredService(resolved));
                 }
                 else if (line.Groups[4].Success || line.Groups[5].Value != "")
                 {

@@ -70,8 +70,6 @@ namespace Calrerel.ModelSync.Addin.Fabrication
             services.AddSingleton<IPlatformInfoService, PlatformInfoService>();
             services.AddSingleton<PlatformSettingsProvider>();
             services.AddSingleton<IPublishProjectInfoProvider, Providers.PublishProjectInfoProvider>();
-            // StratusModelStampProvider is registered both behind its interface and as itself,
-            // which gives two separate instances.
             services.AddSingleton<IStratusModelStampProvider, StratusModelStampProvider>();
             services.AddSingleton<IStratusSettingsProvider, StratusSettingsProvider>();
             services.AddSingleton<WorkflowState>();
@@ -107,7 +105,8 @@ namespace Calrerel.ModelSync.Addin.Fabrication
             services.AddSingleton<UserService>();
             // Open generic registration: each closed StorageProvider type gets its own singleton.
             services.AddSingleton(typeof(StorageProvider<>));
-            services.AddSingleton<StratusModelStampProvider>();
+            // The class resolves to the instance behind IStratusModelStampProvider.
+            services.AddSingleton(provider => (StratusModelStampProvider)provider.GetRequiredService<IStratusModelStampProvider>());
             services.AddSingleton<StratusVersionService>();
             services.AddSingleton<CurrentModelContext>();
             services.AddSingleton<INotifier, Notifier>();

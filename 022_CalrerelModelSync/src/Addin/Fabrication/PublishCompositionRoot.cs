@@ -152,9 +152,9 @@ internal class PublishCompositionRoot
         // Open generic registration, so every closed StorageProvider<T> resolves to its own
         // singleton per T.
         services.AddSingleton(typeof(StorageProvider<>));
-        // As with the configuration service, this concrete registration is a separate instance
-        // from the one behind IStratusModelStampProvider.
-        services.AddSingleton<StratusModelStampProvider>();
+        // The class resolves to the instance behind IStratusModelStampProvider, so the import and
+        // JobValidator read the stamp ValidateModel stores.
+        services.AddSingleton(provider => (StratusModelStampProvider)provider.GetRequiredService<IStratusModelStampProvider>());
         services.AddSingleton<StratusVersionService>();
         services.AddSingleton<ITelemetryService, TelemetryService>();
         services.AddSingleton<TempStorageService>();

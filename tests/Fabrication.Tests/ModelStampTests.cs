@@ -1,0 +1,63 @@
+using System.Reflection;
+using Calrerel.Authentication.Core.Models;
+using Calrerel.ModelSync.Addin.Fabrication;
+using Calrerel.ModelSync.Addin.Fabrication.Services;
+using Calrerel.ModelSync.CAD.Interfaces;
+using Calrerel.ModelSync.CAD.Models;
+using Calrerel.ModelSync.DataModel;
+using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.Services.Enums;
+using Calrerel.ModelSync.Services.Models;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Fabrication.Tests
+{
+    [Collection("host")]
+    public class ModelStampTests
+    {
+        private readonly Host host;
+
+        public ModelStampTests(Host host)
+        {
+            this.host = host;
+        }
+
+        /// <summary>
+        /// Publish, after "I Copied It" or "Publish as New Model": ValidateModel reads the job's stamp
+        /// and stores an empty one through IStratusSettingsProvider, and the import before the publish
+        /// (ImportFromStratusService, as JobValidator, through StratusModelStampProvider) reads that
+        /// empty stamp, so it imports nothing from the old model. Import's root gives its controller
+        /// and its import service one stamp provider too.
+        /// </summary>
+        [Fact]
+        public void Both_roots_read_the_model_stamp_from_the_provider_that_stores_it()
+        {
+            host.OpenJob();
+            var context = new LocalFileContext { ModelName = "SmallJob", ModelSyncMode = ModelSyncMode.Extract, PlatformType = PlatformType.CAMduct };
+            using var publish = RootRegistrations.Read(Path.Combine("022_CalrerelModelSync", "src", "Addin", "Fabrication", "PublishCompositionRoot.cs"),
+                typeof(PublishCompositionRoot), null, name => name switch
+                {
+                    "authConfiguration" => new AuthConfiguration { ServiceUrl = host.BaseUrl.TrimEnd('/') },
+                    "serviceConfiguration" => new ServiceConfiguration { ServiceUrl = host.BaseUrl + "modelsync/api" },
+                    "localFileContext" => context,
+                    _ => null,
+                }).BuildServiceProvider();
+            var settings = publish.GetRequiredService<IStratusSettingsProvider>();
+
+            Assert.Equal(Host.ModelId, settings.GetStratusModelStamp().ModelId);
+            settings.SetStratusModelStamp(new StratusModelStamp());
+
+            Assert.True(publish.GetRequiredService<ImportFromStratusService>().Execute(initiatedByPublish: true));
+            var configuration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string>
+            {
+                ["Authorization:ServiceUrl"] = host.BaseUrl, ["Extract:DimensionPointThreshold"] = "40", ["Service:ServiceUrl"] = host.BaseUrl,
+            }).Build();
+            var import = new ImportCompositionRoot().Compose(configuration, context);
+            Assert.Same(Field(import, "_stratusModelStampProvider"), Field(Field(import, "_importFromStratusService"), "_stratusModelStampProvider"));
+        }
+
+        private static object Field(object owner, string name) =>
+            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+    }
+}
