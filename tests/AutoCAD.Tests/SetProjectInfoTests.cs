@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Text.Json.Nodes;
 using Autodesk.AutoCAD.DatabaseServices;
 using Calrerel.ModelSync.Addin.AutoCAD.CompostionRoots;
 using Calrerel.ModelSync.Addin.AutoCAD.Controllers;
@@ -23,9 +24,11 @@ namespace AutoCAD.Tests
     public class SetProjectInfoTests
     {
         [Fact]
-        public async Task A_changed_reference_path_and_level_are_read_back_by_the_next_command()
+        public async Task A_changed_reference_path_and_level_are_read_back_by_the_next_command_and_an_unknown_model_id_is_not_saved()
         {
-            var (app, baseUrl) = await ApiServer.StartAsync();
+            var store = new Store();
+            store.Add("models", new JsonObject { ["id"] = "m-4", ["companyId"] = "c-4", ["name"] = "Level4" });
+            var (app, baseUrl) = await ApiServer.StartAsync(store);
             await using var _ = app;
             CreateAssemblyTests.UseSettings(baseUrl.TrimEnd('/'));
             var document = Application.DocumentManager.Add(new Database(true, true), Path.Combine(Path.GetTempPath(), "Level4.dwg"));
@@ -50,6 +53,13 @@ namespace AutoCAD.Tests
 
             var read = Command().GetPlatformSettings();
             Assert.Equal(("/refs/Level4-arch-rev2.dwg", "Level 4"), (read.FilePath, read.SelectedLevelName));
+
+            // A mistyped model id, as the dialog's load and save set it: the save fails (its "not found" warning).
+            var mistyped = Command();
+            var stamp = mistyped.GetStratusModelStamp();
+            stamp.ModelId = "m-44";
+            mistyped.SetStratusModelStamp(stamp);
+            Assert.ThrowsAny<Exception>(() => mistyped.SavePlatformSettings(read));
         }
     }
 }

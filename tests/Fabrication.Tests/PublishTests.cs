@@ -142,6 +142,26 @@ namespace Fabrication.Tests
             Assert.Equal(string.Empty, Job.Items[1].Order + Job.Items[1].SpoolName);
         }
 
+        /// <summary>The QR codes a publish gets from the site (FabricationQrCodeService) are in the
+        /// import bundle: the import after it writes them back, not "NA", and the next publish asks
+        /// for none.</summary>
+        [Fact]
+        public void An_import_after_a_publish_keeps_the_issued_QR_links()
+        {
+            host.OpenJob();
+            using var services = host.Services(new RecordingNotifier());
+            var qrCodeService = Create<FabricationQrCodeService>(services);
+            qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, Host.ModelId);
+            var issued = Job.Items[2].Links[0].Target;
+
+            var importPackage = Create<ImportBundleService>(services).GetImportBundle(Host.CompanyId, Host.ProjectId, Host.ModelId, null, true, out var message);
+            Assert.True(importPackage != null, message);
+            Assert.True(new Importer(new RecordingLogger(), services.GetRequiredService<ServiceConfiguration>()).Import(importPackage));
+
+            Assert.EndsWith(issued[issued.LastIndexOf('/')..], Job.Items[2].Links.Single(l => l.Name == "STRATUS Part QR Code").Target);
+            Assert.Equal(0, qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, Host.ModelId));
+        }
+
         [Fact]
         public void Parts_that_already_have_a_QR_code_link_are_not_asked_for_again()
         {

@@ -179,31 +179,43 @@ namespace ModelSync.Tests
         }
 
         /// <summary>The gate is closed while a job of the model is active and names that job (the
-        /// Republish branches of the publish dialog and the import); a job is processing while an
-        /// activity it started has not completed; the Republish choice's stop (JobOperationService)
-        /// opens the gate.</summary>
+        /// Republish branches of the publish dialog and the import): its publisher may cancel it,
+        /// another user may not; it is Queued while none of its activities is processing (started and
+        /// not completed); the Republish choice's stop (JobOperationService) opens the gate.</summary>
         [Fact]
         public async Task Publish_gate_refuses_a_model_while_its_job_is_active_until_the_job_is_stopped()
         {
             var context = NewContext();
             servers.Store.Add("homepage", new JsonObject { ["IsPublishingDisabled"] = false });
             servers.Store.Add("models", new JsonObject { ["id"] = context.ModelId, ["companyId"] = context.Company.Id, ["name"] = "SmallModel" });
-            servers.Store.Add("jobs", new JsonObject { ["Id"] = 900, ["ModelId"] = context.ModelId, ["IsActive"] = true, ["IsCancelAllowed"] = true });
+            servers.Store.Add("jobs", new JsonObject { ["Id"] = 900, ["ModelId"] = context.ModelId, ["IsActive"] = true, ["UserGuid"] = context.User.Id });
             JsonObject Event(int jobId, ActivityEventType type) => new JsonObject { ["JobId"] = jobId, ["ActivityDefinitionId"] = 11, ["ActivityEventTypeId"] = (int)type };
             foreach (var e in new[] { Event(900, ActivityEventType.Started), Event(899, ActivityEventType.Started), Event(899, ActivityEventType.Completed) })
                 servers.Store.Add("activityEvents", e);
             using var provider = BuildServices(context);
             var gate = provider.GetRequiredService<PublishGate>();
             var activities = provider.GetRequiredService<ActivityDefinitionService>();
+            ActiveJob AskedByAnotherUser()
+            {
+                gate.IsPublishAllowed(Guid.NewGuid().ToString(), context.Company.Id, null, context.ModelId, false, out var job, out _);
+                return job;
+            }
 
             var allowed = gate.IsPublishAllowed(context.User.Id, context.Company.Id, null, context.ModelId, false, out var activeJob, out var message);
+            var processing = AskedByAnotherUser();
             Assert.True(await activities.CheckActivityDefinitionUnderProcessingAsync(900));
             Assert.False(await activities.CheckActivityDefinitionUnderProcessingAsync(899));
+            servers.Store.Add("activityEvents", Event(900, ActivityEventType.Completed));
+            var queued = AskedByAnotherUser();
             await ActivatorUtilities.CreateInstance<JobOperationService>(provider).PostAsync(new JobOperation { JobId = 900, OperationType = JobOperationType.Stopped, OperationDateTime = DateTime.UtcNow });
 
             Assert.False(allowed);
             Assert.Equal("'SmallModel' is actively being published.", message);
             Assert.True(activeJob.JobId == 900 && activeJob.IsCancelAllowed);
+            Assert.False(processing.IsCancelAllowed);
+            // PipelineJobState.Queued (1), on which the import offers Republish, only once no activity is processing.
+            Assert.NotEqual(1, activeJob.ActivityStateId);
+            Assert.Equal(1, queued.ActivityStateId);
             Assert.True(gate.IsPublishAllowed(context.User.Id, context.Company.Id, null, context.ModelId, false, out _, out _));
         }
 

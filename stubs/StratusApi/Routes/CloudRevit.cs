@@ -1,8 +1,9 @@
 // Stand-in for the Stratus site's route that Calrerel.Cloud.Revit's import (015) calls and the other
 // route files lack: the model's import package. The site builds it from the model's parts as they
 // are stored ("modelParts": modelId, cadId, orderName, qrCodeUrl, parameters {name: value},
-// trackingStatusId, assemblyName, modified) and the company's property mappings ("companies":
-// revitAutoCADPropertyMappings); the add-ins' import bundle (ModelSync.cs) is built the same way.
+// trackingStatusId, assemblyName, modified), the QR codes it issued for them ("partQrCodes",
+// Fabrication.cs) and the company's property mappings ("companies": revitAutoCADPropertyMappings);
+// the add-ins' import bundle (ModelSync.cs) is built the same way.
 using System.Text.Json.Nodes;
 using static StratusApi.Routes.WebClientAuth;
 
@@ -28,9 +29,9 @@ namespace StratusApi.Routes
         /// <summary>
         /// The import data (005's ImportPackage, read by 015 and, as the import bundle, by the
         /// add-ins) of the company's model from its parts changed after the last import (a DateTime
-        /// binary; 0 for all): each part's order (with the assemblies of its parts), QR code, parameter
-        /// values, tracking status ("trackingStatusId" of "trackingStatuses": id, name, color) and
-        /// assembly ("assemblyName").
+        /// binary; 0 for all): each part's order (with the assemblies of its parts), QR code (the part's,
+        /// else the one issued for it, changed or not), parameter values, tracking status
+        /// ("trackingStatusId" of "trackingStatuses": id, name, color) and assembly ("assemblyName").
         /// Null when the company has no such model.
         /// </summary>
         public static JsonObject ImportPackage(Store store, JsonNode company, string modelId, long lastImportedDateTimeBinary)
@@ -64,7 +65,9 @@ namespace StratusApi.Routes
                     .GroupBy(p => Str(p, "assemblyName"))
                     .Select(g => (JsonNode)new JsonObject { ["Id"] = AssemblyId(g.Key), ["CadId"] = g.Key, ["Name"] = g.Key, ["LastPublishedName"] = g.Key, ["PartCadIds"] = CadIds(g) }).ToArray()),
                 ["PartCadIdToQrCodeUrlMap"] = new JsonObject(parts.Where(p => !string.IsNullOrEmpty(Str(p, "qrCodeUrl")))
-                    .Select(p => KeyValuePair.Create(Str(p, "cadId"), (JsonNode)JsonValue.Create(Str(p, "qrCodeUrl"))))),
+                    .Select(p => KeyValuePair.Create(Str(p, "cadId"), Str(p, "qrCodeUrl")))
+                    .Concat(store.All("partQrCodes").Where(q => Is(q, "CompanyId", companyId) && Is(q, "ModelId", modelId)).Select(q => KeyValuePair.Create(Str(q, "PartCadId"), Str(q, "GoCode"))))
+                    .DistinctBy(p => p.Key).Select(p => KeyValuePair.Create(p.Key, (JsonNode)JsonValue.Create(p.Value)))),
                 ["PartCadIdToTrackingStatusIdMap"] = new JsonObject(statusParts
                     .Select(p => KeyValuePair.Create(Str(p, "cadId"), (JsonNode)JsonValue.Create(Str(p, "trackingStatusId"))))),
                 ["TrackingStatusIdToTrackingStatusMap"] = new JsonObject(statusParts.Select(p => Str(p, "trackingStatusId")).Distinct()

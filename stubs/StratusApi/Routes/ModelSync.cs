@@ -87,12 +87,13 @@ namespace StratusApi.Routes
                     .Select(d => d.DeepClone()).ToArray())));
             // A job is processing while one of its activities has started (event type 1) and not
             // completed (2).
-            app.MapGet(api + "/activitydefinitionmodel/are-activity-definitions-processing", (int jobId) =>
+            bool Processing(int? jobId)
             {
                 var events = store.All("activityEvents").Where(e => (int?)e["JobId"] == jobId).ToList();
                 bool Completed(JsonNode started) => events.Any(c => (int?)c["ActivityEventTypeId"] == 2 && (int?)c["ActivityDefinitionId"] == (int?)started["ActivityDefinitionId"]);
-                return Results.Json(events.Any(s => (int?)s["ActivityEventTypeId"] == 1 && !Completed(s)));
-            });
+                return events.Any(s => (int?)s["ActivityEventTypeId"] == 1 && !Completed(s));
+            }
+            app.MapGet(api + "/activitydefinitionmodel/are-activity-definitions-processing", (int jobId) => Results.Json(Processing(jobId)));
 
             // When the last activity of a job's workflow completes successfully, the job's processing
             // ends: the model of its PublishInitiated status is stored as Published (0), the job inactive.
@@ -221,7 +222,9 @@ namespace StratusApi.Routes
             });
 
             // publishgate: closed while a job of the model is active (as is-model-publish-active reads
-            // "jobs"), naming that job; the home page from the "homepage" document.
+            // "jobs"), naming that job: its publisher (UserGuid) may cancel it, and it is Queued (1)
+            // while none of its activities is processing, else in progress (2); the home page from
+            // the "homepage" document.
             app.MapGet(api + "/publishgate", (string userguid, string companyguid, string projectguid, string modelguid) =>
             {
                 var job = ActiveJob(store, modelguid);
@@ -234,7 +237,7 @@ namespace StratusApi.Routes
                     ["Message"] = $"'{modelName}' is actively being published.",
                     ["ActiveJob"] = new JsonObject
                     {
-                        ["JobId"] = Id(job), ["ActivityStateId"] = (int?)job["ActivityStateId"] ?? 0, ["IsCancelAllowed"] = (bool?)job["IsCancelAllowed"] == true,
+                        ["JobId"] = Id(job), ["ActivityStateId"] = Processing(Id(job)) ? 2 : 1, ["IsCancelAllowed"] = WebClientAuth.Is(job, "UserGuid", userguid),
                         ["CreateDateTime"] = job["CreateDateTime"]?.DeepClone() ?? default(DateTime), ["ModelName"] = modelName,
                         ["UserDisplayName"] = WebClientAuth.Str(user, "displayName") ?? $"{WebClientAuth.Str(user, "firstName")} {WebClientAuth.Str(user, "lastName")}".Trim(),
                     },

@@ -108,14 +108,16 @@ namespace StratusApi.Routes
             }));
 
             // A model's platform settings (ModelPlatformSettingsService), one per company and model
-            // in "modelPlatformSettings"; none stored answers no content. A new record gets the next
-            // Id, by which an update (whose body holds no company or model) replaces it.
+            // in "modelPlatformSettings"; none stored answers no content. A new record (of a model the
+            // company holds, else not found) gets the next Id, by which an update (whose body holds no
+            // company or model) replaces it.
             JsonNode PlatformSettings(string companyGuid, string modelGuid) =>
                 store.Find("modelPlatformSettings", m => Is(m, "CompanyGuid", companyGuid) && Is(m, "ModelGuid", modelGuid));
             Later(app.MapGet(api + "/modelplatformsettings", (string companyGuid, string modelGuid) =>
                 PlatformSettings(companyGuid, modelGuid) is { } found ? Results.Content(found.ToJsonString(), "application/json") : Results.NoContent()));
             Later(app.MapPost(api + "/modelplatformsettings", async (HttpRequest request, string companyGuid, string modelGuid) =>
             {
+                if (FindModel(companyGuid, m => Is(m, "Guid", modelGuid) || Is(m, "id", modelGuid)) == null) return Results.NotFound();
                 var settings = (await JsonNode.ParseAsync(request.Body)).AsObject();
                 settings["CompanyGuid"] = companyGuid;
                 settings["ModelGuid"] = modelGuid;
