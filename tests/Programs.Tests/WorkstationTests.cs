@@ -45,7 +45,7 @@ namespace Programs.Tests
                 group.CutItems.Add(item);
 
             // Nesting (ResetStock / MarkItemDone): longest first, each on the first stock that fits.
-            group.SortCutItems(stock, stock);
+            group.SortCutItems(stock, stock, Model().IsShownByFilter);
             // 90 and 20 fit the first 120" stock with the blade between them; 50 and 30 the second.
             Assert.Equal(new[] { "d", "c", "b", "a" }, group.CutItems.Select(x => x.CadId).ToArray());
             Assert.Equal(new[] { 0, 0, 1, 1 }, group.CutItems.Select(x => group.StockItems.IndexOf(x.StockItem)).ToArray());
@@ -157,6 +157,17 @@ namespace Programs.Tests
             Assert.Same(e, model.SelectedCutItem);
             group.RemoveAndSelectNext(e, model.IsShownByFilter);
             Assert.Same(c, model.SelectedCutItem);
+
+            // Nesting on: the nest sort (ResetStock, the renest after Done) lays the longest first,
+            // a hidden row at the head, and selects the first pending row shown.
+            var (x1, y1, y2, x2) = (Item("x1", 20, "p1"), Item("y1", 30, "p2"), Item("y2", 15, "p2"), Item("x2", 10, "p1"));
+            var nested = new CutItemGroup("4\"", "Galv") { CutItems = { x1, y1, y2, x2 } };
+            model.SelectedCutItemGroup = nested;
+            nested.SortCutItems(120, 120, model.IsShownByFilter);
+            Assert.Equal(new[] { y1, x1, y2, x2 }, nested.CutItems);
+            Assert.Same(x1, model.SelectedCutItem);
+            // Move on trigger cycle (MoveCutLabelAutomatedLoop) goes on to the next row shown.
+            Assert.Same(x2, x1.GetNextItem(model.IsShownByFilter));
         }
 
         [Fact]

@@ -871,7 +871,7 @@ namespace Calrerel.Stratus.Workstation.Commands
 
                     if (_model?.SelectedCutItemGroup?.NeedsRenest == true)
                     {
-                        _model.SelectedCutItemGroup.SortCutItems(resetStockLength: _model.SelectedStockLengthInches, stockLength: _model.SelectedStockLengthInches);
+                        _model.SelectedCutItemGroup.SortCutItems(resetStockLength: _model.SelectedStockLengthInches, stockLength: _model.SelectedStockLengthInches, shown: _model.IsShownByFilter);
                     }
 
                     // This runs on the UI thread inside this Invoke, including the tool move. The
@@ -1577,6 +1577,8 @@ namespace Calrerel.Stratus.Workstation.Commands
 
                 // Define the next CutItem in the CutItemGroup.  This is important for handling go-to-done
                 var nextItem = processedItem.GetNextItem();
+                // The row Move on trigger cycle goes on to: the next one the package filter shows.
+                var nextShownItem = processedItem.GetNextItem(_model.IsShownByFilter);
 
                 _model.ResetStockBeforeNextMove = false;
                 _model.KeepLongEndOfCut = false;
@@ -1815,7 +1817,7 @@ namespace Calrerel.Stratus.Workstation.Commands
                                     _wasTriggerCancelled = true;
                                     _logger.LogWarning("Auto-Done halted because label printing failed.");
                                 }
-                                else if (!_wasTriggerCancelled && _settings.MoveOnTriggerCycle && nextItem != null)
+                                else if (!_wasTriggerCancelled && _settings.MoveOnTriggerCycle && nextShownItem != null)
                                 {
                                     // A null group compares as not false, so the loop does not
                                     // advance. It also stops when the group is flagged NeedsDelete
@@ -1831,7 +1833,7 @@ namespace Calrerel.Stratus.Workstation.Commands
                                         // The position is read again so that the next item's
                                         // push-mode target starts from where this cut actually
                                         // left the tool.
-                                        processedItem = nextItem;
+                                        processedItem = nextShownItem;
                                         tipPosition = WorkstationService.Instance.GetPosition(nameof(MoveCutLabelAutomatedLoop) + ".Auto Move");
                                     }
                                 }
@@ -2116,7 +2118,7 @@ namespace Calrerel.Stratus.Workstation.Commands
             _model.Dispatcher.Invoke(() =>
             {
                 // Sorting uses resetStockLength before StockLengthRemaining takes the same value.
-                _model.SelectedCutItemGroup?.SortCutItems(_model.SelectedStockLengthInches, resetStockLength);
+                _model.SelectedCutItemGroup?.SortCutItems(_model.SelectedStockLengthInches, resetStockLength, _model.IsShownByFilter);
                 _model.StockLengthRemaining = resetStockLength;
             });
 

@@ -36,14 +36,15 @@ namespace Calrerel.Stratus.Workstation.Models
 
         public void OnStockItemChanged() => OnPropertyChanged(nameof(StockItem));
 
-        /// <summary>The item after this one in its group's list; null for the last one or one in no group.</summary>
-        public CutItem? GetNextItem()
+        /// <summary>The item after this one in its group's list (the first after it that <paramref name="shown"/>
+        /// passes, when given); null for the last one or one in no group.</summary>
+        public CutItem? GetNextItem(Func<CutItem, bool>? shown = null)
         {
             var items = Group?.CutItems;
             if (items == null)
                 return null;
             int index = items.IndexOf(this);
-            return index >= 0 && index + 1 < items.Count ? items[index + 1] : null;
+            return index >= 0 ? items.Skip(index + 1).FirstOrDefault(shown ?? (_ => true)) : null;
         }
 
         private CutItemData? First => CutItemData.FirstOrDefault();

@@ -59,9 +59,9 @@ namespace Calrerel.Stratus.Workstation.Models
         /// <paramref name="resetStockLength"/>, then new pieces of <paramref name="stockLength"/>,
         /// longest items first, each into the first piece it fits with the blade between cuts. The
         /// list is reordered piece by piece (moved items keep their place ahead), each piece's
-        /// scrap is added (FinalizeSlices) and the first pending item is selected.
+        /// scrap is added (FinalizeSlices) and the first pending <paramref name="shown"/> item is selected.
         /// </summary>
-        public void SortCutItems(double stockLength, double resetStockLength)
+        public void SortCutItems(double stockLength, double resetStockLength, Func<CutItem, bool> shown)
         {
             double blade = Settings.BladeThicknessInches;
 
@@ -100,7 +100,7 @@ namespace Calrerel.Stratus.Workstation.Models
             }
 
             NeedsRenest = false;
-            SelectedCutItem = CutItems.FirstOrDefault(x => !x.WasMoveCommandIssued && !x.Deleted) ?? SelectedCutItem;
+            SelectedCutItem = CutItems.FirstOrDefault(x => !x.WasMoveCommandIssued && !x.Deleted && shown(x)) ?? SelectedCutItem;
         }
 
         /// <summary>

@@ -711,7 +711,7 @@ public partial class MainViewVM
 
         SelectedCutItemGroup ??= CutItemGroups.FirstOrDefault();
         if (!NonNestMode && SelectedCutItemGroup?.NeedsRenest == true)
-            SelectedCutItemGroup.SortCutItems(SelectedStockLengthInches, StockLengthRemaining);
+            SelectedCutItemGroup.SortCutItems(SelectedStockLengthInches, StockLengthRemaining, IsShownByFilter);
 
         OnPropertyChanged(nameof(CutItemGroups));
         ResetColors();

@@ -137,7 +137,7 @@ public partial class MainViewVM : INotifyPropertyChanged
             // passed for both length arguments.
             if (SelectedCutItemGroup?.CutItems?.Count > 0)
             {
-                SelectedCutItemGroup.SortCutItems(SelectedStockLengthInches, SelectedStockLengthInches);
+                SelectedCutItemGroup.SortCutItems(SelectedStockLengthInches, SelectedStockLengthInches, IsShownByFilter);
             }
         }
 
