@@ -117,7 +117,7 @@ namespace StratusApi.Routes
                 PlatformSettings(companyGuid, modelGuid) is { } found ? Results.Content(found.ToJsonString(), "application/json") : Results.NoContent()));
             Later(app.MapPost(api + "/modelplatformsettings", async (HttpRequest request, string companyGuid, string modelGuid) =>
             {
-                if (FindModel(companyGuid, m => Is(m, "Guid", modelGuid) || Is(m, "id", modelGuid)) == null) return Results.NotFound();
+                if (ModelByGuid(companyGuid, modelGuid) == null) return Results.NotFound();
                 var settings = (await JsonNode.ParseAsync(request.Body)).AsObject();
                 settings["CompanyGuid"] = companyGuid;
                 settings["ModelGuid"] = modelGuid;
@@ -164,10 +164,11 @@ namespace StratusApi.Routes
             IEnumerable<JsonNode> CompanyModels(string companyGuid) =>
                 store.All("models").Where(m => (Is(m, "CompanyGuid", companyGuid) || Is(m, "companyId", companyGuid)) && !Bool(m, "IsDeleted"));
             JsonNode FindModel(string companyGuid, Func<JsonNode, bool> match) => CompanyModels(companyGuid).FirstOrDefault(match);
+            JsonNode ModelByGuid(string companyGuid, string modelGuid) => FindModel(companyGuid, m => Is(m, "Guid", modelGuid) || Is(m, "id", modelGuid));
             bool InProject(JsonNode m, string projectGuid) => Is(m, "ProjectGuid", projectGuid) || Is(m, "projectId", projectGuid);
             IResult ModelResult(JsonNode m) => m == null ? Results.NoContent() : Results.Content(AsModel(m).ToJsonString(), "application/json");
             Later(app.MapGet(api + "/model", (HttpContext context, string companyGuid, string modelGuid) =>
-                SessionUser(context, store) == null ? Results.Unauthorized() : ModelResult(FindModel(companyGuid, m => Is(m, "Guid", modelGuid) || Is(m, "id", modelGuid)))));
+                SessionUser(context, store) == null ? Results.Unauthorized() : ModelResult(ModelByGuid(companyGuid, modelGuid))));
             Later(app.MapGet(api + "/model/get-model-by-name", (HttpContext context, string companyGuid, string projectGuid, string name) =>
                 SessionUser(context, store) == null ? Results.Unauthorized() : ModelResult(FindModel(companyGuid, m => InProject(m, projectGuid) && Is(m, "Name", name)))));
             Later(app.MapGet(api + "/model/get-all-for-package-publishing", (HttpContext context, string companyGuid, string projectGuid) =>
@@ -183,7 +184,7 @@ namespace StratusApi.Routes
                 var update = (await JsonNode.ParseAsync(context.Request.Body)).AsObject();
                 lock (store)
                 {
-                    var stored = FindModel(Str(update, "CompanyGuid"), m => Is(m, "Guid", Str(update, "Guid")) || Is(m, "id", Str(update, "Guid")));
+                    var stored = ModelByGuid(Str(update, "CompanyGuid"), Str(update, "Guid"));
                     if (stored == null) return Results.NotFound();
                     var model = AsModel(stored);
                     foreach (var (key, value) in update.Where(p => p.Key != "Id" && p.Key != "Guid").ToList())
