@@ -66,6 +66,14 @@ namespace Programs.Tests
             }
 
             Assert.Equal(new[] { 29.875, 9.75 }, positions.ToArray());
+
+            // Reset Stock Custom: the remnant is tried first. 90 goes on a full piece, 20 on the 25"
+            // remnant; a 15" remnant nothing fits on is not kept.
+            group.SortCutItems(stock, 25, Model().IsShownByFilter);
+            Assert.Equal(new[] { "c", "d", "b", "a" }, group.CutItems.Select(x => x.CadId).ToArray());
+            Assert.Equal(new[] { 25, stock, stock }, group.StockItems.Select(s => s.Length).ToArray());
+            group.SortCutItems(stock, 15, Model().IsShownByFilter);
+            Assert.Equal(new[] { stock, stock }, group.StockItems.Select(s => s.Length).ToArray());
         }
 
         /// <summary>A signed-in workstation's settings, with three parts of one assembly queued for its tool.</summary>

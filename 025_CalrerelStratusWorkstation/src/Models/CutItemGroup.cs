@@ -60,6 +60,7 @@ namespace Calrerel.Stratus.Workstation.Models
         /// longest items first, each into the first piece it fits with the blade between cuts. The
         /// list is reordered piece by piece (moved items keep their place ahead), each piece's
         /// scrap is added (FinalizeSlices) and the first pending <paramref name="shown"/> item is selected.
+        /// A remaining piece nothing fits on is not kept.
         /// </summary>
         public void SortCutItems(double stockLength, double resetStockLength, Func<CutItem, bool> shown)
         {
@@ -69,7 +70,9 @@ namespace Calrerel.Stratus.Workstation.Models
             var pending = CutItems.Except(done).OrderByDescending(x => x.Length).ToList();
 
             StockItems.Clear();
-            var used = new List<double>();
+            if (resetStockLength > 0)
+                StockItems.Add(new StockItem { Length = resetStockLength });
+            var used = StockItems.Select(_ => 0.0).ToList();
             foreach (var item in pending)
             {
                 int index = -1;
@@ -80,7 +83,7 @@ namespace Calrerel.Stratus.Workstation.Models
                 }
                 if (index < 0)
                 {
-                    StockItems.Add(new StockItem { Length = StockItems.Count == 0 && resetStockLength > 0 ? resetStockLength : stockLength });
+                    StockItems.Add(new StockItem { Length = stockLength });
                     used.Add(0);
                     index = StockItems.Count - 1;
                 }
@@ -88,6 +91,7 @@ namespace Calrerel.Stratus.Workstation.Models
                 item.StockItem = StockItems[index];
                 StockItems[index].Slices.Add(item);
             }
+            StockItems.RemoveAll(s => s.Slices.Count == 0);
             foreach (var stock in StockItems)
                 stock.FinalizeSlices(Settings);
 
