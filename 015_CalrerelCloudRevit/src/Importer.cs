@@ -83,7 +83,7 @@ namespace Calrerel.Cloud.Revit
 
                 foreach (var qrCode in importQRCodes ? (package.PartCadIdToQrCodeUrlMap ?? new Dictionary<string, string>()).Concat(package.AssemblyCadIdToQrCodeUrlMap ?? new Dictionary<string, string>()) : Enumerable.Empty<KeyValuePair<string, string>>())
                 {
-                    changed += SetValue(logger, document, qrCode.Key, mappings?.CadPropertyForQrCode, qrCode.Value);
+                    changed += SetValue(logger, document, qrCode.Key, mappings?.CadPropertyForQrCode, PublishSettings.Instance.StratusMinimalQRUrl(qrCode.Value));
                 }
 
                 if (importTrackingStatuses)

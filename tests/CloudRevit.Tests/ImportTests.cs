@@ -11,6 +11,9 @@ namespace CloudRevit.Tests
 {
     public class ImportTests
     {
+        // The site's address the import's QR links are made on (the settings' default).
+        public ImportTests() => Calrerel.Common.Core.PublishSettings.Instance.StratusRootUrl = "https://www.portal.example";
+
         private static PublishProjectInfo Published(Autodesk.Revit.DB.Document document, string referencedFilePath = @"C:\Models\Hospital.rvt")
         {
             var info = new PublishProjectInfo { CompanyId = Site.CompanyId, ProjectId = Site.ProjectId, ModelId = Site.ModelId, ReferencedFilePath = referencedFilePath };
@@ -22,7 +25,7 @@ namespace CloudRevit.Tests
         public async Task ImportV2WritesOrdersQrCodesAndPartValuesAndRecordsTheImport()
         {
             await using var site = await Site.StartAsync();
-            site.AddPart("duct-1", "PKG-01", "https://qr.example/duct-1", "Item Number", "17");
+            site.AddPart("duct-1", "PKG-01", "/go/AB12CD34EF", "Item Number", "17");
             site.AddPart("pipe-1", "PKG-02", null);
             var document = Model.Create();
             var duct = Model.AddPart(document, "duct-1", extraParameter: "Item Number");
@@ -34,7 +37,7 @@ namespace CloudRevit.Tests
             Assert.True(imported);
             Assert.True(reloadLinks);
             Assert.Equal("PKG-01", Model.Value(duct, Site.OrderParameter));
-            Assert.Equal("https://qr.example/duct-1", Model.Value(duct, Site.QrParameter));
+            Assert.Equal("http://qr.example/AB12CD34EF", Model.Value(duct, Site.QrParameter));
             Assert.Equal("17", Model.Value(duct, "Item Number"));
             Assert.Equal("PKG-02", Model.Value(pipe, Site.OrderParameter));
             Assert.Equal("https://qr.example/kept", Model.Value(pipe, Site.QrParameter));
@@ -45,7 +48,7 @@ namespace CloudRevit.Tests
         public async Task ImportWritesEachPartsStatusNameAndLeavesWhatAnOptionTurnsOff()
         {
             await using var site = await Site.StartAsync();
-            site.AddPart("duct-1", "PKG-01", "https://qr.example/duct-1");
+            site.AddPart("duct-1", "PKG-01", "/go/AB12CD34EF");
             site.Store.Find("modelParts", p => (string)p["cadId"] == "duct-1")["trackingStatusId"] = "ts-1";
             site.Store.Add("trackingStatuses", new JsonObject { ["id"] = "ts-1", ["companyId"] = Site.CompanyId, ["name"] = "Shipped" });
             site.Store.Find("companies", c => true)["revitAutoCADPropertyMappings"]["revitPropertyForStatusName"] = "STRATUS Status";
@@ -65,14 +68,14 @@ namespace CloudRevit.Tests
         public async Task ImportV1WritesOrdersAndQrCodesButNoPartValues()
         {
             await using var site = await Site.StartAsync();
-            site.AddPart("duct-1", "PKG-01", "https://qr.example/duct-1", "Item Number", "17");
+            site.AddPart("duct-1", "PKG-01", "/go/AB12CD34EF", "Item Number", "17");
             var document = Model.Create();
             var duct = Model.AddPart(document, "duct-1", extraParameter: "Item Number");
 
             Assert.True(new ImporterV1(document, Published(document), site.Client()).Import(new UIApplication(document.Application)));
 
             Assert.Equal("PKG-01", Model.Value(duct, Site.OrderParameter));
-            Assert.Equal("https://qr.example/duct-1", Model.Value(duct, Site.QrParameter));
+            Assert.Equal("http://qr.example/AB12CD34EF", Model.Value(duct, Site.QrParameter));
             Assert.Null(Model.Value(duct, "Item Number"));
         }
 

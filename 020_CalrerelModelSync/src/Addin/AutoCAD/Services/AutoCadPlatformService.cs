@@ -7,7 +7,7 @@ internal class AutoCadPlatformService
         // Fabrication reports its working directory with forward slashes, so they are normalised
         // before taking the parent directory; the database root is the folder above the working
         // directory.
-        return Path.GetDirectoryName(Autodesk.Fabrication.ApplicationServices.Application.WorkingDirectory.Replace(@"/", @"\"));
+        return Path.GetDirectoryName(Autodesk.Fabrication.ApplicationServices.Application.WorkingDirectory.Replace('/', Path.DirectorySeparatorChar));
     }
 
     public string GetPlatformVersion()
