@@ -281,7 +281,7 @@ namespace FabricationExample
                 ["platformTypeId"] = (int)Calrerel.ModelSync.DataModel.Enums.PlatformType.CAMduct,
             });
             store.Add("modelPublishStatus", new JsonObject { ["ModelGuid"] = ModelId, ["CompanyGuid"] = CompanyId, ["PublishStatusId"] = 0 });
-            store.Add("addinVersions", new JsonObject { ["Current"] = "99.0.0", ["Minimum"] = "0.0.0" });
+            store.Add("addinVersions", new JsonObject { ["Current"] = "7.7.17", ["Minimum"] = "7.0.0" });
             store.Add("projects", new JsonObject { ["id"] = ProjectId, ["companyId"] = CompanyId, ["name"] = "Example Project" });
             store.Add("fileGroups", new JsonObject { ["CompanyGuid"] = CompanyId, ["FileGroupId"] = 1, ["DisplayName"] = "Fabrication 2025 - Imperial Content" });
             store.Add("addinSettings", new JsonObject { ["Key"] = "ModelDataItemsBatchSize", ["Value"] = "100" });

@@ -1,0 +1,55 @@
+using System.Text.Json.Nodes;
+using Calrerel.Authentication.Core.Models;
+using Calrerel.ModelSync.Addin.Fabrication;
+using Calrerel.ModelSync.CAD.Models;
+using Calrerel.ModelSync.DataModel;
+using Calrerel.ModelSync.DataModel.Enums;
+using Calrerel.ModelSync.Services;
+using Calrerel.ModelSync.Services.Enums;
+using Calrerel.ModelSync.Services.Models;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Fabrication.Tests
+{
+    [Collection("host")]
+    public class VersionCheckTests
+    {
+        private readonly Host host;
+
+        public VersionCheckTests(Host host)
+        {
+            this.host = host;
+        }
+
+        /// <summary>
+        /// JobValidator's version check (Publish and Import), on the publish root's StratusVersionService:
+        /// the shared library is 7.7.17.0, so a site answering minimum 7.0.0 / current 7.7.17.0 lets it
+        /// through and one whose minimum is above 7.7.17 refuses it.
+        /// </summary>
+        [Fact]
+        public void The_version_check_passes_the_site_range_7_0_0_to_7_7_17_0_and_refuses_a_higher_minimum()
+        {
+            using var publish = RootRegistrations.Read(Path.Combine("022_CalrerelModelSync", "src", "Addin", "Fabrication", "PublishCompositionRoot.cs"),
+                typeof(PublishCompositionRoot), null, name => name switch
+                {
+                    "authConfiguration" => new AuthConfiguration { ServiceUrl = host.BaseUrl.TrimEnd('/') },
+                    "serviceConfiguration" => new ServiceConfiguration { ServiceUrl = host.BaseUrl + "modelsync/api" },
+                    "localFileContext" => new LocalFileContext { ModelName = "SmallJob", ModelSyncMode = ModelSyncMode.Extract, PlatformType = PlatformType.CAMduct },
+                    _ => null,
+                }).BuildServiceProvider();
+            var versions = publish.GetRequiredService<StratusVersionService>();
+            try
+            {
+                host.Store.Add("addinVersions", new JsonObject { ["Current"] = "7.7.17.0", ["Minimum"] = "7.0.0" });
+                Assert.True(versions.CurrentVersionPassesChecks(out var message), message);
+                host.Store.Add("addinVersions", new JsonObject { ["Current"] = "7.8.0", ["Minimum"] = "7.8.0" });
+                Assert.False(versions.CurrentVersionPassesChecks(out message));
+                Assert.Equal("STRATUS Addin installer must be updated.  Current version 7.7.17.0 is not in allowed range 7.8.0 to 7.8.0.", message);
+            }
+            finally
+            {
+                host.Store.RemoveWhere("addinVersions", _ => true);
+            }
+        }
+    }
+}
