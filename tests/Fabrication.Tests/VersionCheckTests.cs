@@ -23,11 +23,11 @@ namespace Fabrication.Tests
 
         /// <summary>
         /// JobValidator's version check (Publish and Import), on the publish root's StratusVersionService:
-        /// the shared library is 7.7.17.0, so a site answering minimum 7.0.0 / current 7.7.17.0 lets it
+        /// the shared library is 7.7.17.0, so a site answering minimum 7.0.0 / current 7.7.17 lets it
         /// through and one whose minimum is above 7.7.17 refuses it.
         /// </summary>
         [Fact]
-        public void The_version_check_passes_the_site_range_7_0_0_to_7_7_17_0_and_refuses_a_higher_minimum()
+        public void The_version_check_passes_the_site_range_7_0_0_to_7_7_17_and_refuses_a_higher_minimum()
         {
             using var publish = RootRegistrations.Read(Path.Combine("022_CalrerelModelSync", "src", "Addin", "Fabrication", "PublishCompositionRoot.cs"),
                 typeof(PublishCompositionRoot), null, name => name switch
@@ -40,7 +40,7 @@ namespace Fabrication.Tests
             var versions = publish.GetRequiredService<StratusVersionService>();
             try
             {
-                host.Store.Add("addinVersions", new JsonObject { ["Current"] = "7.7.17.0", ["Minimum"] = "7.0.0" });
+                host.Store.Add("addinVersions", new JsonObject { ["Current"] = "7.7.17", ["Minimum"] = "7.0.0" });
                 Assert.True(versions.CurrentVersionPassesChecks(out var message), message);
                 host.Store.Add("addinVersions", new JsonObject { ["Current"] = "7.8.0", ["Minimum"] = "7.8.0" });
                 Assert.False(versions.CurrentVersionPassesChecks(out message));

@@ -56,7 +56,7 @@ namespace Calrerel.ModelSync.Services
                 return true;
             }
             // This is the version of the assembly running this code. Components the server string
-            // omits count as lower, so a server value "2.4" ranks below an assembly 2.4.0.0.
+            // omits count as zero, so a current version "2.4" from the server admits an assembly 2.4.0.0.
             var assemblyVersion = Assembly.GetExecutingAssembly().GetName().Version;
             var minimumVersionStringFromServer = GetMinimumVersion();
             // Version's constructor throws on a null, empty or malformed server string. The
@@ -64,7 +64,7 @@ namespace Calrerel.ModelSync.Services
             var minimumVersion = new Version(minimumVersionStringFromServer);
             var currentVersionStringFromServer = GetCurrentVersion();
             var currentVersion = new Version(currentVersionStringFromServer);
-            var passes = (minimumVersion <= assemblyVersion && assemblyVersion <= currentVersion);
+            var passes = (minimumVersion <= assemblyVersion && assemblyVersion <= new Version(currentVersion.Major, currentVersion.Minor, Math.Max(currentVersion.Build, 0), Math.Max(currentVersion.Revision, 0)));
 
             if (passes)
             {
