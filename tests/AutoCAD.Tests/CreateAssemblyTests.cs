@@ -39,7 +39,7 @@ namespace AutoCAD.Tests
             var settings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"Contoso Labs\STRATUS");
             Directory.CreateDirectory(settings);
             File.WriteAllText(Path.Combine(settings, "Settings.json"),
-                "{\"Service\":{\"ServiceUrl\":\"" + site + "/modelsync/api\"},\"Authorization\":{\"ServiceUrl\":\"" + site + "\"},\"Extract\":{}}");
+                "{\"Service\":{\"ServiceUrl\":\"" + site + "/modelsync/api\"},\"Authorization\":{\"ServiceUrl\":\"" + site + "\"},\"Extract\":{\"DimensionPointThreshold\":40}}");
         }
 
         [Fact]

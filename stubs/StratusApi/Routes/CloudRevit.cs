@@ -13,8 +13,9 @@ namespace StratusApi.Routes
     {
         public void Map(WebApplication app, Store store)
         {
-            // Parts changed after the last import (a DateTime binary; 0 for all), for a signed-in
-            // member of the model's company; no content when there is no such model.
+            // The import package (ImportPackage below: orders of all the parts, the rest of the parts
+            // changed after the last import), for a signed-in member of the model's company; no content
+            // when there is no such model.
             app.MapGet("/desktopaddins/get-import-package", (HttpContext c, string companyId, string projectId, string modelId, long lastImportedDateTimeBinary) =>
             {
                 var user = CurrentUser(c, store);
@@ -28,8 +29,9 @@ namespace StratusApi.Routes
 
         /// <summary>
         /// The import data (005's ImportPackage, read by 015 and, as the import bundle, by the
-        /// add-ins) of the company's model from its parts changed after the last import (a DateTime
-        /// binary; 0 for all): each part's order (with the assemblies of its parts), QR code (the part's,
+        /// add-ins) of the company's model: the orders of all its parts (with the assemblies of their
+        /// parts; the AutoCAD import clears the package of a part no order holds), and from its parts
+        /// changed after the last import (a DateTime binary; 0 for all) each part's QR code (the part's,
         /// else the one issued for it, changed or not), parameter values, tracking status
         /// ("trackingStatusId" of "trackingStatuses": id, name, color) and assembly ("assemblyName").
         /// Null when the company has no such model.
@@ -41,8 +43,8 @@ namespace StratusApi.Routes
             if (model == null) return null;
 
             var since = lastImportedDateTimeBinary == 0 ? DateTime.MinValue : DateTime.FromBinary(lastImportedDateTimeBinary).ToUniversalTime();
-            var parts = store.All("modelParts").Where(p => Is(p, "modelId", modelId)
-                && (!DateTime.TryParse(Str(p, "modified"), null, System.Globalization.DateTimeStyles.AdjustToUniversal, out var modified) || modified > since)).ToList();
+            var modelParts = store.All("modelParts").Where(p => Is(p, "modelId", modelId)).ToList();
+            var parts = modelParts.Where(p => !DateTime.TryParse(Str(p, "modified"), null, System.Globalization.DateTimeStyles.AdjustToUniversal, out var modified) || modified > since).ToList();
             JsonArray CadIds(IEnumerable<JsonNode> group) => new JsonArray(group.Select(p => (JsonNode)JsonValue.Create(Str(p, "cadId"))).ToArray());
             // An assembly's id: a Guid of the model and the assembly's name, the same on every import.
             string AssemblyId(string name) => new Guid(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(modelId + "/" + name))).ToString();
@@ -53,7 +55,7 @@ namespace StratusApi.Routes
                 ["CompanyName"] = Str(company, "name"),
                 ["ProjectName"] = Str(store.Find("projects", p => Is(p, "id", Str(model, "projectGuid") ?? Str(model, "projectId"))), "name"),
                 ["RevitAutoCadPropertyMappings"] = Node(company, "revitAutoCADPropertyMappings")?.DeepClone() ?? new JsonObject(),
-                ["Orders"] = new JsonArray(parts.Where(p => !string.IsNullOrEmpty(Str(p, "orderName")))
+                ["Orders"] = new JsonArray(modelParts.Where(p => !string.IsNullOrEmpty(Str(p, "orderName")))
                     .GroupBy(p => Str(p, "orderName"))
                     .Select(g => (JsonNode)new JsonObject
                     {

@@ -4,8 +4,8 @@
 // package is stored in "packages" and its id answered in the Location header; an uploaded file is
 // kept, with the request's fab-* headers, in "packageAttachments". QR codes for parts
 // ({site}/desktopaddins/request-qr-codes-for-parts, PartQrCodeService, which only the Fabrication
-// add-in calls) are short "go" codes ("/go/XXXXXXXXXX"), one per part CAD id, kept in "partQrCodes" so that a part asked
-// for again keeps its code; that route has a lower precedence (Order 2), so a route of the same
+// add-in calls) are short "go" codes ("/go/XXXXXXXXXX"), one per model and part CAD id, kept in "partQrCodes" so
+// that a part asked for again keeps its code; that route has a lower precedence (Order 2), so a route of the same
 // template in another file wins.
 using System.Text.Json.Nodes;
 
@@ -84,7 +84,7 @@ namespace StratusApi.Routes
                 {
                     foreach (var partCadId in partCadIds.Select(p => (string)p).Where(p => !string.IsNullOrEmpty(p)).Distinct())
                     {
-                        var known = store.Find("partQrCodes", q => (string)q["CompanyId"] == companyId && (string)q["PartCadId"] == partCadId);
+                        var known = store.Find("partQrCodes", q => (string)q["CompanyId"] == companyId && (string)q["ModelId"] == modelId && (string)q["PartCadId"] == partCadId);
                         if (known == null)
                         {
                             known = new JsonObject
