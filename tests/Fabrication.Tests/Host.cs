@@ -7,6 +7,7 @@ using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.Pipeline;
 using Calrerel.ModelSync.Services;
 using Calrerel.ModelSync.Services.Interfaces;
+using Calrerel.ModelSync.Services.Models;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Polly;
@@ -106,6 +107,17 @@ namespace Fabrication.Tests
             services.AddSingleton(Type.GetType("Calrerel.ModelSync.Services.PartQrCodeService, Calrerel.ModelSync", true));
             return services.BuildServiceProvider();
         }
+
+        /// <summary>Publish's composition root as the add-in builds it, on this site, for the job.</summary>
+        public ServiceProvider PublishRoot(LocalFileContext context) =>
+            RootRegistrations.Read(Path.Combine("022_CalrerelModelSync", "src", "Addin", "Fabrication", "PublishCompositionRoot.cs"),
+                typeof(Calrerel.ModelSync.Addin.Fabrication.PublishCompositionRoot), null, name => name switch
+                {
+                    "authConfiguration" => new AuthConfiguration { ServiceUrl = BaseUrl.TrimEnd('/') },
+                    "serviceConfiguration" => new ServiceConfiguration { ServiceUrl = BaseUrl + "modelsync/api" },
+                    "localFileContext" => context,
+                    _ => null,
+                }).BuildServiceProvider();
     }
 
     [CollectionDefinition("host")]

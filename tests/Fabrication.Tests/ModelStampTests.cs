@@ -35,14 +35,7 @@ namespace Fabrication.Tests
         {
             host.OpenJob();
             var context = new LocalFileContext { ModelName = "SmallJob", ModelSyncMode = ModelSyncMode.Extract, PlatformType = PlatformType.CAMduct };
-            using var publish = RootRegistrations.Read(Path.Combine("022_CalrerelModelSync", "src", "Addin", "Fabrication", "PublishCompositionRoot.cs"),
-                typeof(PublishCompositionRoot), null, name => name switch
-                {
-                    "authConfiguration" => new AuthConfiguration { ServiceUrl = host.BaseUrl.TrimEnd('/') },
-                    "serviceConfiguration" => new ServiceConfiguration { ServiceUrl = host.BaseUrl + "modelsync/api" },
-                    "localFileContext" => context,
-                    _ => null,
-                }).BuildServiceProvider();
+            using var publish = host.PublishRoot(context);
             var settings = publish.GetRequiredService<IStratusSettingsProvider>();
 
             Assert.Equal(Host.ModelId, settings.GetStratusModelStamp().ModelId);

@@ -1,6 +1,4 @@
 using System.Text.Json.Nodes;
-using Calrerel.Authentication.Core.Models;
-using Calrerel.ModelSync.Addin.Fabrication;
 using Calrerel.ModelSync.CAD.Models;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.DataModel.Enums;
@@ -29,14 +27,7 @@ namespace Fabrication.Tests
         [Fact]
         public void The_version_check_passes_the_site_range_7_0_0_to_7_7_17_and_refuses_a_higher_minimum()
         {
-            using var publish = RootRegistrations.Read(Path.Combine("022_CalrerelModelSync", "src", "Addin", "Fabrication", "PublishCompositionRoot.cs"),
-                typeof(PublishCompositionRoot), null, name => name switch
-                {
-                    "authConfiguration" => new AuthConfiguration { ServiceUrl = host.BaseUrl.TrimEnd('/') },
-                    "serviceConfiguration" => new ServiceConfiguration { ServiceUrl = host.BaseUrl + "modelsync/api" },
-                    "localFileContext" => new LocalFileContext { ModelName = "SmallJob", ModelSyncMode = ModelSyncMode.Extract, PlatformType = PlatformType.CAMduct },
-                    _ => null,
-                }).BuildServiceProvider();
+            using var publish = host.PublishRoot(new LocalFileContext { ModelName = "SmallJob", ModelSyncMode = ModelSyncMode.Extract, PlatformType = PlatformType.CAMduct });
             var versions = publish.GetRequiredService<StratusVersionService>();
             try
             {
