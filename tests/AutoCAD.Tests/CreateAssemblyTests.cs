@@ -21,16 +21,15 @@ namespace AutoCAD.Tests
         public CreateAssemblyTests()
         {
             UseSettings("http://127.0.0.1:9");
-
-            // The assembly resolve is hooked once per session after the CADmep check, whose method
-            // also holds a WPF message box; it is taken as done, as after a first command.
-            typeof(ControllerUtilities).GetProperty(nameof(ControllerUtilities.HaveSubscribedToAssemblyResolveEvent)).SetValue(null, true);
         }
 
         /// <summary>The user's settings (%APPDATA%/Contoso Labs/STRATUS/Settings.json), pointing at the
         /// site, and logs live in a folder of this test run.</summary>
         internal static void UseSettings(string site)
         {
+            // The assembly resolve is hooked once per session after the CADmep check, whose method
+            // also holds a WPF message box; it is taken as done, as after a first command.
+            typeof(ControllerUtilities).GetProperty(nameof(ControllerUtilities.HaveSubscribedToAssemblyResolveEvent)).SetValue(null, true);
             var work = Directory.CreateTempSubdirectory("autocad-tests-").FullName;
             Directory.CreateDirectory(Path.Combine(work, "config"));
             Directory.CreateDirectory(Path.Combine(work, "data"));

@@ -8,7 +8,6 @@ using Autodesk.Fabrication;
 using Calrerel.ModelSync.Addin.AutoCAD.Caches;
 using Calrerel.ModelSync.Addin.AutoCAD.CompostionRoots;
 using Calrerel.ModelSync.Addin.AutoCAD.Helpers;
-using Calrerel.ModelSync.Addin.AutoCAD.Utilities;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.Services;
@@ -56,8 +55,6 @@ namespace AutoCAD.Tests
             var (app, baseUrl) = await ApiServer.StartAsync(store);
             await using var _ = app;
             CreateAssemblyTests.UseSettings(baseUrl.TrimEnd('/'));
-            // The assembly resolve hook is taken as done, as in CreateAssemblyTests.
-            typeof(ControllerUtilities).GetProperty(nameof(ControllerUtilities.HaveSubscribedToAssemblyResolveEvent)).SetValue(null, true);
             var controller = new ImportCompositionRoot().Compose(document, new LocalFileContext { ModelName = "Level5", ModelSyncMode = ModelSyncMode.Load, PlatformType = PlatformType.AutoCAD });
             var importer = (Importer)Field(Field(controller, "_importFromStratusService"), "_importer");
 
@@ -77,7 +74,7 @@ namespace AutoCAD.Tests
             Assert.Empty(updates);
         }
 
-        private static object Field(object owner, string name) =>
+        internal static object Field(object owner, string name) =>
             owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
     }
 }

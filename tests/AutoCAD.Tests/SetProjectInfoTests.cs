@@ -1,12 +1,9 @@
-using System.Reflection;
 using System.Text.Json.Nodes;
 using Autodesk.AutoCAD.DatabaseServices;
 using Calrerel.ModelSync.Addin.AutoCAD.CompostionRoots;
-using Calrerel.ModelSync.Addin.AutoCAD.Controllers;
 using Calrerel.ModelSync.Addin.AutoCAD.Providers;
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Models;
-using Calrerel.ModelSync.CAD.UI.ViewModels;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.Services.Enums;
 using Calrerel.ModelSync.Services.Models;
@@ -36,8 +33,7 @@ namespace AutoCAD.Tests
             IStratusSettingsProvider Command()
             {
                 var controller = new SetProjectInfoCompositionRoot().Compose(document, new LocalFileContext { ModelName = "Level4", ModelSyncMode = ModelSyncMode.SetProjectInfo, PlatformType = PlatformType.AutoCAD });
-                var viewModel = typeof(SetProjectInfoController).GetField("setProjectInfoVM", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(controller);
-                return (IStratusSettingsProvider)typeof(SetProjectInfoVM).GetField("stratusSettingsProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewModel);
+                return (IStratusSettingsProvider)ImportTests.Field(ImportTests.Field(controller, "setProjectInfoVM"), "stratusSettingsProvider");
             }
 
             // The first save creates the model's settings; the next command changes them.

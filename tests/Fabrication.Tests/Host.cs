@@ -104,12 +104,13 @@ namespace Fabrication.Tests
             services.AddSingleton<ILogger, RecordingLogger>();
             services.AddSingleton<INotifier>(notifier);
             services.AddSingleton<UserService>();
-            services.AddSingleton(Type.GetType("Calrerel.ModelSync.Services.PartQrCodeService, Calrerel.ModelSync", true));
+            services.AddSingleton<PartQrCodeService>();
             return services.BuildServiceProvider();
         }
 
-        /// <summary>Publish's composition root as the add-in builds it, on this site, for the job.</summary>
-        public ServiceProvider PublishRoot(LocalFileContext context) =>
+        /// <summary>Publish's composition root's registrations as the add-in makes them, on this site,
+        /// for the job.</summary>
+        public ServiceCollection PublishRegistrations(LocalFileContext context) =>
             RootRegistrations.Read(Path.Combine("022_CalrerelModelSync", "src", "Addin", "Fabrication", "PublishCompositionRoot.cs"),
                 typeof(Calrerel.ModelSync.Addin.Fabrication.PublishCompositionRoot), null, name => name switch
                 {
@@ -117,7 +118,10 @@ namespace Fabrication.Tests
                     "serviceConfiguration" => new ServiceConfiguration { ServiceUrl = BaseUrl + "modelsync/api" },
                     "localFileContext" => context,
                     _ => null,
-                }).BuildServiceProvider();
+                });
+
+        /// <summary>Publish's composition root as the add-in builds it, on this site, for the job.</summary>
+        public ServiceProvider PublishRoot(LocalFileContext context) => PublishRegistrations(context).BuildServiceProvider();
     }
 
     [CollectionDefinition("host")]

@@ -38,8 +38,7 @@ namespace Fabrication.Tests
         [Fact]
         public void The_publish_root_registers_what_its_controller_and_dialog_take()
         {
-            var services = RootRegistrations.Read(Path.Combine("022_CalrerelModelSync", "src", "Addin", "Fabrication", "PublishCompositionRoot.cs"),
-                typeof(PublishCompositionRoot), null, _ => null);
+            var services = host.PublishRegistrations(null);
 
             Assert.Contains(services, d => d.ImplementationType == typeof(PublishController));
             Assert.Equal("", string.Join("; ", RootRegistrations.Unregistered(services)));
@@ -57,7 +56,7 @@ namespace Fabrication.Tests
             host.OpenJob();
             var notifier = new RecordingNotifier();
             using var services = host.Services(notifier);
-            var packageService = Create<PackageService>(services.WithPlatformInfo());
+            var packageService = ActivatorUtilities.CreateInstance<PackageService>(services, new PlatformInfoService());
             var stampProvider = Create<StratusModelStampProvider>(services);
             var qrCodeService = Create<FabricationQrCodeService>(services);
 
@@ -79,11 +78,9 @@ namespace Fabrication.Tests
             Assert.All(Job.Items, item => Assert.Equal("STRATUS Part QR Code", item.Links[0].Name));
             Assert.All(Job.Items, item => Assert.Matches("^http://short.example/[0-9A-F]{10}$", item.Links[0].Target));
             Assert.All(Job.Items, item => Assert.Equal("Datasheet", item.Links[1].Name));
-            // The package as PublishController reads it back over HTTP for the dialog (PackageService.Get
-            // answers the shared library's internal Package model, read here through reflection).
-            var package = typeof(PackageService).GetMethod("Get").Invoke(packageService, new object[] { Host.CompanyId, packageId });
-            string Field(string name) => (string)package.GetType().GetProperty(name).GetValue(package);
-            Assert.Equal("PKG-1|1|First package", $"{Field("Name")}|{Field("Number")}|{Field("Description")}");
+            // The package as PublishController reads it back over HTTP for the dialog.
+            var package = packageService.Get(Host.CompanyId, packageId);
+            Assert.Equal("PKG-1|1|First package", $"{package.Name}|{package.Number}|{package.Description}");
             var attachment = host.Store.All("packageAttachments").Single(a => (string)a["PackageId"] == packageId);
             Assert.Equal("SmallJob.MAJ", (string)attachment["FileName"]);
             Assert.Equal("Fabrication 2025 - Imperial Content|7", $"{attachment["fab-config-name"]}|{attachment["fab-file-group-id"]}");
@@ -182,7 +179,7 @@ namespace Fabrication.Tests
             host.OpenJob();
             var notifier = new RecordingNotifier();
             using var services = host.Services(notifier);
-            var packageService = Create<PackageService>(services.WithPlatformInfo());
+            var packageService = ActivatorUtilities.CreateInstance<PackageService>(services, new PlatformInfoService());
 
             var first = packageService.PostPackage(Host.CompanyId, Host.ModelId, "PKG-TWICE", "2", "cat-1", "");
             var second = packageService.PostPackage(Host.CompanyId, Host.ModelId, "PKG-TWICE", "2", "cat-1", "");
@@ -293,17 +290,6 @@ namespace Fabrication.Tests
             Assert.All(Job.Items, item => Assert.Equal(string.Empty, item.Order + item.SpoolName));
             Assert.All(Job.Items, item => Assert.Equal("NA", item.Links.Single(l => l.Name == "STRATUS Part QR Code").Target));
             Assert.All(Job.Items, item => Assert.Contains(item.Links, l => l.Name == "Datasheet"));
-        }
-    }
-
-    internal static class ServiceProviderExtensions
-    {
-        /// <summary>The running program's platform answers (CAMduct here).</summary>
-        public static IServiceProvider WithPlatformInfo(this IServiceProvider services) => new WithService(services, typeof(IPlatformInfoService), new PlatformInfoService());
-
-        private sealed class WithService(IServiceProvider inner, Type type, object instance) : IServiceProvider
-        {
-            public object GetService(Type serviceType) => serviceType == type ? instance : inner.GetService(serviceType);
         }
     }
 }
