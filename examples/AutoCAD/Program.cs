@@ -18,7 +18,7 @@
 //   dotnet run --project examples/AutoCAD -- CalrerelModelSyncPublish   one command by name
 //   dotnet run --project examples/AutoCAD -- --make-drawing FILE  writes the small drawing anew
 using AzuriteStandIn;
-using System.Diagnostics;
+using static ExampleSupport.WpfFailure;
 using System.Net;
 using System.Reflection;
 using System.Text.Json.Nodes;
@@ -80,7 +80,7 @@ namespace AutoCADExample
             AzuriteProcess azurite = null;
             try
             {
-                azurite = await StartAzuriteAsync(work);
+                azurite = await AzuriteProcess.StartForExampleAsync(work);
                 var store = new Store();
                 var (app, baseUrl) = await ApiServer.StartAsync(store);
                 Console.WriteLine($"Stratus API stand-in: {baseUrl}");
@@ -199,26 +199,6 @@ namespace AutoCADExample
             {
                 Console.WriteLine($"{name}: failed: {ex.GetBaseException().GetType().Name}: {ex.GetBaseException().Message} ({Describe(ex)})");
             }
-        }
-
-        private static bool IsWpf(System.Exception ex)
-        {
-            for (var e = ex; e != null; e = e.InnerException)
-            {
-                if (e is FileNotFoundException f && ((f.FileName ?? string.Empty).StartsWith("Presentation") || (f.FileName ?? string.Empty).StartsWith("WindowsBase"))) return true;
-                if (e is TypeLoadException || (e.Message ?? string.Empty).Contains("PresentationFramework") || (e.Message ?? string.Empty).Contains("PresentationCore")) return true;
-            }
-            return false;
-        }
-
-        private static string Describe(System.Exception ex)
-        {
-            for (var e = ex; e != null; e = e.InnerException)
-            {
-                var frame = new StackTrace(e).GetFrames()?.Select(f => f.GetMethod()).FirstOrDefault(m => m?.DeclaringType?.Namespace?.StartsWith("Calrerel") == true);
-                if (frame != null) return $"in {frame.DeclaringType.Name}.{frame.Name}";
-            }
-            return ex.GetType().Name;
         }
 
         private static void PrintRibbon()
@@ -370,19 +350,6 @@ namespace AutoCADExample
             var entity = new FabricationItemEntity { Item = item, Outline = { new Point3d(start.X, start.Y, start.Z), new Point3d(end.X, end.Y, end.Z) } };
             modelSpace.AppendEntity(entity);
             transaction.AddNewlyCreatedDBObject(entity, true);
-        }
-
-        private static async Task<AzuriteProcess> StartAzuriteAsync(string work)
-        {
-            if (AzuriteProcess.Command == null)
-            {
-                Console.WriteLine("azurite is not installed (npm install in stubs/Azurite): blob uploads will fail.");
-                return null;
-            }
-            var azurite = await AzuriteProcess.StartAsync(Path.Combine(work, "azurite"));
-            Environment.SetEnvironmentVariable("STRATUS_AZURITE_BLOB_URL", azurite.BlobEndpoint);
-            Console.WriteLine($"azurite: {azurite.BlobEndpoint}");
-            return azurite;
         }
     }
 }

@@ -11,7 +11,7 @@
 // a package (its Publish button) is then run step by step through the add-in's classes. The
 // temporary folder (job, settings, logs) is left for a look afterwards.
 using AzuriteStandIn;
-using System.Diagnostics;
+using static ExampleSupport.WpfFailure;
 using System.Net;
 using System.Text.Json.Nodes;
 using Autodesk.Fabrication;
@@ -54,7 +54,7 @@ namespace FabricationExample
             AzuriteProcess azurite = null;
             try
             {
-                azurite = await StartAzuriteAsync(work);
+                azurite = await AzuriteProcess.StartForExampleAsync(work);
                 var store = new Store();
                 var (app, baseUrl) = await ApiServer.StartAsync(store);
                 Console.WriteLine($"Stratus API stand-in: {baseUrl}");
@@ -93,14 +93,10 @@ namespace FabricationExample
             }
         }
 
-        /// <summary>
-        /// The publish dialog's Publish button for a job published as a package (the dialog is WPF
-        /// and does not run here): the package branch of PublishController.ModelSync, step by step
-        /// through the add-in's classes, with the services its composition root registers.
-        /// </summary>
-        private static void PublishAsPackage(string baseUrl)
+        /// <summary>The add-in's services the example's steps use (sign-in's token exchange, the
+        /// package steps), registered as the add-in's composition roots register them.</summary>
+        private static ServiceProvider BuildServices(string baseUrl)
         {
-            Console.WriteLine("--- the publish dialog's sync, as a package (PublishController.ModelSync)");
             var services = new ServiceCollection();
             services.AddHttpClient("VALRELIOHttpClient");
             services.AddHttpClient("VALRELIOHttpClientKeepAlive");
@@ -121,7 +117,18 @@ namespace FabricationExample
             services.AddSingleton<FabricationCamEstPlatformService>();
             services.AddSingleton<FabConfigurationService>();
             services.AddSingleton<FabFileGroupService>();
-            using var provider = services.BuildServiceProvider();
+            return services.BuildServiceProvider();
+        }
+
+        /// <summary>
+        /// The publish dialog's Publish button for a job published as a package (the dialog is WPF
+        /// and does not run here): the package branch of PublishController.ModelSync, step by step
+        /// through the add-in's classes, with the services its composition root registers.
+        /// </summary>
+        private static void PublishAsPackage(string baseUrl)
+        {
+            Console.WriteLine("--- the publish dialog's sync, as a package (PublishController.ModelSync)");
+            using var provider = BuildServices(baseUrl);
 
             var platform = provider.GetRequiredService<FabricationCamEstPlatformService>();
             Console.WriteLine($"Fabrication database configured: {platform.IsFabricationDbConfiguredProperly(null, out var message)} {message}");
@@ -186,22 +193,6 @@ namespace FabricationExample
             return Directory.Exists(data) ? Directory.GetFiles(data, "*.log", SearchOption.AllDirectories).ToList() : new List<string>();
         }
 
-        private static bool IsWpf(Exception ex)
-        {
-            for (var e = ex; e != null; e = e.InnerException)
-            {
-                if (e is FileNotFoundException f && (f.FileName ?? string.Empty).StartsWith("Presentation")) return true;
-                if (e is TypeLoadException || (e.Message ?? string.Empty).Contains("PresentationFramework")) return true;
-            }
-            return false;
-        }
-
-        private static string Describe(Exception ex)
-        {
-            var frame = new StackTrace(ex).GetFrames()?.Select(f => f.GetMethod()).FirstOrDefault(m => m?.DeclaringType?.Namespace?.StartsWith("Calrerel") == true);
-            return frame == null ? ex.GetType().Name : $"in {frame.DeclaringType.Name}.{frame.Name}";
-        }
-
         private static void PrintJob()
         {
             foreach (var item in Job.Items)
@@ -212,9 +203,9 @@ namespace FabricationExample
         }
 
         /// <summary>The sign-in window's part (WebView2 on the site, which does not run here): the
-        /// user signs in with e-mail and password, and the site's token for the signed-in user
-        /// (GET {site}/account/get-access-token, as the add-in's UserService reads it) becomes the
-        /// add-in's authentication result.</summary>
+        /// user signs in with e-mail and password, and the add-in's UserService exchanges the site's
+        /// cookies for the token (UserService.GetAccessToken, as UserManager.RefreshAccessToken
+        /// does), which becomes the add-in's authentication result.</summary>
         private static async Task SignInAsync(string baseUrl)
         {
             var cookies = new CookieContainer();
@@ -224,19 +215,14 @@ namespace FabricationExample
                 ["email"] = Email, ["password"] = Password, ["returnUrl"] = "/",
             }));
             Console.WriteLine($"Sign-in on the site: {(int)response.StatusCode}");
-            var tokenResponse = await http.GetAsync(baseUrl + "account/get-access-token");
-            if (!tokenResponse.IsSuccessStatusCode)
+            using var provider = BuildServices(baseUrl);
+            var result = provider.GetRequiredService<UserService>().GetAccessToken(cookies.GetAllCookies().ToList());
+            if (result == null)
             {
-                Console.WriteLine($"No access token from the site: {(int)tokenResponse.StatusCode}");
+                // UserService has logged why (the site's status or the error).
+                Console.WriteLine("No access token from the site");
                 return;
             }
-            var details = JsonNode.Parse(await tokenResponse.Content.ReadAsStringAsync());
-            var result = new AuthenticationResult
-            {
-                UserId = (string)details["oauthid"],
-                AccessToken = (string)details["accesstoken"],
-                AccessTokenExpiration = DateTime.Parse((string)details["expires"]),
-            };
             StaticUserAuthentication.AuthenticationResult = result;
             AuthenticationResultCache.SetAuthenticationResult(result);
             Console.WriteLine($"Access token from the site: {(result.IsValid() ? "valid" : "not valid")}");
@@ -318,19 +304,6 @@ namespace FabricationExample
                     });
                 }
             }
-        }
-
-        private static async Task<AzuriteProcess> StartAzuriteAsync(string work)
-        {
-            if (AzuriteProcess.Command == null)
-            {
-                Console.WriteLine("azurite is not installed (npm install in stubs/Azurite): blob uploads will fail.");
-                return null;
-            }
-            var azurite = await AzuriteProcess.StartAsync(Path.Combine(work, "azurite"));
-            Environment.SetEnvironmentVariable("STRATUS_AZURITE_BLOB_URL", azurite.BlobEndpoint);
-            Console.WriteLine($"azurite: {azurite.BlobEndpoint}");
-            return azurite;
         }
     }
 

@@ -73,6 +73,21 @@ namespace AzuriteStandIn
             }
         }
 
+        /// <summary>The examples' start: azurite storing under work/azurite, its address given to the
+        /// API stand-in (STRATUS_AZURITE_BLOB_URL) and printed; null, saying so, when it is not installed.</summary>
+        public static async Task<AzuriteProcess> StartForExampleAsync(string work)
+        {
+            if (Command == null)
+            {
+                Console.WriteLine("azurite is not installed (npm install in stubs/Azurite): blob uploads will fail.");
+                return null;
+            }
+            var azurite = await StartAsync(Path.Combine(work, "azurite"));
+            Environment.SetEnvironmentVariable("STRATUS_AZURITE_BLOB_URL", azurite.BlobEndpoint);
+            Console.WriteLine($"azurite: {azurite.BlobEndpoint}");
+            return azurite;
+        }
+
         public void Dispose()
         {
             if (!process.HasExited)
