@@ -113,7 +113,7 @@ namespace Calrerel.Stratus.Workstation.Models
         /// </summary>
         public void RemoveAndSelectNext(CutItem item, Func<CutItem, bool> shown)
         {
-            var next = CutItems.SkipWhile(x => x != item).Skip(1).FirstOrDefault(shown)
+            var next = item.GetNextItem(shown)
                 ?? CutItems.LastOrDefault(x => x != item && !x.WasDoneCommandIssued && !x.Deleted && shown(x));
             CutItems.Remove(item);
             SelectedCutItem = next;

@@ -36,11 +36,7 @@ namespace Autodesk.Revit.DB
             var assembly = document.Add(new AssemblyInstance { NamingCategoryId = namingCategoryId });
             foreach (var binding in document.ParameterBindings.Entries) assembly.AddParameter(new Parameter(binding.Key, StorageType.String));
             assembly.MemberIds.AddRange(memberIds);
-            foreach (var id in memberIds)
-            {
-                var member = document.GetElement(id);
-                if (member != null) member.AssemblyInstanceId = assembly.Id;
-            }
+            assembly.SetMembersAssembly(memberIds, assembly.Id);
             return assembly;
         }
     }

@@ -2,8 +2,7 @@
 // when a user sends cut items to a workstation tool. Each item is queued for the tool as a
 // CutItemMessage stamped with the time it was queued (the queue the other remote-tools routes
 // serve) and the tool's subscribers on hubs/subscriptions are notified with "SentCutItemsToTool",
-// the event the Workstation's MainViewVM listens for before it reads the queue. Done completes the
-// task run that Move started for the part (complete-task-definition-for-cut-item).
+// the event the Workstation's MainViewVM listens for before it reads the queue.
 using Microsoft.AspNetCore.SignalR;
 using System.Text.Json.Nodes;
 using static StratusApi.Routes.WebClientAuth;
@@ -44,31 +43,6 @@ namespace StratusApi.Routes
 
                 await hub.Clients.Group("RemoteTool:" + toolId).SendAsync("SentCutItemsToTool", toolId);
                 return Results.Content(queued.ToJsonString(), "application/json");
-            });
-
-            app.MapPost("/remotetools/complete-task-definition-for-cut-item", (HttpContext c, string applicationKeyId, string toolId, string taskDefinitionId, string modelId, string cadId) =>
-            {
-                var user = CurrentUser(c, store);
-                if (user == null) return Results.Unauthorized();
-                var tool = store.Find("tools", t => Is(t, "id", toolId));
-                if (store.Find("applicationKeys", k => Is(k, "id", applicationKeyId) && Is(k, "userId", Str(user, "id"))) == null || tool == null)
-                    return Results.NotFound();
-                if (store.Find("taskDefinitions", t => Is(t, "id", taskDefinitionId) && Is(t, "companyId", Str(tool, "companyId"))) == null)
-                    return Results.Content("false", "application/json");
-                // The run Move started for the part is completed; a part done without a started run
-                // (an assembly sibling, a second message of a bundle) gets a completed run of its own.
-                lock (store)
-                {
-                    var run = store.Find("taskRuns", r => Is(r, "taskDefinitionId", taskDefinitionId) && Is(r, "toolId", toolId)
-                        && Is(r, "modelId", modelId) && Is(r, "cadId", cadId) && r["completedDateTimeUtc"] == null);
-                    if (run == null)
-                        store.Add("taskRuns", run = new JsonObject
-                        {
-                            ["taskDefinitionId"] = taskDefinitionId, ["toolId"] = toolId, ["modelId"] = modelId, ["cadId"] = cadId, ["userEmail"] = Str(user, "email"),
-                        });
-                    run["completedDateTimeUtc"] = DateTime.UtcNow;
-                }
-                return Results.Content("true", "application/json");
             });
         }
     }

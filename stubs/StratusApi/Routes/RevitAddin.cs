@@ -144,18 +144,22 @@ namespace StratusApi.Routes
                 return Results.Ok();
             }));
 
-            // A new model gets a Guid and an Id; the acting user is the x-user-guid header.
+            // A new model gets a Guid (unless it has one) and an Id; the acting user is the
+            // x-user-guid header. The caller holds the store's lock.
+            JsonObject AddModel(HttpContext context, JsonObject model)
+            {
+                if (string.IsNullOrEmpty(Str(model, "Guid"))) model["Guid"] = Guid.NewGuid().ToString();
+                model["Id"] = store.All("models").Count + 1;
+                model["CreatedByUserGuid"] = context.Request.Headers["x-user-guid"].ToString();
+                store.Add("models", model);
+                return model;
+            }
             Later(app.MapPost(api + "/model", async (HttpContext context) =>
             {
                 if (SessionUser(context, store) == null) return Results.Unauthorized();
                 var model = (await JsonNode.ParseAsync(context.Request.Body)).AsObject();
                 lock (store)
-                {
-                    if (string.IsNullOrEmpty(Str(model, "Guid"))) model["Guid"] = Guid.NewGuid().ToString();
-                    model["Id"] = store.All("models").Count + 1;
-                    model["CreatedByUserGuid"] = context.Request.Headers["x-user-guid"].ToString();
-                    store.Add("models", model);
-                }
+                    AddModel(context, model);
                 return Results.Content(model.ToJsonString(), "application/json");
             }));
 
@@ -201,19 +205,11 @@ namespace StratusApi.Routes
                 if (SessionUser(context, store) == null) return Results.Unauthorized();
                 JsonNode model;
                 lock (store)
-                {
-                    model = FindModel(companyId, m => InProject(m, projectId) && Is(m, "Name", modelName));
-                    if (model == null)
+                    model = FindModel(companyId, m => InProject(m, projectId) && Is(m, "Name", modelName)) ?? AddModel(context, new JsonObject
                     {
-                        model = new JsonObject
-                        {
-                            ["Id"] = store.All("models").Count + 1, ["Guid"] = Guid.NewGuid().ToString(), ["CompanyGuid"] = companyId, ["ProjectGuid"] = projectId,
-                            ["Name"] = modelName, ["PlatformTypeId"] = modelType, ["CreateDateTime"] = DateTime.UtcNow.ToString("o"),
-                            ["CreatedByUserGuid"] = context.Request.Headers["x-user-guid"].ToString(),
-                        };
-                        store.Add("models", model);
-                    }
-                }
+                        ["CompanyGuid"] = companyId, ["ProjectGuid"] = projectId,
+                        ["Name"] = modelName, ["PlatformTypeId"] = modelType, ["CreateDateTime"] = DateTime.UtcNow.ToString("o"),
+                    });
                 var found = AsModel(model);
                 var stratusModel = new JsonObject
                 {

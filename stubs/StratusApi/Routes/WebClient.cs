@@ -290,6 +290,28 @@ namespace StratusApi.Routes
                 return Results.Content("true", "application/json");
             });
 
+            // Done completes the task run that Move started for the part; a part done without a
+            // started run (an assembly sibling, a second message of a bundle) gets a completed run of its own.
+            api.MapPost("/remotetools/complete-task-definition-for-cut-item", (HttpContext c, string applicationKeyId, string toolId, string taskDefinitionId, string modelId, string cadId) =>
+            {
+                var tool = ToolOf(c, toolId);
+                if (!KeyOf(c, applicationKeyId) || tool == null) return Results.NotFound();
+                if (store.Find("taskDefinitions", t => Is(t, "id", taskDefinitionId) && Is(t, "companyId", Str(tool, "companyId"))) == null)
+                    return Results.Content("false", "application/json");
+                lock (store)
+                {
+                    var run = store.Find("taskRuns", r => Is(r, "taskDefinitionId", taskDefinitionId) && Is(r, "toolId", toolId)
+                        && Is(r, "modelId", modelId) && Is(r, "cadId", cadId) && r["completedDateTimeUtc"] == null);
+                    if (run == null)
+                        store.Add("taskRuns", run = new JsonObject
+                        {
+                            ["taskDefinitionId"] = taskDefinitionId, ["toolId"] = toolId, ["modelId"] = modelId, ["cadId"] = cadId, ["userEmail"] = EmailOf(c),
+                        });
+                    run["completedDateTimeUtc"] = DateTime.UtcNow;
+                }
+                return Results.Content("true", "application/json");
+            });
+
             api.MapGet("/remotetools/get-label-template-for-tool", (HttpContext c, string applicationKeyId, string toolId) =>
             {
                 var tool = ToolOf(c, toolId);
