@@ -1,4 +1,3 @@
-using System.Reflection;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
@@ -6,7 +5,6 @@ using Calrerel.ModelSync.Addin.Revit.CompositionRoots;
 using Calrerel.ModelSync.Addin.Revit.Controllers;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.Services.Enums;
-using Calrerel.ModelSync.Services;
 using Calrerel.ModelSync.Services.Models;
 
 namespace RevitAddin.Tests
@@ -36,25 +34,6 @@ namespace RevitAddin.Tests
             // Nothing in the Revit add-in starts SetProjectInfo (no button, no command); its root composes.
             Assert.IsType<SetProjectInfoController>(new SetProjectInfoCompositionRoot().Compose(document, Context(ModelSyncMode.SetProjectInfo), uiApplication));
             Assert.IsType<RibbonBuilderController>(new RibbonBuilderCompositionRoot().Compose(new UIControlledApplication(new ControlledApplication(application))));
-        }
-
-        /// <summary>Create Assembly goes on only for a company with an active, unexpired subscription
-        /// (CreateAssemblyController, whose message boxes do not run here): the composed controller's
-        /// CompanyService reads it from the site.</summary>
-        [Fact]
-        public void Create_assembly_reads_the_company_subscription_it_requires()
-        {
-            var application = new Application();
-            var document = DocumentFile.Load(Servers.FindUp(Path.Combine("examples", "Revit", "SmallModel.json")));
-            new ControlledApplication(application).OpenDocument(document);
-            var controller = new CreateAssemblyCompositionRoot().Compose(document, new LocalFileContext { ModelName = "SmallModel", ModelSyncMode = ModelSyncMode.CreateAssembly, PlatformType = PlatformType.Revit },
-                new UIApplication(application) { ActiveUIDocument = new UIDocument(document) });
-            var companyService = (CompanyService)typeof(CreateAssemblyController).GetField("_companyService", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(controller);
-
-            var subscription = companyService.GetSubscription(servers.CompanyId);
-
-            Assert.True(subscription.IsActive && !subscription.IsExpired() && subscription.Term != SubscriptionTerm.Lite);
-            Assert.Null(companyService.GetSubscription(Guid.NewGuid().ToString()));
         }
 
         /// <summary>The Publish button's root (the interactive branch of ExtractCompositionRoot) registers

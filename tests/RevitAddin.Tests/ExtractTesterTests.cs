@@ -1,6 +1,5 @@
 using System.IO.Compression;
 using System.Text.Json.Nodes;
-using Azure.Storage.Blobs;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using Calrerel.ModelSync.Addin.Revit.CompositionRoots;
@@ -14,7 +13,6 @@ namespace RevitAddin.Tests
     [Collection("servers")]
     public class ExtractTesterTests
     {
-        private const string DevAccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
         private readonly Servers servers;
 
         public ExtractTesterTests(Servers servers)
@@ -81,8 +79,7 @@ namespace RevitAddin.Tests
             Assert.All(events, e => Assert.True((bool)e["IsSuccessful"]));
 
             // The levels and the grid definition went to blob storage; the grids A and B cross grid 1.
-            var container = new BlobServiceClient($"DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey={DevAccountKey};BlobEndpoint={servers.BlobEndpoint};")
-                .GetBlobContainerClient(servers.CompanyId);
+            var container = servers.CompanyBlobs();
             var blobs = container.GetBlobs().Select(b => b.Name).Where(b => b.StartsWith((string)model["Guid"] + "/")).ToList();
             Assert.Contains(blobs, b => b.EndsWith("/Level-BATCH-0001.jsonz"));
             var gridBlob = Assert.Single(blobs, b => b.EndsWith("/GridDefinition-BATCH-0001.jsonz"));
@@ -121,8 +118,7 @@ namespace RevitAddin.Tests
             // dispatcher (AttachmentStorageProvider.WaitForAllUploadsToComplete), which does not load
             // here, so the run stops there while the uploads go on.
             var model = Assert.Single(servers.Store.All("models"), m => (string)m["Name"] == "PlantRoom");
-            var container = new BlobServiceClient($"DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey={DevAccountKey};BlobEndpoint={servers.BlobEndpoint};")
-                .GetBlobContainerClient(servers.CompanyId);
+            var container = servers.CompanyBlobs();
             var expected = new HashSet<string> { "FabricationDatabase.zip", "PlantRoom.rvt" };
             HashSet<string> Uploaded() => container.Exists() ? container.GetBlobs(prefix: (string)model["Guid"] + "/").Select(b => Path.GetFileName(b.Name)).ToHashSet() : new HashSet<string>();
             for (var i = 0; i < 100 && !expected.IsSubsetOf(Uploaded()); i++) System.Threading.Thread.Sleep(100);

@@ -1,4 +1,5 @@
 using AzuriteStandIn;
+using Azure.Storage.Blobs;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 using StratusApi;
@@ -15,6 +16,7 @@ namespace RevitAddin.Tests
     public sealed class Servers : IAsyncLifetime
     {
         public const string Email = "detailer@example.com";
+        private const string DevAccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
         private AzuriteProcess azurite;
         private string work;
         private readonly Dictionary<string, string> previous = new Dictionary<string, string>();
@@ -91,6 +93,11 @@ namespace RevitAddin.Tests
             activityClass.StartsWith("Calrerel.ModelSync.Addin.Revit.") ? "Calrerel.ModelSync.Addin.Revit"
             : activityClass.StartsWith("Calrerel.ModelSync.Export.Revit.") ? "Calrerel.ModelSync.Export.Revit"
             : "Calrerel.ModelSync";
+
+        /// <summary>The company's blob container on azurite (its development account), where the extract uploads.</summary>
+        public BlobContainerClient CompanyBlobs() =>
+            new BlobServiceClient($"DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey={DevAccountKey};BlobEndpoint={BlobEndpoint};")
+                .GetBlobContainerClient(CompanyId);
 
         public void SetEnvironment(string name, string value)
         {

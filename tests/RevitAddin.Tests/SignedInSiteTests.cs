@@ -69,5 +69,20 @@ namespace RevitAddin.Tests
             Assert.Equal(new[] { $"{servers.ProjectId}|Example Plant" }, projects.GetAll(servers.CompanyId).Select(p => $"{p.Id}|{p.Name}"));
             Assert.Empty(projects.GetAll(otherCompanyId));
         }
+
+        /// <summary>Create Assembly goes on only for a company with an active, unexpired subscription
+        /// (CreateAssemblyController, whose message boxes do not run here): the composed controller's
+        /// CompanyService reads it from the site.</summary>
+        [Fact]
+        public void Create_assembly_reads_the_company_subscription_it_requires()
+        {
+            var controller = new CreateAssemblyCompositionRoot().Compose(document, Context(ModelSyncMode.CreateAssembly), UiApplication());
+            var companyService = (CompanyService)Field(controller, "_companyService");
+
+            var subscription = companyService.GetSubscription(servers.CompanyId);
+
+            Assert.True(subscription.IsActive && !subscription.IsExpired() && subscription.Term != SubscriptionTerm.Lite);
+            Assert.Null(companyService.GetSubscription(Guid.NewGuid().ToString()));
+        }
     }
 }

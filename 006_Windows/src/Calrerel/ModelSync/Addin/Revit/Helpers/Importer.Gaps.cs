@@ -170,9 +170,10 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                 if (_importQRCodes)
                 {
                     AppendInfoLog("Assigning QRCode Urls", false);
-                    foreach (var qrCode in importPackage.PartCadIdToQrCodeUrlMap.Concat(importPackage.AssemblyCadIdToQrCodeUrlMap))
+                    foreach (var qrCode in importPackage.PartCadIdToQrCodeUrlMap.Concat(importPackage.AssemblyCadIdToQrCodeUrlMap
+                        .Select(x => KeyValuePair.Create(ToRevitCadId(document, assemblyExtensibleStorage, x.Key), x.Value))))
                     {
-                        SetPartParameter(document, ToRevitCadId(document, assemblyExtensibleStorage, qrCode.Key), mappings.CadPropertyForQrCode,
+                        SetPartParameter(document, qrCode.Key, mappings.CadPropertyForQrCode,
                             UrlHelper.StratusMinimalQRUrl(_serviceConfiguration.ServiceUrl, qrCode.Value));
                     }
                 }
@@ -180,11 +181,12 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                 if (_importTrackingStatuses)
                 {
                     AppendInfoLog("Assigning tracking statuses", false);
-                    foreach (var trackingStatusId in importPackage.PartCadIdToTrackingStatusIdMap.Concat(importPackage.AssemblyCadIdToTrackingStatusIdMap))
+                    foreach (var trackingStatusId in importPackage.PartCadIdToTrackingStatusIdMap.Concat(importPackage.AssemblyCadIdToTrackingStatusIdMap
+                        .Select(x => KeyValuePair.Create(ToRevitCadId(document, assemblyExtensibleStorage, x.Key), x.Value))))
                     {
                         if (importPackage.TrackingStatusIdToTrackingStatusMap.TryGetValue(trackingStatusId.Value, out var trackingStatus))
                         {
-                            SetPartParameter(document, ToRevitCadId(document, assemblyExtensibleStorage, trackingStatusId.Key), mappings.RevitPropertyForStatusName, trackingStatus.Name);
+                            SetPartParameter(document, trackingStatusId.Key, mappings.RevitPropertyForStatusName, trackingStatus.Name);
                         }
                     }
                 }
@@ -305,7 +307,10 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                 ?? document.GetElement(assemblyExtensibleStorage.GetRevitAssemblyCadIdByStratusAssemblyCadId(cadId, AssemblyType.RevitAssembly)) as AssemblyInstance;
         }
 
-        /// <summary>A part's CAD id as it is, an assembly's as the UniqueId of its assembly instance.</summary>
+        /// <summary>
+        /// An assembly's CAD id as the UniqueId of its assembly instance (as it is when the model has
+        /// none). Part CAD ids are used as they are: the storage maps only assembly CadIds.
+        /// </summary>
         private static string ToRevitCadId(Document document, AssemblyExtensibleStorage assemblyExtensibleStorage, string cadId)
         {
             return GetRevitAssemblyInstance(document, assemblyExtensibleStorage, cadId)?.UniqueId ?? cadId;
