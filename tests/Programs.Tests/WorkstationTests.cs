@@ -26,7 +26,7 @@ namespace Programs.Tests
 
         public void Dispose() => Directory.Delete(_dir, true);
 
-        private static CutItem Item(string cadId, double length, string? orderId = null) => new()
+        internal static CutItem Item(string cadId, double length, string? orderId = null) => new()
         {
             Length = length,
             CutItemData = { new CutItemData { CadId = cadId, Size = "4\"", Material = "Galv", Length = length, OrderId = orderId } },
@@ -106,7 +106,7 @@ namespace Programs.Tests
 
         /// <summary>The main view model without its window (MainView is WPF), with the package filter's
         /// entries; its members used here name no WPF type.</summary>
-        private static MainViewVM Model(params FilterItem[] filters)
+        internal static MainViewVM Model(params FilterItem[] filters)
         {
             var model = (MainViewVM)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(MainViewVM));
             typeof(MainViewVM).GetField("<FilterItems>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance)!.SetValue(model, new ObservableCollection<FilterItem>(filters));
