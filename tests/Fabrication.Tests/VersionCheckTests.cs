@@ -5,6 +5,10 @@ using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.Services;
 using Calrerel.ModelSync.Services.Enums;
 using Calrerel.ModelSync.Services.Models;
+using Calrerel.ModelSync.DataModel.Models;
+using Calrerel.ModelSync.Pipeline.Enums;
+using Calrerel.ModelSync.Pipeline.Interfaces;
+using Calrerel.ModelSync.Pipeline.Models;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Fabrication.Tests
@@ -41,6 +45,20 @@ namespace Fabrication.Tests
             {
                 host.Store.RemoveWhere("addinVersions", _ => true);
             }
+        }
+
+        /// <summary>The job metadata each publish sends names the Fabrication add-in's own version.</summary>
+        [Fact]
+        public void A_publish_job_metadata_carries_the_add_in_version()
+        {
+            host.OpenJob();
+            using var publish = host.PublishRoot(new LocalFileContext { ModelName = "SmallJob", ModelSyncMode = ModelSyncMode.Extract, PlatformType = PlatformType.CAMduct });
+            var context = publish.GetRequiredService<CurrentModelContext>();
+            (context.Company, context.Project, context.User) = (new Company { Name = "Example Mechanical" }, new Project { Name = "Example Project" }, new User { DisplayName = "Dee Tailer" });
+
+            var metadata = publish.GetRequiredService<IJobMetadataService>().GetJobMetadata(WorkflowType.CAMduct);
+
+            Assert.Equal("7.7.17.0", metadata.AddInVersion);
         }
     }
 }
