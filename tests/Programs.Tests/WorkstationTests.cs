@@ -166,13 +166,13 @@ namespace Programs.Tests
             group.RemoveAndSelectNext(e, model.IsShownByFilter);
             Assert.Same(c, model.SelectedCutItem);
 
-            // Nesting on: the nest sort (ResetStock, the renest after Done) lays the longest first,
-            // a hidden row at the head, and selects the first pending row shown.
+            // Nesting on: the nest sort (ResetStock, the renest after Done) nests the rows shown,
+            // longest first, hidden rows after them, and selects the first pending row shown.
             var (x1, y1, y2, x2) = (Item("x1", 20, "p1"), Item("y1", 30, "p2"), Item("y2", 15, "p2"), Item("x2", 10, "p1"));
             var nested = new CutItemGroup("4\"", "Galv") { CutItems = { x1, y1, y2, x2 } };
             model.SelectedCutItemGroup = nested;
             nested.SortCutItems(120, 120, model.IsShownByFilter);
-            Assert.Equal(new[] { y1, x1, y2, x2 }, nested.CutItems);
+            Assert.Equal(new[] { x1, x2, y1, y2 }, nested.CutItems);
             Assert.Same(x1, model.SelectedCutItem);
             // Move on trigger cycle (MoveCutLabelAutomatedLoop) goes on to the next row shown.
             Assert.Same(x2, x1.GetNextItem(model.IsShownByFilter));

@@ -1575,10 +1575,10 @@ namespace Calrerel.Stratus.Workstation.Commands
                 // processedItem from the lists.
                 _logger.LogInformation("Moving tool for item {ItemDescription} #{ItemItemNumber}", processedItem.Description, processedItem.ItemNumber);
 
-                // Define the next CutItem in the CutItemGroup.  This is important for handling go-to-done
-                var nextItem = processedItem.GetNextItem();
+                // Define the next CutItem in the CutItemGroup (nesting on: on the same stock piece).  This is important for handling go-to-done
+                var nextItem = processedItem.GetNextItem(onSamePiece: !WorkstationService.Instance.NonNestMode);
                 // The row Move on trigger cycle goes on to: the next one the package filter shows.
-                var nextShownItem = processedItem.GetNextItem(_model.IsShownByFilter);
+                var nextShownItem = processedItem.GetNextItem(_model.IsShownByFilter, !WorkstationService.Instance.NonNestMode);
 
                 _model.ResetStockBeforeNextMove = false;
                 _model.KeepLongEndOfCut = false;
@@ -1623,7 +1623,7 @@ namespace Calrerel.Stratus.Workstation.Commands
                     }
 
                     // This is processing a cut list normally, not in non-nest mode.  
-                    if (nextItem == null) // We are processing the last item in the CutItem Group list. Reset stock when done.
+                    if (nextItem == null) // We are processing the last item in the CutItem Group list (nesting on: of its stock piece). Reset stock when done.
                     {
                         if (WorkstationService.Instance.NonNestMode)
                         {

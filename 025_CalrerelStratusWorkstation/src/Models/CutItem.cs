@@ -37,14 +37,16 @@ namespace Calrerel.Stratus.Workstation.Models
         public void OnStockItemChanged() => OnPropertyChanged(nameof(StockItem));
 
         /// <summary>The item after this one in its group's list (the first after it that <paramref name="shown"/>
-        /// passes, when given); null for the last one or one in no group.</summary>
-        public CutItem? GetNextItem(Func<CutItem, bool>? shown = null)
+        /// passes, when given); null for the last one or one in no group, and with <paramref name="onSamePiece"/>
+        /// (nesting on) for the last one of its stock piece.</summary>
+        public CutItem? GetNextItem(Func<CutItem, bool>? shown = null, bool onSamePiece = false)
         {
             var items = Group?.CutItems;
             if (items == null)
                 return null;
             int index = items.IndexOf(this);
-            return index >= 0 ? items.Skip(index + 1).FirstOrDefault(shown ?? (_ => true)) : null;
+            var next = index >= 0 ? items.Skip(index + 1).FirstOrDefault(shown ?? (_ => true)) : null;
+            return onSamePiece && next?.StockItem != StockItem ? null : next;
         }
 
         private CutItemData? First => CutItemData.FirstOrDefault();

@@ -55,19 +55,19 @@ namespace Calrerel.Stratus.Workstation.Models
         public bool NeedsDelete { get; set; }
 
         /// <summary>
-        /// Nests the items not yet moved onto stock: first the remaining piece of
+        /// Nests the <paramref name="shown"/> items not yet moved onto stock: first the remaining piece of
         /// <paramref name="resetStockLength"/>, then new pieces of <paramref name="stockLength"/>,
         /// longest items first, each into the first piece it fits with the blade between cuts. The
         /// list is reordered piece by piece (moved items keep their place ahead), each piece's
         /// scrap is added (FinalizeSlices) and the first pending <paramref name="shown"/> item is selected.
-        /// A remaining piece nothing fits on is not kept.
+        /// Hidden items stay after them, unnested. A remaining piece nothing fits on is not kept.
         /// </summary>
         public void SortCutItems(double stockLength, double resetStockLength, Func<CutItem, bool> shown)
         {
             double blade = Settings.BladeThicknessInches;
 
             var done = CutItems.Where(x => x.WasMoveCommandIssued || x.Deleted).ToList();
-            var pending = CutItems.Except(done).OrderByDescending(x => x.Length).ToList();
+            var pending = CutItems.Except(done).Where(shown).OrderByDescending(x => x.Length).ToList();
 
             StockItems.Clear();
             if (resetStockLength > 0)
