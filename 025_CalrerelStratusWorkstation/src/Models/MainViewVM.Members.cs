@@ -444,8 +444,8 @@ public partial class MainViewVM
     }
 
     /// <summary>
-    /// Selects the shown row after the selected one (non-nesting mode, after Done). A done row that
-    /// Done took out of the list already had the row after it selected, which stays.
+    /// Selects the shown pending row after the selected one, a done row too (non-nesting mode, after
+    /// Done). A done row that Done took out of the list already had the row after it selected, which stays.
     /// </summary>
     public void MoveToNextRow()
     {
@@ -453,8 +453,8 @@ public partial class MainViewVM
         if (group == null || (_previousCutItem != null && !group.CutItems.Contains(_previousCutItem)))
             return;
         var pending = group.CutItems.Where(x => !x.WasDoneCommandIssued && !x.Deleted && IsShownByFilter(x)).ToList();
-        var index = group.SelectedCutItem == null ? -1 : pending.IndexOf(group.SelectedCutItem);
-        group.SelectedCutItem = index + 1 < pending.Count ? pending[index + 1] : pending.FirstOrDefault();
+        var index = group.SelectedCutItem == null ? -1 : group.CutItems.IndexOf(group.SelectedCutItem);
+        group.SelectedCutItem = pending.FirstOrDefault(x => group.CutItems.IndexOf(x) > index) ?? pending.FirstOrDefault();
         OnPropertyChanged(nameof(SelectedCutItem));
     }
 
