@@ -19,7 +19,7 @@ namespace Programs.Tests
             model.SelectedCutItemGroup = group;
 
             // Done on c, nesting off with Show cut items: the row is marked done and stays in the list
-            // (keepInList); Change row on done then runs MoveToNextRow.
+            // (PossiblyRemoveCutItemFromListsAndSaveHistory keeps it); Change row on done then runs MoveToNextRow.
             c.WasDoneCommandIssued = true;
             model.SetPreviousCutItem(c);
             model.MoveToNextRow();

@@ -795,14 +795,13 @@ namespace Calrerel.Stratus.Workstation.Commands
                 }
             }
 
-            // Remove the item from lists (nesting off with Show cut items: it stays, marked done)
-            // and add it to history.
+            // Remove the item from lists and add it to history.
             _model.Dispatcher.Invoke(() =>
             {
                 // Captured before removal so that the notice fires only when this removal ends the
                 // bundled list.
                 var wasBatch = _model.CutListIsBundled;
-                _model.PossiblyRemoveCutItemFromListsAndSaveHistory(item, WorkstationService.Instance.NonNestMode && WorkstationService.Instance.ShowCutItems);
+                _model.PossiblyRemoveCutItemFromListsAndSaveHistory(item, false);
                 _model.SetPreviousCutItem(item);
                 _logger.LogInformation("Marked item Done for Model={ItemModelName} Part CadId={ItemCadId}, Len {ItemLength}{ItemDescription}, [{ItemMaterial}, {ItemSize}]. RemoteToolQueuedMessageId={ItemRemoteToolQueuedMessageId}. Task: {SettingsTaskDefinitionIdToUpdate}. Added to cut history {SettingsToolId} - History.json",
                     item.ModelName, item.CadId, item.Length, item.Description, item.Material, item.Size, item.RemoteToolQueuedMessageId, _settings.TaskDefinitionIdToUpdate, _settings.ToolId);

@@ -410,11 +410,13 @@ public partial class MainViewVM
     /// <summary>
     /// Takes a done or deleted item out of its group (a group left empty goes too) and selects
     /// the next pending item; a done item is added to the history, which is saved. With
-    /// <paramref name="keepInList"/> the item stays in its group.
+    /// <paramref name="keepInList"/>, or for a done item with nesting off and Show cut items, the
+    /// item stays in its group.
     /// </summary>
     public void PossiblyRemoveCutItemFromListsAndSaveHistory(CutItem item, bool keepInList)
     {
         var group = item.Group ?? SelectedCutItemGroup;
+        keepInList |= item.WasDoneCommandIssued && !item.Deleted && WorkstationService.Instance.NonNestMode && WorkstationService.Instance.ShowCutItems;
         if (!keepInList && group != null)
         {
             lock (CutItemsLock)
