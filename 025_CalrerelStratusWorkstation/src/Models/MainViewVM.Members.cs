@@ -410,11 +410,13 @@ public partial class MainViewVM
     /// <summary>
     /// Takes a done or deleted item out of its group (a group left empty goes too) and selects
     /// the next pending item; a done item is added to the history, which is saved. With
-    /// <paramref name="keepInList"/> the item stays in its group.
+    /// <paramref name="keepInList"/>, or for a done item with nesting off and Show cut items, the
+    /// item stays in its group.
     /// </summary>
     public void PossiblyRemoveCutItemFromListsAndSaveHistory(CutItem item, bool keepInList)
     {
         var group = item.Group ?? SelectedCutItemGroup;
+        keepInList |= item.WasDoneCommandIssued && !item.Deleted && WorkstationService.Instance.NonNestMode && WorkstationService.Instance.ShowCutItems;
         if (!keepInList && group != null)
         {
             lock (CutItemsLock)
@@ -444,8 +446,8 @@ public partial class MainViewVM
     }
 
     /// <summary>
-    /// Selects the shown row after the selected one (non-nesting mode, after Done). A done row that
-    /// Done took out of the list already had the row after it selected, which stays.
+    /// Selects the shown pending row after the selected one, a done row too (non-nesting mode, after
+    /// Done). A done row that Done took out of the list already had the row after it selected, which stays.
     /// </summary>
     public void MoveToNextRow()
     {
@@ -453,8 +455,8 @@ public partial class MainViewVM
         if (group == null || (_previousCutItem != null && !group.CutItems.Contains(_previousCutItem)))
             return;
         var pending = group.CutItems.Where(x => !x.WasDoneCommandIssued && !x.Deleted && IsShownByFilter(x)).ToList();
-        var index = group.SelectedCutItem == null ? -1 : pending.IndexOf(group.SelectedCutItem);
-        group.SelectedCutItem = index + 1 < pending.Count ? pending[index + 1] : pending.FirstOrDefault();
+        var index = group.SelectedCutItem == null ? -1 : group.CutItems.IndexOf(group.SelectedCutItem);
+        group.SelectedCutItem = pending.FirstOrDefault(x => group.CutItems.IndexOf(x) > index) ?? pending.FirstOrDefault();
         OnPropertyChanged(nameof(SelectedCutItem));
     }
 
