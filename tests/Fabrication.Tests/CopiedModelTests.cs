@@ -35,7 +35,7 @@ namespace Fabrication.Tests
 
             var bundle = ActivatorUtilities.CreateInstance<ImportBundleService>(services).GetImportBundle(Host.CompanyId, Host.ProjectId, copyId, null, true, out var message);
             Assert.True(bundle != null, message);
-            Assert.True(new Importer(new RecordingLogger(), services.GetRequiredService<ServiceConfiguration>()).Import(bundle));
+            Assert.True(ActivatorUtilities.CreateInstance<Importer>(services).Import(bundle));
 
             Assert.All(Job.Items.Zip(codes), p => Assert.EndsWith(p.Second, p.First.Links.Single(l => l.Name == "STRATUS Part QR Code").Target));
             Assert.Equal(0, qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, copyId));

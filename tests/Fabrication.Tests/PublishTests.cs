@@ -131,7 +131,7 @@ namespace Fabrication.Tests
             Assert.True(Create<CamEstEnabledService>(services).Get(Host.CompanyId));
             var importPackage = Create<ImportBundleService>(services).GetImportBundle(Host.CompanyId, Host.ProjectId, Host.ModelId, null, true, out var message);
             Assert.True(importPackage != null, message);
-            Assert.True(new Importer(new RecordingLogger(), services.GetRequiredService<ServiceConfiguration>()).Import(importPackage));
+            Assert.True(Create<Importer>(services).Import(importPackage));
 
             var item = Job.Items[0];
             Assert.Equal("PKG-A|SP-001|Fabricated", $"{item.Order}|{item.SpoolName}|{item.Status?.Name}");
@@ -153,7 +153,7 @@ namespace Fabrication.Tests
 
             var importPackage = Create<ImportBundleService>(services).GetImportBundle(Host.CompanyId, Host.ProjectId, Host.ModelId, null, true, out var message);
             Assert.True(importPackage != null, message);
-            Assert.True(new Importer(new RecordingLogger(), services.GetRequiredService<ServiceConfiguration>()).Import(importPackage));
+            Assert.True(Create<Importer>(services).Import(importPackage));
 
             Assert.EndsWith(issued[issued.LastIndexOf('/')..], Job.Items[2].Links.Single(l => l.Name == "STRATUS Part QR Code").Target);
             Assert.Equal(0, qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, Host.ModelId));
@@ -242,7 +242,7 @@ namespace Fabrication.Tests
             var events = ActivatorUtilities.CreateInstance<ActivityEventService>(services, context, new WorkflowState());
             var (job, first, last) = (new Calrerel.ModelSync.Pipeline.Models.Job { Id = 15 }, new ActivityDefinition { Id = 1501 }, new ActivityDefinition { Id = 1502 });
             var service = ActivatorUtilities.CreateInstance<ImportFromStratusService>(services, Create<StratusModelStampProvider>(services),
-                new Importer(logger, services.GetRequiredService<ServiceConfiguration>()), Create<ImportBundleService>(services), Create<ModelPublishStatusService>(services), Create<ModelService>(services));
+                Create<Importer>(services), Create<ImportBundleService>(services), Create<ModelPublishStatusService>(services), Create<ModelService>(services));
 
             ActivatorUtilities.CreateInstance<JobInitializationActivity>(services, context, Create<ModelPublishStatusService>(services)).Execute(events.CreateBeginEvent(first, job));
             events.CreateEndEvent(first, job);

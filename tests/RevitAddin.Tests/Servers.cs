@@ -60,7 +60,6 @@ namespace RevitAddin.Tests
             Store.Add("companies", new JsonObject { ["id"] = CompanyId, ["name"] = "Example Mechanical", ["users"] = new JsonArray(Email) });
             Store.Add("projects", new JsonObject { ["id"] = ProjectId, ["name"] = "Example Plant", ["companyId"] = CompanyId });
             Store.Add("homepage", new JsonObject { ["IsPublishingDisabled"] = false });
-            // The company's publish gate is open for the user's models.
             Store.Add("addinVersions", new JsonObject { ["Current"] = "7.7.17", ["Minimum"] = "7.0.0" });
             Store.Add("addinSettings", new JsonObject { ["Key"] = "ModelDataItemsBatchSize", ["Value"] = "100" });
             Store.Add("addinSettings", new JsonObject { ["Key"] = "NumberOfProgressStepsForExtractElements", ["Value"] = "100" });
