@@ -454,9 +454,8 @@ public partial class MainViewVM
         var group = SelectedCutItemGroup;
         if (group == null || (_previousCutItem != null && !group.CutItems.Contains(_previousCutItem)))
             return;
-        var pending = group.CutItems.Where(x => !x.WasDoneCommandIssued && !x.Deleted && IsShownByFilter(x)).ToList();
-        var index = group.SelectedCutItem == null ? -1 : group.CutItems.IndexOf(group.SelectedCutItem);
-        group.SelectedCutItem = pending.FirstOrDefault(x => group.CutItems.IndexOf(x) > index) ?? pending.FirstOrDefault();
+        Func<CutItem, bool> pending = x => !x.WasDoneCommandIssued && !x.Deleted && IsShownByFilter(x);
+        group.SelectedCutItem = group.SelectedCutItem?.GetNextItem(pending) ?? group.CutItems.FirstOrDefault(pending);
         OnPropertyChanged(nameof(SelectedCutItem));
     }
 
