@@ -112,33 +112,24 @@ namespace Calrerel.Cloud.Web.Client
         }
 
         /// <summary>Starts the task definition for the cut item's part; true when it is running.</summary>
-        public bool TryStartTaskDefintionForCutItem(string applicationKeyId, string toolId, string taskDefinitionId, string modelId, string cadId)
-        {
-            try
-            {
-                return GetFromRestRequest<bool>(
-                    $"remotetools/start-task-definition-for-cut-item?applicationKeyId={Q(applicationKeyId)}&toolId={Q(toolId)}&taskDefinitionId={Q(taskDefinitionId)}&modelId={Q(modelId)}&cadId={Q(cadId)}",
-                    HttpMethod.Post);
-            }
-            catch (Exception ex) when (ex is InvalidOperationException or HttpRequestException)
-            {
-                Logger?.LogWarning(ex, "TryStartTaskDefintionForCutItem failed.");
-                return false;
-            }
-        }
+        public bool TryStartTaskDefintionForCutItem(string applicationKeyId, string toolId, string taskDefinitionId, string modelId, string cadId) =>
+            TryTaskDefinitionForCutItem("start", nameof(TryStartTaskDefintionForCutItem), applicationKeyId, toolId, taskDefinitionId, modelId, cadId);
 
         /// <summary>Completes the task definition started for the cut item's part; true when Stratus completed it.</summary>
-        public bool TryCompleteTaskDefinitionForCutItem(string applicationKeyId, string toolId, string taskDefinitionId, string modelId, string cadId)
+        public bool TryCompleteTaskDefinitionForCutItem(string applicationKeyId, string toolId, string taskDefinitionId, string modelId, string cadId) =>
+            TryTaskDefinitionForCutItem("complete", nameof(TryCompleteTaskDefinitionForCutItem), applicationKeyId, toolId, taskDefinitionId, modelId, cadId);
+
+        private bool TryTaskDefinitionForCutItem(string step, string caller, string applicationKeyId, string toolId, string taskDefinitionId, string modelId, string cadId)
         {
             try
             {
                 return GetFromRestRequest<bool>(
-                    $"remotetools/complete-task-definition-for-cut-item?applicationKeyId={Q(applicationKeyId)}&toolId={Q(toolId)}&taskDefinitionId={Q(taskDefinitionId)}&modelId={Q(modelId)}&cadId={Q(cadId)}",
+                    $"remotetools/{step}-task-definition-for-cut-item?applicationKeyId={Q(applicationKeyId)}&toolId={Q(toolId)}&taskDefinitionId={Q(taskDefinitionId)}&modelId={Q(modelId)}&cadId={Q(cadId)}",
                     HttpMethod.Post);
             }
             catch (Exception ex) when (ex is InvalidOperationException or HttpRequestException)
             {
-                Logger?.LogWarning(ex, "TryCompleteTaskDefinitionForCutItem failed.");
+                Logger?.LogWarning(ex, "{Caller} failed.", caller);
                 return false;
             }
         }
