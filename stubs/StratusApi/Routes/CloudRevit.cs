@@ -27,6 +27,10 @@ namespace StratusApi.Routes
             });
         }
 
+        /// <summary>The company's model by its guid or id, or null.</summary>
+        public static JsonNode CompanyModel(Store store, string companyId, string modelId) =>
+            store.Find("models", m => (Is(m, "guid", modelId) || Is(m, "id", modelId)) && (Is(m, "companyGuid", companyId) || Is(m, "companyId", companyId)));
+
         /// <summary>
         /// The import data (005's ImportPackage, read by 015 and, as the import bundle, by the
         /// add-ins) of the company's model: the orders of all its parts (with the assemblies of their
@@ -39,7 +43,7 @@ namespace StratusApi.Routes
         public static JsonObject ImportPackage(Store store, JsonNode company, string modelId, long lastImportedDateTimeBinary)
         {
             var companyId = Str(company, "id");
-            var model = store.Find("models", m => (Is(m, "guid", modelId) || Is(m, "id", modelId)) && (Is(m, "companyGuid", companyId) || Is(m, "companyId", companyId)));
+            var model = CompanyModel(store, companyId, modelId);
             if (model == null) return null;
 
             var since = lastImportedDateTimeBinary == 0 ? DateTime.MinValue : DateTime.FromBinary(lastImportedDateTimeBinary).ToUniversalTime();

@@ -12,6 +12,7 @@ using System.IO.Compression;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json.Nodes;
+using static StratusApi.Routes.WebClientAuth;
 
 namespace StratusApi.Routes
 {
@@ -184,23 +185,23 @@ namespace StratusApi.Routes
             // isCamEstPublishEnabled); filegroup: its Fabrication databases ("fileGroups": CompanyGuid,
             // FileGroupId, DisplayName).
             app.MapGet(api + "/camestenabled", (string companyGuid) =>
-                store.Find("companies", c => WebClientAuth.Is(c, "id", companyGuid)) is { } company
-                    ? Results.Json(WebClientAuth.Bool(company, "isCamEstPublishEnabled")) : Results.NotFound());
+                store.Find("companies", c => Is(c, "id", companyGuid)) is { } company
+                    ? Results.Json(Bool(company, "isCamEstPublishEnabled")) : Results.NotFound());
             app.MapGet(api + "/filegroup", (string companyGuid) =>
-                Results.Json(new JsonArray(store.All("fileGroups").Where(g => WebClientAuth.Is(g, "CompanyGuid", companyGuid)).Select(g => g.DeepClone()).ToArray())));
+                Results.Json(new JsonArray(store.All("fileGroups").Where(g => Is(g, "CompanyGuid", companyGuid)).Select(g => g.DeepClone()).ToArray())));
 
             // attachmentdatahash: the hash of the model's attachment as last recorded with its blob
             // metadata (the file's name compared without case), or null.
             app.MapGet(api + "/attachmentdatahash", (string companyGuid, string modelGuid, string filename) =>
             {
-                var metadata = store.All("blobMetadata").LastOrDefault(m => WebClientAuth.Is(m, "CompanyId", companyGuid) && WebClientAuth.Is(m, "ModelId", modelGuid)
-                    && WebClientAuth.Is(m["Attachment"], "FileName", filename));
-                return Results.Json(metadata == null ? null : new JsonObject
+                var attachment = store.All("blobMetadata").LastOrDefault(m => Is(m, "CompanyId", companyGuid) && Is(m, "ModelId", modelGuid)
+                    && Is(m["Attachment"], "FileName", filename))?["Attachment"];
+                return Results.Json(attachment == null ? null : new JsonObject
                 {
-                    ["FileName"] = WebClientAuth.Str(metadata["Attachment"], "FileName"),
-                    ["HashCode"] = WebClientAuth.Str(metadata["Attachment"], "HashCode"),
-                    ["Bim360ItemLink"] = WebClientAuth.Str(metadata["Attachment"], "Bim360ItemLink"),
-                    ["Bim360LinkId"] = WebClientAuth.Str(metadata["Attachment"], "Bim360LinkId"),
+                    ["FileName"] = Str(attachment, "FileName"),
+                    ["HashCode"] = Str(attachment, "HashCode"),
+                    ["Bim360ItemLink"] = Str(attachment, "Bim360ItemLink"),
+                    ["Bim360LinkId"] = Str(attachment, "Bim360LinkId"),
                 });
             });
 
@@ -229,17 +230,17 @@ namespace StratusApi.Routes
             {
                 var job = ActiveJob(store, modelguid);
                 if (job == null) return Results.Json(new JsonObject { ["IsPublishAllowed"] = true });
-                var modelName = WebClientAuth.Str(store.Find("models", m => WebClientAuth.Is(m, "guid", modelguid) || WebClientAuth.Is(m, "id", modelguid)), "name");
-                var user = store.Find("users", u => WebClientAuth.Is(u, "id", (string)job["UserGuid"]));
+                var modelName = Str(store.Find("models", m => Is(m, "guid", modelguid) || Is(m, "id", modelguid)), "name");
+                var user = store.Find("users", u => Is(u, "id", (string)job["UserGuid"]));
                 return Results.Json(new JsonObject
                 {
                     ["IsPublishAllowed"] = false,
                     ["Message"] = $"'{modelName}' is actively being published.",
                     ["ActiveJob"] = new JsonObject
                     {
-                        ["JobId"] = Id(job), ["ActivityStateId"] = Processing(Id(job)) ? 2 : 1, ["IsCancelAllowed"] = WebClientAuth.Is(job, "UserGuid", userguid),
+                        ["JobId"] = Id(job), ["ActivityStateId"] = Processing(Id(job)) ? 2 : 1, ["IsCancelAllowed"] = Is(job, "UserGuid", userguid),
                         ["CreateDateTime"] = job["CreateDateTime"]?.DeepClone() ?? default(DateTime), ["ModelName"] = modelName,
-                        ["UserDisplayName"] = WebClientAuth.Str(user, "displayName") ?? $"{WebClientAuth.Str(user, "firstName")} {WebClientAuth.Str(user, "lastName")}".Trim(),
+                        ["UserDisplayName"] = DisplayName(user),
                     },
                 });
             });
@@ -256,7 +257,7 @@ namespace StratusApi.Routes
             // the bundle's JSON in UTF-16.
             app.MapPost("/desktopaddins/publish-import-bundle-job", (string companyId, string projectId, string modelId, string packageId, long lastImportedDateTimeBinary, bool isImportOnly, string correlationId) =>
             {
-                var company = store.Find("companies", c => WebClientAuth.Is(c, "id", companyId));
+                var company = store.Find("companies", c => Is(c, "id", companyId));
                 var bundle = company == null ? null : CloudRevit.ImportPackage(store, company, modelId, lastImportedDateTimeBinary);
                 store.Add("modelImportProgress", new JsonObject
                 {
@@ -315,7 +316,7 @@ namespace StratusApi.Routes
             // The company's subscription ("subscriptions": companyId, IsActive, EndDate, Term); no
             // content when it has none.
             app.MapGet("/desktopaddins/get-company-subscription", (string companyId) =>
-                store.All("subscriptions").LastOrDefault(s => WebClientAuth.Is(s, "companyId", companyId)) is { } subscription
+                store.All("subscriptions").LastOrDefault(s => Is(s, "companyId", companyId)) is { } subscription
                     ? Results.Json(subscription) : Results.NoContent());
             app.MapGet("/desktopaddins/is-model-publish-active", (string modelId) =>
                 Results.Json(ActiveJob(store, modelId) != null));
@@ -334,7 +335,7 @@ namespace StratusApi.Routes
 
         /// <summary>The model's active job ("jobs": ModelId, IsActive), or null.</summary>
         internal static JsonNode ActiveJob(Store store, string modelId) =>
-            store.All("jobs").LastOrDefault(j => WebClientAuth.Is(j, "ModelId", modelId) && WebClientAuth.Bool(j, "IsActive"));
+            store.All("jobs").LastOrDefault(j => Is(j, "ModelId", modelId) && Bool(j, "IsActive"));
 
         internal static int NextId(Store store, string collection) => (store.All(collection).Select(n => Id(n) ?? 0).DefaultIfEmpty(0).Max()) + 1;
 

@@ -53,7 +53,7 @@ namespace StratusApi.Routes
                 var result = new JsonObject
                 {
                     ["Id"] = Str(user, "id"),
-                    ["DisplayName"] = Str(user, "displayName") ?? $"{Str(user, "firstName")} {Str(user, "lastName")}".Trim(),
+                    ["DisplayName"] = DisplayName(user),
                     ["Email"] = email,
                     ["CurrentCompanyId"] = currentCompanyId,
                     ["CurrentCompanyA360UserId"] = Str(settings, "a360UserId"),

@@ -125,7 +125,7 @@ namespace StratusApi.Routes
             api.MapGet("/desktopaddins/get-model-by-id", (HttpContext c, string companyId, string modelId) =>
                 CompanyOf(c, companyId) == null
                     ? Results.NoContent()
-                    : Json(store.Find("models", m => (Is(m, "guid", modelId) || Is(m, "id", modelId)) && (Is(m, "companyGuid", companyId) || Is(m, "companyId", companyId)))));
+                    : Json(CloudRevit.CompanyModel(store, companyId, modelId)));
 
             // The progress of the model's running publish: its active job (see is-model-publish-active).
             api.MapGet("/desktopaddins/get-model-publish-progress", (string modelId) =>
@@ -272,21 +272,22 @@ namespace StratusApi.Routes
                 return Results.Ok();
             });
 
+            // A task definition of the tool's company, and a run of it for a part.
+            bool TaskOfTool(JsonNode tool, string taskDefinitionId) =>
+                store.Find("taskDefinitions", t => Is(t, "id", taskDefinitionId) && Is(t, "companyId", Str(tool, "companyId"))) != null;
+            JsonObject TaskRun(HttpContext c, string taskDefinitionId, string toolId, string modelId, string cadId) => new()
+            {
+                ["taskDefinitionId"] = taskDefinitionId, ["toolId"] = toolId, ["modelId"] = modelId, ["cadId"] = cadId, ["userEmail"] = EmailOf(c),
+            };
             api.MapPost("/remotetools/start-task-definition-for-cut-item", (HttpContext c, string applicationKeyId, string toolId, string taskDefinitionId, string modelId, string cadId) =>
             {
                 var tool = ToolOf(c, toolId);
                 if (!KeyOf(c, applicationKeyId) || tool == null) return Results.NotFound();
-                if (store.Find("taskDefinitions", t => Is(t, "id", taskDefinitionId) && Is(t, "companyId", Str(tool, "companyId"))) == null)
+                if (!TaskOfTool(tool, taskDefinitionId))
                     return Results.Content("false", "application/json");
-                store.Add("taskRuns", new JsonObject
-                {
-                    ["taskDefinitionId"] = taskDefinitionId,
-                    ["toolId"] = toolId,
-                    ["modelId"] = modelId,
-                    ["cadId"] = cadId,
-                    ["userEmail"] = EmailOf(c),
-                    ["startedDateTimeUtc"] = DateTime.UtcNow,
-                });
+                var run = TaskRun(c, taskDefinitionId, toolId, modelId, cadId);
+                run["startedDateTimeUtc"] = DateTime.UtcNow;
+                store.Add("taskRuns", run);
                 return Results.Content("true", "application/json");
             });
 
@@ -296,17 +297,14 @@ namespace StratusApi.Routes
             {
                 var tool = ToolOf(c, toolId);
                 if (!KeyOf(c, applicationKeyId) || tool == null) return Results.NotFound();
-                if (store.Find("taskDefinitions", t => Is(t, "id", taskDefinitionId) && Is(t, "companyId", Str(tool, "companyId"))) == null)
+                if (!TaskOfTool(tool, taskDefinitionId))
                     return Results.Content("false", "application/json");
                 lock (store)
                 {
                     var run = store.Find("taskRuns", r => Is(r, "taskDefinitionId", taskDefinitionId) && Is(r, "toolId", toolId)
                         && Is(r, "modelId", modelId) && Is(r, "cadId", cadId) && r["completedDateTimeUtc"] == null);
                     if (run == null)
-                        store.Add("taskRuns", run = new JsonObject
-                        {
-                            ["taskDefinitionId"] = taskDefinitionId, ["toolId"] = toolId, ["modelId"] = modelId, ["cadId"] = cadId, ["userEmail"] = EmailOf(c),
-                        });
+                        store.Add("taskRuns", run = TaskRun(c, taskDefinitionId, toolId, modelId, cadId));
                     run["completedDateTimeUtc"] = DateTime.UtcNow;
                 }
                 return Results.Content("true", "application/json");

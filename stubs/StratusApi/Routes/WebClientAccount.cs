@@ -31,6 +31,9 @@ namespace StratusApi.Routes
         public static bool Is(JsonNode node, string name, string value) =>
             value != null && string.Equals(Str(node, name), value, StringComparison.OrdinalIgnoreCase);
 
+        /// <summary>The user's display name, else first and last name.</summary>
+        public static string DisplayName(JsonNode user) => Str(user, "displayName") ?? $"{Str(user, "firstName")} {Str(user, "lastName")}".Trim();
+
         /// <summary>The signed-in user of the request, or null.</summary>
         public static JsonNode CurrentUser(HttpContext context, Store store)
         {
