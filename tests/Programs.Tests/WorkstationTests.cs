@@ -57,7 +57,7 @@ namespace Programs.Tests
             Assert.True(pusher.MoveTo(stock, 10000));
             var tip = stock;
             var positions = new List<double>();
-            for (var item = group.SelectedCutItem; item != null && item.StockItem == group.StockItems[0]; item = item.GetNextItem())
+            for (var item = group.SelectedCutItem; item != null; item = item.GetNextItem(onSamePiece: true))
             {
                 var newPosition = tip - item.Length - blade;
                 Assert.True(pusher.MoveTo(newPosition, 10000));
@@ -129,14 +129,11 @@ namespace Programs.Tests
             // Move: the task definition starts for the part.
             Assert.True(client.TryStartTaskDefintionForCutItem(settings.ApplicationKeyId, settings.ToolId, settings.TaskDefinitionIdToUpdate, a.ModelId, a.CadId));
             // Done: the update is posted (MainViewVM.TryServerUpdate), then the assembly's status;
-            // the row leaves the list (PossiblyRemoveCutItemFromListsAndSaveHistory) and, with
-            // ChangeRowOnDone, MoveToNextRow runs.
+            // the row leaves the list and the next one is selected (PossiblyRemoveCutItemFromListsAndSaveHistory).
             a.WasDoneCommandIssued = true;
             Update(settings, a.CutItemData[0]).PostTo(client);
             Assert.True(client.PostAssemblyTrackingStatus(settings.ApplicationKeyId, a.AssemblyId, settings.ToolId));
             group.RemoveAndSelectNext(a, model.IsShownByFilter);
-            model.SetPreviousCutItem(a);
-            model.MoveToNextRow();
 
             Assert.Same(b, model.SelectedCutItem);
             var run = Assert.Single(standIn.Store.All("taskRuns"));

@@ -446,13 +446,13 @@ public partial class MainViewVM
     }
 
     /// <summary>
-    /// Selects the shown pending row after the selected one, a done row too (non-nesting mode, after
-    /// Done). A done row that Done took out of the list already had the row after it selected, which stays.
+    /// Selects the shown pending row after the selected one, a done row too (non-nesting mode with
+    /// Show cut items, after Done, which keeps the done row in the list).
     /// </summary>
     public void MoveToNextRow()
     {
         var group = SelectedCutItemGroup;
-        if (group == null || (_previousCutItem != null && !group.CutItems.Contains(_previousCutItem)))
+        if (group == null)
             return;
         Func<CutItem, bool> pending = x => !x.WasDoneCommandIssued && !x.Deleted && IsShownByFilter(x);
         group.SelectedCutItem = group.SelectedCutItem?.GetNextItem(pending) ?? group.CutItems.FirstOrDefault(pending);
