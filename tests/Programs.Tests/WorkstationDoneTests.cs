@@ -11,7 +11,7 @@ namespace Programs.Tests
     public class WorkstationDoneTests
     {
         [Fact]
-        public void Done_WithShowCutItems_KeepsTheRow_AndChangeRowOnDoneSelectsTheRowAfterIt()
+        public void Done_WithShowCutItems_KeepsTheRow_AndChangeRowOnDoneAndDeleteSelectTheRowAfterIt()
         {
             var model = Model();
             var (a, b, c, d) = (Item("a", 10), Item("b", 20), Item("c", 30), Item("d", 40));
@@ -24,6 +24,9 @@ namespace Programs.Tests
             model.SetPreviousCutItem(c);
             model.MoveToNextRow();
 
+            Assert.Same(d, model.SelectedCutItem);
+            // Delete on b (PossiblyRemoveCutItemFromListsAndSaveHistory(b, false)): the pending row after it, past the kept done c.
+            group.RemoveAndSelectNext(b, model.IsShownByFilter);
             Assert.Same(d, model.SelectedCutItem);
         }
     }

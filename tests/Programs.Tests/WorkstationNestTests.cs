@@ -15,17 +15,20 @@ namespace Programs.Tests
         private const double Stock = 100, Blade = 0.1;
 
         [Fact]
-        public void MoveOnTriggerCycle_CutsOnePieceAtATime_AndLoadsTheNextBeforeItsFirstCut()
+        public void MoveOnTriggerCycle_CutsOnePieceAtATime_AndLoadsTheNextBeforeItsFirstCut_WithAPackageClearedAfterTheNest()
         {
-            var model = Model();
+            var packageY = new FilterItem { OrderId = "Y", Checked = true };
+            var model = Model(new() { OrderId = "X", Checked = true }, packageY);
             model.SelectedStockLengthInches = Stock;
             var group = new CutItemGroup("4\"", "Galv") { Settings = new Settings { BladeThicknessInches = Blade } };
             foreach (var length in new double[] { 20, 30, 40, 25, 35 })
-                group.CutItems.Add(Item("r" + length, length));
+                group.CutItems.Add(Item("r" + length, length, length == 20 ? "Y" : "X"));
             model.SelectedCutItemGroup = group;
-            // Reset Stock: the nest on 100" pieces, then the stock left.
+            // Reset Stock: the nest on 100" pieces (100: 40 35 20 | 100: 30 25), then the stock left.
             group.SortCutItems(model.SelectedStockLengthInches, Stock, model.IsShownByFilter);
             model.StockLengthRemaining = Stock;
+            // Package Y cleared in the filter after the nest: the 20 stays on the first piece, hidden.
+            packageY.Checked = false;
 
             // Each Move press (MoveCutLabelAutomatedLoop with UseTrigger and MoveOnTriggerCycle): cut,
             // auto-Done, then the next row shown until there is none.
@@ -35,8 +38,7 @@ namespace Programs.Tests
                 var cuts = new List<string>();
                 for (var item = pressed; item != null;)
                 {
-                    var nextItem = item.GetNextItem(onSamePiece: true);
-                    var nextShownItem = item.GetNextItem(model.IsShownByFilter, true);
+                    var nextItem = item.GetNextItem(model.IsShownByFilter, true);
                     // "Last cut from stock." when nextItem is null.
                     model.ResetStockBeforeNextMove = nextItem == null;
                     item.WasMoveCommandIssued = true;
@@ -52,14 +54,14 @@ namespace Programs.Tests
                         group.SortCutItems(model.SelectedStockLengthInches, model.SelectedStockLengthInches, model.IsShownByFilter);
                         model.StockLengthRemaining = model.SelectedStockLengthInches;
                     }
-                    item = nextShownItem;
+                    item = nextItem;
                 }
                 presses.Add(string.Join(" ", cuts));
             }
 
-            // The nest: 100: 40 35 20 | 100: 30 25. Each piece's last cut leaves stock, and the
-            // stock is back to 100 before the next piece's first cut.
-            Assert.Equal(new[] { "40:59.9 35:24.8 20:4.7 load", "30:69.9 25:44.8 load" }, presses);
+            // Each piece's last shown cut leaves stock, and the stock is back to 100 before the next
+            // piece's first cut.
+            Assert.Equal(new[] { "40:59.9 35:24.8 load", "30:69.9 25:44.8 load" }, presses);
         }
 
         [Fact]

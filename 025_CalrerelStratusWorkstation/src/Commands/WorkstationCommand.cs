@@ -1575,10 +1575,8 @@ namespace Calrerel.Stratus.Workstation.Commands
                 // processedItem from the lists.
                 _logger.LogInformation("Moving tool for item {ItemDescription} #{ItemItemNumber}", processedItem.Description, processedItem.ItemNumber);
 
-                // Define the next CutItem in the CutItemGroup (nesting on: on the same stock piece).  This is important for handling go-to-done
-                var nextItem = processedItem.GetNextItem(onSamePiece: !WorkstationService.Instance.NonNestMode);
-                // The row Move on trigger cycle goes on to: the next one the package filter shows.
-                var nextShownItem = processedItem.GetNextItem(_model.IsShownByFilter, !WorkstationService.Instance.NonNestMode);
+                // Define the next CutItem the package filter shows in the CutItemGroup (nesting on: on the same stock piece).  This is important for handling go-to-done
+                var nextItem = processedItem.GetNextItem(_model.IsShownByFilter, !WorkstationService.Instance.NonNestMode);
 
                 _model.ResetStockBeforeNextMove = false;
                 _model.KeepLongEndOfCut = false;
@@ -1623,7 +1621,7 @@ namespace Calrerel.Stratus.Workstation.Commands
                     }
 
                     // This is processing a cut list normally, not in non-nest mode.  
-                    if (nextItem == null) // We are processing the last item in the CutItem Group list (nesting on: of its stock piece). Reset stock when done.
+                    if (nextItem == null) // We are processing the last shown item in the CutItem Group list (nesting on: of its stock piece). Reset stock when done.
                     {
                         if (WorkstationService.Instance.NonNestMode)
                         {
@@ -1817,7 +1815,7 @@ namespace Calrerel.Stratus.Workstation.Commands
                                     _wasTriggerCancelled = true;
                                     _logger.LogWarning("Auto-Done halted because label printing failed.");
                                 }
-                                else if (!_wasTriggerCancelled && _settings.MoveOnTriggerCycle && nextShownItem != null)
+                                else if (!_wasTriggerCancelled && _settings.MoveOnTriggerCycle && nextItem != null)
                                 {
                                     // A null group compares as not false, so the loop does not
                                     // advance. It also stops when the group is flagged NeedsDelete
@@ -1833,7 +1831,7 @@ namespace Calrerel.Stratus.Workstation.Commands
                                         // The position is read again so that the next item's
                                         // push-mode target starts from where this cut actually
                                         // left the tool.
-                                        processedItem = nextShownItem;
+                                        processedItem = nextItem;
                                         tipPosition = WorkstationService.Instance.GetPosition(nameof(MoveCutLabelAutomatedLoop) + ".Auto Move");
                                     }
                                 }

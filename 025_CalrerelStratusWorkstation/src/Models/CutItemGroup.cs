@@ -108,13 +108,13 @@ namespace Calrerel.Stratus.Workstation.Models
         }
 
         /// <summary>
-        /// Takes a done or deleted item out of the list and selects the <paramref name="shown"/> item
+        /// Takes a done or deleted item out of the list and selects the pending <paramref name="shown"/> item
         /// after it (for the last one, the last pending shown item).
         /// </summary>
         public void RemoveAndSelectNext(CutItem item, Func<CutItem, bool> shown)
         {
-            var next = item.GetNextItem(shown)
-                ?? CutItems.LastOrDefault(x => x != item && !x.WasDoneCommandIssued && !x.Deleted && shown(x));
+            Func<CutItem, bool> pending = x => x != item && !x.WasDoneCommandIssued && !x.Deleted && shown(x);
+            var next = item.GetNextItem(pending) ?? CutItems.LastOrDefault(pending);
             CutItems.Remove(item);
             SelectedCutItem = next;
         }
