@@ -4,7 +4,7 @@ using static Programs.Tests.WorkstationTests;
 namespace Programs.Tests
 {
     /// <summary>
-    /// Stratus Workstation (025): Done with nesting off. MarkItemDoneAndCheckIfMaterialChanged and
+    /// Stratus Workstation (025): Done and Delete with nesting off. MarkItemDoneAndCheckIfMaterialChanged and
     /// PossiblyRemoveCutItemFromListsAndSaveHistory name WPF types (the dispatcher, App) and can't
     /// load on Linux; the test drives the members Done calls with the values it uses.
     /// </summary>
