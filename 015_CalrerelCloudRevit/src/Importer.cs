@@ -73,17 +73,23 @@ namespace Calrerel.Cloud.Revit
             using (var transaction = new Transaction(document, "Import from STRATUS"))
             {
                 transaction.Start();
-                foreach (var order in (importPackageNames ? package.Orders : null) ?? Enumerable.Empty<OrderData>())
+                if (importPackageNames)
                 {
-                    foreach (var partCadId in order.PartCadIds ?? Enumerable.Empty<string>())
+                    foreach (var order in package.Orders ?? Enumerable.Empty<OrderData>())
                     {
-                        changed += SetValue(logger, document, partCadId, mappings?.CadPropertyForOrderName, order.Name);
+                        foreach (var partCadId in order.PartCadIds ?? Enumerable.Empty<string>())
+                        {
+                            changed += SetValue(logger, document, partCadId, mappings?.CadPropertyForOrderName, order.Name);
+                        }
                     }
                 }
 
-                foreach (var qrCode in importQRCodes ? (package.PartCadIdToQrCodeUrlMap ?? new Dictionary<string, string>()).Concat(package.AssemblyCadIdToQrCodeUrlMap ?? new Dictionary<string, string>()) : Enumerable.Empty<KeyValuePair<string, string>>())
+                if (importQRCodes)
                 {
-                    changed += SetValue(logger, document, qrCode.Key, mappings?.CadPropertyForQrCode, PublishSettings.Instance.StratusMinimalQRUrl(qrCode.Value));
+                    foreach (var qrCode in (package.PartCadIdToQrCodeUrlMap ?? new Dictionary<string, string>()).Concat(package.AssemblyCadIdToQrCodeUrlMap ?? new Dictionary<string, string>()))
+                    {
+                        changed += SetValue(logger, document, qrCode.Key, mappings?.CadPropertyForQrCode, PublishSettings.Instance.StratusMinimalQRUrl(qrCode.Value));
+                    }
                 }
 
                 if (importTrackingStatuses)

@@ -170,8 +170,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                 if (_importQRCodes)
                 {
                     AppendInfoLog("Assigning QRCode Urls", false);
-                    foreach (var qrCode in importPackage.PartCadIdToQrCodeUrlMap.Concat(importPackage.AssemblyCadIdToQrCodeUrlMap
-                        .Select(x => KeyValuePair.Create(ToRevitCadId(document, assemblyExtensibleStorage, x.Key), x.Value))))
+                    foreach (var qrCode in ByRevitCadId(document, assemblyExtensibleStorage, importPackage.PartCadIdToQrCodeUrlMap, importPackage.AssemblyCadIdToQrCodeUrlMap))
                     {
                         SetPartParameter(document, qrCode.Key, mappings.CadPropertyForQrCode,
                             UrlHelper.StratusMinimalQRUrl(_serviceConfiguration.ServiceUrl, qrCode.Value));
@@ -181,8 +180,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                 if (_importTrackingStatuses)
                 {
                     AppendInfoLog("Assigning tracking statuses", false);
-                    foreach (var trackingStatusId in importPackage.PartCadIdToTrackingStatusIdMap.Concat(importPackage.AssemblyCadIdToTrackingStatusIdMap
-                        .Select(x => KeyValuePair.Create(ToRevitCadId(document, assemblyExtensibleStorage, x.Key), x.Value))))
+                    foreach (var trackingStatusId in ByRevitCadId(document, assemblyExtensibleStorage, importPackage.PartCadIdToTrackingStatusIdMap, importPackage.AssemblyCadIdToTrackingStatusIdMap))
                     {
                         if (importPackage.TrackingStatusIdToTrackingStatusMap.TryGetValue(trackingStatusId.Value, out var trackingStatus))
                         {
@@ -308,12 +306,15 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
         }
 
         /// <summary>
-        /// An assembly's CAD id as the UniqueId of its assembly instance (as it is when the model has
-        /// none). Part CAD ids are used as they are: the storage maps only assembly CadIds.
+        /// The part entries, then the assembly entries keyed by the UniqueId of their assembly instance
+        /// (by their CAD id when the model has none). Part CAD ids are used as they are: the storage
+        /// maps only assembly CadIds.
         /// </summary>
-        private static string ToRevitCadId(Document document, AssemblyExtensibleStorage assemblyExtensibleStorage, string cadId)
+        private static IEnumerable<KeyValuePair<string, string>> ByRevitCadId(Document document, AssemblyExtensibleStorage assemblyExtensibleStorage,
+            SortedList<string, string> partCadIdMap, SortedList<string, string> assemblyCadIdMap)
         {
-            return GetRevitAssemblyInstance(document, assemblyExtensibleStorage, cadId)?.UniqueId ?? cadId;
+            return partCadIdMap.Concat(assemblyCadIdMap.Select(x =>
+                KeyValuePair.Create(GetRevitAssemblyInstance(document, assemblyExtensibleStorage, x.Key)?.UniqueId ?? x.Key, x.Value)));
         }
 
         /// <summary>
