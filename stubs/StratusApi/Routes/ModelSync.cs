@@ -33,9 +33,8 @@ namespace StratusApi.Routes
             // job: "?id=-999" answers the job with the highest id.
             app.MapGet(api + "/job", (int? id) =>
             {
-                var jobs = store.All("jobs");
-                if (id == -999) return Results.Json(jobs.OrderByDescending(Id).FirstOrDefault() ?? new JsonObject { ["Id"] = 0 });
-                var job = jobs.FirstOrDefault(j => Id(j) == id);
+                if (id == -999) return Results.Json(store.All("jobs").OrderByDescending(Id).FirstOrDefault() ?? new JsonObject { ["Id"] = 0 });
+                var job = Job(id);
                 return job == null ? Results.NotFound() : Results.Json(job);
             });
             app.MapPost(api + "/job", async (HttpRequest request) =>
@@ -103,12 +102,14 @@ namespace StratusApi.Routes
                 var activityEvent = await ReadObject(request);
                 activityEvent["Id"] = NextId(store, "activityEvents");
                 store.Add("activityEvents", activityEvent);
+                if ((int?)activityEvent["ActivityEventTypeId"] != 2 || (bool?)activityEvent["IsSuccessful"] != true)
+                    return Results.Json(activityEvent);
                 var definitions = store.All("activityDefinitions");
                 var definition = definitions.FirstOrDefault(d => Id(d) == (int?)activityEvent["ActivityDefinitionId"]);
                 var isLast = definition != null && definitions.Where(d => (int?)d["WorkflowId"] == (int?)definition["WorkflowId"])
                     .All(d => ((int?)d["Sequence"] ?? 0) <= ((int?)definition["Sequence"] ?? 0));
                 var initiated = store.All("modelPublishStatus").LastOrDefault(s => (int?)s["JobId"] == (int?)activityEvent["JobId"]);
-                if (isLast && (int?)activityEvent["ActivityEventTypeId"] == 2 && (bool?)activityEvent["IsSuccessful"] == true && initiated != null)
+                if (isLast && initiated != null)
                 {
                     var published = initiated.DeepClone();
                     published["PublishStatusId"] = 0;
