@@ -110,7 +110,7 @@ namespace FabricationExample
             services.AddSingleton<INotifier, ConsoleLogger>();
             services.AddSingleton<IPlatformInfoService, PlatformInfoService>();
             services.AddSingleton<UserService>();
-            services.AddSingleton(Type.GetType("Calrerel.ModelSync.Services.PartQrCodeService, Calrerel.ModelSync", true));
+            services.AddSingleton<PartQrCodeService>();
             services.AddSingleton<PackageService>();
             services.AddSingleton<StratusModelStampProvider>();
             services.AddSingleton<FabricationQrCodeService>();

@@ -33,7 +33,6 @@ namespace RevitExample
         private const string AddinAssembly = "Calrerel.ModelSync.Addin.Revit";
         private const string AddinClass = "Calrerel.ModelSync.Addin.Revit.ExternalApplication";
         private static readonly int LogLines = int.TryParse(Environment.GetEnvironmentVariable("REVIT_EXAMPLE_LOG_LINES"), out var n) ? n : 12;
-        private const string DevAccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
 
         public static async Task<int> Main(string[] args)
         {
@@ -290,7 +289,7 @@ namespace RevitExample
             Console.WriteLine($"  blob metadata: {store.All("blobMetadata").Count}");
             try
             {
-                var container = new BlobServiceClient($"DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey={DevAccountKey};BlobEndpoint={blobEndpoint};")
+                var container = new BlobServiceClient(AzuriteProcess.ConnectionString(blobEndpoint))
                     .GetBlobContainerClient(seed.CompanyId);
                 if (container.Exists())
                     foreach (var blob in container.GetBlobs())

@@ -23,6 +23,10 @@ namespace AzuriteStandIn
         /// <summary>The blob service's address with the development account, as the SAS links name it.</summary>
         public string BlobEndpoint { get; }
 
+        /// <summary>The connection string of azurite's development account at a blob endpoint.</summary>
+        public static string ConnectionString(string blobEndpoint) =>
+            $"DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey=Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==;BlobEndpoint={blobEndpoint};";
+
         /// <summary>The azurite-blob command of stubs/Azurite, or null when the folder or its npm packages are missing.</summary>
         public static string Command
         {

@@ -16,6 +16,7 @@ using Calrerel.ModelSync.Services.Models;
 using Newtonsoft.Json;
 using StratusApi;
 using Application = Autodesk.AutoCAD.ApplicationServices.Core.Application;
+using static RevitAddin.Tests.RootRegistrations;
 
 namespace AutoCAD.Tests
 {
@@ -73,8 +74,5 @@ namespace AutoCAD.Tests
             Assert.Equal(handles[0], bundle.PartCadIdToTrackingStatusIdMap.Keys.Single());
             Assert.Empty(updates);
         }
-
-        internal static object Field(object owner, string name) =>
-            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
     }
 }

@@ -33,7 +33,7 @@ namespace AutoCAD.Tests
             IStratusSettingsProvider Command()
             {
                 var controller = new SetProjectInfoCompositionRoot().Compose(document, new LocalFileContext { ModelName = "Level4", ModelSyncMode = ModelSyncMode.SetProjectInfo, PlatformType = PlatformType.AutoCAD });
-                return (IStratusSettingsProvider)ImportTests.Field(ImportTests.Field(controller, "setProjectInfoVM"), "stratusSettingsProvider");
+                return (IStratusSettingsProvider)RootRegistrations.Field(RootRegistrations.Field(controller, "setProjectInfoVM"), "stratusSettingsProvider");
             }
 
             // The first save creates the model's settings; the next command changes them.

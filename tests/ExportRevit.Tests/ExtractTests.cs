@@ -1,6 +1,7 @@
 using System.IO.Compression;
 using System.Text.Json.Nodes;
 using Azure.Storage.Blobs;
+using AzuriteStandIn;
 using Calrerel.ModelSync.CAD.Controllers;
 using Autodesk.Revit.DB;
 using Calrerel.ModelSync.DataModel.Enums;
@@ -17,7 +18,6 @@ namespace ExportRevit.Tests
     [Collection("servers")]
     public class ExtractTests
     {
-        private const string DevAccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
         private readonly Servers servers;
 
         public ExtractTests(Servers servers)
@@ -68,7 +68,7 @@ namespace ExportRevit.Tests
         /// <summary>The uploaded items of one type: the model's .jsonz batches, unzipped.</summary>
         private List<JsonObject> Uploaded(CurrentModelContext context, string itemType)
         {
-            var container = new BlobServiceClient($"DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey={DevAccountKey};BlobEndpoint={servers.BlobEndpoint};")
+            var container = new BlobServiceClient(AzuriteProcess.ConnectionString(servers.BlobEndpoint))
                 .GetBlobContainerClient(context.Company.Id);
             var items = new List<JsonObject>();
             foreach (var blob in container.GetBlobs(prefix: $"{context.ModelId}/v001/{itemType}-BATCH-").OrderBy(b => b.Name))

@@ -1,4 +1,3 @@
-using System.Reflection;
 using Calrerel.Authentication.Core.Models;
 using Calrerel.ModelSync.Addin.Fabrication;
 using Calrerel.ModelSync.Addin.Fabrication.Services;
@@ -10,6 +9,7 @@ using Calrerel.ModelSync.Services.Enums;
 using Calrerel.ModelSync.Services.Models;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using static RevitAddin.Tests.RootRegistrations;
 
 namespace Fabrication.Tests
 {
@@ -49,8 +49,5 @@ namespace Fabrication.Tests
             var import = new ImportCompositionRoot().Compose(configuration, context);
             Assert.Same(Field(import, "_stratusModelStampProvider"), Field(Field(import, "_importFromStratusService"), "_stratusModelStampProvider"));
         }
-
-        private static object Field(object owner, string name) =>
-            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
     }
 }

@@ -33,6 +33,11 @@ namespace Fabrication.Tests
 
         private static T Create<T>(IServiceProvider services) => ActivatorUtilities.CreateInstance<T>(services);
 
+        /// <summary>Import's service as the add-in's roots build it, with the given importer.</summary>
+        private static ImportFromStratusService ImportFromStratus(IServiceProvider services, Importer importer) =>
+            ActivatorUtilities.CreateInstance<ImportFromStratusService>(services, Create<StratusModelStampProvider>(services), importer,
+                Create<ImportBundleService>(services), Create<ModelPublishStatusService>(services), Create<ModelService>(services));
+
         /// <summary>Publish's root registers all that the publish controller, the publish dialog's view
         /// models and the services take.</summary>
         [Fact]
@@ -159,6 +164,29 @@ namespace Fabrication.Tests
             Assert.Equal(0, qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, Host.ModelId));
         }
 
+        /// <summary>A job copied and published as a new model ("I Copied It"): its parts, the same ids,
+        /// get codes of their own, which its import writes back and its next publish keeps.</summary>
+        [Fact]
+        public void A_copied_models_import_keeps_its_own_issued_QR_links()
+        {
+            host.OpenJob();
+            using var services = host.Services(new RecordingNotifier());
+            var qrCodeService = Create<FabricationQrCodeService>(services);
+            qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, Host.ModelId);
+            var copyId = Guid.NewGuid().ToString();
+            host.Store.Add("models", new JsonObject { ["id"] = copyId, ["companyId"] = Host.CompanyId, ["projectId"] = Host.ProjectId, ["name"] = "SmallJob copy" });
+            host.OpenJob("SmallJob copy.MAJ");
+            qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, copyId);
+            var codes = Job.Items.Select(i => i.Links[0].Target[i.Links[0].Target.LastIndexOf('/')..]).ToList();
+
+            var bundle = Create<ImportBundleService>(services).GetImportBundle(Host.CompanyId, Host.ProjectId, copyId, null, true, out var message);
+            Assert.True(bundle != null, message);
+            Assert.True(Create<Importer>(services).Import(bundle));
+
+            Assert.All(Job.Items.Zip(codes), p => Assert.EndsWith(p.Second, p.First.Links.Single(l => l.Name == "STRATUS Part QR Code").Target));
+            Assert.Equal(0, qrCodeService.RequestAndAssignQrCodes(Host.CompanyId, Host.ProjectId, copyId));
+        }
+
         [Fact]
         public void Parts_that_already_have_a_QR_code_link_are_not_asked_for_again()
         {
@@ -218,9 +246,7 @@ namespace Fabrication.Tests
             Job.Info.CustomerPONumber = string.Empty;
             var logger = new RecordingLogger();
             using var services = host.Services(new RecordingNotifier());
-            var service = ActivatorUtilities.CreateInstance<ImportFromStratusService>(services,
-                Create<StratusModelStampProvider>(services), new Importer(logger, null), Create<ImportBundleService>(services),
-                Create<ModelPublishStatusService>(services), Create<ModelService>(services));
+            var service = ImportFromStratus(services, new Importer(logger, null));
 
             Assert.True(service.Execute(initiatedByPublish: true));
             Assert.All(Job.Items, item => Assert.Equal("Datasheet", item.Links.Single().Name));
@@ -241,8 +267,7 @@ namespace Fabrication.Tests
             var context = new CurrentModelContext { Company = new Company { Id = Host.CompanyId }, Project = new Project { Id = Host.ProjectId }, User = new User { Id = "44444444-4444-4444-4444-444444444444" }, ModelId = Host.ModelId };
             var events = ActivatorUtilities.CreateInstance<ActivityEventService>(services, context, new WorkflowState());
             var (job, first, last) = (new Calrerel.ModelSync.Pipeline.Models.Job { Id = 15 }, new ActivityDefinition { Id = 1501 }, new ActivityDefinition { Id = 1502 });
-            var service = ActivatorUtilities.CreateInstance<ImportFromStratusService>(services, Create<StratusModelStampProvider>(services),
-                Create<Importer>(services), Create<ImportBundleService>(services), Create<ModelPublishStatusService>(services), Create<ModelService>(services));
+            var service = ImportFromStratus(services, Create<Importer>(services));
 
             ActivatorUtilities.CreateInstance<JobInitializationActivity>(services, context, Create<ModelPublishStatusService>(services)).Execute(events.CreateBeginEvent(first, job));
             events.CreateEndEvent(first, job);

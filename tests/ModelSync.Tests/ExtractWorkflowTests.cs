@@ -1,5 +1,6 @@
 using System.Text.Json.Nodes;
 using Azure.Storage.Blobs;
+using AzuriteStandIn;
 using Calrerel.Authentication.Core.Models;
 using Calrerel.ModelSync.CAD.Activities;
 using Calrerel.ModelSync.CAD.Controllers;
@@ -28,7 +29,6 @@ namespace ModelSync.Tests
     [Collection("servers")]
     public class ExtractWorkflowTests
     {
-        private const string DevAccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
         private readonly Servers servers;
 
         public ExtractWorkflowTests(Servers servers)
@@ -128,7 +128,7 @@ namespace ModelSync.Tests
             Assert.All(items, m => Assert.Equal("Item", (string)m["handler"]));
             Assert.Single(servers.Store.All("blobMetadata"), m => (string)m["ModelId"] == context.ModelId && (string)m["AttachmentFileTypeCategory"] == "Diagnostic");
 
-            var container = new BlobServiceClient($"DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey={DevAccountKey};BlobEndpoint={servers.BlobEndpoint};")
+            var container = new BlobServiceClient(AzuriteProcess.ConnectionString(servers.BlobEndpoint))
                 .GetBlobContainerClient(context.Company.Id);
             var blobs = container.GetBlobs().Select(b => b.Name).ToList();
             Assert.Equal(2, blobs.Count(b => b.StartsWith(context.ModelId + "/v001/") && b.EndsWith(".jsonz")));

@@ -12,13 +12,6 @@ namespace RevitAddin.Tests
     [Collection("servers")]
     public class CompositionTests
     {
-        private readonly Servers servers;
-
-        public CompositionTests(Servers servers)
-        {
-            this.servers = servers;
-        }
-
         [Fact]
         public void Each_ribbon_command_composes_its_controller_from_the_settings()
         {

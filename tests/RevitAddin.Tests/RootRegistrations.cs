@@ -15,6 +15,10 @@ namespace RevitAddin.Tests
     /// </summary>
     internal static class RootRegistrations
     {
+        /// <summary>A private field's value, for the services a composition root hands on.</summary>
+        public static object Field(object owner, string name) =>
+            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
         public static ServiceCollection Read(string sourceFile, Type root, string leaveOut, Func<string, object> instance)
         {
             var source = File.ReadAllText(FindUp(sourceFile));

@@ -16,7 +16,6 @@ namespace RevitAddin.Tests
     public sealed class Servers : IAsyncLifetime
     {
         public const string Email = "detailer@example.com";
-        private const string DevAccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==";
         private AzuriteProcess azurite;
         private string work;
         private readonly Dictionary<string, string> previous = new Dictionary<string, string>();
@@ -95,7 +94,7 @@ namespace RevitAddin.Tests
 
         /// <summary>The company's blob container on azurite (its development account), where the extract uploads.</summary>
         public BlobContainerClient CompanyBlobs() =>
-            new BlobServiceClient($"DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey={DevAccountKey};BlobEndpoint={BlobEndpoint};")
+            new BlobServiceClient(AzuriteProcess.ConnectionString(BlobEndpoint))
                 .GetBlobContainerClient(CompanyId);
 
         public void SetEnvironment(string name, string value)

@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Text.Json.Nodes;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
@@ -9,6 +8,7 @@ using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.Services;
 using Calrerel.ModelSync.Services.Enums;
 using Calrerel.ModelSync.Services.Models;
+using static RevitAddin.Tests.RootRegistrations;
 
 namespace RevitAddin.Tests
 {
@@ -28,9 +28,6 @@ namespace RevitAddin.Tests
         }
 
         public void Dispose() => AuthenticationResultCache.SetAuthenticationResult(null);
-
-        private static object Field(object owner, string name) =>
-            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
 
         private UIApplication UiApplication()
         {
