@@ -73,10 +73,16 @@ public class GLTFExporter
             // Handlers are added to static events, so they fire for any export running at the same
             // time. They must be detached after collection.
             AttachProgressReporter(progressReportHandler, updateProgress);
-            var gltfPrimitives = ElementTraverser.CollectLinkedPrimitives(activeDoc, viewSolid, elements, curtainElementIds, exportOptions);
-            // Detach runs only when collection returns normally; if collection throws, the
-            // handlers stay subscribed and will be called again by later exports.
-            DetachProgressReporter(progressReportHandler, updateProgress);
+            List<CLIGltfPrimitive>? gltfPrimitives;
+            try
+            {
+                gltfPrimitives = ElementTraverser.CollectLinkedPrimitives(activeDoc, viewSolid, elements, curtainElementIds, exportOptions);
+            }
+            finally
+            {
+                // Detach runs whether collection returns normally or throws.
+                DetachProgressReporter(progressReportHandler, updateProgress);
+            }
             // An empty or null result means nothing could be exported; this is raised as
             // NoValidElementsException instead of producing an empty file.
             if (gltfPrimitives == null || !gltfPrimitives.Any())
@@ -129,8 +135,15 @@ public class GLTFExporter
 
         AttachProgressReporter(progressReportHandler, updateProgress);
 
-        var gltfPrimitives = ElementTraverser.CollectPrimitives(activeDoc, elements, exportOptions);
-        DetachProgressReporter(progressReportHandler, updateProgress);
+        List<CLIGltfPrimitive>? gltfPrimitives;
+        try
+        {
+            gltfPrimitives = ElementTraverser.CollectPrimitives(activeDoc, elements, exportOptions);
+        }
+        finally
+        {
+            DetachProgressReporter(progressReportHandler, updateProgress);
+        }
         if (gltfPrimitives == null || !gltfPrimitives.Any())
         {
             LoggerInstance?.Info(StringTable.DecodeString(404), StringTable.DecodeString(76), StringTable.DecodeString(316));
