@@ -39,7 +39,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Extractors.AttachmentSubExtractors
                 }
             }
 
-            if (Path.GetExtension(modelFilePath).ToLower().Equals(".rvt") && File.Exists(modelFilePath))
+            if (!string.IsNullOrEmpty(modelFilePath) && Path.GetExtension(modelFilePath).ToLower().Equals(".rvt") && File.Exists(modelFilePath))
             {
                 StratusModelStamp stratusModelStamp = stratusSettingsProvider.GetStratusModelStamp();
                 if (attachmentStorageProvider.Add(
