@@ -67,6 +67,17 @@ namespace Calrerel.ModelSync.Addin.Revit.Extractors
                     {
                         var linkGridLines = this.GetGridLines(linkedDocument);
 
+                        // Linked grid points are moved from link coordinates into host coordinates.
+                        var linkTransform = rli.GetTotalTransform();
+                        foreach (var linkGridLine in linkGridLines)
+                        {
+                            for (int p = 0; p < linkGridLine.LinePoints.Count; p++)
+                            {
+                                linkGridLine.LinePoints[p] =
+                                    linkTransform.OfPoint(linkGridLine.LinePoints[p].ToXYZ()).ToPoint3D();
+                            }
+                        }
+
                         // The filter reads gridLines while AddRange appends to it. Duplicate names
                         // within one link were already merged in GetGridLines.
                         gridLines.AddRange(linkGridLines.Where(x =>
