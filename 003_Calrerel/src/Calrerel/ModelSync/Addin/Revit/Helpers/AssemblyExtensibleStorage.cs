@@ -58,16 +58,15 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                 var revitAssemblyName = revitAssemblyNameToStratusLastPublishedAssemblyName.Key;
                 var stratusLastPublishedAssemblyName = revitAssemblyNameToStratusLastPublishedAssemblyName.Value;
 
-                // Entries are matched on the last published name, not on the assembly name. A name
-                // already paired with a different published name gets a second entry, and the
-                // lookup by assembly name then returns whichever entry was added first.
-                var assemblyNameMapping = _assemblyNameMappings.Find(x => x.StratusLastPublishedAssemblyName == stratusLastPublishedAssemblyName);
+                // Entries are matched on the assembly name, so a name already paired with a
+                // different published name has that entry updated in place.
+                var assemblyNameMapping = _assemblyNameMappings.Find(x => x.AssemblyName == revitAssemblyName);
 
                 if (assemblyNameMapping != null)
                 {
-                    if (assemblyNameMapping.AssemblyName != revitAssemblyName)
+                    if (assemblyNameMapping.StratusLastPublishedAssemblyName != stratusLastPublishedAssemblyName)
                     {
-                        assemblyNameMapping.AssemblyName = revitAssemblyName;
+                        assemblyNameMapping.StratusLastPublishedAssemblyName = stratusLastPublishedAssemblyName;
                     }
                 }
                 else
