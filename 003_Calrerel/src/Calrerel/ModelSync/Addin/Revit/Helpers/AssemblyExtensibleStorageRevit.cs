@@ -173,6 +173,10 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
             {
                 if (schema == null)
                 {
+                    schema = Autodesk.Revit.DB.ExtensibleStorage.Schema.Lookup(schemaID);
+                }
+                if (schema == null)
+                {
                     SchemaBuilder schemaBuilder = new SchemaBuilder(schemaID);
                     // Vendor access limits reading and writing this entity to add-ins registered
                     // under vendorID.
