@@ -503,7 +503,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                     storageDataType = PropertyDataType.SquareFeet;
                     break;
                 case DisplayUnit.DUT_SQUARE_CENTIMETERS:
-                    displayDataType = PropertyDataType.SquareMeters;
+                    displayDataType = PropertyDataType.SquareCentimeters;
                     storageDataType = PropertyDataType.Double;
                     break;
 
