@@ -76,12 +76,12 @@ namespace Calrerel.ModelSync.CAD.Controllers
 
             notifier.Information($"Starting model publish - Job Id: '{currentModelContext.JobId}'");
 
-            // This query is deferred, so Count, the main loop and the final await loop each
-            // enumerate it again. GetActivityDefinitions therefore runs three times and may hand
-            // back different objects each time.
+            // This query is materialized once, so Count, the main loop and the final await loop
+            // all see the same activity objects.
             var activityDefinitions =
                 GetActivityDefinitions(workflowType, job)
-                    .Where(x => x.PipelinePhaseTypeId == PipelinePhaseType.Extract);
+                    .Where(x => x.PipelinePhaseTypeId == PipelinePhaseType.Extract)
+                    .ToList();
 
             progressIndicator.SetMaximum(activityDefinitions.Count());
 
