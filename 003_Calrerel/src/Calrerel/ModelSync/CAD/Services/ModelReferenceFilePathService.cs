@@ -7,8 +7,8 @@ namespace Calrerel.ModelSync.CAD.Services
     public class ModelReferenceFilePathService
     {
         /// <summary>
-        /// Same workspace mapping as FileUtilities.ConvertToReferenceFilePath; String.Replace also
-        /// replaces any later occurrence of the workspace path and is case-sensitive, unlike the
+        /// Same workspace mapping as FileUtilities.ConvertToReferenceFilePath; only the leading
+        /// workspace path is replaced, matched without regard to case like the
         /// StartsWith check.
         /// </summary>
         public string Convert(string modelFilePath)
@@ -28,7 +28,7 @@ namespace Calrerel.ModelSync.CAD.Services
                             if (modelFilePath.StartsWith(entry, StringComparison.OrdinalIgnoreCase))
                             {
                                 var workspaceName = Path.GetFileName(entry);
-                                referenceFilePath = modelFilePath.Replace(entry, workspaceName);
+                                referenceFilePath = workspaceName + modelFilePath.Substring(entry.Length);
                                 break;
                             }
                         }
