@@ -138,7 +138,7 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
                         }
                         // Falls back to the first company alphabetically when the user's current
                         // company is unset or not listed.
-                        if (SelectedCompany == null)
+                        if (SelectedCompany == null || !Companies.Contains(SelectedCompany))
                         {
                             SelectedCompany = Companies[0];
                         }
