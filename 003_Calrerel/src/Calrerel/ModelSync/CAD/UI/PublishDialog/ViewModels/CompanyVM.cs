@@ -129,9 +129,8 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
         if (userVM.User != null)
         {
           currentModelContext.User = userVM.User;
-          // Clearing the "loading" placeholder leaves SelectedCompany pointing at it, so the
-          // fallback further down only runs when the placeholder was never set. The placeholder
-          // stays selected unless the stamp or the current company matches.
+          // Clearing the "loading" placeholder leaves SelectedCompany pointing at it until a
+          // listed company is selected further down.
           Companies.Clear();
 
           if (userVM?.User?.Companies != null) userVM.User.Companies.Count();
@@ -197,7 +196,7 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
                 if (currentCompany != null) SelectedCompany = currentCompany;
               }
 
-              if (SelectedCompany == null) SelectedCompany = Companies[0];
+              if (SelectedCompany == null || !Companies.Contains(SelectedCompany)) SelectedCompany = Companies[0];
             }
           }
 
