@@ -97,9 +97,9 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
 
             Projects.Clear();
             Projects.Add(new Project { Name = loading });
-            // Selecting the placeholder also triggers a LoadModels call with the placeholder
-            // project.
-            SelectedProject = Projects[0];
+            // The placeholder is selected without triggering a model load.
+            this.selectedProject = Projects[0];
+            OnPropertyChanged(nameof(SelectedProject));
 
             try
             {
