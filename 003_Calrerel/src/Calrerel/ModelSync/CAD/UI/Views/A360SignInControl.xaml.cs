@@ -49,7 +49,7 @@ namespace Calrerel.ModelSync.CAD.UI.Views
                 {
                     // new Random().Next() is non-negative, so the folder name is a plain decimal
                     // number, for example Incognito\12345\<PathFolder>.
-                    return Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Incognito", new Random().Next().ToString()), PathFolder);
+                    return Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Incognito", new Random().Next().ToString()), PathFolder ?? string.Empty);
                 }
             }
         }
@@ -130,7 +130,7 @@ namespace Calrerel.ModelSync.CAD.UI.Views
             try
             {
                 //create webview2 environment
-                webView2Environment = await CoreWebView2Environment.CreateAsync(null, this.FullPath, options);
+                webView2Environment = chromiumBrowser.CoreWebView2?.Environment ?? await CoreWebView2Environment.CreateAsync(null, this.FullPath, options);
             }
             catch (Exception exception)
             {
@@ -148,6 +148,8 @@ namespace Calrerel.ModelSync.CAD.UI.Views
                     chromiumBrowser.CoreWebView2.OpenDevToolsWindow();
 
                 //set event handler for navigation events
+                chromiumBrowser.NavigationCompleted -= ChromiumBrowser_NavigationCompletedAsync;
+                chromiumBrowser.NavigationStarting -= ChromiumBrowser_NavigationStartingAsync;
                 chromiumBrowser.NavigationCompleted += ChromiumBrowser_NavigationCompletedAsync;
                 chromiumBrowser.NavigationStarting += ChromiumBrowser_NavigationStartingAsync;
 
