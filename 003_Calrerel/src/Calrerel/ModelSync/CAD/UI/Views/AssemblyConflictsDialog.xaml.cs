@@ -66,8 +66,8 @@ namespace Calrerel.ModelSync.CAD.UI.Views
 
             
 
-            // If the list starts empty, this sets DialogResult to true and closes the window,
-            // which can happen during construction.
+            // If the list starts empty, the window closes with DialogResult true as soon as it
+            // is loaded.
             UpdateDialog();
         }
 
@@ -143,6 +143,10 @@ namespace Calrerel.ModelSync.CAD.UI.Views
                 this.StratusAssemblyName.Text = firstAssemblyConflict.RevitBasedConflict ? string.Empty : stratusAssemblyName;
 
                 this.Refresh();
+            }
+            else if (!this.IsLoaded)
+            {
+                this.Loaded += (s, args) => { this.DialogResult = true; this.Close(); };
             }
             else
             {
