@@ -52,8 +52,9 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors.ElementSubExtractors.Derive
 
 			if(conduit != null && (conduit.GetTypeId() != ElementId.InvalidElementId) && (revitElement.Document.GetElement(conduit.GetTypeId()) is ConduitType))
 			{
-				productCode = parameterValueService.GetValue(revitElement, "Product Code");
-				upc = parameterValueService.GetValue(revitElement, "UPC");
+				var conduitType = revitElement.Document.GetElement(conduit.GetTypeId());
+				productCode = parameterValueService.GetValue(conduitType, "Product Code");
+				upc = parameterValueService.GetValue(conduitType, "UPC");
 
 				if (!string.IsNullOrEmpty(productCode))
 				{
