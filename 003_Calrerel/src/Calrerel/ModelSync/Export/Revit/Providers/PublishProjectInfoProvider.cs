@@ -61,6 +61,9 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
             var clearedApi = ClearStratusApiPublishInfo();
             var clearedPublishInfo = ClearPublishProjectInfo();
 
+            _publishProjectInfo = null;
+            _tryGetHasBeenCalled = false;
+
             return clearedApi && clearedPublishInfo;
         }
 
@@ -145,6 +148,7 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
             // errors and returns false, while the second write throws on failure instead.
             var saveSuccessful = SaveStratusApi(publishProjectInfo, lastPublishedBy);
             var saveApiSuccessful = Save(publishProjectInfo);
+            _publishProjectInfo = publishProjectInfo;
 
             return saveSuccessful && saveApiSuccessful;
         }
