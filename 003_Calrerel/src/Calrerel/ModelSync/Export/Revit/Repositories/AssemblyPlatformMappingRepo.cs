@@ -133,6 +133,7 @@ internal class AssemblyPlatformMappingRepo
 
     private Schema GetSchema()
     {
+        schema = schema ?? Schema.Lookup(schemaID);
         if (schema == null)
         {
             // Vendor access limits reading and writing the field to add-ins registered with this
