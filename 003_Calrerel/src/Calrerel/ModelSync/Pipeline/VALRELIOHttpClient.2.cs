@@ -110,9 +110,10 @@ namespace Calrerel.ModelSync.Pipeline
 
                 // This client carries its own handler so the cookie container stays tied to this
                 // request rather than to the shared clients.
-                var client = new HttpClient(new HttpClientHandler() { CookieContainer = container });
-
-                return await client.SendAsync(httpRequestMessage);
+                using (var client = new HttpClient(new HttpClientHandler() { CookieContainer = container }))
+                {
+                    return await client.SendAsync(httpRequestMessage);
+                }
             });
         }
 
@@ -366,9 +367,11 @@ namespace Calrerel.ModelSync.Pipeline
 
             ConfigureServicePoint(requestUrl);
 
-            // The response is not read or checked, so server errors are not surfaced to the
-            // caller.
-            await _httpClientKeepAlive.SendAsync(requestMessage);
+            // The response body is not read; a non-success status code throws to the caller.
+            using (var response = await _httpClientKeepAlive.SendAsync(requestMessage))
+            {
+                response.EnsureSuccessStatusCode();
+            }
         }
 
         private async Task<T> DownloadAsync<T>(string requestUrl)
