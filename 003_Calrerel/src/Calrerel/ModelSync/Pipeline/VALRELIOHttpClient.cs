@@ -353,9 +353,10 @@ namespace Calrerel.ModelSync.Pipeline
             // Must run before the send so the connection used for this upload keeps the settings.
             ConfigureServicePoint(requestUrl);
 
-            // The status code is not checked; an error body is deserialized as if it were the
-            // expected reply.
+            // An error status throws before the body is read, so only a success body is
+            // deserialized as the expected reply.
             var content = await _httpClientKeepAlive.SendAsync(httpRequestMessage);
+            content.EnsureSuccessStatusCode();
             var returnValue = await content.Content.ReadAsStringAsync();
 
             return (JsonConvert.DeserializeObject<TReturnType>(returnValue), compressedBytes.Length);
@@ -371,9 +372,9 @@ namespace Calrerel.ModelSync.Pipeline
 
             ConfigureServicePoint(requestUrl);
 
-            // Response is discarded without checking status, so a rejected upload is not reported
-            // to the caller.
-            await _httpClientKeepAlive.SendAsync(httpRequestMessage);
+            // An error status throws, so a rejected upload is reported to the caller.
+            var response = await _httpClientKeepAlive.SendAsync(httpRequestMessage);
+            response.EnsureSuccessStatusCode();
         }
 
         private async Task<T> DownloadAsync<T>(string requestUrl) where T : class
