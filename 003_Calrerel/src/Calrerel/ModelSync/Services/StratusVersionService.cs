@@ -54,7 +54,7 @@ namespace Calrerel.ModelSync.Services
             // System.Version throws on null, empty or malformed strings, and on fewer than two
             // components. A reply of "1" fails, while "1.2" parses with -1 build and revision.
             System.Version minimumVersion = new System.Version(GetMinimumVersion());
-            System.Version currentVersion = new System.Version(GetCurrentVersion());
+            System.Version currentVersion = FillMissingComponents(new System.Version(GetCurrentVersion()));
 
             bool result = minimumVersion <= addinVersion && addinVersion <= currentVersion;
 
@@ -73,6 +73,11 @@ namespace Calrerel.ModelSync.Services
         #endregion public methods
 
         #region private mehods
+
+        private static System.Version FillMissingComponents(System.Version version)
+        {
+            return new System.Version(version.Major, version.Minor, Math.Max(version.Build, 0), Math.Max(version.Revision, 0));
+        }
 
         private string GetVersionUrl(string method)
         {
