@@ -91,8 +91,8 @@ namespace Calrerel.Cloud.Logging.Log4net
         /// <returns>The Log4NET logger provider instance.</returns>
         public static Log4NetLogger CreateRollingFileLogger(string repositoryName, string logFilePath, LogEventType minimumLogLevel)
         {
-            // Same layout and trace setup as CreateFileLogger, but here the repository is always
-            // created new.
+            // Same layout and trace setup as CreateFileLogger; an existing repository with the
+            // same name is reused, otherwise a new one is created.
             var log4NetLayout = new PatternLayout
             {
                 ConversionPattern = "%utcdate [%t] %-5p %m%n"
@@ -100,8 +100,9 @@ namespace Calrerel.Cloud.Logging.Log4net
             log4NetLayout.ActivateOptions();
             var traceAppender = new TraceAppender { Layout = log4NetLayout };
             traceAppender.ActivateOptions();
-            // create repository
-            var hierarchyRepository = (Hierarchy)LogManager.CreateRepository(repositoryName);
+            // get or create repository
+            var repository = LogManager.GetAllRepositories().FirstOrDefault(r => r.Name == repositoryName);
+            var hierarchyRepository = (Hierarchy)(repository ?? LogManager.CreateRepository(repositoryName));
             hierarchyRepository.Root.AddAppender(traceAppender);
 
             // create a rolling size appender
