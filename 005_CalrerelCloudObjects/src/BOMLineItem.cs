@@ -74,15 +74,15 @@ namespace Calrerel.Cloud.Objects
         public string Id { get; set; }
 
         /// <summary>
-        /// An item can only count as ancillary while it is modeled. The setter drops the value when
-        /// IsModeled is false, and the getter hides it again if IsModeled is later cleared.
+        /// An item can only count as ancillary while it is modeled. The setter keeps the value as
+        /// given, and the getter hides it while IsModeled is false.
         /// </summary>
         [BsonDefaultValue(false)]
         public bool IsAncillary
         {
             get => IsModeled && _isAncillary; // ancillaries always take precedence
-            // Set IsModeled before IsAncillary; if the order is reversed the flag is lost.
-            set => _isAncillary = IsModeled && value;
+            // The value is kept whichever of IsModeled and IsAncillary is set first.
+            set => _isAncillary = value;
         }
 
         public bool IsConsolidated { get; set; }
