@@ -295,8 +295,9 @@ namespace Calrerel.Cloud.Objects
             foreach (var status in TrackingStatuses)
             {
                 errors.AddRange(status.Validate());
-                // A null status Name would make the dictionary throw.
-                dictionary[status.Name] = dictionary.ContainsKey(status.Name) ? dictionary[status.Name] + 1 : 1;
+                // A null status Name would make the dictionary throw, so it is not counted.
+                if (status.Name != null)
+                    dictionary[status.Name] = dictionary.ContainsKey(status.Name) ? dictionary[status.Name] + 1 : 1;
             }
             foreach (var key in dictionary.Keys)
             {
