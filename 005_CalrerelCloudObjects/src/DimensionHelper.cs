@@ -186,10 +186,10 @@ namespace Calrerel.Cloud.Objects
                                 {
                                     width = 0;
                                 }
-                                var w2 = part.Properties["Tray Width 3"];
+                                var w2 = part.Properties.ContainsKey("Tray Width 3") ? part.Properties["Tray Width 3"] : string.Empty;
                                 if (!Double.TryParse(w2, out width2))
                                 {
-                                    width = 0;
+                                    width2 = 0;
                                 }
                                 var h = part.Properties["Tray Height"];
                                 if (!Double.TryParse(h, out height))
@@ -485,7 +485,7 @@ namespace Calrerel.Cloud.Objects
 
             // With a centre-line intersection, the part is measured as two legs: start connector
             // to intersection, then intersection to second connector.
-            if (conn1Pt != null && centroidPt != null && conn2Pt != null)
+            else if (conn1Pt != null && centroidPt != null && conn2Pt != null)
             {
                 v1 = new Vector3D(conn1Pt.Location, centroidPt.Location);
                 v2 = new Vector3D(centroidPt.Location, conn2Pt.Location);
@@ -752,7 +752,7 @@ namespace Calrerel.Cloud.Objects
                     // lengthOverride, and the second leg follows the second connector's direction
                     // for length2Override.
                     startPt = conn1PtOverride.Location + (conn1Pt.Direction.GetNormalizedVector() * -lengthOverride);
-                    endPt = startPt + (conn2Pt.Direction.GetNormalizedVector() * length2Override.Value);
+                    endPt = startPt + (conn2Pt.Direction.GetNormalizedVector() * (length2Override ?? centroidPt.Location.DistanceTo(conn2Pt.Location)));
 
                     centerLines.Add(new Line3D(conn1PtOverride.Location, startPt));
                     centerLines.Add(new Line3D(startPt, endPt));
