@@ -228,7 +228,7 @@ namespace Calrerel.Cloud.Objects
                 case FilterRuleOperator.LessThan:
                     // A number comparison is used only if both sides parse as double. Otherwise,
                     // if the rule value parses as a date, the part value must be a date too or the
-                    // rule fails. With neither, the hash codes of the two strings are compared. A
+                    // rule fails. With neither, the two strings are compared ordinally. A
                     // missing property breaks out of the switch and fails.
                     if (partHasProperty)
                     {
@@ -253,7 +253,7 @@ namespace Calrerel.Cloud.Objects
                             }
                         }
                         
-                        return (partProperty?.GetHashCode() ?? 0) < PropertyValue.GetHashCode();
+                        return String.CompareOrdinal(partProperty, PropertyValue) < 0;
                     }
                     break;
                 case FilterRuleOperator.LessThanOrEqual:
@@ -280,8 +280,8 @@ namespace Calrerel.Cloud.Objects
                             }
                         }
                         
-                        // Default compare as strings/Hashes
-                        return (partProperty?.GetHashCode() ?? 0) <= PropertyValue.GetHashCode();
+                        // Default compare as strings
+                        return String.CompareOrdinal(partProperty, PropertyValue) <= 0;
                     }
                     break;
                 case FilterRuleOperator.GreaterThan:
@@ -308,8 +308,8 @@ namespace Calrerel.Cloud.Objects
                             }
                         }
                         
-                        // Default compare as strings/Hashes
-                        return (partProperty?.GetHashCode() ?? 0) > PropertyValue.GetHashCode();
+                        // Default compare as strings
+                        return String.CompareOrdinal(partProperty, PropertyValue) > 0;
                     }
                     break;
                 case FilterRuleOperator.GreaterThanOrEqual:
@@ -336,8 +336,8 @@ namespace Calrerel.Cloud.Objects
                             }
                         }
 
-                        // Default compare as strings/Hashes
-                        return (partProperty?.GetHashCode() ?? 0) >= PropertyValue.GetHashCode();
+                        // Default compare as strings
+                        return String.CompareOrdinal(partProperty, PropertyValue) >= 0;
                     }
                     break;
                 case FilterRuleOperator.StartsWith:
