@@ -1164,10 +1164,10 @@ namespace Calrerel.Cloud.Objects
                     centroid = centroidPoint.Location;
                 }
 
-                // Connector positions are averaged only when the stored centroid compares equal to
-                // Point3D.Origin, and only connectors with a Location count. Example: connectors
-                // at (0,0,0) and (10,4,2) give (5,2,1).
-                if (centroid == Point3D.Origin)
+                // Connector positions are averaged when there is no stored centroid or it compares
+                // equal to Point3D.Origin, and only connectors with a Location count. Example:
+                // connectors at (0,0,0) and (10,4,2) give (5,2,1).
+                if (ReferenceEquals(centroid, null) || centroid == Point3D.Origin)
                 {
                     double xSum = 0;
                     double ySum = 0;
