@@ -24,6 +24,7 @@ namespace Calrerel.Cloud.Objects
             CutListMappings = new List<CutListMapping>();
             BomLineItemMappings = new List<BomLineItemMapping>();
             ConsiderForCutList = ConsiderForCutList.Yes;
+            ConsiderFittingForLabels = true;
         }
         public string TemplateName { get; set; }
 
