@@ -128,7 +128,7 @@ namespace Calrerel.Cloud.Objects
 
             var crossReferenceMatchArray = new BsonArray();
             // A list made only of blank entries adds no condition. If both lists are like that,
-            // $or receives an empty array.
+            // no $or stage is added.
             if (descriptions?.Any(x => !string.IsNullOrWhiteSpace(x)) == true)
             {
                 crossReferenceMatchArray.Add(new BsonDocument("ContractorProductDescription", new BsonDocument("$in", new BsonArray(descriptions))));
@@ -139,7 +139,10 @@ namespace Calrerel.Cloud.Objects
                 crossReferenceMatchArray.Add(new BsonDocument("ContractorProductCode", new BsonDocument("$in", new BsonArray(codes))));
             }
 
-            pipeline.Add(new BsonDocument("$match", new BsonDocument("$or", crossReferenceMatchArray)));
+            if (crossReferenceMatchArray.Count > 0)
+            {
+                pipeline.Add(new BsonDocument("$match", new BsonDocument("$or", crossReferenceMatchArray)));
+            }
 
             return pipeline;
         }
