@@ -22,7 +22,7 @@ namespace Calrerel.Cloud.Objects
 		}
 
 		[BsonIgnore]
-		public List<Point3D> LinePoints => Outline.Union(new List<Point3D> { Outline.FirstOrDefault() }).ToList();
+		public List<Point3D> LinePoints => Outline.Concat(new List<Point3D> { Outline.FirstOrDefault() }).ToList();
 
 		/// <summary>
 		/// The centroid is worked out once and then cached. Changing Outline afterwards does not
