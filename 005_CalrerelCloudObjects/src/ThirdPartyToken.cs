@@ -32,9 +32,12 @@ namespace Calrerel.Cloud.Objects
             set
             {
                 refresh = value;
-                // Same rule as Access: a non-JWT refresh value throws on assignment.
-                var tokenObj = new JwtSecurityToken(value);
-                RefreshExpiry = tokenObj.ValidTo;
+                // Refresh is optional, so null is accepted; otherwise a non-JWT refresh value throws on assignment.
+                if (value != null)
+                {
+                    var tokenObj = new JwtSecurityToken(value);
+                    RefreshExpiry = tokenObj.ValidTo;
+                }
             }
         }
 
