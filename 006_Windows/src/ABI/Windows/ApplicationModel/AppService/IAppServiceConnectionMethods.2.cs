@@ -4,7 +4,7 @@ namespace ABI.Windows.ApplicationModel.AppService
     /// Keeps one event source per connection wrapper, so that adding and removing a handler go
     /// through the same native registration.
     /// </summary>
-    internal static class IAppServiceConnectionMethods
+    internal static partial class IAppServiceConnectionMethods
     {
         /// <summary>
         /// These fields are volatile so that a table published by one thread is seen fully built by
