@@ -9,7 +9,7 @@ namespace ABI.Windows.ApplicationModel.Background
     internal static partial class IBackgroundTaskRegistrationGroupMethods
     {
         // Helper to get the EventSource for BackgroundActivated
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup, global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs>>> _BackgroundActivated_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup, global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs>>> _BackgroundActivated_ = new();
         internal static ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup, global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs>> Get_BackgroundActivated2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // One event source per projected object: the table holds it only while _thisObj is
