@@ -8,7 +8,7 @@ internal static class IClipboardStaticsMethods
     /// Weakly keyed by the managed object, so each object gets one cached event source that does
     /// not keep it alive.
     /// </summary>
-    private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> _ContentChanged_;
+    private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> _ContentChanged_ = new();
 
     internal static ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>> Get_ContentChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
     {
