@@ -7,9 +7,9 @@ internal static class IClipboardStatics2Methods
     /// <summary>
     /// One weak table per event, so each object gets at most one event source per event.
     /// </summary>
-    private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryChangedEventArgs>>> _HistoryChanged_;
-    private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> _HistoryEnabledChanged_;
-    private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> _RoamingEnabledChanged_;
+    private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.ApplicationModel.DataTransfer.ClipboardHistoryChangedEventArgs>>> _HistoryChanged_ = new();
+    private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> _HistoryEnabledChanged_ = new();
+    private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> _RoamingEnabledChanged_ = new();
 
     /// <summary>
     /// Gets or creates the HistoryChanged source for this object. Slots 13 and 14 are its add and
