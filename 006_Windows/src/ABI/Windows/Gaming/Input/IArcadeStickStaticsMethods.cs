@@ -8,8 +8,8 @@ namespace ABI.Windows.Gaming.Input
 
     static class IArcadeStickStaticsMethods
     {
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.Gaming.Input.ArcadeStick>>> _ArcadeStickAdded_;
-        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.Gaming.Input.ArcadeStick>>> _ArcadeStickRemoved_;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.Gaming.Input.ArcadeStick>>> _ArcadeStickAdded_ = new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.Gaming.Input.ArcadeStick>>>();
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.Gaming.Input.ArcadeStick>>> _ArcadeStickRemoved_ = new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.Gaming.Input.ArcadeStick>>>();
 
         internal static ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.Gaming.Input.ArcadeStick>> Get_ArcadeStickAdded2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
