@@ -13,7 +13,7 @@ namespace ABI.Windows.Graphics.Printing
     /// </summary>
     [Guid("62E69E23-9A1E-4336-B74F-3CC7F4CFF709")]
     [System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    interface IPrintTaskOptionsCoreUIConfiguration : global::Windows.Graphics.Printing.IPrintTaskOptionsCoreUIConfiguration
+    partial interface IPrintTaskOptionsCoreUIConfiguration : global::Windows.Graphics.Printing.IPrintTaskOptionsCoreUIConfiguration
     {
         static unsafe readonly nint AbiToProjectionVftablePtr;
         /// <summary>
