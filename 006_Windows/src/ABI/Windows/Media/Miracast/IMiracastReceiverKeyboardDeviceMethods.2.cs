@@ -10,7 +10,7 @@ using global::WinRT.Interop;
 
 namespace ABI.Windows.Media.Miracast
 {
-    internal static class IMiracastReceiverKeyboardDeviceMethods
+    internal static partial class IMiracastReceiverKeyboardDeviceMethods
     {
         private static volatile ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Miracast.MiracastReceiverKeyboardDevice, object>>> _Changed_;
         /// <summary>
