@@ -13,7 +13,7 @@ namespace ABI.Windows.Media.Playback
     /// Same pattern for the subtitle frame event: one event source per managed object, kept only as
     /// long as that object lives.
     /// </summary>
-    internal static class IMediaPlayer6Methods
+    internal static partial class IMediaPlayer6Methods
     {
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.Media.Playback.MediaPlayer, object>>> _SubtitleFrameChanged_;
         
