@@ -41,8 +41,8 @@ namespace ABI.Windows.Services.Maps.OfflineMaps {
                 // The event source keeps _obj, so native add and remove calls go through the same
                 // object reference that created it.
                 return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__Windows_Services_Maps_OfflineMaps_OfflineMapPackage__object_(_obj,
-                    (*(delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>**)thisPtr)[11],
-                    (*(delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>**)thisPtr)[10],
+                    (*(delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>**)thisPtr)[10],
+                    (*(delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>**)thisPtr)[11],
                     0);
             });
         }
