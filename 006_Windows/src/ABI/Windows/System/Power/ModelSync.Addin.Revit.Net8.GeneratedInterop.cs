@@ -110,7 +110,7 @@ namespace ABI.Windows.Storage
         /// Native code calls this through the delegate vtable with the stdcall convention, so the
         /// signature must match the ABI exactly: this pointer and request pointer in, HRESULT out.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr setVersionRequest)
         {
             try
