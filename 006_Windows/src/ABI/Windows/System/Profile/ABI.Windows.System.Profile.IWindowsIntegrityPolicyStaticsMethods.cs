@@ -1,6 +1,6 @@
 namespace ABI.Windows.System.Profile
 {
-    internal static class IWindowsIntegrityPolicyStaticsMethods
+    internal static partial class IWindowsIntegrityPolicyStaticsMethods
     {
         /// <summary>
         /// Stays null until the first event access builds it, and is volatile so the published
