@@ -11,7 +11,7 @@ namespace ABI.Windows.UI.ViewManagement
 /// The Projection type for <see cref="global::Windows.UI.ViewManagement.ApplicationViewTransferContext"/>.
 /// </summary>
 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal struct ApplicationViewTransferContext
+    internal partial struct ApplicationViewTransferContext
     {
         /// <summary>
         /// Creates the CCW.
