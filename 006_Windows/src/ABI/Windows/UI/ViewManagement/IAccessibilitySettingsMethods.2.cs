@@ -11,7 +11,7 @@ namespace ABI.Windows.UI.ViewManagement
 
     using global::System.Runtime.InteropServices.Marshalling;
 
-    static class IAccessibilitySettingsMethods
+    static partial class IAccessibilitySettingsMethods
     {
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.UI.ViewManagement.AccessibilitySettings, object>>> _HighContrastChanged { get => _HighContrastChanged_ ?? MakeHighContrastChangedTable(); }
         private static volatile ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.UI.ViewManagement.AccessibilitySettings, object>>> _HighContrastChanged_;
