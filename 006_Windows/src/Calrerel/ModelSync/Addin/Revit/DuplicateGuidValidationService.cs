@@ -14,7 +14,7 @@ namespace Calrerel.ModelSync.Addin.Revit
     /// Before a publish, finds fabrication parts with an empty or shared PartGuid, tries to
     /// regenerate empty ones, and blocks the publish while shared ones remain.
     /// </summary>
-    internal class DuplicateGuidValidationService
+    internal partial class DuplicateGuidValidationService
     {
         private readonly Document _document;
         private readonly FabricationCache _fabricationCache;
