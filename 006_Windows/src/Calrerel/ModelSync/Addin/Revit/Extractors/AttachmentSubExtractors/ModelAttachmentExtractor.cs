@@ -66,7 +66,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Extractors.AttachmentSubExtractors
             }
 
             // Verify the extension ..just in case they saved it as a DIFFERENT file type..
-            if (Path.GetExtension(filePath).ToLower().Equals(".rvt") && File.Exists(filePath))
+            if (Path.GetExtension(filePath)?.ToLower().Equals(".rvt") == true && File.Exists(filePath))
             {
                 // These are common..
                 var stratusModelStamp = stratusSettingsProvider.GetStratusModelStamp();
