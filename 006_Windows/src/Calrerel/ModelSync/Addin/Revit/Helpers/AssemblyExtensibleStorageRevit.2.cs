@@ -84,6 +84,7 @@ public class AssemblyExtensibleStorageRevit
     {
         get
         {
+            schema ??= Autodesk.Revit.DB.ExtensibleStorage.Schema.Lookup(schemaID);
             if (schema == null)
             {
                 var builder = new SchemaBuilder(schemaID);
