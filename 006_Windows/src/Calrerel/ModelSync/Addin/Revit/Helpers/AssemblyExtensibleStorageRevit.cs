@@ -173,6 +173,11 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
             {
                 if (schema == null)
                 {
+                    schema = Autodesk.Revit.DB.ExtensibleStorage.Schema.Lookup(schemaID);
+                }
+
+                if (schema == null)
+                {
 
                     SchemaBuilder schemaBuilder = new(schemaID);
 
