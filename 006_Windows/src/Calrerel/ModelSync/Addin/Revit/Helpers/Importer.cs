@@ -130,7 +130,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
 
         /// <summary>
         /// Returns inclusive start and end indexes for one segment. For example, count 10 in 3
-        /// segments gives a batch of 3.33 and segment 1 gives (3, 6). A single segment returns (0,
+        /// segments gives a batch of 3.33 and segment 1 gives (3, 5). A single segment returns (0,
         /// count - 1), which is (0, -1) for an empty list.
         /// </summary>
         private (int, int, bool) GetStartAndStopIndexes(int count, int segments, int segment)
@@ -148,8 +148,8 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
             // Divide the assemblies into chunks
             float batchSize = (float)count / segments;
 
-            startIndex = (int)Math.Floor(segment * batchSize);
-            endIndex = (startIndex + batchSize) <= count ? (int)(startIndex + batchSize) : count;
+            startIndex = (int)((long)segment * count / segments);
+            endIndex = (int)((long)(segment + 1) * count / segments) - 1;
 
             // The end index is clamped to the last valid index, so the final segment never runs
             // past the list.
@@ -158,8 +158,8 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                 endIndex = count - 1;
             }
 
-            // A segment whose start has reached its end is flagged as done.
-            if (startIndex >= endIndex)
+            // A segment whose start has passed its end is flagged as done.
+            if (startIndex > endIndex)
             {
                 doneWithSegment = true;
             }
