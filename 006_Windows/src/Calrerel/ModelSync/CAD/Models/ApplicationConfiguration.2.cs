@@ -8,7 +8,7 @@ using Calrerel.ModelSync.DataModel.Enums;
 
 namespace Calrerel.ModelSync.CAD.Models
 {
-    public class ApplicationConfiguration
+    public partial class ApplicationConfiguration
     {
         public AuthConfiguration Authorization { get; set; }
         public ExtractConfiguration Extract { get; set; }
