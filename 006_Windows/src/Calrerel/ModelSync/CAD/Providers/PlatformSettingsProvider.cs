@@ -45,13 +45,13 @@ namespace Calrerel.ModelSync.CAD.Providers
         }
 
         /// <summary>
-        /// Only the first call reaches the service; later calls answer from the cache, even when
+        /// Only the first call, unless Save came before it, reaches the service; later calls answer from the cache, even when
         /// the first found nothing.
         /// </summary>
         public bool TryGet(out PlatformSettings platformSettings)
         {
             platformSettings = null;
-            if (tryGetHasBeenCalled)
+            if (tryGetHasBeenCalled || cachedPlatformSettings != null)
             {
                 if (cachedPlatformSettings != null)
                 {
