@@ -16,7 +16,7 @@ namespace Calrerel.ModelSync.CAD.Providers
 	/// <summary>
 	/// Runs background uploads one at a time; WaitForPreviousUpload blocks until the last one ends.
 	/// </summary>
-	public class StorageProvider<T> where T : IIndexable
+	public partial class StorageProvider<T> where T : IIndexable
 	{
 		private int currentItemIndex = 0;
 		private int batchCount = 0;
