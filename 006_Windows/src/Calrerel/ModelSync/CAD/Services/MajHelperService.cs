@@ -15,7 +15,7 @@ namespace Calrerel.ModelSync.CAD.Services
     /// Holds the services shared by the fabrication helpers. The part count and document name start
     /// at 0 and empty, and no code shown here sets them.
     /// </summary>
-    public class MajHelperService
+    public partial class MajHelperService
     {
         private readonly AddinSettingsService               _addinSettingsService;
         private readonly AttachmentStorageProvider          _attachmentStorageProvider;
