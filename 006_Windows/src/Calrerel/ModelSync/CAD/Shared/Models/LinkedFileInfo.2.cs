@@ -79,9 +79,9 @@ namespace Calrerel.ModelSync.CAD.Shared.Models
                 ProcessingOptions = new List<string> { "Update with latest", "Use existing" };
                 OnPropertyChanged(nameof(ProcessingOptions));
             }
-            // The first option becomes the default, e.g. "Update with latest" for Modified. This
-            // indexing requires that one of the three cases above has set a list at some point.
-            SelectedProcessingOption = ProcessingOptions[0];
+            // The first option becomes the default, e.g. "Update with latest" for Modified. If none
+            // of the three cases above has set a list yet, there is no default.
+            SelectedProcessingOption = ProcessingOptions?[0];
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
