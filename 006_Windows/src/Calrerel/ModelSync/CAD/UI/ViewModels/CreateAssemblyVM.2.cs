@@ -60,7 +60,7 @@ public class CreateAssemblyVM : INotifyPropertyChanged
                 if (allPossibleMatches.Any())
                 {
                     //grab the most recent one
-                    var assemblyName = existingAssemblyNames.OrderByDescending(x => x).Select(x => x).FirstOrDefault();
+                    var assemblyName = allPossibleMatches.OrderByDescending(x => x.Length).ThenByDescending(x => x).Select(x => x).FirstOrDefault();
 
                     //remove the prefix
                     var sCountString = string.IsNullOrEmpty(prefixString) ? assemblyName : assemblyName.Replace(prefixString, "");
