@@ -7,7 +7,7 @@ namespace Calrerel.ModelSync.CAD.UI.ViewModels;
 /// <summary>
 /// Two-button dialog. The view must set CloseViewAction before either command runs.
 /// </summary>
-public class MessageDialogVM
+public partial class MessageDialogVM
 {
     public MessageDialogVM(string button1Caption, string button2Caption, string message, string title, string cadVersion) 
     {
