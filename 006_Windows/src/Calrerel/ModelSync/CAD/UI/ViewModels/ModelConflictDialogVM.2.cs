@@ -10,7 +10,7 @@ namespace Calrerel.ModelSync.CAD.UI.ViewModels;
 /// Asks whether a model was copied or moved since the last publish. Only one of the two choice
 /// buttons is shown.
 /// </summary>
-public class ModelConflictDialogVM
+public partial class ModelConflictDialogVM
 {
     private const string copiedCaption = "This model appears to have been copied since the last publish.";
     private const string copiedMessage = "In order for this model to work correctly, STRATUS needs to know if this model was copied.  WARNING: If you choose \"I Copied It\", STRATUS will not update the existing model and will consider this model to be a new model.";
