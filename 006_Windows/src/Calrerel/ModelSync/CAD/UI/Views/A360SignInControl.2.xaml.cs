@@ -22,6 +22,7 @@ namespace Calrerel.ModelSync.CAD.UI.Views
 
         private Credentials _Credentials;
         private bool _NavigatedToLogout;
+        private bool _browserConfigured;
         #region Dependency Properites
 
         public static readonly DependencyProperty StratusUrlProperty = DependencyProperty.Register(nameof(StratusUrl), typeof(string), typeof(A360SignInControl), new PropertyMetadata("https://www.portal.example"));
@@ -41,9 +42,9 @@ namespace Calrerel.ModelSync.CAD.UI.Views
                 if (RememberLoginSessionDisabled)
                 {
                     // A new random folder is chosen on every read, so each WebView2 environment
-                    // starts with no stored cookies and two reads give different paths. PathFolder
-                    // must be non-null here because Path.Combine throws on null.
-                    return System.IO.Path.Combine(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Incognito", new Random().Next().ToString()), PathFolder);
+                    // starts with no stored cookies and two reads give different paths. A null
+                    // PathFolder leaves only the random folder.
+                    return System.IO.Path.Combine(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Incognito", new Random().Next().ToString()), PathFolder ?? string.Empty);
                 }
                 else if (!string.IsNullOrEmpty(PathRoot))
                 {
@@ -120,6 +121,11 @@ namespace Calrerel.ModelSync.CAD.UI.Views
         /// </summary>
         private async void ConfigureForUseWithChromiumEdgeBrowser()
         {
+            if (_browserConfigured)
+            {
+                return;
+            }
+            _browserConfigured = true;
             CoreWebView2EnvironmentOptions options = new CoreWebView2EnvironmentOptions()
             {
                 AllowSingleSignOnUsingOSPrimaryAccount = false
@@ -135,6 +141,7 @@ namespace Calrerel.ModelSync.CAD.UI.Views
             catch (Exception ex)
             {
                 // If creation fails, only the message is shown and the browser never navigates.
+                _browserConfigured = false;
                 MessageBox.Show(ex.Message + " Install the WebView2 Runtime from https://developer.microsoft.com/en-us/microsoft-edge/webview2/.", "Chromium Edge Authentication");
             }
 
