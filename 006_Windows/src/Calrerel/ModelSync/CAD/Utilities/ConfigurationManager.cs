@@ -56,7 +56,7 @@ namespace Calrerel.ModelSync.CAD.Utilities
         public void SaveExtractConfiguration(ExtractConfiguration extractConfiguration)
         {
             // read the configuration from file because it could have been changed
-            var appConfig = SerializeConfiguration(this.configurationRoot).ToObject<ApplicationConfiguration>();
+            var appConfig = SerializeConfiguration(LoadConfiguration()).ToObject<ApplicationConfiguration>();
 
             // update extract configuration
             appConfig.Extract = extractConfiguration;
