@@ -52,7 +52,7 @@ namespace Calrerel.ModelSync.CAD.Utilities
                         // The root prefix is replaced by its last folder name, so the result
                         // doesn't depend on the machine. For example, root D:\Drive\Team with file
                         // D:\Drive\Team\Proj\a.rvt gives Team\Proj\a.rvt.
-                        referenceFilePath = modelFilePath.Replace(driveRoot, driveRootFolderName);
+                        referenceFilePath = driveRootFolderName + modelFilePath.Substring(driveRoot.Length);
                         break;
                     }
                 }
