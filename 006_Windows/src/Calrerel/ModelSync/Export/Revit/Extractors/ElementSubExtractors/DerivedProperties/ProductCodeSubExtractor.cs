@@ -29,12 +29,12 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors.ElementSubExtractors.Derive
 			if (!string.IsNullOrEmpty(value)) return value;
 			if (!string.IsNullOrEmpty(otherValue)) return otherValue;
 
-			// The conduit branch reads the same two parameters from the same element as above, so
-			// it cannot find a value the first lookup missed.
+			// The conduit branch reads the same two parameters from the conduit's type, so it can
+			// find a value set only on the type.
 			if (revitElement is Autodesk.Revit.DB.Electrical.Conduit conduit && conduit.GetTypeId() != Autodesk.Revit.DB.ElementId.InvalidElementId && revitElement.Document.GetElement(conduit.GetTypeId()) is Autodesk.Revit.DB.Electrical.ConduitType conduitType)
 			{
-				value = parameterValueService.GetValue(revitElement, "Product Code");
-				otherValue = parameterValueService.GetValue(revitElement, "UPC");
+				value = parameterValueService.GetValue(conduitType, "Product Code");
+				otherValue = parameterValueService.GetValue(conduitType, "UPC");
 				if (!string.IsNullOrEmpty(value)) return value;
 				if (!string.IsNullOrEmpty(otherValue)) return otherValue;
 			}
