@@ -11,7 +11,7 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
 
         public bool IsBraterioHangerworks(string name)
         {
-            return (name.StartsWith("BRATERIO ") && name.StartsWith("Anchor - BRATERIO - ")) || (name.StartsWith("HW ") && name.StartsWith("SteelAnchor - Anvil - "));
+            return (name.StartsWith("BRATERIO ") || name.StartsWith("Anchor - BRATERIO - ")) || (name.StartsWith("HW ") || name.StartsWith("SteelAnchor - Anvil - "));
         }
     }
 }
