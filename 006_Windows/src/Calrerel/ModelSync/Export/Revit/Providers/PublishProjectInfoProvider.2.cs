@@ -65,6 +65,8 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
         {
             var apiCleared = ClearStratusApiPublishInfo();
             var projectInfoCleared = ClearPublishProjectInfo();
+            _publishProjectInfo = null;
+            _tryGetHasBeenCalled = false;
             return apiCleared && projectInfoCleared;
         }
 
@@ -148,12 +150,14 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
         {
             var stratusApiPublishInfoSaved = SaveStratusApi(publishProjectInfo, lastPublishedBy);
             var projectInfoSaved = Save(publishProjectInfo);
+            _publishProjectInfo = publishProjectInfo;
+            _tryGetHasBeenCalled = true;
             return stratusApiPublishInfoSaved && projectInfoSaved;
         }
 
         /// <summary>
         /// Reads the document only on the first call. Later calls return the cached record, so a
-        /// first miss keeps reporting false until Save(StratusImportStamp) stores a record.
+        /// first miss keeps reporting false until a save stores a record.
         /// </summary>
         public bool TryGet(out PublishProjectInfo publishProjectInfo)
         {
