@@ -119,7 +119,7 @@ namespace Calrerel.ModelSync.Pipeline
 
                 // The cookie container belongs to the handler, so each attempt builds its own
                 // client, and the named client's factory setup does not apply to it.
-                var httpClient = new HttpClient(new HttpClientHandler { CookieContainer = cookieContainer });
+                using var httpClient = new HttpClient(new HttpClientHandler { CookieContainer = cookieContainer });
 
                 return await httpClient.SendAsync(requestMessage, cancellationToken);
             });
@@ -242,7 +242,8 @@ namespace Calrerel.ModelSync.Pipeline
             };
 
             ConfigureServicePoint(requestUrl);
-            var response = await _httpClientKeepAlive.SendAsync(requestMessage);
+            using var response = await _httpClientKeepAlive.SendAsync(requestMessage);
+            response.EnsureSuccessStatusCode();
             var returnValue = await response.Content.ReadAsStringAsync();
             return (JsonConvert.DeserializeObject<TReturnType>(returnValue), compressedBytes.Length);
 
@@ -265,7 +266,8 @@ namespace Calrerel.ModelSync.Pipeline
             };
 
             ConfigureServicePoint(requestUrl);
-            var response = await _httpClientKeepAlive.SendAsync(requestMessage);
+            using var response = await _httpClientKeepAlive.SendAsync(requestMessage);
+            response.EnsureSuccessStatusCode();
 
         }
 
