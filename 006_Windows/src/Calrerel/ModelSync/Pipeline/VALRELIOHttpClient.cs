@@ -348,7 +348,15 @@ namespace Calrerel.ModelSync.Pipeline
 
             ConfigureServicePoint(requestUrl);
 
-            await _httpClientKeepAlive.SendAsync(requestMessage);
+            var httpResponse = await _httpClientKeepAlive.SendAsync(requestMessage);
+
+            if (!httpResponse.IsSuccessStatusCode)
+            {
+                var badContent = await httpResponse.Content.ReadAsStringAsync();
+                Log.Logger.Warning($"Upload failed with status {httpResponse.StatusCode}: {badContent}");
+            }
+
+            httpResponse.EnsureSuccessStatusCode();
         }
 
         /// <summary>
