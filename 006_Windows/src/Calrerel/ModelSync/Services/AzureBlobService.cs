@@ -58,8 +58,8 @@ namespace Calrerel.ModelSync.Services
         }
 
         /// <summary>
-        /// Takes ownership of stream and disposes it on either path. Failures are caught and
-        /// written only to debug output, so callers never see an exception.
+        /// Takes ownership of stream and disposes it on either path. Failures are written to
+        /// debug output and then rethrown to the caller.
         /// </summary>
         public async Task UploadAsync(Guid companyGuid, string blobPath, Stream stream)
         {
@@ -112,6 +112,7 @@ namespace Calrerel.ModelSync.Services
 
                 System.Diagnostics.Debug.WriteLine(ex.Message);
                 System.Diagnostics.Debug.WriteLine(ex.InnerException?.Message);
+                throw;
             }
         }
 
