@@ -48,8 +48,8 @@ namespace Calrerel.ModelSync.Services
 			{
 				// The gzip and writer scopes must close before the stream is read. Disposing them
 				// flushes the gzip footer, and without that the uploaded file would be truncated.
-				// The MemoryStream stays open because it belongs to the outer using block.
-				using (var gzip = new System.IO.Compression.GZipStream(ms, System.IO.Compression.CompressionLevel.SmallestSize))
+				// The MemoryStream stays open because the gzip stream is created with leaveOpen set.
+				using (var gzip = new System.IO.Compression.GZipStream(ms, System.IO.Compression.CompressionLevel.SmallestSize, true))
 				using (var writer = new StreamWriter(gzip))
 				{
 					foreach (var itemsBatchItem in itemsBatch)
