@@ -3,7 +3,7 @@ using Calrerel.ModelSync.DataModel.Models;
 
 namespace Calrerel.ModelSync.Services.Models
 {
-    public class ImportPackage
+    public partial class ImportPackage
     {
         /// <summary>
         /// Every collection is created here, so a new package never has a null collection. String
