@@ -67,7 +67,7 @@ namespace Calrerel.ModelSync.Services.Models
         /// <summary>
         /// Other and both ReferenceFiles sets must be non-null. Reference files and view sheet sets
         /// are compared as sets, so order and duplicates do not matter. The view sheet set check
-        /// uses Except in both directions.
+        /// uses Contains in both directions.
         /// </summary>
         public bool Equals(PlatformSettings other)
         {
@@ -76,8 +76,8 @@ namespace Calrerel.ModelSync.Services.Models
                    ReferenceFiles.SetEquals(other.ReferenceFiles) &&
                    SelectedLevelName == other.SelectedLevelName &&
                    SelectedViewId == other.SelectedViewId &&
-                   !SelectedViewSheetSets.Except(other.SelectedViewSheetSets).Any() &&
-                   !other.SelectedViewSheetSets.Except(SelectedViewSheetSets).Any();
+                   SelectedViewSheetSets.All(vss => other.SelectedViewSheetSets.Contains(vss)) &&
+                   other.SelectedViewSheetSets.All(vss => SelectedViewSheetSets.Contains(vss));
         }
     }
 }
