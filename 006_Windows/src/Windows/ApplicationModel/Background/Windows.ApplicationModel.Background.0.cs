@@ -41,7 +41,7 @@ namespace Windows.ApplicationModel.Background
         /// otherwise a fresh one is fetched and stored. If two threads race, both fetch and the
         /// last write wins, and either result can be used.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics) is { } objRef && objRef.IsInCurrentContext ? objRef : global::System.Threading.Volatile.Write(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics, global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BackgroundTaskRegistration", global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskRegistrationStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics) is { } objRef && objRef.IsInCurrentContext ? objRef : (___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BackgroundTaskRegistration", global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskRegistrationStaticsMethods.IID));
         /// <summary>
         /// Separate cache for the second statics interface, so the two statics interfaces are never
         /// confused with each other.
@@ -51,7 +51,7 @@ namespace Windows.ApplicationModel.Background
         /// Same context check as the first statics factory. A factory taken on one context is never
         /// handed to a caller on another.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics2 => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics2) is { } objRef && objRef.IsInCurrentContext ? objRef : global::System.Threading.Volatile.Write(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics2, global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BackgroundTaskRegistration", global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskRegistrationStatics2Methods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics2 => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics2) is { } objRef && objRef.IsInCurrentContext ? objRef : (___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationStatics2 = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BackgroundTaskRegistration", global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskRegistrationStatics2Methods.IID));
 
         /// <summary>
         /// Creates an RCW type deriving from <see cref="BackgroundTaskRegistration" /> for the same type hierarchy as the specified <see cref="global::WinRT.IObjectReference"/>.
