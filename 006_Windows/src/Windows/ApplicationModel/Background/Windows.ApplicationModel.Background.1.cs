@@ -26,7 +26,7 @@ namespace Windows.ApplicationModel.Background
         /// Reuses the factory only within the same threading context and fetches it again after a
         /// context change. Concurrent refreshes are harmless because the last write wins.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroupFactory => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroupFactory) is { } objRef && objRef.IsInCurrentContext ? objRef : global::System.Threading.Volatile.Write(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroupFactory, global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup", global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskRegistrationGroupFactoryMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroupFactory => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroupFactory) is { } objRef && objRef.IsInCurrentContext ? objRef : (___objRef_global__Windows_ApplicationModel_Background_IBackgroundTaskRegistrationGroupFactory = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BackgroundTaskRegistrationGroup", global::ABI.Windows.ApplicationModel.Background.IBackgroundTaskRegistrationGroupFactoryMethods.IID));
 
         public BackgroundTaskRegistrationGroup(string id)
         {
