@@ -16,6 +16,6 @@ namespace Windows.ApplicationModel.Background
         /// Refetched whenever the cached factory does not belong to the current threading context.
         /// A race only means the last fetched factory is the one kept.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_IBackgroundWorkCostStatics => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundWorkCostStatics) is { } objRef && objRef.IsInCurrentContext ? objRef : global::System.Threading.Volatile.Write(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundWorkCostStatics, global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BackgroundWorkCost", global::ABI.Windows.ApplicationModel.Background.IBackgroundWorkCostStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_IBackgroundWorkCostStatics => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_IBackgroundWorkCostStatics) is { } objRef && objRef.IsInCurrentContext ? objRef : (___objRef_global__Windows_ApplicationModel_Background_IBackgroundWorkCostStatics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BackgroundWorkCost", global::ABI.Windows.ApplicationModel.Background.IBackgroundWorkCostStaticsMethods.IID));
     }
 }
