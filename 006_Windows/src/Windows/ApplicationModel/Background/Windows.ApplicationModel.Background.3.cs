@@ -35,7 +35,7 @@ namespace Windows.ApplicationModel.Background
         /// The cached factory is reused only while it is in the current threading context;
         /// otherwise it is fetched again and stored.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementPublisherTrigger => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementPublisherTrigger) is { } objRef && objRef.IsInCurrentContext ? objRef : global::System.Threading.Volatile.Write(ref ___objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementPublisherTrigger, global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BluetoothLEAdvertisementPublisherTrigger"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementPublisherTrigger => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementPublisherTrigger) is { } objRef && objRef.IsInCurrentContext ? objRef : (___objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementPublisherTrigger = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BluetoothLEAdvertisementPublisherTrigger"));
 
         public BluetoothLEAdvertisementPublisherTrigger()
         {
