@@ -35,7 +35,7 @@ namespace Windows.ApplicationModel.Background
         /// The factory is refreshed when the threading context changes. If threads race, the last
         /// write is kept.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementWatcherTrigger => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementWatcherTrigger) is { } objRef && objRef.IsInCurrentContext ? objRef : global::System.Threading.Volatile.Write(ref ___objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementWatcherTrigger, global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BluetoothLEAdvertisementWatcherTrigger"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementWatcherTrigger => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementWatcherTrigger) is { } objRef && objRef.IsInCurrentContext ? objRef : (___objRef_global__Windows_ApplicationModel_Background_BluetoothLEAdvertisementWatcherTrigger = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.BluetoothLEAdvertisementWatcherTrigger"));
 
         public BluetoothLEAdvertisementWatcherTrigger()
         {
