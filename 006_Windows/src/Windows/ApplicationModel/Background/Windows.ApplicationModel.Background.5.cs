@@ -28,7 +28,7 @@ namespace Windows.ApplicationModel.Background
         /// <summary>
         /// Reused only within the current threading context and refetched otherwise.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_CachedFileUpdaterTrigger => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_CachedFileUpdaterTrigger) is { } objRef && objRef.IsInCurrentContext ? objRef : global::System.Threading.Volatile.Write(ref ___objRef_global__Windows_ApplicationModel_Background_CachedFileUpdaterTrigger, global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.CachedFileUpdaterTrigger"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Background_CachedFileUpdaterTrigger => global::System.Threading.Volatile.Read(ref ___objRef_global__Windows_ApplicationModel_Background_CachedFileUpdaterTrigger) is { } objRef && objRef.IsInCurrentContext ? objRef : (___objRef_global__Windows_ApplicationModel_Background_CachedFileUpdaterTrigger = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.CachedFileUpdaterTrigger"));
 
         public CachedFileUpdaterTrigger()
         {
