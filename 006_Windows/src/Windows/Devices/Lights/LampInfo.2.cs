@@ -16,7 +16,7 @@ namespace Windows.Devices.Lights
     [global::System.Runtime.Versioning.SupportedOSPlatformAttribute("Windows10.0.17763.0")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 458752u)]
 
-    internal sealed unsafe class LampInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<LampInfo>
+    internal sealed unsafe partial class LampInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<LampInfo>
     {
         /// <summary>
         /// Holds the native object as ILampInfo. It is set once in the constructor and never
