@@ -5,7 +5,7 @@ namespace Windows.Gaming.Input
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.StructTypeDetails<UINavigationReading, UINavigationReading>))]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    internal struct UINavigationReading : global::System.IEquatable<UINavigationReading>
+    internal partial struct UINavigationReading : global::System.IEquatable<UINavigationReading>
     {
         /// <summary>
         /// Field order and types follow the struct signature in the attribute: a u8 timestamp, then
