@@ -47,7 +47,7 @@ namespace Windows.Graphics.Printing3D
         {
             unsafe
             {
-                var __retval = _IPrinting3DBaseMaterialGroupFactoryMethods.Create(_objRef_global__Windows_Graphics_Printing3D_IPrinting3DBaseMaterialGroupFactory, MaterialGroupId);
+                var __retval = global::ABI.Windows.Graphics.Printing3D.IPrinting3DBaseMaterialGroupFactoryMethods.Create(_objRef_global__Windows_Graphics_Printing3D_IPrinting3DBaseMaterialGroupFactory, MaterialGroupId);
                 // The raw pointer from Create is released in the finally block even if wrapping
                 // throws. _inner must already hold its own reference by then, or the object would
                 // be freed.
