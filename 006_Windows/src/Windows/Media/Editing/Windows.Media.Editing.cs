@@ -61,6 +61,7 @@ namespace Windows.Media.Editing
             // the assignment above.
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, this.ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
+            global::System.GC.AddMemoryPressure(1200000);
         }
         /// <summary>
         /// Looks up the factory on every call. Nothing is cached here.
