@@ -21,7 +21,7 @@ namespace Windows.Media.Miracast
     [global::ABI.Windows.Media.Miracast.MiracastReceiverStreamControlRcwFactory()]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x80000u)]
     [SupportedOSPlatform("Windows10.0.18362.0")]
-    internal sealed class MiracastReceiverStreamControl : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IEquatable<MiracastReceiverStreamControl>
+    internal sealed partial class MiracastReceiverStreamControl : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IEquatable<MiracastReceiverStreamControl>
     {
         private readonly global::WinRT.IObjectReference _inner;
         private global::WinRT.IObjectReference _objRef__Windows_Media_Miracast_IMiracastReceiverStreamControl { get => _inner; }
