@@ -227,7 +227,7 @@ namespace Windows.Networking.Sockets {
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Networking_Sockets_IWebSocket()
         {
-            return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Networking_Sockets_IWebSocket, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.Networking.Sockets.IWebSocketMethods.IID), null);
+            return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Networking_Sockets_IWebSocket, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.Networking.Sockets.IWebSocketMethods.IID), null) ?? ___objRef_global__Windows_Networking_Sockets_IWebSocket;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Networking_Sockets_IWebSocket
         {
@@ -238,7 +238,7 @@ namespace Windows.Networking.Sockets {
         }
         private global::WinRT.IObjectReference Make___objRef_global__System_IDisposable()
         {
-            return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.System.IDisposableMethods.IID), null);
+            return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.System.IDisposableMethods.IID), null) ?? ___objRef_global__System_IDisposable;
         }
         private global::WinRT.IObjectReference _objRef_global__System_IDisposable
         {
@@ -249,7 +249,7 @@ namespace Windows.Networking.Sockets {
         }
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Networking_Sockets_IMessageWebSocket2()
         {
-            return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Networking_Sockets_IMessageWebSocket2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.Networking.Sockets.IMessageWebSocket2Methods.IID), null);
+            return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Networking_Sockets_IMessageWebSocket2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.Networking.Sockets.IMessageWebSocket2Methods.IID), null) ?? ___objRef_global__Windows_Networking_Sockets_IMessageWebSocket2;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Networking_Sockets_IMessageWebSocket2
         {
@@ -260,7 +260,7 @@ namespace Windows.Networking.Sockets {
         }
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Networking_Sockets_IMessageWebSocket3()
         {
-            return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Networking_Sockets_IMessageWebSocket3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.Networking.Sockets.IMessageWebSocket3Methods.IID), null);
+            return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Networking_Sockets_IMessageWebSocket3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.Networking.Sockets.IMessageWebSocket3Methods.IID), null) ?? ___objRef_global__Windows_Networking_Sockets_IMessageWebSocket3;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Networking_Sockets_IMessageWebSocket3
         {
