@@ -15,7 +15,7 @@ namespace Windows.Security.Cryptography.Certificates
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Security.Cryptography.Certificates.ICertificateKeyUsages))]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
-    internal sealed unsafe class CertificateKeyUsages : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<CertificateKeyUsages>
+    internal sealed unsafe partial class CertificateKeyUsages : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<CertificateKeyUsages>
     {
         private readonly global::WinRT.IObjectReference _inner;
         /// <summary>
