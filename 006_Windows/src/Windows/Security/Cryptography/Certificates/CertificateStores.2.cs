@@ -8,7 +8,7 @@ namespace Windows.Security.Cryptography.Certificates
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
-    internal static class CertificateStores
+    internal static partial class CertificateStores
     {
         /// <summary>
         /// Fetches the factory on every call, with no caching, and casts it to the requested

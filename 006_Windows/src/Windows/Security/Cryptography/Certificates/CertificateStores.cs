@@ -6,7 +6,7 @@ namespace Windows.Security.Cryptography.Certificates
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal
-    static class CertificateStores
+    static partial class CertificateStores
     {
         /// <summary>
         /// Each statics interface is cached separately, because each is fetched from the factory by
