@@ -22,7 +22,7 @@ namespace Windows.Security.Cryptography.DataProtection
         /// <summary>
         /// Reused only while valid in the current COM context, and fetched again otherwise.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Cryptography_DataProtection_DataProtectionProvider => (___objRef_global__Windows_Security_Cryptography_DataProtection_DataProtectionProvider is not { } ___objRef && ___objRef.IsInCurrentContext) ? ___objRef : (___objRef_global__Windows_Security_Cryptography_DataProtection_DataProtectionProvider = global::WinRT.ActivationFactory.Get("Windows.Security.Cryptography.DataProtection.DataProtectionProvider"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Cryptography_DataProtection_DataProtectionProvider => (___objRef_global__Windows_Security_Cryptography_DataProtection_DataProtectionProvider is { } ___objRef && ___objRef.IsInCurrentContext) ? ___objRef : (___objRef_global__Windows_Security_Cryptography_DataProtection_DataProtectionProvider = global::WinRT.ActivationFactory.Get("Windows.Security.Cryptography.DataProtection.DataProtectionProvider"));
         /// <summary>
         /// Creates a provider with no protection descriptor. In the Windows API such an instance
         /// serves for unprotecting, and protecting needs the descriptor overload.
@@ -43,7 +43,7 @@ namespace Windows.Security.Cryptography.DataProtection
         /// factory interface that takes a descriptor.
         /// </summary>
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Security_Cryptography_DataProtection_IDataProtectionProviderFactory;
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Cryptography_DataProtection_IDataProtectionProviderFactory => (___objRef_global__Windows_Security_Cryptography_DataProtection_IDataProtectionProviderFactory is not { } ___objRef && ___objRef.IsInCurrentContext) ? ___objRef : (___objRef_global__Windows_Security_Cryptography_DataProtection_IDataProtectionProviderFactory = global::WinRT.ActivationFactory.Get("Windows.Security.Cryptography.DataProtection.DataProtectionProvider", global::ABI.Windows.Security.Cryptography.DataProtection.IDataProtectionProviderFactoryMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Cryptography_DataProtection_IDataProtectionProviderFactory => (___objRef_global__Windows_Security_Cryptography_DataProtection_IDataProtectionProviderFactory is { } ___objRef && ___objRef.IsInCurrentContext) ? ___objRef : (___objRef_global__Windows_Security_Cryptography_DataProtection_IDataProtectionProviderFactory = global::WinRT.ActivationFactory.Get("Windows.Security.Cryptography.DataProtection.DataProtectionProvider", global::ABI.Windows.Security.Cryptography.DataProtection.IDataProtectionProviderFactoryMethods.IID));
         /// <summary>
         /// protectionDescriptor decides who can later unprotect the data. It is passed to the
         /// native factory as given.
