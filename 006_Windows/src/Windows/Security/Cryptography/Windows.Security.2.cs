@@ -21,7 +21,7 @@ namespace Windows.Security.Cryptography
         /// and the last write wins. The field is volatile so that readers see the newest
         /// assignment.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Cryptography_ICryptographicBufferStatics => (___objRef_global__Windows_Security_Cryptography_ICryptographicBufferStatics is not { } ___objRef && ___objRef.IsInCurrentContext) ? ___objRef : (___objRef_global__Windows_Security_Cryptography_ICryptographicBufferStatics = global::WinRT.ActivationFactory.Get("Windows.Security.Cryptography.CryptographicBuffer", global::ABI.Windows.Security.Cryptography.ICryptographicBufferStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Cryptography_ICryptographicBufferStatics => (___objRef_global__Windows_Security_Cryptography_ICryptographicBufferStatics is { } ___objRef && ___objRef.IsInCurrentContext) ? ___objRef : (___objRef_global__Windows_Security_Cryptography_ICryptographicBufferStatics = global::WinRT.ActivationFactory.Get("Windows.Security.Cryptography.CryptographicBuffer", global::ABI.Windows.Security.Cryptography.ICryptographicBufferStaticsMethods.IID));
         public static bool Compare(global::Windows.Storage.Streams.IBuffer @object1, global::Windows.Storage.Streams.IBuffer @object2) => global::ABI.Windows.Security.Cryptography.ICryptographicBufferStaticsMethods.Compare(_objRef_global__Windows_Security_Cryptography_ICryptographicBufferStatics, @object1, @object2);
         /// <summary>
         /// length is the number of random bytes in the returned buffer, so 16 gives a 16-byte
