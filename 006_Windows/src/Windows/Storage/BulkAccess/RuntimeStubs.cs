@@ -339,7 +339,7 @@ namespace Windows.Storage.AccessCache
         /// The hash combines both fields, just as == compares both, so entries that are equal under
         /// == always hash alike.
         /// </summary>
-        public override int GetHashCode() => Token.GetHashCode() ^ Metadata.GetHashCode();
+        public override int GetHashCode() => (Token?.GetHashCode() ?? 0) ^ (Metadata?.GetHashCode() ?? 0);
     }
 }
 
