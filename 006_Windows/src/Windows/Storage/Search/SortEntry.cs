@@ -25,6 +25,6 @@ namespace Windows.Storage.Search
         /// XOR of the two hashes: true hashes to 1 and false to 0, so the same name in opposite
         /// directions differs only in the lowest bit.
         /// </summary>
-        public override int GetHashCode() => PropertyName.GetHashCode() ^ AscendingOrder.GetHashCode();
+        public override int GetHashCode() => (PropertyName?.GetHashCode() ?? 0) ^ AscendingOrder.GetHashCode();
     }
 }
