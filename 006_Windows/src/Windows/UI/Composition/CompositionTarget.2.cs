@@ -17,7 +17,7 @@ namespace Windows.UI.Composition;
 [SupportedOSPlatform("Windows10.0.10586.0")]
 [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.UI.Composition.CompositionTarget))]
 [global::ABI.Windows.UI.Composition.CompositionTargetRcwFactory]
-internal class CompositionTarget :
+internal partial class CompositionTarget :
     CompositionObject,
     ICustomQueryInterface,
     IWinRTObject,
