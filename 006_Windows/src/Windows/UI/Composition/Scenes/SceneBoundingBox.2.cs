@@ -13,7 +13,7 @@ namespace Windows.UI.Composition.Scenes
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.UI.Composition.Scenes.ISceneBoundingBox))]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 524288u)]
-    internal sealed class SceneBoundingBox : global::Windows.UI.Composition.Scenes.SceneObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<global::Windows.UI.Composition.Scenes.SceneBoundingBox>
+    internal sealed partial class SceneBoundingBox : global::Windows.UI.Composition.Scenes.SceneObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<global::Windows.UI.Composition.Scenes.SceneBoundingBox>
     {
 #pragma warning disable IDE0060
         private readonly global::WinRT.IObjectReference? _inner;
