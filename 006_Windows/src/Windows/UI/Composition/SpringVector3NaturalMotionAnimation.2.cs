@@ -10,7 +10,7 @@ namespace Windows.UI.Composition
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.UI.Composition.SpringVector3NaturalMotionAnimation))]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.UI.Composition.ISpringVector3NaturalMotionAnimation))]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
-    internal sealed class SpringVector3NaturalMotionAnimation : global::Windows.UI.Composition.Vector3NaturalMotionAnimation, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<SpringVector3NaturalMotionAnimation>
+    internal sealed partial class SpringVector3NaturalMotionAnimation : global::Windows.UI.Composition.Vector3NaturalMotionAnimation, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<SpringVector3NaturalMotionAnimation>
     {
         private readonly global::WinRT.IObjectReference _inner;
         /// <summary>
