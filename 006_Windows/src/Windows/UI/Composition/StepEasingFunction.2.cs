@@ -9,7 +9,7 @@ namespace Windows.UI.Composition
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.UI.Composition.StepEasingFunction))]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.UI.Composition.IStepEasingFunction))]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
-    internal sealed class StepEasingFunction : global::Windows.UI.Composition.CompositionEasingFunction, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<StepEasingFunction>
+    internal sealed partial class StepEasingFunction : global::Windows.UI.Composition.CompositionEasingFunction, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<StepEasingFunction>
     {
         private readonly global::WinRT.IObjectReference _inner;
         /// <summary>
