@@ -9,7 +9,7 @@ namespace Windows.UI.Composition
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.UI.Composition.Vector2KeyFrameAnimation))]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.UI.Composition.IVector2KeyFrameAnimation))]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10586.0")]
-    internal sealed class Vector2KeyFrameAnimation : global::Windows.UI.Composition.KeyFrameAnimation, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<Vector2KeyFrameAnimation>
+    internal sealed partial class Vector2KeyFrameAnimation : global::Windows.UI.Composition.KeyFrameAnimation, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<Vector2KeyFrameAnimation>
     {
         private readonly global::WinRT.IObjectReference _inner;
         /// <summary>
