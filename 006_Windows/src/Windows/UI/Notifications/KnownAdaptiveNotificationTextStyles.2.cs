@@ -11,7 +11,7 @@ namespace Windows.UI.Notifications
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
-    internal static class KnownAdaptiveNotificationTextStyles
+    internal static partial class KnownAdaptiveNotificationTextStyles
     {
         /// <summary>
         /// The activation factory is fetched afresh on every call and cast to the requested

@@ -9,7 +9,7 @@ namespace Windows.UI.Notifications
     [Windows.Foundation.Metadata.ContractVersion(typeof(Windows.Foundation.UniversalApiContract), 196608u)]
     [WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
 
-    internal static class KnownAdaptiveNotificationTextStyles
+    internal static partial class KnownAdaptiveNotificationTextStyles
     {
         /// <summary>
         /// Volatile so a reference written by one thread is seen whole by another; concurrent first
