@@ -17,11 +17,6 @@ namespace Windows.UI.WebUI {
     internal sealed partial class WebUICommandLineActivatedEventArgs : global::Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgs, global::Windows.ApplicationModel.Activation.IActivatedEventArgsWithUser, IActivatedEventArgsDeferral, ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider, IEquatable<WebUICommandLineActivatedEventArgs>
     {
         /// <summary>
-        /// Command-line activation reference narrowed on construction; identity and calls go
-        /// through this pointer.
-        /// </summary>
-        private readonly global::WinRT.IObjectReference _inner;
-        /// <summary>
         /// As throws here if the native object does not expose the command-line interface.
         /// </summary>
         internal WebUICommandLineActivatedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Windows.ApplicationModel.Activation.ICommandLineActivatedEventArgsMethods.IID);
