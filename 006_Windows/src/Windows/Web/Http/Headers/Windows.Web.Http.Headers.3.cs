@@ -34,7 +34,7 @@ namespace Windows.Web.Http.Headers
                 // contexts each get a usable factory.
                 if (_obj is not null && _obj.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Web_Http_Headers_IHttpProductHeaderValueFactory;
+                    return _obj;
                 }
                 // Activation factory for the runtime class, asked for the factory interface. The
                 // constructors below call through it.
@@ -51,7 +51,7 @@ namespace Windows.Web.Http.Headers
                 global::WinRT.IObjectReference _obj = ___objRef_global__Windows_Web_Http_Headers_IHttpProductHeaderValueStatics;
                 if (_obj is not null && _obj.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Web_Http_Headers_IHttpProductHeaderValueStatics;
+                    return _obj;
                 }
                 // Statics interface of the same runtime class, fetched again whenever the cached
                 // one belongs to another context.
@@ -187,7 +187,7 @@ namespace Windows.Web.Http.Headers
                 // fetches again.
                 if (_obj is not null && _obj.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Web_Http_Headers_IHttpProductInfoHeaderValueFactory;
+                    return _obj;
                 }
                 // Factory for the product-info runtime class. Both public constructors go through
                 // it.
@@ -203,7 +203,7 @@ namespace Windows.Web.Http.Headers
                 global::WinRT.IObjectReference _obj = ___objRef_global__Windows_Web_Http_Headers_IHttpProductInfoHeaderValueStatics;
                 if (_obj is not null && _obj.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Web_Http_Headers_IHttpProductInfoHeaderValueStatics;
+                    return _obj;
                 }
                 // Statics interface, refetched and recached when the current context differs.
                 return ___objRef_global__Windows_Web_Http_Headers_IHttpProductInfoHeaderValueStatics = global::WinRT.ActivationFactory.Get("Windows.Web.Http.Headers.HttpProductInfoHeaderValue", global::ABI.Windows.Web.Http.Headers.IHttpProductInfoHeaderValueStaticsMethods.IID);
