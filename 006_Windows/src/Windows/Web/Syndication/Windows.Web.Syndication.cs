@@ -119,6 +119,7 @@ namespace Windows.Web.Syndication
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     internal sealed unsafe partial class SyndicationPerson :
+        global::Windows.Web.Syndication.ISyndicationPerson,
         global::Windows.Web.Syndication.ISyndicationNode,
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject,
