@@ -353,7 +353,7 @@ namespace Calrerel.Common.Geometry
         {
             if (this.GetLength() > tolerance && otherVec != null && otherVec.GetLength() > tolerance)
             {
-                double raddiant = Math.Acos(this.DotProduct(otherVec) / (this.GetLength() * otherVec.GetLength()));
+                double raddiant = Math.Acos(Math.Max(-1.0, Math.Min(1.0, this.DotProduct(otherVec) / (this.GetLength() * otherVec.GetLength()))));
                 if (raddiant != 0 && referenceVec != null && referenceVec.GetLength() > tolerance
                     && (this.CrossProduct(otherVec).IsCodirectionalTo(referenceVec, Vector3D.Tolerance)))
                 {
