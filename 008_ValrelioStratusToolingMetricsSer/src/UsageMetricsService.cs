@@ -17,10 +17,12 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
             (RunningEnvironment, AppName, _amplitudeEndpoint, _appId) = (runningEnvironment, appName, amplitudeEndpoint.TrimEnd('/'), appId);
 
             _toolingRootUrl = $"{toolingRootUrl}/{Constants.BackendMetricsRoute}";
-            // Fire-and-forget: the constructor returns before the key is fetched, and
-            // InitializeAsync catches its own exceptions.
-            _ = InitializeAsync();
+            // The constructor returns before the key is fetched; SendEventAsync awaits this task,
+            // and InitializeAsync catches its own exceptions.
+            _initTask = InitializeAsync();
         }
+
+        private readonly Task _initTask;
 
         private readonly string _amplitudeEndpoint;
 
@@ -144,12 +146,12 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
                 return;
 
             await _initSemaphore.WaitAsync();
-            // The semaphore serializes lazy initialization. Because _isInitialized is set even
+            // The semaphore serializes waiting for initialization. Because _isInitialized is set even
             // after a missing key or an exception, a failed initialization is not retried.
             try
             {
                 if (!_isInitialized)
-                    await InitializeAsync();
+                    await _initTask;
             }
             finally
             {
@@ -348,6 +350,9 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
                             TimeSpan delay = TimeSpan.FromMilliseconds(Math.Max(0, expDelayMs + jitter));
 
                             _logger.LogWarning(ex, "Failed to send Amplitude event. Retrying in {Delay}ms (attempt #{Attempt}).", delay.TotalMilliseconds, consecutiveFailures);
+
+                            lock (_queueLock)
+                                _eventQueue.Enqueue(evt);
 
                             try
                             {
