@@ -29,7 +29,10 @@ namespace Calrerel.Cloud.CADmep
                     {
                         // The root dictionary is opened for read, so it has to be upgraded before
                         // a new key can be added to it.
-                        dictionary.UpgradeOpen();
+                        if (!dictionary.IsWriteEnabled)
+                        {
+                            dictionary.UpgradeOpen();
+                        }
                         var newItem = new DBDictionary();
                         dictionary.SetAt(key, newItem);
                         trans.AddNewlyCreatedDBObject(newItem, true);
