@@ -151,10 +151,10 @@ namespace Calrerel.Cloud.Core
 			{
 				appendURL = qrCodeUrl.Replace("/go/", string.Empty);
 				appendURL = appendURL.Replace("go/", string.Empty);
-				// Ordinary codes lose every slash; QuickPass codes keep internal slashes.
+				// Ordinary codes lose leading and trailing slashes; QuickPass codes keep their slashes.
 				if (!isQuickPassQR)
 				{
-					appendURL = appendURL.Replace("/", string.Empty);
+					appendURL = appendURL.Trim('/');
 				}
 			}
 			var returnMiniCodeForStratus = string.Empty;
