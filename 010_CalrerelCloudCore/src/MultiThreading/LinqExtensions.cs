@@ -32,10 +32,15 @@ namespace Calrerel.Cloud.Core.MultiThreading
 
 						tasksWithThrottler.Add(Task.Run(async () =>
 						{
-							await action(item);
-							// If the action throws, the slot is not released and later waits can
-							// block.
-							semaphoreSlim.Release();
+							try
+							{
+								await action(item);
+							}
+							finally
+							{
+								// The slot is released even when the action throws.
+								semaphoreSlim.Release();
+							}
 						}, cancellationToken));
 					}
 
