@@ -69,7 +69,7 @@ namespace Calrerel.Cloud.Core
 		public bool UseOldAssemblyPublish { get; set; }
 
 		[DefaultValue(2)]
-		public int AssemblyPublishTimeoutHours { get; set; }
+		public int AssemblyPublishTimeoutHours { get; set; } = 2;
 
 		#endregion
 
@@ -111,8 +111,8 @@ namespace Calrerel.Cloud.Core
 			// while Instance is still loading.
 			if (File.Exists(newPath))
 			{
-				// ASCII encoding turns any non-ASCII character in the settings into '?'.
-				var bytes = Encoding.ASCII.GetBytes(JsonConvert.SerializeObject(Instance));
+				// UTF-8 encoding keeps any non-ASCII character in the settings intact.
+				var bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(Instance));
 				using (var feedbackStream = new MemoryStream(bytes))
 				{
 					File.WriteAllBytes(newPath, bytes);
