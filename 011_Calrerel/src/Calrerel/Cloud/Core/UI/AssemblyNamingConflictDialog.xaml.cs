@@ -75,10 +75,18 @@ namespace Calrerel.Cloud.Core.UI
 
                 this.Refresh();
             }
-            else
+            else if (this.IsLoaded)
             {
                 this.DialogResult = true;
                 this.Close();
+            }
+            else
+            {
+                this.Loaded += (s, e) =>
+                {
+                    this.DialogResult = true;
+                    this.Close();
+                };
             }
         }
 
