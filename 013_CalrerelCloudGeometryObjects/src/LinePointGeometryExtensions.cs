@@ -32,9 +32,21 @@ namespace Calrerel.Cloud.Geometry.Objects
                 twiceArea += p1.X * p2.Y - p2.X * p1.Y;
             }
 
-            // Zero for an empty, single-point or collinear outline, which turns the later scale
-            // into infinity and the result into NaN.
+            // Zero for an empty, single-point or collinear outline, where the later scale would be
+            // infinite; when there are points, their mean (which lies on the line) is returned.
             var divFactor = twiceArea * 0.5;
+
+            if (divFactor == 0 && geometry.LinePoints.Count > 0)
+            {
+                double sumX = 0;
+                double sumY = 0;
+                for (var i = 0; i < geometry.LinePoints.Count; i++)
+                {
+                    sumX += geometry.LinePoints[i].X - offsetX;
+                    sumY += geometry.LinePoints[i].Y - offsetY;
+                }
+                return new Point3D(sumX / geometry.LinePoints.Count + offsetX, sumY / geometry.LinePoints.Count + offsetY, 0);
+            }
 
             var x = 0d;
 
