@@ -63,7 +63,7 @@ namespace Calrerel.Cloud.Mail
         {
             // Recipients are split on ';' with no trimming, so "a@x;b@x" works but "a@x; b@x"
             // passes " b@x" on to MailAddress.
-            await SendAsync(recipients.Split(';'), Array.Empty<string>(), from, subject, message, isBodyHtml: true, cancellationToken: cancellationToken);
+            await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries), Array.Empty<string>(), from, subject, message, isBodyHtml: true, cancellationToken: cancellationToken);
         }
 
         /// <summary>
