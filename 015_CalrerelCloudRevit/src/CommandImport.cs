@@ -189,8 +189,9 @@ namespace Calrerel.Cloud.Revit
                         string previousReferencedModelPath = publishInfo.ReferencedFilePath ?? publishInfo.LocalFilePath;
                         // The group starts here, ahead of the conflict dialog, so that clearing or
                         // rewriting publish info in the copy or move branches belongs to the same
-                        // group as the import. A Cancel return leaves it started, so it is still
-                        // assimilated and the document is saved.
+                        // group as the import. A return inside the try skips the assimilate
+                        // below, so the copy branch assimilates the group itself; a Cancel return
+                        // leaves it started and it is rolled back when disposed.
                         transactionGroup.Start("STRATUS Import");
                         if (!Calrerel.Common.Core.Helpers.ModelPath.PathEquals(previousReferencedModelPath, currentModelPath))
                         {
@@ -236,6 +237,7 @@ namespace Calrerel.Cloud.Revit
 
                                     logger.LogInformation($"The user: [{currentUserName}] indicated that the model was copied");
 
+                                    transactionGroup.Assimilate();
                                     return Result.Succeeded;
                                 // Treating the model as a move keeps the existing model id. The
                                 // new path is saved into the document before the import continues.
