@@ -46,14 +46,15 @@ namespace Calrerel.Cloud.Revit
 
         private void SaveButtonClicked(object sender, RoutedEventArgs e)
         {
-            DialogResult = PublishHelper.SetAllPublishInfoInRevit(ProjectInfo, StratusUserDisplayName, RevitDocument);
+            var saved = PublishHelper.SetAllPublishInfoInRevit(ProjectInfo, StratusUserDisplayName, RevitDocument);
 
-            if(DialogResult != true)
+            if(saved != true)
             {
                 MessageBox.Show("There was a problem saving project info.", CloudApplication.MessageTitle, MessageBoxButton.OK, MessageBoxImage.Error);
                 return;
             }
 
+            DialogResult = true;
             Close();
         }
 
