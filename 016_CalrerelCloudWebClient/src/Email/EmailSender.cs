@@ -43,7 +43,7 @@ public class EmailSender : IEmailSender
       try
       {
         // Non-production mail gets the environment name in the subject, e.g. "(qa) Report".
-        if (!string.IsNullOrWhiteSpace(_envName) && _envName != "production")
+        if (!string.IsNullOrWhiteSpace(_envName) && !string.Equals(_envName, "production", StringComparison.OrdinalIgnoreCase))
             subject = $"({_envName}) " + subject;
 
         using (var mailMsg = new MailMessage())
