@@ -34,7 +34,7 @@ public static class LengthFormatter
         Fraction fraction = RealToFraction(dInches - feet, iDenominatorPrecision);
 
         StringBuilder stringBuilder = new();
-        if (iSign == -1)
+        if (iSign == -1 && (feet != 0 || fraction.N != 0))
         {
             stringBuilder.Append('-');
         }
@@ -94,7 +94,7 @@ public static class LengthFormatter
         Fraction fraction = RealToFraction((dFeet - iFeet) * LengthConstants.INCHES_PER_FOOT - iInches, iDenominatorPrecision);
 
         StringBuilder stringBuilder = new();
-        if (iSign == -1)
+        if (iSign == -1 && (iFeet != 0 || iInches != 0 || fraction.N != 0))
         {
             stringBuilder.Append('-');
         }
@@ -181,9 +181,9 @@ public static class LengthFormatter
         }
 
         double minVal = GetAccuracy(iNumDecimals);
-        // The limit is compared in feet, before scaling, so values below it, and any negative
+        // The limit is compared after scaling, so values below it, and any negative
         // value, print as "0".
-        return dFeet >= minVal ? (dFeet * factor).ToString($"F{iNumDecimals}") : "0";
+        return dFeet * factor >= minVal ? (dFeet * factor).ToString($"F{iNumDecimals}") : "0";
     }
 
     /// <summary>
