@@ -21,6 +21,10 @@ namespace Calrerel.Common.Core.Extensions
         {
             Type type = value.GetType();
             string name = Enum.GetName(type, value);
+            if (name == null)
+            {
+                return default(TValue);
+            }
 
             // SingleOrDefault throws if the enum field carries the attribute more than once.
             // Combined flag values have no field name.
