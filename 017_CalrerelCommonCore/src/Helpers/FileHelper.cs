@@ -100,9 +100,10 @@ namespace Calrerel.Common.Core.Helpers
                 {
                     var cell = row.CreateCell(j);
                     DateTime dtresult = DateTime.UtcNow;
-                    // Any value that DateTime.TryParse accepts under the current culture becomes a
-                    // date cell. Everything else, numbers included, is written as text.
-                    if (DateTime.TryParse(dt.Rows[i][j].ToString(), out dtresult))
+                    // Any value that is not a number and that DateTime.TryParse accepts under the
+                    // current culture becomes a date cell. Everything else, numbers included, is
+                    // written as text.
+                    if (!decimal.TryParse(dt.Rows[i][j].ToString(), out _) && DateTime.TryParse(dt.Rows[i][j].ToString(), out dtresult))
                     {
                         cell.SetCellValue(dtresult);
                         cell.CellStyle = dateStyle;
