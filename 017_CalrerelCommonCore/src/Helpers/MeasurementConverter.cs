@@ -1,6 +1,7 @@
 namespace Calrerel.Common.Core.Helpers
 {
     using System;
+    using System.Globalization;
     
     public static class MeasurementConverter
     {
@@ -428,7 +429,7 @@ namespace Calrerel.Common.Core.Helpers
                 stemp += "1";
             }
             double delta = 0;
-            if (!double.TryParse(stemp, out delta))
+            if (!double.TryParse(stemp, NumberStyles.Float, CultureInfo.InvariantCulture, out delta))
             {
                 delta = 0;
             }
