@@ -26,6 +26,8 @@ namespace Calrerel.Common.Core.MultiThreading
                 {
                     var tasksWithThrottler = new List<Task>();
 
+                    try
+                    {
                     foreach (var item in enumerable)
                     {
                         // Waiting before starting each task throttles enumeration too;
@@ -46,9 +48,12 @@ namespace Calrerel.Common.Core.MultiThreading
                             }
                         }, cancellationToken));
                     }
-
+                    }
+                    finally
+                    {
                     // Waits for all started tasks, and any failure is thrown here.
                     await Task.WhenAll(tasksWithThrottler.ToArray());
+                    }
                 }
             }
             else
