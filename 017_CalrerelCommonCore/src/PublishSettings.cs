@@ -64,7 +64,7 @@ namespace Calrerel.Common.Core
         public bool UseOldAssemblyPublish { get; set; }
 
         [DefaultValue(2)]
-        public int AssemblyPublishTimeoutHours { get; set; }
+        public int AssemblyPublishTimeoutHours { get; set; } = 2;
 
         [DefaultValue(false)]
         public bool AskUserImportOptions { get; set; }
@@ -115,8 +115,8 @@ namespace Calrerel.Common.Core
 
             if (File.Exists(filePath))
             {
-                // ASCII encoding turns any non-ASCII character in the values into '?'.
-                byte[] data = System.Text.Encoding.ASCII.GetBytes(Newtonsoft.Json.JsonConvert.SerializeObject(Instance));
+                // UTF-8 encoding keeps any non-ASCII character in the values.
+                byte[] data = System.Text.Encoding.UTF8.GetBytes(Newtonsoft.Json.JsonConvert.SerializeObject(Instance));
 
                 using (MemoryStream destination = new MemoryStream(data))
                 {
