@@ -35,7 +35,7 @@ namespace Calrerel.Common.Objects.Company
         public string Name { get; set; }
         public string OrderId { get; set; }
         [BsonIgnore]
-        public double PercentComplete { get { return Convert.ToDouble(CutListItems.Count(x => x.CutDateTime.HasValue)) / Convert.ToDouble(CutListItems.Count); } }
+        public double PercentComplete { get { return CutListItems.Count == 0 ? 0d : Convert.ToDouble(CutListItems.Count(x => x.CutDateTime.HasValue)) / Convert.ToDouble(CutListItems.Count); } }
         [Required]
         public string ProjectId { get; set; }
         public DateTime? RequestedDT { get; set; }
