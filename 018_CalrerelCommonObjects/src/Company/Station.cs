@@ -37,7 +37,7 @@ namespace Calrerel.Common.Objects.Company
     {
       var mms = "";
 
-      foreach (var materialDefinition in materials.Where(material => ManagedMaterials.Contains(material.Id)))
+      foreach (var materialDefinition in materials.Where(material => ManagedMaterials != null && ManagedMaterials.Contains(material.Id)))
       {
         mms = mms + materialDefinition.Name + " - ";
         foreach (var materialDefinitionField in materialDefinition.MaterialDefinitionFields.Where(materialDefinitionField => ManagedMaterials.Contains(materialDefinitionField.Id)))
