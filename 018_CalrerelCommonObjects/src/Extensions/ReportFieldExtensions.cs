@@ -295,9 +295,9 @@ public static class ReportFieldExtensions
                         if (!isBOM)
                         {
                             if (desiredUnitForDisplay == PropertyDataType.DecimalInches)
-                                intVal *= (int)field.AutoCADMultiplier;
+                                intVal *= field.AutoCADMultiplier;
                             else if (desiredUnitForDisplay == PropertyDataType.DecimalFeet)
-                                intVal *= (int)field.RevitMultiplier;
+                                intVal *= field.RevitMultiplier;
                         }
 
                         if (propertyDefinition != null)
