@@ -153,7 +153,7 @@ namespace Calrerel.Common.Objects.Helpers
                                 {
                                     width = 0;
                                 }
-                                if (!double.TryParse(part.Properties["Tray Width 3"], out width2))
+                                if (!part.Properties.ContainsKey("Tray Width 3") || !double.TryParse(part.Properties["Tray Width 3"], out width2))
                                 {
                                     width2 = 0;
                                 }
@@ -435,7 +435,7 @@ namespace Calrerel.Common.Objects.Helpers
                 v1 = new Vector3D(connector1.Location, connector2.Location);
                 v2 = new Vector3D(center.Location, connector3.Location);
             }
-            if (connector1 != null && center != null && connector2 != null)
+            else if (connector1 != null && center != null && connector2 != null)
             {
                 v1 = new Vector3D(connector1.Location, center.Location);
                 v2 = new Vector3D(center.Location, connector2.Location);
@@ -709,7 +709,7 @@ namespace Calrerel.Common.Objects.Helpers
                     // lengthOverride. The second leg continues from there along conn2's direction
                     // for length2Override.
                     conn2PointOverride = conn1PtOverride.Location + (conn1.Direction.GetNormalizedVector() * -lengthOverride);
-                    conn3PointOverride = conn2PointOverride + (conn2.Direction.GetNormalizedVector() * length2Override.Value);
+                    conn3PointOverride = conn2PointOverride + (conn2.Direction.GetNormalizedVector() * (length2Override ?? centerPt.Location.DistanceTo(conn2.Location)));
 
                     centerLines.Add(new Line3D(conn1PtOverride.Location, conn2PointOverride));
                     centerLines.Add(new Line3D(conn2PointOverride, conn3PointOverride));
