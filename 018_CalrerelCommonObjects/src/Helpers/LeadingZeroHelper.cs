@@ -47,7 +47,7 @@ namespace Calrerel.Common.Objects.Helpers
                     }
                     goto case LeadingZeroType.FeetOnly;
                 case LeadingZeroType.FeetOnly:
-                    var result = feet + " " + inches;
+                    var result = feet + " " + inches.Trim();
                     // A fully zero length, 0' 0", becomes an empty string instead of being shown.
                     if (result == "0\' 0\"")
                     {
