@@ -684,8 +684,8 @@ namespace Calrerel.Common.Objects.Helpers
                     }
                     else if (part.CinxProperties.ContainsKey("Size") && !string.IsNullOrEmpty(part.CinxProperties["Size"]))
                     {
-                        // Only the first segment is used, so for a rectangular "12x8" only the 12
-                        // is considered, and diameter stays empty because that segment has no "x".
+                        // Only the first segment before any '-' is used, so for "12x8-10x6" only
+                        // "12x8" is considered.
                         string[] splittedSize = new string[] { };
                         if (category == "Oval Duct")
                         {
@@ -693,7 +693,7 @@ namespace Calrerel.Common.Objects.Helpers
                         }
                         else
                         {
-                            splittedSize = part.CinxProperties["Size"].Replace("\"", "").Replace("'", "").Split('x');
+                            splittedSize = part.CinxProperties["Size"].Replace("\"", "").Replace("'", "").Split('-');
                         }
                         if (splittedSize.Length != 0)
                         {
@@ -704,9 +704,7 @@ namespace Calrerel.Common.Objects.Helpers
                             if (splittedSize0.Trim().Split(' ').Length == 1 && splittedSize0.Contains("x"))
                             {
                                 // Adds a space on each side of the first "x", so "12x8" becomes
-                                // "12 x 8". This branch is reached only when the "Size" value was
-                                // split on '-', which happens for "Oval Duct". After a split on
-                                // 'x' the first piece cannot contain an "x".
+                                // "12 x 8".
                                 diameter = splittedSize0.Insert(splittedSize0.IndexOf("x"), " ").Insert(splittedSize0.IndexOf("x") + 2, " ");
                             }
                         }
