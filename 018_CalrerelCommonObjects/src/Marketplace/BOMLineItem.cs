@@ -55,7 +55,7 @@ public class BOMLineItem
     public bool IsAncillary
     {
         get { return IsModeled && _isAncillary; }
-        set { _isAncillary = IsModeled && value; }
+        set { _isAncillary = value; }
     } //MODELED PART ONLY
     public bool IsConsolidated { get; set; }
     public bool IsLengthNestable { get; set; }
