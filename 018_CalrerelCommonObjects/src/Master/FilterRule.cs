@@ -239,9 +239,9 @@ namespace Calrerel.Common.Objects.Master {
                             DateTime part_val;
                             return !(String.IsNullOrWhiteSpace(propertyValueFromPart) || !DateTime.TryParse(propertyValueFromPart, out part_val)) && part_val < _val;
                         } else {
-                            // When neither number nor date applies, the comparison uses string
-                            // hash codes, so the result does not follow alphabetical order.
-                            return (propertyValueFromPart?.GetHashCode() ?? 0) < (rulePropertyValue?.GetHashCode() ?? 0);
+                            // When neither number nor date applies, the values are compared as
+                            // ordinal strings.
+                            return String.CompareOrdinal(propertyValueFromPart, rulePropertyValue) < 0;
                         }
                     }
                     break;
@@ -255,7 +255,7 @@ namespace Calrerel.Common.Objects.Master {
                             DateTime part_val;
                             return !(String.IsNullOrWhiteSpace(propertyValueFromPart) || !DateTime.TryParse(propertyValueFromPart, out part_val)) && part_val <= _val;
                         } else {
-                            return (propertyValueFromPart?.GetHashCode() ?? 0) <= (rulePropertyValue?.GetHashCode() ?? 0);
+                            return String.CompareOrdinal(propertyValueFromPart, rulePropertyValue) <= 0;
                         }
                     }
                     break;
@@ -269,7 +269,7 @@ namespace Calrerel.Common.Objects.Master {
                             DateTime part_val;
                             return !(String.IsNullOrWhiteSpace(propertyValueFromPart) || !DateTime.TryParse(propertyValueFromPart, out part_val)) && part_val > _val;
                         } else {
-                            return (propertyValueFromPart?.GetHashCode() ?? 0) > (rulePropertyValue?.GetHashCode() ?? 0);
+                            return String.CompareOrdinal(propertyValueFromPart, rulePropertyValue) > 0;
                         }
                     }
                     break;
@@ -283,7 +283,7 @@ namespace Calrerel.Common.Objects.Master {
                             DateTime part_val;
                             return !(String.IsNullOrWhiteSpace(propertyValueFromPart) || !DateTime.TryParse(propertyValueFromPart, out part_val)) && part_val >= _val;
                         } else {
-                            return (propertyValueFromPart?.GetHashCode() ?? 0) >= (rulePropertyValue?.GetHashCode() ?? 0);
+                            return String.CompareOrdinal(propertyValueFromPart, rulePropertyValue) >= 0;
                         }
                     }
                     break;
@@ -344,12 +344,12 @@ namespace Calrerel.Common.Objects.Master {
                     if (hasPropertyValue && !String.IsNullOrEmpty(propertyValueFromPart) && !String.IsNullOrEmpty(rulePropertyValue)) {
                         // The rule value is used as a regex pattern, so a malformed pattern throws
                         // instead of returning false.
-                        return Regex.IsMatch(propertyValueFromPart, rulePropertyValue);
+                        return Regex.IsMatch(propertyValueFromPart, rulePropertyValue, this.IsCaseSensitive ? RegexOptions.None : RegexOptions.IgnoreCase);
                     }
                     break;
                 case FilterRuleOperator.DoesNotRegexMatch:
                     if (hasPropertyValue && !String.IsNullOrEmpty(propertyValueFromPart) && !String.IsNullOrEmpty(rulePropertyValue)) {
-                        return !Regex.IsMatch(propertyValueFromPart, rulePropertyValue);
+                        return !Regex.IsMatch(propertyValueFromPart, rulePropertyValue, this.IsCaseSensitive ? RegexOptions.None : RegexOptions.IgnoreCase);
                     }
                     break;
             }
