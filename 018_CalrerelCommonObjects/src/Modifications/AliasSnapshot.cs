@@ -54,6 +54,7 @@ namespace Calrerel.Common.Objects.Modifications
             {
                 if (ReferenceEquals(this, snapshot)) return true; // If the references are equal, return here immediately
                 if (Id != snapshot.Id || Name != snapshot.Name) return false;
+                if (!Properties.OrderBy(x => x, StringComparer.Ordinal).SequenceEqual(snapshot.Properties.OrderBy(x => x, StringComparer.Ordinal))) return false;
 
                 // Check to see if the field names are exact when compared to the equivalent
                 if (FieldReferences.Count != snapshot.FieldReferences.Count) return false;
