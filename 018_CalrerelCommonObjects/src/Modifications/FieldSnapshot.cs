@@ -74,7 +74,7 @@ namespace Calrerel.Common.Objects.Modifications
                 foreach (Match fieldMatch in fieldMatches)
                 {
                     // Look for the field that is being used
-                    string fieldName = fieldMatch.Value.Replace("STRATUS.Field.", string.Empty);
+                    string fieldName = fieldMatch.Value.Trim('{', '}').Replace("STRATUS.Field.", string.Empty);
                     Field matchingField = companyFields.Find(x => x.Name == fieldName);
                     if (matchingField != null && !fieldIdsProcessed.Contains(matchingField.Id))
                     {
@@ -86,6 +86,7 @@ namespace Calrerel.Common.Objects.Modifications
 
                 // Alias references are collected after the field references, from the same
                 // expression.
+                fieldIdsProcessed.Remove(field.Id);
                 AddAliasReferences(companyFields, companyAliases, field, fieldIdsProcessed);
             }
         }
@@ -105,7 +106,7 @@ namespace Calrerel.Common.Objects.Modifications
                 foreach (Match aliasMatch in aliasMatches)
                 {
                     // Look for the alias that is being used
-                    string aliasName = aliasMatch.Value.Replace("STRATUS.Alias.", string.Empty);
+                    string aliasName = aliasMatch.Value.Trim('{', '}').Replace("STRATUS.Alias.", string.Empty);
                     Alias matchingAlias = companyAliases.Find(x => x.Name == aliasName);
                     if (matchingAlias != null && !aliasIdsProcessed.Contains(matchingAlias.Id))
                     {
