@@ -321,11 +321,14 @@ namespace Calrerel.Common.Objects
 
 
 			// If every description and code is blank, the $or array is empty, which MongoDB
-			// rejects as an error.
-			result.Add(new BsonDocument
+			// rejects as an error, so the stage is omitted.
+			if (orDescMatchArray.Count > 0)
 			{
-				{"$match", new BsonDocument {{"$or", orDescMatchArray}}}
-			});
+				result.Add(new BsonDocument
+				{
+					{"$match", new BsonDocument {{"$or", orDescMatchArray}}}
+				});
+			}
 
 			return result;
 		}
