@@ -46,7 +46,7 @@ namespace Calrerel.ModelSync.CAD.Utilities
                             if (modelFilePath.StartsWith(entry, StringComparison.OrdinalIgnoreCase))
                             {
                                 var workspaceName = Path.GetFileName(entry);
-                                referenceFilePath = modelFilePath.Replace(entry, workspaceName);
+                                referenceFilePath = workspaceName + modelFilePath.Substring(entry.Length);
                                 break;
                             }
                         }
