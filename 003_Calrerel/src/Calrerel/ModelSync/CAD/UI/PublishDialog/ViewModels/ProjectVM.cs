@@ -66,9 +66,10 @@ namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
                 Name = loading
             });
 
-            // Selecting the placeholder shows the loading text in the combo box, and through the
-            // setter it also passes the placeholder to LoadModels.
-            SelectedProject = Projects[0];
+            // Selecting the placeholder shows the loading text in the combo box without
+            // triggering a model load.
+            selectedProject = Projects[0];
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(SelectedProject)));
 
             try
             {
