@@ -349,10 +349,11 @@ namespace Calrerel.ModelSync.Pipeline
             // Large uploads go through the keep-alive client, whose timeout is five hours, and are
             // sent once without the Polly policy, so a failed upload is not retried here.
             var response = await _httpClientKeepAlive.SendAsync(requestMessage);
+            response.EnsureSuccessStatusCode();
             var json = await response.Content.ReadAsStringAsync();
 
-            // The second value is the compressed size in bytes, not the JSON length; the response
-            // body is deserialized whatever the status code.
+            // The second value is the compressed size in bytes, not the JSON length; an error
+            // status throws before the body is read.
             return (JsonConvert.DeserializeObject<TReturnType>(json), compressedBytes.Length);
         }
 
