@@ -131,9 +131,10 @@ namespace Calrerel.ModelSync.Pipeline
                     }
                 }
                 var httpClientHandler = new HttpClientHandler { CookieContainer = cookieContainer };
-                var httpClient = new HttpClient(httpClientHandler);
-
-                return await httpClient.SendAsync(httpRequestMessage, cancellationToken);
+                using (var httpClient = new HttpClient(httpClientHandler))
+                {
+                    return await httpClient.SendAsync(httpRequestMessage, cancellationToken);
+                }
             });
         }
 
