@@ -20,9 +20,19 @@ namespace Calrerel.ModelSync.CAD.Providers
 
         private async Task StartLogFileUploadAsync(string localLogFilePath, bool isImportLog, int activityEventId, int activityDefinitionId)
         {
-            // The task is created once and handed to the retry helper, which gets 5 attempts and
-            // 500 as its delay.
-            await RetryTask.RetryOnExceptionAsync(logDataService.StoreLogFileAsync (localLogFilePath, isImportLog, activityEventId, activityDefinitionId), 5, 500);
+            // Each of the 5 attempts starts a new upload, 500 ms apart.
+            for (var attempt = 1; ; attempt++)
+            {
+                try
+                {
+                    await logDataService.StoreLogFileAsync(localLogFilePath, isImportLog, activityEventId, activityDefinitionId);
+                    return;
+                }
+                catch (System.Exception) when (attempt < 5)
+                {
+                    await Task.Delay(500);
+                }
+            }
         }
     }
 }
