@@ -57,8 +57,8 @@ namespace Calrerel.ModelSync.CAD.Providers
                     modelPlatformSettingsService.Update(modelPlatformSettings);
                 }
             }
-            // Caches the caller's instance itself, not a copy. TryGet only reads this cache after
-            // its first call; before that it queries the service.
+            // Caches the caller's instance itself, not a copy. TryGet answers from this cache once
+            // it is set.
             cachedPlatformSettings = platformSettings;
         }
 
@@ -68,14 +68,14 @@ namespace Calrerel.ModelSync.CAD.Providers
         }
 
         /// <summary>
-        /// Only the first call queries the service. Later calls answer from the cache, so settings
-        /// stored elsewhere are not seen until Initialize. Callers always get a copy, so they
-        /// cannot change the cache.
+        /// Only the first call, unless Save or Set came before it, queries the service. Later calls
+        /// answer from the cache, so settings stored elsewhere are not seen until Initialize.
+        /// Callers always get a copy, so they cannot change the cache.
         /// </summary>
         public bool TryGet(out PlatformSettings? platformSettings)
         {
             platformSettings = null;
-            if (tryGetHasBeenCalled)
+            if (tryGetHasBeenCalled || cachedPlatformSettings != null)
             {
                 if (cachedPlatformSettings != null)
                 {
