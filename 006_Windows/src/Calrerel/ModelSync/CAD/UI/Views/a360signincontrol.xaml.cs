@@ -57,7 +57,7 @@ namespace Calrerel.ModelSync.CAD.UI.Views
                     // With remembered sessions disabled, each call returns a new random folder
                     // under "Incognito", so the browser starts with no stored cookies. Read
                     // FullPath only once per environment.
-                    return Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),"Incognito", new Random().Next().ToString()), PathFolder);
+                    return Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),"Incognito", new Random().Next().ToString()), PathFolder ?? string.Empty);
                 }
             }
         }
