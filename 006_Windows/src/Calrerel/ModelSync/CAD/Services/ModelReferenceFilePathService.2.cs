@@ -31,7 +31,7 @@ namespace Calrerel.ModelSync.CAD.Services
                             {
                                 var driveExplorerObject = Path.GetFileName(workspace);
 
-                                convertedModelFilePath = modelFilePath.Replace(workspace, driveExplorerObject);
+                                convertedModelFilePath = driveExplorerObject + modelFilePath.Substring(workspace.Length);
                                 // The first matching workspace wins.
                                 break;
                             }

@@ -27,9 +27,7 @@ namespace Calrerel.ModelSync.CAD.Services
                             if (modelFilePath.StartsWith(workspace, System.StringComparison.OrdinalIgnoreCase))
                             {
                                 var privatePath = Path.GetFileName(workspace);
-                                // Replace changes every occurrence of the workspace text, not only
-                                // the leading one.
-                                referencePath = modelFilePath.Replace(workspace, privatePath);
+                                referencePath = privatePath + modelFilePath.Substring(workspace.Length);
                                 break;
                             }
                         }
