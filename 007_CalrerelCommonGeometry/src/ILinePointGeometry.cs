@@ -7,8 +7,9 @@ namespace Calrerel.Common.Geometry
         /// <summary>
         /// Shoelace centroid in the XY plane. Z is ignored and the result always has Z = 0. The
         /// modulo closes the ring, so the last point need not repeat the first; a repeated closing
-        /// point only adds zero terms. With no points, or with zero area (fewer than three points
-        /// or all collinear), the divisions give NaN or infinity.
+        /// point only adds zero terms. With zero area (fewer than three points or all collinear),
+        /// the mean of the points, which lies on the line, is returned; with no points the
+        /// divisions give NaN.
         /// </summary>
         public static Point3D CalculateCentroidPoint(this ILinePointGeometry geometry)
         {
@@ -44,6 +45,18 @@ namespace Calrerel.Common.Geometry
             // Positive for counter-clockwise order. The sign cancels in the divisions below, so
             // either winding gives the same centroid.
             var polyArea = signedArea * 0.5;
+
+            if (polyArea == 0 && geometry.LinePoints.Count > 0)
+            {
+                var sumX = 0.0;
+                var sumY = 0.0;
+                for (var i = 0; i < geometry.LinePoints.Count; i++)
+                {
+                    sumX += geometry.LinePoints[i].X - originX;
+                    sumY += geometry.LinePoints[i].Y - originY;
+                }
+                return new Point3D(sumX / geometry.LinePoints.Count + originX, sumY / geometry.LinePoints.Count + originY, 0);
+            }
 
             // Step 2: Calculate the centroid X coordinate
             var centroidX = 0.0;
