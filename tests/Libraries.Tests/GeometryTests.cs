@@ -54,5 +54,30 @@ namespace BackEnd.Tests.Libraries
 
             Assert.True(result.IsAlmostEqualTo(new Point3D(1, 0, 2)));
         }
+
+        [Fact]
+        public void Vector3D_AngleToItself_IsZeroNotNaN()
+        {
+            var v = new Vector3D(1, 1, 1);
+
+            Assert.Equal(0, v.AngleToInRadians(new Vector3D(1, 1, 1), null), 6);
+        }
+
+        private class Outline : ILinePointGeometry, Calrerel.Cloud.Geometry.Objects.ILinePointGeometry
+        {
+            public List<Point3D> LinePoints { get; } = new List<Point3D>();
+            public Point3D MidPoint => null;
+        }
+
+        [Fact]
+        public void CalculateCentroidPoint_OfALine_IsItsMidpoint()
+        {
+            var line = new Outline();
+            line.LinePoints.Add(new Point3D(2, 4, 0));
+            line.LinePoints.Add(new Point3D(6, 8, 0));
+
+            Assert.True(Calrerel.Cloud.Geometry.Objects.LinePointGeometryExtensions.CalculateCentroidPoint(line).IsAlmostEqualTo(new Point3D(4, 6, 0)));
+            Assert.True(Calrerel.Common.Geometry.LinePointGeometryExtensions.CalculateCentroidPoint(line).IsAlmostEqualTo(new Point3D(4, 6, 0)));
+        }
     }
 }
