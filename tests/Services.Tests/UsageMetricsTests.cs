@@ -79,5 +79,36 @@ namespace Services.Tests
             await Task.Delay(1500);
             Assert.Empty(store.All("amplitudeEvents"));
         }
+
+        private sealed class FailFirstAmplitudePost : DelegatingHandler
+        {
+            private int failed;
+            public FailFirstAmplitudePost() : base(new HttpClientHandler()) { }
+            protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, System.Threading.CancellationToken cancellationToken) =>
+                request.RequestUri!.AbsolutePath.Contains("httpapi") && System.Threading.Interlocked.Exchange(ref failed, 1) == 0
+                    ? Task.FromResult(new HttpResponseMessage(System.Net.HttpStatusCode.ServiceUnavailable))
+                    : base.SendAsync(request, cancellationToken);
+        }
+
+        private sealed class SharedHandlerFactory : IHttpClientFactory
+        {
+            private readonly HttpMessageHandler handler = new FailFirstAmplitudePost();
+            public HttpClient CreateClient(string name) => new HttpClient(handler, false);
+        }
+
+        [Fact]
+        public async Task AnEventWhoseSendFailsOnceIsSentOnTheRetry()
+        {
+            var store = new StratusApi.Store();
+            var (app, baseUrl) = await StratusApi.ApiServer.StartAsync(store);
+            await using var _ = app;
+            using var service = new UsageMetricsService(new SharedHandlerFactory(), LoggerFactory.Create(b => { }), "QA",
+                baseUrl + "tooling", "PRINT", baseUrl + "2/httpapi", "YOUR_APP_ID");
+
+            await service.TrackCommandAsync("Print", 3);
+
+            var e = Assert.Single(await WaitForEvents(store, 1));
+            Assert.Equal("PRINT: COMMAND: Print", (string)e["event_type"]);
+        }
     }
 }
