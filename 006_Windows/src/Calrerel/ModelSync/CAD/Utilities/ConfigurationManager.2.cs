@@ -66,9 +66,8 @@ namespace Calrerel.ModelSync.CAD.Utilities
 
         public void SaveExtractConfiguration(ExtractConfiguration extractConfiguration)
         {
-            // Rebuilds settings from the tree loaded at construction, not from the file. Edits
-            // written to the file since then are overwritten.
-            var configuration = this.SerializeConfiguration(this.configurationRoot).ToObject<ApplicationConfiguration>();
+            // Reads the file again, so edits written to it since construction are kept.
+            var configuration = this.SerializeConfiguration(this.LoadConfiguration()).ToObject<ApplicationConfiguration>();
 
             configuration.Extract = extractConfiguration;
             this.SaveConfiguration(configuration);
