@@ -64,7 +64,7 @@ internal class ModelAttachmentExtractor : IAttachmentExtractor
 
         // An empty or non-.rvt path fails this check, so a missing cache copy falls through to the
         // warning below instead of throwing.
-        if (Path.GetExtension(path).ToLower().Equals(@".rvt") && File.Exists(path))
+        if (Path.GetExtension(path)?.ToLower().Equals(@".rvt") == true && File.Exists(path))
         {
             var modelStamp = stratusSettingsProvider.GetStratusModelStamp();
 
