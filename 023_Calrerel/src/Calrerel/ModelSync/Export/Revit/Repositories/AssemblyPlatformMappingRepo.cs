@@ -107,6 +107,11 @@ namespace Calrerel.ModelSync.Export.Revit.Repositories
         {
             if (schema == null)
             {
+                schema = Schema.Lookup(schemaID);
+            }
+
+            if (schema == null)
+            {
                 SchemaBuilder schemaBuilder = new SchemaBuilder(schemaID);
                 schemaBuilder.SetReadAccessLevel(AccessLevel.Vendor);
                 schemaBuilder.SetWriteAccessLevel(AccessLevel.Vendor);
