@@ -100,6 +100,11 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
             {
                 if (schema == null)
                 {
+                    schema = Autodesk.Revit.DB.ExtensibleStorage.Schema.Lookup(schemaID);
+                }
+
+                if (schema == null)
+                {
                     var builder = new SchemaBuilder(schemaID);
                     // Vendor access limits reading and writing of this data to add-ins registered
                     // with the same vendor id.
