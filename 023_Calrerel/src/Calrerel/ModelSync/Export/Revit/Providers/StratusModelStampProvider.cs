@@ -67,7 +67,7 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
 
                 // Clear the flag after commit so the next unchanged Save does nothing.
                 forceStratusModelStampSave = false;
-                this.stratusModelStamp = stratusModelStamp;
+                this.stratusModelStamp = stratusModelStamp == null ? null : new StratusModelStamp(stratusModelStamp);
             }
         }
 
