@@ -134,8 +134,8 @@ namespace Calrerel.ModelSync.Services.Models
 					this.ReferenceFiles.SetEquals(other.ReferenceFiles) &&
 					this.SelectedLevelName == other.SelectedLevelName &&
 					this.SelectedViewId == other.SelectedViewId &&
-					!this.SelectedViewSheetSets.Except(other.SelectedViewSheetSets).Any() &&
-					!other.SelectedViewSheetSets.Except(this.SelectedViewSheetSets).Any();
+					this.SelectedViewSheetSets.All(vss => other.SelectedViewSheetSets.Contains(vss)) &&
+					other.SelectedViewSheetSets.All(vss => this.SelectedViewSheetSets.Contains(vss));
 
 			return idxEqual;
 		}
