@@ -267,5 +267,34 @@ namespace ExportRevit.Tests
             Assert.Equal(0, DimensionReferencePoints(tee));
             Assert.Equal(1, DimensionReferencePoints(cap));
         }
+
+        [Fact]
+        public void A_hangerworks_family_with_nested_parts_is_not_published_as_a_nested_family_assembly()
+        {
+            SeedWorkflow();
+            var model = StandInModel.Create();
+            var document = model.Document;
+            var accessories = Autodesk.Revit.DB.Category.Create("Pipe Accessories", BuiltInCategory.OST_PipeAccessory);
+            document.Settings.Categories.Insert(accessories.Name, accessories);
+            FamilyInstance Add(string familyName, XYZ location) => document.Add(new FamilyInstance
+            {
+                Name = familyName,
+                Symbol = document.Add(new FamilySymbol { Name = familyName, Family = document.Add(new Family { Name = familyName }) }),
+                Category = accessories,
+                Location = new LocationPoint { Point = location },
+                Geometry = new GeometryElement(),
+            });
+            var hanger = Add("HW Clevis Hanger", new XYZ(4, 0, 12));
+            hanger.SubComponentIds.Add(Add("Rod", new XYZ(4, 0, 13)).Id);
+            var skid = Add("Pump Skid", new XYZ(20, 0, 10));
+            skid.SubComponentIds.Add(Add("Pump", new XYZ(20, 0, 11)).Id);
+            var context = NewContext();
+            using var provider = ExtractServices.Build(servers, document, context);
+
+            provider.GetRequiredService<ExtractWorkflowController>().Execute(WorkflowType.RevitExtract);
+
+            var nested = Uploaded(context, "Assembly").Where(a => (int)a["AssemblyType"] == (int)AssemblyType.RevitNestedFamily).Select(a => (string)a["Name"]);
+            Assert.Equal(new[] { $"Pump Skid-{skid.Id}" }, nested);
+        }
     }
 }
