@@ -63,8 +63,7 @@ namespace Calrerel.Common.Objects.Helpers
         }
 
         /// <summary>
-        /// These are the fields that GetDescription reads. "Size" appears twice. "Type Name" and
-        /// "Type", which are used for Revit ducts, are not in the list.
+        /// These are the fields that GetDescription reads. "Size" appears twice.
         /// </summary>
         public static Expression<Func<Part, object>>[] PartPropertiesRequiredForPartDescription()
         {
@@ -79,6 +78,9 @@ namespace Calrerel.Common.Objects.Helpers
                 x => x.ModelId,
                 x => x.Properties["Category"],
                 x => x.Properties["Family"],
+                x => x.Properties["Type Name"],
+                x => x.Properties["Type"],
+                x => x.CadType,
                 x => x.Properties["Name"],
                 x => x.Properties["Size"],
                 x => x.Properties["Pipe Segment"],
