@@ -1117,9 +1117,9 @@ namespace Calrerel.Common.Objects.Company
         }
 
         /// <summary>
-        /// Returns the stored centroid point, or null when there are no points or no centroid
-        /// point. A stored centroid equal to Point3D.Origin is treated as unset and replaced by the
-        /// mean of the connector locations.
+        /// Returns the stored centroid point. A missing centroid point, or one equal to
+        /// Point3D.Origin, is treated as unset and replaced by the mean of the connector locations;
+        /// null is returned when there are no points or no centroid and no located connectors.
         /// </summary>
         public Geometry.Point3D CalculatedCentroidPoint()
         {
@@ -1134,7 +1134,7 @@ namespace Calrerel.Common.Objects.Company
 
                 // Connectors at (0,0,0) and (10,4,2) give (5,2,1). With no located connectors, the
                 // origin value is returned as is.
-                if (centroidPoint == Geometry.Point3D.Origin)
+                if (ReferenceEquals(centroidPoint, null) || centroidPoint == Geometry.Point3D.Origin)
                 {
                     double count = 0;
                     double sumX = 0f;
