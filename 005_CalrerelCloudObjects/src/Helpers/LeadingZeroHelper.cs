@@ -53,7 +53,7 @@ namespace Calrerel.Cloud.Objects.Helpers
             }
             // Under InchesOnly the feet part is empty when it is zero, so the leading space is
             // removed by the Trim below.
-            string retval = feet + " " + inches;
+            string retval = feet + " " + inches.Trim();
             // There is a very rare possibility that this string could result in only being `0' 0"`
             // In this case there is no time where the leading 0s would matter, so we want to return an `empty` string
             if (retval == "0' 0\"")
