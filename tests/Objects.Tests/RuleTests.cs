@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using Calrerel.Common.Objects;
 using Calrerel.Common.Objects.Extensions;
 using Calrerel.Cloud.Objects.Enums;
@@ -32,5 +34,37 @@ public class RuleTests
         Assert.Equal("18.0000", PropertyDataType.DecimalFeet.GetFormattedPropertyValue(PropertyDataType.DecimalInches, "1.5"));
         Assert.Equal("abc", PropertyDataType.DecimalFeet.GetFormattedPropertyValue(PropertyDataType.DecimalInches, "abc"));
         Assert.Equal(string.Empty, PropertyDataType.DecimalFeet.GetFormattedPropertyValue(PropertyDataType.DecimalInches, "  "));
+    }
+
+    [Fact]
+    public void Text_ordering_rules_follow_the_order_of_the_text()
+    {
+        var rule = new Calrerel.Common.Objects.Master.FilterRule { PropertyName = "Material", Rule = FilterRuleOperator.GreaterThan, PropertyValue = "Mango" };
+        var values = new[] { "Apple", "Banana", "Cherry", "Kiwi", "Mango", "Orange", "Peach", "Plum", "Zucchini" };
+
+        var passing = values.Where(v =>
+        {
+            var part = new Calrerel.Common.Objects.Company.Part();
+            part.Properties["Material"] = v;
+            return rule.Passes(part, null);
+        });
+
+        Assert.Equal(new[] { "Orange", "Peach", "Plum", "Zucchini" }, passing);
+    }
+
+    [Fact]
+    public void Expression_field_snapshot_holds_the_fields_and_aliases_it_uses()
+    {
+        var length = new Calrerel.Common.Objects.Master.Field { Name = "Length" };
+        var total = new Calrerel.Common.Objects.Master.Field { Name = "Total", IsExpression = true, Expression = "{STRATUS.Field.Length} * {STRATUS.Alias.Qty}" };
+        var qty = new Calrerel.Common.Objects.Master.Alias { Name = "Qty" };
+        qty.Properties.Add(new Calrerel.Common.Objects.Master.AliasProperty { Name = "Quantity" });
+
+        var snapshot = new Calrerel.Common.Objects.Modifications.FieldSnapshot(
+            new List<Calrerel.Common.Objects.Master.Alias> { qty },
+            new List<Calrerel.Common.Objects.Master.Field> { length, total }, total, new HashSet<string>());
+
+        Assert.Equal(length.Id, Assert.Single(snapshot.FieldReferences).Id);
+        Assert.Equal(qty.Id, Assert.Single(snapshot.AliasReferences).Id);
     }
 }

@@ -41,4 +41,14 @@ public class ShapeTests
         Assert.False(doc.Contains("ActionName"));
         Assert.False(doc.Contains("IsPartialData"));
     }
+
+    [Fact]
+    public void Ancillary_flag_of_a_modeled_bom_line_survives_a_reload()
+    {
+        var stored = new Calrerel.Cloud.Objects.BOMLineItem { IsModeled = true, IsAncillary = true }.ToBsonDocument();
+        Assert.True(MongoDB.Bson.Serialization.BsonSerializer.Deserialize<Calrerel.Cloud.Objects.BOMLineItem>(stored).IsAncillary);
+
+        var json = JsonConvert.SerializeObject(new Calrerel.Common.Objects.Marketplace.BOMLineItem { IsModeled = true, IsAncillary = true });
+        Assert.True(JsonConvert.DeserializeObject<Calrerel.Common.Objects.Marketplace.BOMLineItem>(json).IsAncillary);
+    }
 }
