@@ -25,6 +25,8 @@ namespace Calrerel.Cloud.Core.MultiThreading
 				{
 					var tasksWithThrottler = new List<Task>();
 
+					try
+					{
 					foreach (var item in enumerable)
 					{
 						// Increment the number of currently running tasks and wait if they are more than limit.
@@ -43,8 +45,12 @@ namespace Calrerel.Cloud.Core.MultiThreading
 							}
 						}, cancellationToken));
 					}
-
+					}
+					finally
+					{
+					// Started tasks are awaited before the semaphore is disposed.
 					await Task.WhenAll(tasksWithThrottler.ToArray());
+					}
 				}
 			}
 			else
