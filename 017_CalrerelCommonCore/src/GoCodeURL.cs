@@ -150,11 +150,11 @@ namespace Calrerel.Common.Core
 
                 suffix = suffix.Replace("go/", string.Empty);
 
-                // Quick-pass codes keep their inner slashes; all other codes have every slash
-                // removed.
+                // Quick-pass codes keep their slashes; all other codes lose leading and trailing
+                // slashes.
                 if (!isQuickPassQR)
                 {
-                    suffix = suffix.Replace("/", string.Empty);
+                    suffix = suffix.Trim('/');
                 }
             }
 

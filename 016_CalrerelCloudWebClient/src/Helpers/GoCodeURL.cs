@@ -74,9 +74,9 @@ public static class GoCodeURL
             // strip off the "/go/" and "go/"
             qrCodeCompleteUrl = qrCodeUrl.Replace("/go/", string.Empty);
             qrCodeCompleteUrl = qrCodeCompleteUrl.Replace("go/", string.Empty);
-                        // QuickPass codes keep their inner slashes; other codes lose every slash.
+                        // QuickPass codes keep their slashes; other codes lose leading and trailing slashes.
                         if (!isQuickPassQR)
-                            qrCodeCompleteUrl = qrCodeCompleteUrl.Replace("/", string.Empty);
+                            qrCodeCompleteUrl = qrCodeCompleteUrl.Trim('/');
         }
         string qrCode = string.Empty;
 
