@@ -99,7 +99,7 @@ namespace Calrerel.Cloud.Mail
             // resolves to STRATUSAdmin.
             var bccRecipients = includeBcc ? GetBlindCopyEmails(EmailType.NewSupplierInquiry) : Array.Empty<string>();
 
-            await SendAsync(recipients.Split(';'), bccRecipients, from, subject, message, false, cancellationToken: cancellationToken);
+            await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries), bccRecipients, from, subject, message, false, cancellationToken: cancellationToken);
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace Calrerel.Cloud.Mail
 
             // Attachments are added to a MailMessage that is disposed after sending, which also
             // disposes them, so callers cannot reuse them.
-            await SendAsync(recipients.Split(';'), bccRecipients, from, subject, message, false, attachments, cancellationToken);
+            await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries), bccRecipients, from, subject, message, false, attachments, cancellationToken);
         }
 
         /// <summary>

@@ -26,14 +26,14 @@ public class EmailSender : IEmailSender
     }
 
     /// <summary>
-    /// Recipients are ';'-separated; empty entries make MailAddress throw, which SendAsync catches.
+    /// Recipients are ';'-separated; empty entries are dropped.
     /// </summary>
     public async Task SendNoReplyWithAttachmentsAsync(string recipients, bool includeBcc, string subject, string message, List<Attachment> attachments, CancellationToken cancellationToken = default)
     {
         var from =  ADDRESS_NO_REPLY;
         // BCC goes to an admin address, or a developer address when a debugger is attached.
         string[] blindCopyAddress = includeBcc ? GetBlindCopyEmails() : [];
-        await SendAsync(recipients.Split(';'), blindCopyAddress, from, subject, message, false, attachments, cancellationToken);
+        await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries), blindCopyAddress, from, subject, message, false, attachments, cancellationToken);
     }
     
     public async Task SendAsync(string[] recipients, string[] bccRecipients, string from, string subject, string message, bool isBodyHtml, List<Attachment> attachments = default, CancellationToken cancellationToken = default)
