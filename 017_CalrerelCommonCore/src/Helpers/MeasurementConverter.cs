@@ -124,7 +124,7 @@ namespace Calrerel.Common.Core.Helpers
             int wholeInches = (int) dInches;
             Fraction fraction = RealToFraction( dInches - wholeInches, iDenominatorPrecision);
             string finalValue = string.Empty;
-            if( signValue == -1)
+            if( signValue == -1 && (wholeInches != 0 || fraction.N != 0))
             {
                 finalValue += "-";
             }
@@ -279,7 +279,7 @@ namespace Calrerel.Common.Core.Helpers
             int wholeInches = (int) ((dFeet - wholeFeet) * 12);
             Fraction fraction = RealToFraction((dFeet - wholeFeet) * 12 - wholeInches, iDenominatorPrecision);
             string finalValue = string.Empty;
-            if( signValue == -1)
+            if( signValue == -1 && (wholeFeet != 0 || wholeInches != 0 || fraction.N != 0))
             {
                 finalValue += "-";
             }
@@ -367,7 +367,7 @@ namespace Calrerel.Common.Core.Helpers
 
             // Zero and negative inputs give "0". The input is in feet and converts at 304.8 mm per
             // foot.
-            if (dFeet < delta)
+            if (dFeet*304.8 < delta)
             {
                 return "0";
             }
@@ -385,7 +385,7 @@ namespace Calrerel.Common.Core.Helpers
             }
             double delta = GetAccuracy(iNumDecimals);
 
-            if (dFeet < delta)
+            if (dFeet * 30.48 < delta)
             {
                 return "0";
             }
@@ -402,7 +402,7 @@ namespace Calrerel.Common.Core.Helpers
             }
             double delta = GetAccuracy(iNumDecimals);
 
-            if (dFeet < delta)
+            if (dFeet * 0.3048 < delta)
             {
                 return "0";
             }
