@@ -58,6 +58,18 @@ namespace Services.Tests
         }
 
         [Fact]
+        public async Task ARecipientListEndingInASeparatorStillArrives()
+        {
+            using var smtp = new SmtpStandIn("mailer", "secret");
+            var sender = new EmailSender(new EmailAccountDetails { Host = "127.0.0.1", Port = smtp.Port, Account = "mailer", Password = "secret" });
+
+            await sender.SendAsync("a@example.test;", "ops@example.test", "Invoice", "<p>Due</p>");
+
+            var mail = Assert.Single(await smtp.WaitForMails(1, tries: 20));
+            Assert.Equal(new[] { "a@example.test" }, mail["envelope"]["rcptTo"].AsArray().Select(n => (string)n));
+        }
+
+        [Fact]
         public async Task AWrongAccountIsRefusedAndNothingArrives()
         {
             using var smtp = new SmtpStandIn("mailer", "secret");
