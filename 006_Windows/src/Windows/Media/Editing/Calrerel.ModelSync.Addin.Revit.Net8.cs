@@ -172,6 +172,7 @@ namespace Windows.Media.Editing
             // Finishes the runtime's wrapper setup for the reference. Runs after registration so
             // the mapping already exists.
             global::WinRT.ComWrappersHelper.Init(_inner, false);
+            global::System.GC.AddMemoryPressure(1200000);
         }
 
         /// <summary>
@@ -427,6 +428,7 @@ namespace Windows.Media.Editing
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
 
             global::WinRT.ComWrappersHelper.Init(_inner, false);
+            global::System.GC.AddMemoryPressure(1200000);
         }
 
         /// <summary>

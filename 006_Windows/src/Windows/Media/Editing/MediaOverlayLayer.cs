@@ -58,6 +58,7 @@ namespace Windows.Media.Editing
             // the native pointer back to this wrapper.
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
+            GC.AddMemoryPressure(1200000L);
         }
 
 

@@ -56,6 +56,7 @@ namespace Windows.Media.Editing
             // Runs after registration, since setup needs the native pointer already tied to this
             // wrapper.
             global::WinRT.ComWrappersHelper.Init(_inner, false);
+            global::System.GC.AddMemoryPressure(1200000);
         }
 
         /// <summary>
@@ -97,8 +98,8 @@ namespace Windows.Media.Editing
             // Wrapping an existing native object narrows it to the main interface and fails if it
             // is not a composition.
             _inner = objRef.As(global::ABI.Windows.Media.Editing.IMediaCompositionMethods.IID);
-            // Pressure is added only on this path; the public constructor does not add any, but
-            // the finalizer always removes this amount.
+            // Same pressure as the public constructor adds; the finalizer always removes this
+            // amount.
             global::System.GC.AddMemoryPressure(1200000);
         }
 
