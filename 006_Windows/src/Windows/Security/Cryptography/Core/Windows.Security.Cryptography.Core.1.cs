@@ -19,13 +19,13 @@ namespace Windows.Security.Cryptography.Core
         /// calling COM context and refreshed otherwise. Racing threads may both fetch it, and the
         /// last write wins.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics => (___objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics is not { } ___objRef && ___objRef.IsInCurrentContext) ? ___objRef : (___objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics = global::WinRT.ActivationFactory.Get("Windows.Security.Cryptography.Core.AsymmetricAlgorithmNames", global::ABI.Windows.Security.Cryptography.Core.IAsymmetricAlgorithmNamesStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics => (___objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics is { } ___objRef && ___objRef.IsInCurrentContext) ? ___objRef : (___objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics = global::WinRT.ActivationFactory.Get("Windows.Security.Cryptography.Core.AsymmetricAlgorithmNames", global::ABI.Windows.Security.Cryptography.Core.IAsymmetricAlgorithmNamesStaticsMethods.IID));
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics2;
         /// <summary>
         /// The second statics interface has its own cache. Only EcdsaSha256, EcdsaSha384 and
         /// EcdsaSha512 go through it.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics2 => (___objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics2 is not { } ___objRef && ___objRef.IsInCurrentContext) ? ___objRef : (___objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics2 = global::WinRT.ActivationFactory.Get("Windows.Security.Cryptography.Core.AsymmetricAlgorithmNames", global::ABI.Windows.Security.Cryptography.Core.IAsymmetricAlgorithmNamesStatics2Methods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics2 => (___objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics2 is { } ___objRef && ___objRef.IsInCurrentContext) ? ___objRef : (___objRef_global__Windows_Security_Cryptography_Core_IAsymmetricAlgorithmNamesStatics2 = global::WinRT.ActivationFactory.Get("Windows.Security.Cryptography.Core.AsymmetricAlgorithmNames", global::ABI.Windows.Security.Cryptography.Core.IAsymmetricAlgorithmNamesStatics2Methods.IID));
         /// <summary>
         /// Each read crosses into native code and returns a fresh string, so code that needs the
         /// name many times should keep the value.
