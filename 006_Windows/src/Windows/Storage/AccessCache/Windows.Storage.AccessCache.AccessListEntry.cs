@@ -25,11 +25,10 @@ namespace Windows.Storage.AccessCache {
     public static bool operator ==(AccessListEntry x, AccessListEntry y) => x.Token == y.Token && x.Metadata == y.Metadata;
     public override bool Equals(object obj) => obj is AccessListEntry other && this == other;
     /// <summary>
-    /// This throws NullReferenceException if either field is null, for example on a
-    /// default-initialised entry. The XOR also gives swapped pairs the same hash, such as ("a","b")
-    /// and ("b","a").
+    /// A null field, for example on a default-initialised entry, hashes as 0. The XOR also gives
+    /// swapped pairs the same hash, such as ("a","b") and ("b","a").
     /// </summary>
-    public override int GetHashCode() => Token.GetHashCode() ^ Metadata.GetHashCode();
+    public override int GetHashCode() => (Token?.GetHashCode() ?? 0) ^ (Metadata?.GetHashCode() ?? 0);
   }
 
   [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
