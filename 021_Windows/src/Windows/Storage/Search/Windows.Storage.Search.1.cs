@@ -46,9 +46,9 @@ namespace Windows.Storage.Search
         public override bool Equals(object obj) => obj is SortEntry that && this == that;
 
         /// <summary>
-        /// Throws if PropertyName is null, even though == accepts a null name. Entries with the
-        /// same name but opposite order differ only in the low bit of the hash.
+        /// A null PropertyName hashes as 0, as == accepts a null name. Entries with the same name
+        /// but opposite order differ only in the low bit of the hash.
         /// </summary>
-        public override int GetHashCode() => PropertyName.GetHashCode() ^ AscendingOrder.GetHashCode();
+        public override int GetHashCode() => (PropertyName?.GetHashCode() ?? 0) ^ AscendingOrder.GetHashCode();
     }
 }
