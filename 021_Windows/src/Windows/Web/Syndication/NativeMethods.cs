@@ -13,6 +13,7 @@ namespace Windows.Web.Syndication
     [global::ABI.Windows.Web.Syndication.SyndicationPersonRcwFactory]
     [ProjectedRuntimeClass(typeof(global::Windows.Web.Syndication.ISyndicationPerson))]
     internal sealed partial class SyndicationPerson :
+        global::Windows.Web.Syndication.ISyndicationPerson,
         global::Windows.Web.Syndication.ISyndicationNode,
         IWinRTObject,
         ICustomQueryInterface,
