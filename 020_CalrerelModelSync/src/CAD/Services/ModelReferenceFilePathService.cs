@@ -27,9 +27,7 @@ namespace Calrerel.ModelSync.CAD.Services
                                 if (modelFilePath.StartsWith(w,StringComparison.OrdinalIgnoreCase))
                                 {
                                     string pathHead = Path.GetFileName(w);
-                                    // Replace is case-sensitive and changes every occurrence, even
-                                    // though the prefix test ignored case.
-                                    referenceFilePath = modelFilePath.Replace(w, pathHead);
+                                    referenceFilePath = pathHead + modelFilePath.Substring(w.Length);
                                     break;
                                 }
                             }

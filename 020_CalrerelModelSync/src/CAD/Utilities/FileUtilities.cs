@@ -49,13 +49,11 @@ namespace Calrerel.ModelSync.CAD.Utilities
                         {
                             foreach (string w in workspaces)
                             {
-                                // The first matching workspace wins. The prefix test ignores case,
-                                // but Replace is case-sensitive, so a case mismatch leaves the
-                                // path as it was.
+                                // The first matching workspace wins.
                                 if (modelFilePath.StartsWith(w, StringComparison.OrdinalIgnoreCase))
                                 {
                                     string pathHead = System.IO.Path.GetFileName(w);
-                                    referenceFilePath = modelFilePath.Replace(w, pathHead);
+                                    referenceFilePath = pathHead + modelFilePath.Substring(w.Length);
                                     break;
                                 }
                             }
