@@ -29,9 +29,19 @@ namespace Calrerel.ModelSync.CAD.Providers
 
         private async Task StartLogFileUploadAsync(string localLogFilePath, bool isImportLog, int activityEventId, int activityDefinitionId)
         {
-            // The task is started once here and passed in already running, so retries can only
-            // re-await that same task and do not call the service again.
-            await RetryTask.RetryOnExceptionAsync(this.logDataService.StoreLogFileAsync(localLogFilePath, isImportLog, activityEventId, activityDefinitionId), 5, 500);
+            // Each of the 5 attempts starts a new upload, 500 ms apart.
+            for (var attempt = 1; ; attempt++)
+            {
+                try
+                {
+                    await this.logDataService.StoreLogFileAsync(localLogFilePath, isImportLog, activityEventId, activityDefinitionId);
+                    return;
+                }
+                catch (System.Exception) when (attempt < 5)
+                {
+                    await Task.Delay(500);
+                }
+            }
         }
     }
 }
