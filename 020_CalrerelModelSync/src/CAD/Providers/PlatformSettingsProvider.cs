@@ -66,14 +66,15 @@ namespace Calrerel.ModelSync.CAD.Providers
         }
 
         /// <summary>
-        /// Only the first call after Initialize reads the store; later calls answer from the cache,
-        /// so a failed first read stays false until Set, Save or Initialize.
+        /// Only the first call after Initialize, unless Save or Set came before it, reads the store;
+        /// later calls answer from the cache, so a failed first read stays false until Set, Save or
+        /// Initialize.
         /// </summary>
         public bool TryGet(out PlatformSettings platformSettings)
         {
             platformSettings = null;
 
-            if (this.tryGetHasBeenCalled)
+            if (this.tryGetHasBeenCalled || this.cachedPlatformSettings != null)
             {
                 if (this.cachedPlatformSettings != null)
                 {
