@@ -41,8 +41,8 @@ namespace Calrerel.ModelSync.CAD.UI.Views
                     // prefix matches every existing name.
                     var matchingExistingNames = ExistingAssemblyNames.Where(x => x.Contains(name));
 
-                    // The order is by string, not number, so "A9" sorts above "A10".
-                    var highestAssemblyWithMatchingName = matchingExistingNames.OrderByDescending(x => x).FirstOrDefault();
+                    // Longer names sort first, then by string, so "A10" sorts above "A9".
+                    var highestAssemblyWithMatchingName = matchingExistingNames.OrderByDescending(x => x.Length).ThenByDescending(x => x).FirstOrDefault();
 
                     // matching assembly exists
                     if (highestAssemblyWithMatchingName != null)
