@@ -125,7 +125,10 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Extensions
                     {
                         // A level that was opened for read only, which at first is the root, has
                         // to be upgraded before a child can be set.
-                        dictionary.UpgradeOpen();
+                        if (!dictionary.IsWriteEnabled)
+                        {
+                            dictionary.UpgradeOpen();
+                        }
                         var newDictionary = new DBDictionary();
                         dictionary.SetAt(subDictionaryName, newDictionary);
                         transaction.AddNewlyCreatedDBObject(newDictionary, true);
