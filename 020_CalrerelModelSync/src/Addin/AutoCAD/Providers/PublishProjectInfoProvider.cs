@@ -25,8 +25,8 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Providers
         private readonly JsonSerializerSettings _jsonSerializerSettings;
         private PublishProjectInfo _publishProjectInfo;
         /// <summary>
-        /// Once set, TryGet never reads the drawing again, so data written by other code after that
-        /// is not seen.
+        /// Once set, TryGet does not read the drawing again until ClearAll, so data written by other
+        /// code after that is not seen.
         /// </summary>
         private bool _tryGetHasBeenCalled;
         private readonly Database _database;
@@ -60,6 +60,8 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Providers
             var result = true;
             result = ClearStratusApiPublishInfo() && result;
             result = ClearPublishProjectInfo() && result;
+            _publishProjectInfo = null;
+            _tryGetHasBeenCalled = false;
 
             return result;
         }
@@ -137,9 +139,9 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Providers
         {
             var result = true;
             result = SaveStratusApi(publishProjectInfo, lastPublishedBy) && result;
-            // The cache is not updated here, so an earlier TryGet result can still be returned
-            // afterwards.
             result = Save(publishProjectInfo) && result;
+            _publishProjectInfo = publishProjectInfo;
+            _tryGetHasBeenCalled = true;
             return result;
         }
 
