@@ -39,7 +39,7 @@ namespace Calrerel.ModelSync.Services
             // The Version constructor throws if the service returns a string it cannot parse, such
             // as null or "1".
             var minVersion = new Version(GetMinimumVersion());
-            var maxVersion = new Version(GetCurrentVersion());
+            var maxVersion = FillMissingComponents(new Version(GetCurrentVersion()));
 
             // Both bounds are inclusive: a build equal to the minimum or to the current version
             // passes.
@@ -56,6 +56,11 @@ namespace Calrerel.ModelSync.Services
                     $"  Current version {currentVersion} is not in allowed range {minVersion} to {maxVersion}.";
                 return isValid;
             }
+        }
+
+        private static Version FillMissingComponents(Version version)
+        {
+            return new Version(version.Major, version.Minor, Math.Max(version.Build, 0), Math.Max(version.Revision, 0));
         }
 
         private string GetVersionUrl(string method)
