@@ -108,7 +108,7 @@ public class VALRELIOHttpClient
 
         // A new client and handler are made on every attempt, so the cookies are not shared with
         // the factory clients.
-        var client = new HttpClient(new HttpClientHandler { CookieContainer = cookieContainer });
+        using var client = new HttpClient(new HttpClientHandler { CookieContainer = cookieContainer });
 
         return await client.SendAsync(request, cancellationToken);
     });
@@ -326,8 +326,8 @@ public class VALRELIOHttpClient
 
         ConfigureServicePoint(requestUrl);
 
-        // The response is not read or checked, so server errors go unnoticed by the caller.
-        await _httpClientKeepAlive.SendAsync(request);
+        using var response = await _httpClientKeepAlive.SendAsync(request);
+        response.EnsureSuccessStatusCode();
     }
 
     private async Task<T?> DownloadAsync<T>(string requestUrl) where T : class
