@@ -84,13 +84,21 @@ namespace Calrerel.ModelSync.CAD.UI.Views
             }
 
             // Close the dialog since it's done
-            else
+            else if (this.IsLoaded)
             {
                 // Set the window's dialog result
                 this.DialogResult = true;
 
                 // Close the window
                 this.Close();
+            }
+            else
+            {
+                this.Loaded += (s, e) =>
+                {
+                    this.DialogResult = true;
+                    this.Close();
+                };
             }
         }
         #endregion
