@@ -58,14 +58,14 @@ namespace Calrerel.ModelSync.CAD.Providers
         }
 
         /// <summary>
-        /// Only the first call reads the service; later calls answer from the cache alone, so
+        /// Only the first call, unless Save or Set came before it, reads the service; later calls answer from the cache alone, so
         /// settings saved elsewhere afterwards are not seen until Set or Save replaces the cache.
         /// </summary>
         public bool TryGet(out PlatformSettings platformSettings)
         {
             platformSettings = null;
 
-            if (tryGetHasBeenCalled)
+            if (tryGetHasBeenCalled || cachedPlatformSettings != null)
             {
                 if (cachedPlatformSettings != null)
                 {

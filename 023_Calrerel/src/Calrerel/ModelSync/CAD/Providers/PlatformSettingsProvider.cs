@@ -71,8 +71,8 @@ public class PlatformSettingsProvider
     public void Set(PlatformSettings platformSettings) => cachedPlatformSettings = platformSettings;
 
     /// <summary>
-    /// Only the first call after Initialize queries the service; later calls answer from the cache,
-    /// including a cached absence.
+    /// Only the first call after Initialize, unless Save or Set came before it, queries the service;
+    /// later calls answer from the cache, including a cached absence.
     /// </summary>
     public bool TryGet(out PlatformSettings platformSettings)
     {
@@ -80,7 +80,7 @@ public class PlatformSettingsProvider
 
         // A failed first lookup is not retried, so settings added on the service later are not
         // seen until Initialize runs.
-        if (tryGetHasBeenCalled)
+        if (tryGetHasBeenCalled || cachedPlatformSettings != null)
         {
             if (cachedPlatformSettings != null)
             {
