@@ -87,6 +87,15 @@ namespace Calrerel.ModelSync.Addin.Revit.Extractors
                     if (linkDocument != null && linkDocument.IsValidObject)
                     {
                         List<GridLine> linkGridLines = GetGridLines(linkDocument);
+                        // Linked grid points are moved from link coordinates into host coordinates.
+                        Transform linkTransform = revitLinkInstance.GetTotalTransform();
+                        foreach (GridLine linkGridLine in linkGridLines)
+                        {
+                            for (int p = 0; p < linkGridLine.LinePoints.Count; p++)
+                            {
+                                linkGridLine.LinePoints[p] = linkTransform.OfPoint(Point3DExtensions.ToXYZ(linkGridLine.LinePoints[p])).ToPoint3D();
+                            }
+                        }
                         // A linked line is kept only when no line already in the list has the same
                         // Annotation. Lines from earlier links therefore win over later links as
                         // well as the host winning over all links.

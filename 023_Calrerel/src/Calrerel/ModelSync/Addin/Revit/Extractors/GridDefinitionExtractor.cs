@@ -79,6 +79,15 @@ namespace Calrerel.ModelSync.Addin.Revit.Extractors
                     if (linkedDocument != null && linkedDocument.IsValidObject)
                     {
                         List<GridLine> linkedGridLines = GetGridLines(linkedDocument);
+                        // Linked grid points are moved from link coordinates into host coordinates.
+                        Transform linkTransform = linkInstance.GetTotalTransform();
+                        foreach (GridLine linkedGridLine in linkedGridLines)
+                        {
+                            for (int p = 0; p < linkedGridLine.LinePoints.Count; p++)
+                            {
+                                linkedGridLine.LinePoints[p] = linkTransform.OfPoint(linkedGridLine.LinePoints[p].ToXYZ()).ToPoint3D();
+                            }
+                        }
                         // A linked grid is only added when no line already gathered has the same
                         // annotation, so the host model's grids win over linked ones and the first
                         // link seen wins over later links. The inner Where runs over the growing
