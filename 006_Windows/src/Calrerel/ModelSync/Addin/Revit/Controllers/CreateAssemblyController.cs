@@ -187,7 +187,13 @@ namespace Calrerel.ModelSync.Addin.Revit.Controllers
                 return Result.Succeeded;
             }
 
-            var revitAutoCADPropertyMappings = user.Companies.Find(x => x.Id == companyId).RevitAutoCADPropertyMappings;
+            var userCompany = user.Companies.Find(x => x.Id == companyId);
+            if (userCompany == null)
+            {
+                MessageBox.Show($"The create assembly command cannot continue without valid company and project information.", _messageTitle, MessageBoxButton.OK, MessageBoxImage.Error);
+                return Result.Succeeded;
+            }
+            var revitAutoCADPropertyMappings = userCompany.RevitAutoCADPropertyMappings;
             var project = _projectService.GetById(companyId, projectId);
             // The project setting overrides the company mapping for this run. A blank property
             // name turns property-based assembly naming off.
