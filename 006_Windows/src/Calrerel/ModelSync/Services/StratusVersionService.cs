@@ -24,7 +24,8 @@ namespace Calrerel.ModelSync.Services
 
             var myVersionFromAssembly = Assembly.GetExecutingAssembly().GetName().Version;
             var minVersion = new Version(GetMinimumVersion());
-            var maxVersion = new Version(GetCurrentVersion());
+            var currentVersion = new Version(GetCurrentVersion());
+            var maxVersion = new Version(currentVersion.Major, currentVersion.Minor, Math.Max(currentVersion.Build, 0), Math.Max(currentVersion.Revision, 0));
 
             if (minVersion <= myVersionFromAssembly && myVersionFromAssembly <= maxVersion)
             {
