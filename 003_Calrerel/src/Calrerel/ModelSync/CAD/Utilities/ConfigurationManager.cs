@@ -62,12 +62,12 @@ namespace Calrerel.ModelSync.CAD.Utilities
         }
 
         /// <summary>
-        /// The loaded configuration is rebuilt into JSON, only Extract is replaced, and the whole
+        /// The file is read again and rebuilt into JSON, only Extract is replaced, and the whole
         /// file is rewritten.
         /// </summary>
         public void SaveExtractConfiguration(ExtractConfiguration extractConfiguration)
         {
-            var root = SerializeConfiguration(configurationRoot);
+            var root = SerializeConfiguration(LoadConfiguration());
             var applicationConfiguration = root.ToObject<ApplicationConfiguration>();
 
             applicationConfiguration.Extract = extractConfiguration;
