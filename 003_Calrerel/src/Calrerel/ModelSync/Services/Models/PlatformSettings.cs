@@ -42,8 +42,8 @@ namespace Calrerel.ModelSync.Services.Models
                    IncludeReferenceFiles == other.IncludeReferenceFiles &&
                    SelectedLevelName == other.SelectedLevelName &&
                    SelectedViewId == other.SelectedViewId &&
-                   !SelectedViewSheetSets.Except(other.SelectedViewSheetSets).Any() &&
-                   !other.SelectedViewSheetSets.Except(SelectedViewSheetSets).Any();
+                   SelectedViewSheetSets.All(vss => other.SelectedViewSheetSets.Contains(vss)) &&
+                   other.SelectedViewSheetSets.All(vss => SelectedViewSheetSets.Contains(vss));
         }
     }
 }
