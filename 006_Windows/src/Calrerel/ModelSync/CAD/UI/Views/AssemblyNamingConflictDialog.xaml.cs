@@ -71,10 +71,18 @@ namespace Calrerel.ModelSync.CAD.UI.Views
                 this.StratusAssemblyName.Text = stratusAssemblyName;
                 this.Refresh();
             }
-            else
+            else if (this.IsLoaded)
             {
                 this.DialogResult = true;
                 this.Close();
+            }
+            else
+            {
+                this.Loaded += (s, e) =>
+                {
+                    this.DialogResult = true;
+                    this.Close();
+                };
             }
         }
 
