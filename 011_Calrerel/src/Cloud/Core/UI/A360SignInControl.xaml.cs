@@ -517,7 +517,7 @@ namespace Calrerel.Cloud.Core.UI
                 try
                 {
                     // Make sure that the Chromium Edge browser gets configured with the correct path for cache files.
-                    env = await CoreWebView2Environment.CreateAsync(null, FullPath, options);
+                    env = chromiumBrowser.CoreWebView2?.Environment ?? await CoreWebView2Environment.CreateAsync(null, FullPath, options);
                 }
                 catch (Exception ex)
                 {
@@ -541,6 +541,8 @@ namespace Calrerel.Cloud.Core.UI
 
                 // Handlers are attached only after EnsureCoreWebView2Async completes, because
                 // their code uses CoreWebView2 directly.
+                chromiumBrowser.NavigationCompleted -= ChromiumBrowser_NavigationCompletedAsync;
+                chromiumBrowser.NavigationStarting -= ChromiumBrowser_NavigationStartingAsync;
                 chromiumBrowser.NavigationCompleted += ChromiumBrowser_NavigationCompletedAsync;
                 chromiumBrowser.NavigationStarting += ChromiumBrowser_NavigationStartingAsync;
 
