@@ -429,15 +429,15 @@ namespace Calrerel.Cloud.Revit
                     {
                         foreach (string workspace in workspaces)
                         {
-                            // Only the first workspace that matches is applied. Replace swaps
-                            // every occurrence of the root, not just the leading one.
+                            // Only the first workspace that matches is applied, and only its
+                            // leading root is replaced.
                             if (modelFilePath.StartsWith(workspace, StringComparison.OrdinalIgnoreCase))
                             {
                                 // GetFileName returns the last segment of the root, for example
                                 // C:\Users\x\Drive\Proj gives Proj. A root that ends in a
                                 // separator gives an empty string.
                                 var workspaceVolumeRoot = Path.GetFileName(workspace);
-                                referenceFilePath = modelFilePath.Replace(workspace, workspaceVolumeRoot);
+                                referenceFilePath = workspaceVolumeRoot + modelFilePath.Substring(workspace.Length);
                                 break;
                             }
                         }

@@ -289,12 +289,12 @@ namespace Calrerel.Cloud.Revit
                     {
                         foreach (string workspace in workspaces)
                         {
-                            // The first matching workspace root wins. Replace rewrites every
-                            // occurrence of that root string in the path.
+                            // The first matching workspace root wins, and only the leading
+                            // root is replaced.
                             if (modelFilePath.StartsWith(workspace, StringComparison.OrdinalIgnoreCase))
                             {
                                 var workspaceVolumeRoot = Path.GetFileName(workspace);
-                                referenceFilePath = modelFilePath.Replace(workspace, workspaceVolumeRoot);
+                                referenceFilePath = workspaceVolumeRoot + modelFilePath.Substring(workspace.Length);
                                 break;
                             }
                         }
