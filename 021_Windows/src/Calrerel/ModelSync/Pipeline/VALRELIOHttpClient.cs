@@ -310,7 +310,7 @@ public class VALRELIOHttpClient
         // Sent outside the retry pipeline on the client with the five-hour timeout, so a failed
         // upload is not retried.
         var response = await _httpClientKeepAlive.SendAsync(request);
-        // The status code is not checked; an error body is passed to the deserializer as is.
+        response.EnsureSuccessStatusCode();
         var responseString = await response.Content.ReadAsStringAsync();
         return (JsonConvert.DeserializeObject<TReturnType>(responseString), compressedBytes.LongLength);
     }
