@@ -69,7 +69,7 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
                 }
 
                 forceStratusModelStampSave = false;
-                this.stratusModelStamp = stratusModelStamp == null ? null : new StratusModelStamp(stratusModelStamp);
+                this.stratusModelStamp = stratusModelStamp == null ? null : new StratusModelStamp { CompanyId = stratusModelStamp.CompanyId, ModelId = stratusModelStamp.ModelId, PackageId = stratusModelStamp.PackageId, ProjectId = stratusModelStamp.ProjectId };
             }
         }
 

@@ -67,7 +67,7 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
 
                 // Clear the flag after commit so the next unchanged Save does nothing.
                 forceStratusModelStampSave = false;
-                this.stratusModelStamp = stratusModelStamp == null ? null : new StratusModelStamp(stratusModelStamp);
+                this.stratusModelStamp = stratusModelStamp == null ? null : new StratusModelStamp { CompanyId = stratusModelStamp.CompanyId, ModelId = stratusModelStamp.ModelId, PackageId = stratusModelStamp.PackageId, ProjectId = stratusModelStamp.ProjectId };
             }
         }
 
