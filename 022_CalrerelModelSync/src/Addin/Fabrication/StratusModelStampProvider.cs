@@ -33,7 +33,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
             {
                 SetJobPropertyValue(stratusModelStamp?.CompanyId, FormatModelStamp(stratusModelStamp));
                 _forceStratusModelStampSave = false;
-                _stratusModelStamp = stratusModelStamp;
+                _stratusModelStamp = stratusModelStamp == null ? null : new StratusModelStamp { CompanyId = stratusModelStamp.CompanyId, ModelId = stratusModelStamp.ModelId, PackageId = stratusModelStamp.PackageId, ProjectId = stratusModelStamp.ProjectId };
             }
         }
 

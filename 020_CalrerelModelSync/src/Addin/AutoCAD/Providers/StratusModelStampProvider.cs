@@ -54,7 +54,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Providers
                 // The cache and the force flag are updated only after the commit, so an exception
                 // in the write leaves the next Save still willing to retry.
                 _forceStratusModelStampSave = false;
-                _stratusModelStamp = stratusModelStamp;
+                _stratusModelStamp = stratusModelStamp == null ? null : new StratusModelStamp { CompanyId = stratusModelStamp.CompanyId, ModelId = stratusModelStamp.ModelId, PackageId = stratusModelStamp.PackageId, ProjectId = stratusModelStamp.ProjectId };
             }
         }
 
