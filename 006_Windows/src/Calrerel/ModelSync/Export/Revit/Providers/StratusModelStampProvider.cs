@@ -116,6 +116,12 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
 
         private Schema LoadStratusModelStampSchema()
         {
+            var schema = Schema.Lookup(schemaGuid);
+            if (schema != null)
+            {
+                return schema;
+            }
+
             var schemaBuilder = new SchemaBuilder(schemaGuid);
             schemaBuilder.SetReadAccessLevel(AccessLevel.Vendor);
             schemaBuilder.SetWriteAccessLevel(AccessLevel.Vendor);

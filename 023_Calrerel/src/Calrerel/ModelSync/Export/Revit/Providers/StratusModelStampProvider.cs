@@ -118,10 +118,16 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
         }
 
         /// <summary>
-        /// Built on every construction, but the fixed GUID ties it to the same stored data.
+        /// Looked up by its fixed GUID, and built only when the session doesn't hold it yet.
         /// </summary>
         private Schema LoadStratusModelStampSchema()
         {
+            var schema = Schema.Lookup(schemaGuid);
+            if (schema != null)
+            {
+                return schema;
+            }
+
             SchemaBuilder schemaBuilder = new SchemaBuilder(schemaGuid);
             schemaBuilder.SetReadAccessLevel(AccessLevel.Public);
             schemaBuilder.SetWriteAccessLevel(AccessLevel.Public);
