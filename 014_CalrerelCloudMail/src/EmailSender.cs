@@ -61,9 +61,9 @@ namespace Calrerel.Cloud.Mail
 
         public async Task SendAsync(string recipients, string from, string subject, string message, CancellationToken cancellationToken = default)
         {
-            // Recipients are split on ';' with no trimming, so "a@x;b@x" works but "a@x; b@x"
-            // passes " b@x" on to MailAddress.
-            await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries), Array.Empty<string>(), from, subject, message, isBodyHtml: true, cancellationToken: cancellationToken);
+            // Recipients are split on ';' and trimmed, and empty entries are dropped, so "a@x; b@x; "
+            // gives "a@x" and "b@x".
+            await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries), Array.Empty<string>(), from, subject, message, isBodyHtml: true, cancellationToken: cancellationToken);
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace Calrerel.Cloud.Mail
             // resolves to STRATUSAdmin.
             var bccRecipients = includeBcc ? GetBlindCopyEmails(EmailType.NewSupplierInquiry) : Array.Empty<string>();
 
-            await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries), bccRecipients, from, subject, message, false, cancellationToken: cancellationToken);
+            await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries), bccRecipients, from, subject, message, false, cancellationToken: cancellationToken);
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace Calrerel.Cloud.Mail
 
             // Attachments are added to a MailMessage that is disposed after sending, which also
             // disposes them, so callers cannot reuse them.
-            await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries), bccRecipients, from, subject, message, false, attachments, cancellationToken);
+            await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries), bccRecipients, from, subject, message, false, attachments, cancellationToken);
         }
 
         /// <summary>

@@ -63,10 +63,10 @@ namespace Services.Tests
             using var smtp = new SmtpStandIn("mailer", "secret");
             var sender = new EmailSender(new EmailAccountDetails { Host = "127.0.0.1", Port = smtp.Port, Account = "mailer", Password = "secret" });
 
-            await sender.SendAsync("a@example.test;", "ops@example.test", "Invoice", "<p>Due</p>");
+            await sender.SendAsync("a@example.test; b@example.test; ", "ops@example.test", "Invoice", "<p>Due</p>");
 
             var mail = Assert.Single(await smtp.WaitForMails(1, tries: 20));
-            Assert.Equal(new[] { "a@example.test" }, mail["envelope"]["rcptTo"].AsArray().Select(n => (string)n));
+            Assert.Equal(new[] { "a@example.test", "b@example.test" }, mail["envelope"]["rcptTo"].AsArray().Select(n => (string)n));
         }
 
         [Fact]

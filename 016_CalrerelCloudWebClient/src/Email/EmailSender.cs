@@ -33,7 +33,7 @@ public class EmailSender : IEmailSender
         var from =  ADDRESS_NO_REPLY;
         // BCC goes to an admin address, or a developer address when a debugger is attached.
         string[] blindCopyAddress = includeBcc ? GetBlindCopyEmails() : [];
-        await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries), blindCopyAddress, from, subject, message, false, attachments, cancellationToken);
+        await SendAsync(recipients.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries), blindCopyAddress, from, subject, message, false, attachments, cancellationToken);
     }
     
     public async Task SendAsync(string[] recipients, string[] bccRecipients, string from, string subject, string message, bool isBodyHtml, List<Attachment> attachments = default, CancellationToken cancellationToken = default)
