@@ -48,14 +48,20 @@ namespace Calrerel.Common.Geometry
 
             if (polyArea == 0 && geometry.LinePoints.Count > 0)
             {
+                // A repeated closing point is left out of the mean, as it is out of the area.
+                var count = geometry.LinePoints.Count;
+                if (count > 1 && geometry.LinePoints[count - 1].X == originX && geometry.LinePoints[count - 1].Y == originY)
+                {
+                    count--;
+                }
                 var sumX = 0.0;
                 var sumY = 0.0;
-                for (var i = 0; i < geometry.LinePoints.Count; i++)
+                for (var i = 0; i < count; i++)
                 {
                     sumX += geometry.LinePoints[i].X - originX;
                     sumY += geometry.LinePoints[i].Y - originY;
                 }
-                return new Point3D(sumX / geometry.LinePoints.Count + originX, sumY / geometry.LinePoints.Count + originY, 0);
+                return new Point3D(sumX / count + originX, sumY / count + originY, 0);
             }
 
             // Step 2: Calculate the centroid X coordinate

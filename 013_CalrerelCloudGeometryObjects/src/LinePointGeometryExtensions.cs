@@ -38,14 +38,20 @@ namespace Calrerel.Cloud.Geometry.Objects
 
             if (divFactor == 0 && geometry.LinePoints.Count > 0)
             {
+                // A repeated closing point, as rooms and scope boxes add, is left out of the mean.
+                var count = geometry.LinePoints.Count;
+                if (count > 1 && geometry.LinePoints[count - 1].X == offsetX && geometry.LinePoints[count - 1].Y == offsetY)
+                {
+                    count--;
+                }
                 double sumX = 0;
                 double sumY = 0;
-                for (var i = 0; i < geometry.LinePoints.Count; i++)
+                for (var i = 0; i < count; i++)
                 {
                     sumX += geometry.LinePoints[i].X - offsetX;
                     sumY += geometry.LinePoints[i].Y - offsetY;
                 }
-                return new Point3D(sumX / geometry.LinePoints.Count + offsetX, sumY / geometry.LinePoints.Count + offsetY, 0);
+                return new Point3D(sumX / count + offsetX, sumY / count + offsetY, 0);
             }
 
             var x = 0d;

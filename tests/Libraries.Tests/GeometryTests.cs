@@ -78,6 +78,11 @@ namespace BackEnd.Tests.Libraries
 
             Assert.True(Calrerel.Cloud.Geometry.Objects.LinePointGeometryExtensions.CalculateCentroidPoint(line).IsAlmostEqualTo(new Point3D(4, 6, 0)));
             Assert.True(Calrerel.Common.Geometry.LinePointGeometryExtensions.CalculateCentroidPoint(line).IsAlmostEqualTo(new Point3D(4, 6, 0)));
+
+            // Closed as rooms close their outlines: the repeated first point doesn't pull the centroid.
+            line.LinePoints.Add(new Point3D(2, 4, 0));
+            Assert.True(Calrerel.Cloud.Geometry.Objects.LinePointGeometryExtensions.CalculateCentroidPoint(line).IsAlmostEqualTo(new Point3D(4, 6, 0)));
+            Assert.True(Calrerel.Common.Geometry.LinePointGeometryExtensions.CalculateCentroidPoint(line).IsAlmostEqualTo(new Point3D(4, 6, 0)));
         }
     }
 }
