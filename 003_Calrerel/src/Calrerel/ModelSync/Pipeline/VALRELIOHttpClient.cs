@@ -114,7 +114,7 @@ namespace Calrerel.ModelSync.Pipeline
         public async Task<HttpResponseMessage> GetWithCookiesAsync(string requestUri, List<Cookie> cookies = null)
         {
             // Cookies go through a new handler and HttpClient per attempt, not the factory client;
-            // neither is disposed here.
+            // both are disposed once the buffered response has arrived.
             return await _pollyHttpPipeline.ExecuteAsync(async cancellationToken =>
             {
                 var httpRequestMessage = new HttpRequestMessage(HttpMethod.Get, requestUri);

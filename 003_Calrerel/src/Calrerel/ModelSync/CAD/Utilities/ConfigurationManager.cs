@@ -9,7 +9,8 @@ using Newtonsoft.Json.Linq;
 namespace Calrerel.ModelSync.CAD.Utilities
 {
     /// <summary>
-    /// Loads the user's settings once at construction and writes them back whole on every save.
+    /// Loads the user's settings once at construction and writes them back whole on every save;
+    /// saving the Extract section reads the file again first.
     /// </summary>
     public class ConfigurationManager
     {
