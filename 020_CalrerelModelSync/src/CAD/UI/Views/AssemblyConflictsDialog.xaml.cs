@@ -121,6 +121,10 @@ namespace Calrerel.ModelSync.CAD.UI.Views
 				this.StratusAssemblyName.Text = currentAssemblyConflict.RevitBasedConflict ? string.Empty : stratusAssemblyName;
 				this.Refresh();
 			}
+			else if (!this.IsLoaded)
+			{
+				this.Loaded += (s, args) => { this.DialogResult = true; this.Close(); };
+			}
 			else
 			{
 				// An empty or null list ends the dialog with success; the three maps then hold

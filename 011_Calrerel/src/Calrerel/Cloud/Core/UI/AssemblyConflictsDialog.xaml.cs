@@ -163,6 +163,10 @@ namespace Calrerel.Cloud.Core.UI
 
                 this.Refresh();
             }
+            else if (!this.IsLoaded)
+            {
+                this.Loaded += (s, args) => { this.DialogResult = true; this.Close(); };
+            }
             else
             {
                 this.DialogResult = true;

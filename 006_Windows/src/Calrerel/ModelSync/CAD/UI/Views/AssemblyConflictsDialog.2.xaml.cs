@@ -140,6 +140,10 @@ namespace Calrerel.ModelSync.CAD.UI.Views
                 this.StratusAssemblyName.Text = (assemblyConflict.RevitBasedConflict) ? string.Empty : stratusAssemblyName;
                 this.Refresh();
             }
+            else if (!this.IsLoaded)
+            {
+                this.Loaded += (s, args) => { this.DialogResult = true; this.Close(); };
+            }
             else
             {
                 this.DialogResult = true;
