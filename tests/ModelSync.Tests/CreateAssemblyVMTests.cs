@@ -14,9 +14,9 @@ namespace ModelSync.Tests
                 new(new NamingConventionField("IncrementorXXX", NamingConventionFieldType.Default), "001"),
             };
 
-            var vm = new CreateAssemblyVM(conventions, new List<string> { "L1-009", "L1-010", "L2-050" });
+            var vm = new CreateAssemblyVM(conventions, new List<string> { "L1-009", "L1-999", "L1-1000", "L2-5000" });
 
-            Assert.Equal("011", vm.namingConventionData[1].Value);
+            Assert.Equal("1001", vm.namingConventionData[1].Value);
         }
     }
 }

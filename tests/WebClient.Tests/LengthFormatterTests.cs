@@ -10,6 +10,7 @@ namespace WebClient.Tests
             // 0.005 ft is 1.524 mm.
             Assert.Equal(1.524.ToString("F1"), LengthFormatter.FormatMillimeters(0.005, 1));
             Assert.Equal(string.Empty, LengthFormatter.FormatInchesFraction(-0.001));
+            Assert.Equal(string.Empty, LengthFormatter.FormatFeetInchFraction(-0.0001));
         }
     }
 }
