@@ -30,18 +30,7 @@ namespace Calrerel.ModelSync.CAD.Providers
         private async Task StartLogFileUploadAsync(string localLogFilePath, bool isImportLog, int activityEventId, int activityDefinitionId)
         {
             // Each of the 5 attempts starts a new upload, 500 ms apart.
-            for (var attempt = 1; ; attempt++)
-            {
-                try
-                {
-                    await this.logDataService.StoreLogFileAsync(localLogFilePath, isImportLog, activityEventId, activityDefinitionId);
-                    return;
-                }
-                catch (System.Exception) when (attempt < 5)
-                {
-                    await Task.Delay(500);
-                }
-            }
+            await RetryTask.RetryOnExceptionAsync(() => this.logDataService.StoreLogFileAsync(localLogFilePath, isImportLog, activityEventId, activityDefinitionId), 5, 500);
         }
     }
 }

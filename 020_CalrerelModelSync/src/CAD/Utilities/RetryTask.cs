@@ -6,10 +6,9 @@ namespace Calrerel.ModelSync.CAD.Utilities
     internal static class RetryTask
     {
         /// <summary>
-        /// The Task is awaited again on each retry but never restarted. A task that has already
-        /// faulted will fault the same way each time until the retries run out.
+        /// Each retry starts the task afresh, until it succeeds or the retries run out.
         /// </summary>
-        public static async Task RetryOnExceptionAsync(Task taskToRetry, int maxRetries = 5, int millisecondsBetweenRetries = 500)
+        public static async Task RetryOnExceptionAsync(Func<Task> taskToRetry, int maxRetries = 5, int millisecondsBetweenRetries = 500)
         {
             bool shouldRepeat;
             for (int retries = 0; retries < maxRetries; retries++)
@@ -18,7 +17,7 @@ namespace Calrerel.ModelSync.CAD.Utilities
                 shouldRepeat = false;
                 try
                 {
-                    await taskToRetry;
+                    await taskToRetry();
                     break;
                 }
                 catch (Exception e)

@@ -190,7 +190,7 @@ namespace Calrerel.ModelSync.CAD.Providers
             {
                 // Small files go first, in ascending size. The primary model attachment is never
                 // in this group, even if it is small.
-                await RetryStartingEachAttemptAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync(activityEvent.Id, activityEvent.ActivityDefinitionId, smallAttachment), 5, 500);
+                await RetryTask.RetryOnExceptionAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync(activityEvent.Id, activityEvent.ActivityDefinitionId, smallAttachment), 5, 500);
             }
 
             // Store middle Attachments over time includes model attachment file
@@ -198,32 +198,13 @@ namespace Calrerel.ModelSync.CAD.Providers
             {
                 // These are re-evaluated lazily and stay in ascending size order. This group
                 // includes the primary model attachment.
-                await RetryStartingEachAttemptAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync(activityEvent.Id, activityEvent.ActivityDefinitionId, attachment), 5, 500);
+                await RetryTask.RetryOnExceptionAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync(activityEvent.Id, activityEvent.ActivityDefinitionId, attachment), 5, 500);
             }
 
             // Store the bulky Attachments last in alphabetical order
             foreach (Attachment majAttachment in majAttachments)
             {
-                await RetryStartingEachAttemptAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync(activityEvent.Id, activityEvent.ActivityDefinitionId, majAttachment), 5, 500);
-            }
-        }
-
-        /// <summary>
-        /// Runs the operation, starting it afresh on each attempt until it succeeds or the attempts run out
-        /// </summary>
-        private static async Task RetryStartingEachAttemptAsync(Func<Task> operation, int times, int delayMilliseconds)
-        {
-            for (int attempt = 1; ; attempt++)
-            {
-                try
-                {
-                    await operation();
-                    return;
-                }
-                catch (Exception) when (attempt < times)
-                {
-                    await Task.Delay(delayMilliseconds);
-                }
+                await RetryTask.RetryOnExceptionAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync(activityEvent.Id, activityEvent.ActivityDefinitionId, majAttachment), 5, 500);
             }
         }
 

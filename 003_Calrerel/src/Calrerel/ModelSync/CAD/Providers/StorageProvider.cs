@@ -50,22 +50,7 @@ namespace Calrerel.ModelSync.CAD.Providers
 
             if (batch.Count == modelDataItemBatchSize)
             {
-                // Each of the 5 attempts starts a new store call, 500 ms apart.
-                var task = Task.Run(async () =>
-                {
-                    for (var attempt = 1; ; attempt++)
-                    {
-                        try
-                        {
-                            await modelDataItemService.StoreItemsAsync(activityEvent.Id, activityEvent.ActivityDefinitionId, batch, batchCount);
-                            return;
-                        }
-                        catch (System.Exception) when (attempt < 5)
-                        {
-                            await Task.Delay(500);
-                        }
-                    }
-                });
+                var task = Task.Run(async () => await RetryTask.RetryOnExceptionAsync(() => modelDataItemService.StoreItemsAsync(activityEvent.Id, activityEvent.ActivityDefinitionId, batch, batchCount), 5, 500));
 
                 // Blocks until the batch is stored, so the same list can be cleared right after.
                 Task.WaitAll(task);

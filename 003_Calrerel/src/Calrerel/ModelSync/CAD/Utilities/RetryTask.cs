@@ -18,7 +18,7 @@ namespace Calrerel.ModelSync.CAD.Utilities
         /// <param name="millisecondsBetweenRetries">The number of milliseconds to sleep before the retry attempt.</param>
         /// <returns>A task to await.</returns>
         public static async Task RetryOnExceptionAsync(
-            Task taskToRetry,
+            Func<Task> taskToRetry,
             int maxRetries = 5,
             int millisecondsBetweenRetries = 500)
         {
@@ -26,15 +26,14 @@ namespace Calrerel.ModelSync.CAD.Utilities
 
             Exception caughtException;
 
-            // The same Task object is awaited on each pass; a faulted task rethrows the same
-            // exception every time, so the delay only postpones the final throw.
+            // Each pass starts the task afresh, so a transient failure can succeed on a later one.
             for (int retriesUsed = 0; retriesUsed < maxRetries && success == false; retriesUsed++)
             {
                 caughtException = null;
 
                 try
                 {
-                    await taskToRetry;
+                    await taskToRetry();
 
                     success = true;
                 }

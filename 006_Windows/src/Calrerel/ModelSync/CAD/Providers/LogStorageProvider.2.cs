@@ -27,18 +27,7 @@ namespace Calrerel.ModelSync.CAD.Providers
 
         private async Task StartLogFileUploadAsync(string localLogFilePath, bool isImportLog, int activityEventId, int activityDefinitionId)
         {
-            for (var attempt = 1; ; attempt++)
-            {
-                try
-                {
-                    await logDataService.StoreLogFileAsync(localLogFilePath, isImportLog, activityEventId, activityDefinitionId);
-                    return;
-                }
-                catch (System.Exception) when (attempt < 5)
-                {
-                    await Task.Delay(500);
-                }
-            }
+            await RetryTask.RetryOnExceptionAsync(() => logDataService.StoreLogFileAsync(localLogFilePath, isImportLog, activityEventId, activityDefinitionId), 5, 500);
         }
     }
 }

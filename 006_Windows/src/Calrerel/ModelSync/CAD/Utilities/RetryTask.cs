@@ -9,16 +9,17 @@ namespace Calrerel.ModelSync.CAD.Utilities
     internal static class RetryTask
     {
         /// <summary>
-        /// With maxRetries of zero or less, the loop body never runs and the task is never awaited.
+        /// Each attempt starts the task afresh. With maxRetries of zero or less, the loop body
+        /// never runs and the task is never started.
         /// </summary>
-        public static async Task RetryOnExceptionAsync(Task taskToRetry, int maxRetries = 5, int millisecondsBetweenRetries = 500)
+        public static async Task RetryOnExceptionAsync(Func<Task> taskToRetry, int maxRetries = 5, int millisecondsBetweenRetries = 500)
         {
             var successful = false;
             for (int i = 0; !successful && i < maxRetries; i++)
             {
                 try
                 {
-                    await taskToRetry.ConfigureAwait(false);
+                    await taskToRetry().ConfigureAwait(false);
                     successful = true;
                 }
                 catch(Exception ex)

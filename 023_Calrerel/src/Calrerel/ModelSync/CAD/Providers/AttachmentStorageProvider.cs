@@ -306,39 +306,20 @@ namespace Calrerel.ModelSync.CAD.Providers
             {
                 // Each file is awaited before the next one starts, so uploads run strictly one at
                 // a time within and across the three groups.
-                await RetryStartingEachAttemptAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync
+                await RetryTask.RetryOnExceptionAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync
                     (activityEvent.Id, activityEvent.ActivityDefinitionId, attachment), 5, 500);
             }
 
             foreach (var attachment in largeAttachments)
             {
-                await RetryStartingEachAttemptAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync
+                await RetryTask.RetryOnExceptionAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync
                     (activityEvent.Id, activityEvent.ActivityDefinitionId, attachment), 5, 500);
             }
 
             foreach (var attachment in majAttachments)
             {
-                await RetryStartingEachAttemptAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync
+                await RetryTask.RetryOnExceptionAsync(() => modelAttachmentDataService.StoreAttachmentFileAsync
                     (activityEvent.Id, activityEvent.ActivityDefinitionId, attachment), 5, 500);
-            }
-        }
-
-        /// <summary>
-        /// Runs the operation, starting it afresh on each attempt until it succeeds or the attempts run out
-        /// </summary>
-        private static async Task RetryStartingEachAttemptAsync(Func<Task> operation, int times, int delayMilliseconds)
-        {
-            for (int attempt = 1; ; attempt++)
-            {
-                try
-                {
-                    await operation();
-                    return;
-                }
-                catch (Exception) when (attempt < times)
-                {
-                    await Task.Delay(delayMilliseconds);
-                }
             }
         }
 
