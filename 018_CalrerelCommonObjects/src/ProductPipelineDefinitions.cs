@@ -112,11 +112,11 @@ namespace Calrerel.Common.Objects
                 projectDefinitionDocument.Add(new BsonElement(propertyName, 1));
             }
 
-            // Required names are appended after the caller's names; a duplicate here raises the
-            // same error as in the company overload.
+            // Required names are appended after the caller's names; a name the caller already
+            // listed is set again rather than added twice.
             foreach (var requiredProperty in requiredPropertyNames)
             {
-                projectDefinitionDocument.Add(new BsonElement(requiredProperty, 1));
+                projectDefinitionDocument.Set(requiredProperty, 1);
             }
 
             pipeline.Add(new BsonDocument { { "$project", projectDefinitionDocument } });
