@@ -20,7 +20,7 @@ namespace Calrerel.Common.Objects.StratusCAD.SQL
         /// </summary>
         public void TransformProperty()
         {
-            if (this.PropertyObjects != null && this.PropertyObjects.Count > 1)
+            if (this.PropertyObjects != null && this.PropertyObjects.Count > 0)
             {
                 var dictionary = new SortedDictionary<string, string>();
 
@@ -59,7 +59,7 @@ namespace Calrerel.Common.Objects.StratusCAD.SQL
         /// </summary>
         public void TransformCinxProperty(PlatformType platformType)
         {
-            if (this.PropertyObjects != null && this.PropertyObjects.Count > 1)
+            if (this.DerivedPropertyObjects != null && this.DerivedPropertyObjects.Count > 0)
             {
                 var dictionary = new SortedDictionary<string, string>();
 
