@@ -22,6 +22,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Helpers
         /// Serialized as the only payload, so renaming or removing this member changes the stored
         /// JSON shape.
         /// </summary>
+        [JsonProperty]
         private List<AssemblyNameMapping> _assemblyNameMappings { get; set; }
 
         #endregion Properties
