@@ -338,7 +338,13 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Caches
                             // warning.
                             var entity = _fabricationItemsWith64BitHandles.Find(entity => entity.Handle.Equals(handle));
                             if (entity != null)
-                                AddToItemHandleEntityObjectMaps(item, entity);
+                            {
+                                // The layer visibility was cached for every entity in the first pass.
+                                if (!_layerIdToVisibilityMap.TryGetValue(entity.LayerId, out var onVisibleLayer) || !onVisibleLayer || item.IsHiddenInViews)
+                                    AddToHiddenItemHandleMaps(item, entity);
+                                else
+                                    AddToItemHandleEntityObjectMaps(item, entity);
+                            }
                         }
 
                         // Take note of which item in list, to help with progress GUI updates.
