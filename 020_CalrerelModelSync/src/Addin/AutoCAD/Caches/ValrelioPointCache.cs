@@ -75,7 +75,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Caches
                                             // becomes the key.
                                             if (long.TryParse(attributes[pointObject], out var handleValue))
                                             {
-                                                if (database.GetObjectId(false, new Handle(handleValue), 0).IsValid)
+                                                if (database.TryGetObjectId(new Handle(handleValue), out var parentId) && parentId.IsValid)
                                                 {
                                                     parentGuid = attributes[pointObject];
                                                 }
