@@ -42,7 +42,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Commands
                 var controller = compositionRoot.Compose(document, localFileContext);
                 controller.Execute();
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 MessageBox.Show($"STRATUS Create Assembly Error ({ex.Message}).", "Stratus",
                     MessageBoxButton.OK,
