@@ -40,11 +40,10 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Commands
         var compositionRoot = new ExtractCompositionRoot();
         var configurationRoot = new ConfigurationManager().GetConfigurationRoot();
 
-        // Only AutoCAD runtime exceptions are caught below; any other exception escapes the async
-        // void method.
+        // Any exception is caught below so it does not escape the async void method.
         await compositionRoot.Compose(configurationRoot, document, modelContext).ExecuteAsync();
       }
-      catch (Autodesk.AutoCAD.Runtime.Exception exception)
+      catch (System.Exception exception)
       {
         System.Windows.MessageBox.Show($"STRATUS Publish Error ({exception.Message}).", "Stratus", MessageBoxButton.OK, MessageBoxImage.Error);
       }
