@@ -36,10 +36,9 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Commands
         // Unlike publish, import composes without a configuration root.
         await compositionRoot.Compose(document, modelContext).ExecuteAsync();
       }
-      catch (Autodesk.AutoCAD.Runtime.Exception exception)
+      catch (System.Exception exception)
       {
-        // Only AutoCAD runtime exceptions reach this message; other exceptions leave the async
-        // void method.
+        // Every exception reaches this message, so none leave the async void method.
         System.Windows.MessageBox.Show($"STRATUS Import Error ({exception.Message}).", "Stratus", MessageBoxButton.OK, MessageBoxImage.Error);
       }
     }
