@@ -68,7 +68,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Extractors.AttachmentSubExtractors
                 // Get all the DWG files on disk that match the spool name
                 var spoolDwgFilePaths = allDwgFilesInFolder.Where(x =>
                         Path.GetFileNameWithoutExtension(x).Equals(spoolName, StringComparison.CurrentCultureIgnoreCase) ||
-                        Path.GetFileNameWithoutExtension(x).ToLower().Contains(spoolName.ToLower() + "_"))
+                        Path.GetFileNameWithoutExtension(x).ToLower().StartsWith(spoolName.ToLower() + "_", StringComparison.Ordinal))
                     .ToList();
 
                 // If there are no filenames that match the spool name, then go to the next spool
