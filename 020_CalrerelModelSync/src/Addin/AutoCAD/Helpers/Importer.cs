@@ -1833,12 +1833,6 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Helpers
 
                         if (string.IsNullOrEmpty(stratusAssemblyData.LastPublishedName))
                         {
-                            CreateAssemblyConflict(
-                                partCadId,
-                                stratusAssemblyData,
-                                autocadPartCadIdToAssemblyNameMap,
-                                ref assemblyConflicts);
-
                             if (autocadPartCadIdToAssemblyNameMap.ContainsKey(partCadId) &&
                                    !autocadPartCadIdToAssemblyNameMap[partCadId].Equals(stratusAssemblyData.Name))
                             {
