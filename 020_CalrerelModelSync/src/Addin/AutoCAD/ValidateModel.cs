@@ -167,8 +167,8 @@ namespace Calrerel.ModelSync.Addin.AutoCAD
 
                         Application.ShowModalWindow(messageDialog);
 
-                        // Closing the dialog without either button leaves the stamp unchanged, and
-                        // the flow goes on as if the model were found.
+                        // Closing the dialog without either button leaves the view model's default,
+                        // Button2Clicked, so it cancels the publish as the cancel button does.
                         switch (messageDialogVM.ResultType)
                         {
                             case MessageDialogResultType.Button1Clicked:
