@@ -37,10 +37,11 @@ namespace Calrerel.ModelSync.CAD.UI.Views
             // SettingProjects suppresses ProjectComboBox_SelectionChanged while the source is
             // swapped, when SelectedValue can be null.
             SettingProjects = true;
+            SelectedProject = null;
             ProjectComboBox.ItemsSource = projects;
             SettingProjects = false;
             // Selecting index 0 after the flag is cleared lets the project handler record
-            // SelectedProject; an empty project list leaves SelectedProject unchanged.
+            // SelectedProject; an empty project list leaves SelectedProject null.
             ProjectComboBox.SelectedIndex = 0;
         }
 
