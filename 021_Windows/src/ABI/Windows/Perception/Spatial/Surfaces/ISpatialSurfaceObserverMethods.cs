@@ -49,8 +49,8 @@ namespace ABI.Windows.Perception.Spatial.Surfaces
                     // remove functions for the event, and both must match the interface layout.
                     var _thisPtr = ((IntPtr*)_obj.ThisPtr)[0];
                     return new global::WinRT._EventSource_global__Windows_Foundation_TypedEventHandler_global__Windows_Perception_Spatial_Surfaces_SpatialSurfaceObserver__object_(_obj,
-                        ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>**)_thisPtr)[9],
-                        ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>**)_thisPtr)[10]);
+                        ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>*)_thisPtr)[9],
+                        ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)_thisPtr)[10]);
                 });
             }
         }
