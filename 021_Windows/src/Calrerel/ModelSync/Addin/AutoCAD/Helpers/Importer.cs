@@ -2010,8 +2010,6 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Helpers
 
                         if (string.IsNullOrEmpty(assemblydata.LastPublishedName))
                         {
-                            CreateAssemblyConflict(partCadId, assemblydata, autocadPartCadIdToAssemblyNameMap, ref assemblyConflicts); // Stage and log conflict
-
                             if (autocadPartCadIdToAssemblyNameMap.ContainsKey(partCadId) &&
                                 !autocadPartCadIdToAssemblyNameMap[partCadId].Equals(assemblydata.Name))
                             {
