@@ -44,9 +44,10 @@ namespace Windows.ApplicationModel.VoiceCommands
             {
                 // A cached factory is reused only inside the apartment context it was obtained in;
                 // using it from another context would cross threading boundaries.
-                if (___objRef_global__Windows_ApplicationModel_VoiceCommands_VoiceCommandContentTile is not null && ___objRef_global__Windows_ApplicationModel_VoiceCommands_VoiceCommandContentTile.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_ApplicationModel_VoiceCommands_VoiceCommandContentTile;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_ApplicationModel_VoiceCommands_VoiceCommandContentTile;
+                    return cachedFactory;
                 }
                 // Two threads may both miss the cache and both fetch the factory; the last
                 // assignment wins, which is harmless because either reference works.
