@@ -265,11 +265,11 @@ namespace Windows.Foundation.Collections
         }
 
         /// <summary>
-        /// Setter only: writes pass straight through to the native map, and this wrapper declares
-        /// no getter.
+        /// Reads and writes pass straight through to the native map.
         /// </summary>
         public object this[string key]
         {
+            get => global::ABI.System.Collections.Generic.IDictionaryMethods<string, object>.Indexer_Get(_objRef_global__System_Collections_Generic_IDictionary_string__object_, null, key);
             set => global::ABI.System.Collections.Generic.IDictionaryMethods<string, object>.Indexer_Set(_objRef_global__System_Collections_Generic_IDictionary_string__object_, key, value);
         }
 
