@@ -4,7 +4,7 @@ namespace Windows.Gaming.Preview.GamesEnumeration
     [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.Windows.Gaming.Preview.GamesEnumeration.GameModeUserConfiguration))]
     [ABI.Windows.Gaming.Preview.GamesEnumeration.GameModeUserConfigurationRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Gaming.Preview.GamesEnumeration.IGameModeUserConfiguration))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumeration.GamesEnumerationContract), 131072u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumerationContract), 131072u)]
     internal sealed partial class GameModeUserConfiguration :
         global::System.Runtime.InteropServices.ICustomQueryInterface,
         global::WinRT.IWinRTObject,
