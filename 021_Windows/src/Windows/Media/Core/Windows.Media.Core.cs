@@ -185,6 +185,10 @@ namespace Windows.Media.Core
 
         public object this[global::System.Guid key]
         {
+            get
+            {
+                return ABI.System.Collections.Generic.IDictionaryMethods<global::System.Guid, object>.Indexer_Get(_objRef_global__System_Collections_Generic_IDictionary_Guid__object_, null, key);
+            }
             set
             {
                 ABI.System.Collections.Generic.IDictionaryMethods<global::System.Guid, object>.Indexer_Set(_objRef_global__System_Collections_Generic_IDictionary_Guid__object_, key, value);
