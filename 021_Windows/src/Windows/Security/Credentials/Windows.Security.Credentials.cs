@@ -154,8 +154,8 @@ namespace Windows.Security.Credentials
         /// <inheritdoc />
         public object this[string key]
         {
-            // Only a setter is declared here, so reads through this indexer are not available on
-            // this type.
+            // Both reads and writes through this indexer go to the native map.
+            get => ABI.System.Collections.Generic.IDictionaryMethods<string, object>.Indexer_Get(_objRef_global__System_Collections_Generic_IDictionary_string__object_, null, key);
             set => ABI.System.Collections.Generic.IDictionaryMethods<string, object>.Indexer_Set(_objRef_global__System_Collections_Generic_IDictionary_string__object_, key, value);
         }
 
