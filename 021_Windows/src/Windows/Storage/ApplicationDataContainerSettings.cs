@@ -141,12 +141,13 @@ namespace Windows.Storage
             get => ABI.System.Collections.Generic.IDictionaryMethods<string, object>.get_IsReadOnly(this._objRef_global__System_Collections_Generic_IDictionary_string__object_);
         }
         /// <summary>
-        /// Sets the value associated with the specified key.
+        /// Gets or sets the value associated with the specified key.
         /// </summary>
         public object this[string key]
         {
-            // Only a setter is declared here. Following IDictionary rules, setting an existing key
-            // replaces its value and setting a new key adds it.
+            // Following IDictionary rules, setting an existing key replaces its value and setting
+            // a new key adds it.
+            get => ABI.System.Collections.Generic.IDictionaryMethods<string, object>.Indexer_Get(_objRef_global__System_Collections_Generic_IDictionary_string__object_, null, key);
             set { ABI.System.Collections.Generic.IDictionaryMethods<string, object>.Indexer_Set(_objRef_global__System_Collections_Generic_IDictionary_string__object_, key, value); }
         }
         /// <summary>
