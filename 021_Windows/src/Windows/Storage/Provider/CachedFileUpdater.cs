@@ -34,7 +34,7 @@ namespace Windows.Storage.Provider {
         /// Forwards every argument unchanged to the native statics interface; no validation happens
         /// on this side.
         /// </summary>
-        public static void SetUpdateInformation(global::Windows.Storage.Provider.IStorageFile @file, string contentId, global::Windows.Storage.Provider.ReadActivationMode readMode, global::Windows.Storage.Provider.WriteActivationMode writeMode, global::Windows.Storage.Provider.CachedFileOptions options)
+        public static void SetUpdateInformation(global::Windows.Storage.IStorageFile @file, string contentId, global::Windows.Storage.Provider.ReadActivationMode readMode, global::Windows.Storage.Provider.WriteActivationMode writeMode, global::Windows.Storage.Provider.CachedFileOptions options)
             => global::ABI.Windows.Storage.Provider.ICachedFileUpdaterStaticsMethods.SetUpdateInformation(_objRef_global__Windows_Storage_Provider_ICachedFileUpdaterStatics, @file, contentId, readMode, writeMode, options);
     }
 }
