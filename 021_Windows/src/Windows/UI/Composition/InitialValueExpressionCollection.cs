@@ -80,7 +80,8 @@ namespace Windows.UI.Composition
 
         public string this[string key]
         {
-            // Setter only; the key is written through to the native map.
+            // The key is read from and written through to the native map.
+            get => global::ABI.System.Collections.Generic.IDictionaryMethods<string, string>.Indexer_Get(_objRef_global__System_Collections_Generic_IDictionary_string__string_, null, key);
             set => global::ABI.System.Collections.Generic.IDictionaryMethods<string, string>.Indexer_Set(_objRef_global__System_Collections_Generic_IDictionary_string__string_, key, value);
         }
 
