@@ -135,11 +135,11 @@ namespace Windows.Web.Http.Headers
         public bool IsReadOnly => global::ABI.System.Collections.Generic.IDictionaryMethods<string, string>.get_IsReadOnly(_objRef_global__System_Collections_Generic_IDictionary_string__string_);
 
         /// <summary>
-        /// The indexer has only a setter here, so reading a header by key goes through enumeration
-        /// or the typed properties.
+        /// The indexer reads and writes a header by key through the dictionary interface.
         /// </summary>
         public string this[string key]
         {
+            get => global::ABI.System.Collections.Generic.IDictionaryMethods<string, string>.Indexer_Get(_objRef_global__System_Collections_Generic_IDictionary_string__string_, null, key);
             set => global::ABI.System.Collections.Generic.IDictionaryMethods<string, string>.Indexer_Set(_objRef_global__System_Collections_Generic_IDictionary_string__string_, key, value);
         }
         public void Add(string key, string value)
