@@ -191,7 +191,9 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                 if (lightningDatabases == null || lightningDatabases.Any() == false)
                 {
                     _notifier.Error("No Lightning databases found on server.");
-                    ClearStratusModelStamp();
+                    if (!(_stratusModelStampProvider.TryGet(out var existingStamp) &&
+                          existingStamp != null && existingStamp.IsPackage()))
+                        ClearStratusModelStamp();
                     return false;
                 }
 
@@ -203,7 +205,9 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                 if (fileGroup == null)
                 {
                     _notifier.Error($"No Lightning database found for Fabrication configuration {fabConfigName}.");
-                    ClearStratusModelStamp();
+                    if (!(_stratusModelStampProvider.TryGet(out var existingStamp) &&
+                          existingStamp != null && existingStamp.IsPackage()))
+                        ClearStratusModelStamp();
                     return false;
                 }
                 var fileGroupId = fileGroup.FileGroupId;
