@@ -76,11 +76,14 @@ namespace Calrerel.ModelSync.Addin.Fabrication
 
             if (!string.IsNullOrWhiteSpace(modelStamp))
             {
-                // ParseModelStamp can return null for a malformed value. That null is then passed
-                // to the copy constructor, even though the method reports true.
+                // ParseModelStamp can return null for a malformed value, in which case the method
+                // reports false.
                 _stratusModelStamp = ParseModelStamp(modelStamp);
-                stratusModelStamp = new StratusModelStamp(_stratusModelStamp);
-                return true;
+                if (_stratusModelStamp != null)
+                {
+                    stratusModelStamp = new StratusModelStamp(_stratusModelStamp);
+                    return true;
+                }
             }
 
             return false;
