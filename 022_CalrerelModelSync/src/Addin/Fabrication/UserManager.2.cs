@@ -82,6 +82,8 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                         !a360SignInWindow.Credentials.AspNetCookies.Any())
                     {
                         MessageBoxHelper.Show("Failed to get STRATUS credentials.");
+                        a360SignInWindow.Close();
+                        return (false, "UNAUTHORIZED");
                     }
 
                     authenticationResult = userService.GetAccessToken(a360SignInWindow.Credentials.AspNetCookies);
