@@ -75,6 +75,18 @@ namespace Calrerel.ModelSync.CAD.UI.ViewModels
         }
         private void ExecuteSaveButtonClicked(object parameter)
         {
+            if (platformSettings == null)
+            {
+                string message = $"Failed to save the STRATUS project info, Company ID: '{CompanyId}' or Model ID: '{ModelId}' not found.";
+                _ = MessageBox.Show(messageBoxText: message,
+                                    caption: "STRATUS Project Info",
+                                    button: MessageBoxButton.OK,
+                                    icon: MessageBoxImage.Exclamation);
+
+                logger.Warning(message);
+                return;
+            }
+
             // The model stamp is updated in memory and passed to the provider before the platform
             // settings are saved, so a failed save leaves the provider holding the new
             // identifiers.
@@ -86,8 +98,8 @@ namespace Calrerel.ModelSync.CAD.UI.ViewModels
 
             platformSettings.FilePath = ReferencedFilePath;
 
-            // If load failed, platformSettings is still null and the assignment above throws
-            // before this check is reached.
+            // If load failed, platformSettings is still null and the check at the top returns
+            // before this point is reached.
             if (!TrySavePlatformSettings(platformSettings))
             {
                 string message = $"Failed to save the STRATUS project info, Company ID: '{CompanyId}' or Model ID: '{ModelId}' not found.";
