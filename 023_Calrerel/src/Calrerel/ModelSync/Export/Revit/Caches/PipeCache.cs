@@ -70,8 +70,9 @@ namespace Calrerel.ModelSync.Export.Revit.Caches
             foreach (var familyInstance in filteredElementCollector.OfType<FamilyInstance>())
             {
                 // Only family instances whose MEP model is a mechanical fitting and whose category
-                // name is the string "Pipe Fittings" are considered.
-                if (familyInstance.MEPModel is MechanicalFitting mf && familyInstance.Category.Name == "Pipe Fittings")
+                // is the built-in pipe fitting category are considered.
+                if (familyInstance.MEPModel is MechanicalFitting mf && familyInstance.Category != null &&
+                    familyInstance.Category.Id.Equals(new ElementId(BuiltInCategory.OST_PipeFitting)))
                 {
                     // Among those fittings, only the adjustable and perpendicular spud part types
                     // count as olets. All other part types are skipped.
