@@ -72,9 +72,9 @@ namespace Calrerel.ModelSync.Export.Revit.Services
         {
             try
             {
-                // The family instance's own id is compared with each view's associated assembly
-                // id. A view is found only when those two ids are equal.
-                return GetLinked3dViews().FirstOrDefault(x => x.AssociatedAssemblyInstanceId.Value == familyInstance.Id.Value);
+                // The id of the assembly holding the family instance is compared with each view's
+                // associated assembly id. A view is found only when those two ids are equal.
+                return GetLinked3dViews().FirstOrDefault(x => x.AssociatedAssemblyInstanceId.Value == familyInstance.AssemblyInstanceId.Value);
             }
             catch
             {
