@@ -6,6 +6,7 @@ using Calrerel.ModelSync.Services.Models;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Net.Http;
 using System.Threading;
 
 namespace Calrerel.ModelSync.Services
@@ -65,14 +66,22 @@ namespace Calrerel.ModelSync.Services
 
             _logger.Information($"Import bundle correlationId: {correlationId}");
 
-            CreateImportBundleRequest(
-                companyId: companyId,
-                projectId: projectId,
-                modelId: modelId,
-                packageId: packageId,
-                lastImportedDateTimeBinary: 0, //republish ensures packageId won't have data for this model regardless
-                isImportOnly: isImportOnly,
-                correlationId: correlationId);
+            try
+            {
+                CreateImportBundleRequest(
+                    companyId: companyId,
+                    projectId: projectId,
+                    modelId: modelId,
+                    packageId: packageId,
+                    lastImportedDateTimeBinary: 0, //republish ensures packageId won't have data for this model regardless
+                    isImportOnly: isImportOnly,
+                    correlationId: correlationId);
+            }
+            catch (HttpRequestException e)
+            {
+                message = $"Import bundle request failed.  {e.Message}";
+                return null;
+            }
 
             var startDateTime = DateTime.UtcNow;
 
@@ -152,6 +161,8 @@ namespace Calrerel.ModelSync.Services
             var response = _valrelioHttpClient.Post(
                 uri: UrlHelper.StratusDesktopAddinsControllerUrl(_serviceConfiguration.ServiceUrl, $"publish-import-bundle-job?companyId={companyId}&projectId={projectId}&modelId={modelId}&packageId={packageId}&lastImportedDateTimeBinary={lastImportedDateTimeBinary}&isImportOnly={isImportOnly}&correlationId={correlationId}"),
                 jsonContent: string.Empty);
+
+            response.EnsureSuccessStatusCode();
 
             var json = response.Content.ReadAsStringAsync().Result;
 
