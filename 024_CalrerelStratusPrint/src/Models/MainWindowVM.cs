@@ -403,7 +403,7 @@ namespace Calrerel.Stratus.Print.Models
                             continue;
                         }
                         // Recorded before printing, so a read that overlaps this one skips the
-                        // message even if printing fails.
+                        // message while it is being printed.
                         printedMessageIds.Enqueue( printLabelMessage.Id );
 
                         string printCode = zbplPrintMessage.ZplPrintCode;
@@ -416,6 +416,8 @@ namespace Calrerel.Stratus.Print.Models
                             if (result == false)
                             {
                                 this.App.Logger.LogError( "Failed to print label: " + message );
+                                printedMessageIds = new ConcurrentQueue<string>( printedMessageIds.Where( id => id != printLabelMessage.Id ) );
+                                continue;
                             }
 
                             // Mark the message as completed
