@@ -224,6 +224,10 @@ namespace Calrerel.Stratus.Print.Models
             if (company != null && !string.IsNullOrEmpty( company.Id ) && this.App.StratusClient != null && this.App.StratusClient.IsValid())
             {
                 var toolsForCompany = await this.App.StratusClient.GetToolsForCompanyAsync( company.Id );                
+                if (company != this.selectedCompany)
+                {
+                    return;
+                }
                 this.App.Logger.LogInformation( $"Loaded {toolsForCompany.Count} for company {company.Name}." );
                 ToolList.Clear();
                 this.SelectedTool = null; // reset until we know what we can select
@@ -249,6 +253,10 @@ namespace Calrerel.Stratus.Print.Models
             if (company != null && !string.IsNullOrEmpty( company.Id ) && this.App.StratusClient != null && this.App.StratusClient.IsValid())
             {
                 var trackingStatuses = await this.App.StratusClient.GetTrackingStatusesForCompanyAsync( company.Id );
+                if (company != this.selectedCompany)
+                {
+                    return;
+                }
 
                 this.App.Logger.LogInformation( $"Loaded {trackingStatuses.Count} for company {company.Name}." );
 
