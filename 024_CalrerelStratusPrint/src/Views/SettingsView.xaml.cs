@@ -53,8 +53,8 @@ public partial class SettingsView : BaseWindow
         // Capture the main window before hiding, so it can act as the owner for sign-in and for
         // reopening settings.
         var owner = Application.Current.MainWindow;
-        // Hide rather than close, so this dialog can be shown again if sign-in fails or a later
-        // step throws.
+        // Hide while signing in. Hiding ends the modal loop, so every path below closes this
+        // dialog afterwards and opens settings again as a dialog.
         Hide();
 
         if (App!.SignOn(true, false, owner))
@@ -89,24 +89,26 @@ public partial class SettingsView : BaseWindow
             catch (Exception ex)
             {
                 App.Logger.LogError(ex, "Settings sign-out: error after re-authentication.");
-                Show();
-                Activate();
+                // Hiding ended this dialog's modal loop, so it is closed and settings opens again
+                // as a dialog, where Save still saves.
+                CloseHiddenSettingsDialog();
                 App.HandleError("Error completing sign-out sign-in.", ex);
+                ScheduleReopenSettings(owner);
             }
             return;
         }
 
-        // SignOn returned false, so the user stays signed out. Show this dialog again and tell
-        // them.
+        // SignOn returned false, so the user stays signed out. Tell them, then open settings
+        // again as a dialog (hiding ended this one's modal loop).
         App!.Logger.LogWarning("Settings sign-out: re-authentication cancelled or failed.");
-        Show();
-        Activate();
+        CloseHiddenSettingsDialog();
         var cancelled = new ConfirmationView() {
             Message = "Sign-in was cancelled. You remain signed out of Stratus until you sign in again.",
-            Owner = this,
+            Owner = owner,
             ShowCancel = false,
         };
         cancelled.ShowDialog();
+        ScheduleReopenSettings(owner);
     }
 
     private void FinishSignOutReauth(MainWindowVM mainVm, Window? owner)
