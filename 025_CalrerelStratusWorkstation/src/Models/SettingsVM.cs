@@ -246,9 +246,9 @@ namespace Calrerel.Stratus.Workstation.Models
                         break;
                     default:
                         // Port and baud are reset to serial defaults only when leaving
-                        // LockformerSpiral or SolvoRioPro. Every other change keeps the current
+                        // LockformerSpiral, SolvoRioPro or Crippa. Every other change keeps the current
                         // address and port values as they are.
-                        if (oldValue is not (PusherType.LockformerSpiral or PusherType.SolvoRioPro))
+                        if (oldValue is not (PusherType.LockformerSpiral or PusherType.SolvoRioPro or PusherType.Crippa))
                         {
                             break;
                         }
