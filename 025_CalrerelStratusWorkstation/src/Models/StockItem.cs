@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Linq;
 
@@ -16,14 +17,15 @@ namespace Calrerel.Stratus.Workstation.Models
         /// <summary>
         /// The cuts that will be made on this StockItem, including scrap.
         /// </summary>
-        public List<IStockItemSlice> Slices { get; private set; }
+        public ObservableCollection<IStockItemSlice> Slices { get; private set; }
 
         /// <summary>
         /// Constructor
         /// </summary>
         public StockItem()
         {
-            Slices = new List<IStockItemSlice>();
+            Slices = new ObservableCollection<IStockItemSlice>();
+            Slices.CollectionChanged += Slices_CollectionChanged;
         }
 
         /// <summary>
