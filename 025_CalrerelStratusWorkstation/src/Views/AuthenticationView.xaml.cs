@@ -420,11 +420,11 @@ namespace Calrerel.Stratus.Workstation.Views
 
         private void Window_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.Return)
+            if (e.Key == Key.Escape)
             {
                 try
                 {
-                    // Return cancels the sign-in; the throw from setting DialogResult on a
+                    // Escape cancels the sign-in; the throw from setting DialogResult on a
                     // non-dialog window is swallowed.
                     DialogResult = false;
                 }
