@@ -620,8 +620,7 @@ namespace Calrerel.Stratus.Workstation
                 }
 
                 // A goal within the threshold of the stored position skips the move entirely; pos
-                // then stays NaN and the method reports failure even though the stop is already
-                // there.
+                // is then read back from the tool so a stop already at the goal reports success.
                 var movementNeeded = Distance(goToHere, GetLastPosSafe()) > MinimumMovementThreshold;
                 if (_pusherIO != null && _pusherIO.IsOpen && movementNeeded)
                 {
@@ -683,6 +682,10 @@ namespace Calrerel.Stratus.Workstation
                             }
                         }
                     }
+                }
+                else if (_pusherIO != null && _pusherIO.IsOpen)
+                {
+                    pos = GetPosition($"{context}.{nameof(Fabricate)}");
                 }
             }
             catch (Exception ex)
