@@ -58,7 +58,7 @@ namespace BelraDex
             ProtocolCommand protocolCommand = _protocolCommands[1];
             // Sent with at most four decimals and no trailing zeros. For example, 12.34567 becomes
             // "12.3457" and 10 becomes "10".
-            byte[] cmd = protocolCommand.GetCommand($"{position:0.####}");
+            byte[] cmd = protocolCommand.GetCommand(position.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture));
             if (Send(cmd, "MoveAndCut"))
             {
                 var (success, ack_nack, info1) = ReadAckOrNackTimeout(protocolCommand, "MoveAndCut", timeoutMs);
