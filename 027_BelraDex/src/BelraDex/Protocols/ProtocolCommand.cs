@@ -217,9 +217,8 @@ public class ProtocolCommand
             // Check if the index is out of bounds.
             if (index >= data.Length)
             {
-                // This check runs before a pending placeholder is resolved, so a placeholder at
-                // the very end of the template is never read and its value stays empty in the
-                // returned tuple.
+                // This check runs before a pending placeholder is resolved; a placeholder at the
+                // very end of the template is resolved after the loop.
                 return (false, $"Not enough data or Expected {element.Length} bytes, but got {data.Length}", result);
             }
 
@@ -231,13 +230,15 @@ public class ProtocolCommand
                 // This will be used to find the EOS in case of a null-terminated string/number.
                 byte EOSValue = 0;
                 // Only a following dictionary command defines the terminator; when a placeholder
-                // is followed by a constant, the scan searches for a zero byte instead, so the
-                // value must then be null-terminated.
+                // is followed by a constant, the scan searches for a zero byte first and otherwise
+                // for the first character of the constant.
                 if (_commands.ContainsKey(element.Name))
                     EOSValue = _commands[element.Name][0];
 
                 // Find the index of the EOS value in the data array.
                 int EOS = Array.IndexOf(data, EOSValue, validFrom);
+                if (EOS == -1 && element.Type == ElementType.Constant)
+                    EOS = Array.IndexOf(data, (byte)element.Name[0], validFrom);
 
                 // Check if the EOS value was not found.
                 if (EOS == -1)
@@ -254,6 +255,10 @@ public class ProtocolCommand
 
                 // Get the string value from the data array at the valid position.
                 value = Utility.GetString(data, validFrom, length);
+
+                // Skip the zero terminator so a following constant is compared from its own start.
+                if (element.Type == ElementType.Constant && data[index] == 0)
+                    index += 1;
 
                 // If it is a number, attempt to convert it to double for validation purposes.
                 if (validIsNumber && !double.TryParse(value, out _))
@@ -326,6 +331,19 @@ public class ProtocolCommand
                     index += 1;
                 }
             }
+        }
+
+        // Resolve a placeholder that ends the template, up to a zero terminator or the end of the data.
+        if (validFrom != -1)
+        {
+            int end = Array.IndexOf(data, (byte)0, validFrom);
+            if (end == -1) end = data.Length;
+            value = Utility.GetString(data, validFrom, end - validFrom);
+            if (validIsNumber && !double.TryParse(value, out _))
+            {
+                return (false, $"Expected number at index {validFrom}, but got {value}", result);
+            }
+            result += value.Trim();
         }
 
         // Return a tuple indicating that the command is valid.
