@@ -243,7 +243,7 @@ namespace BelraDex
         /// <summary>
         /// Read from the network.
         /// Append the data read to the buffer.
-        /// Check the data read for ack/nack.
+        /// Check the accumulated buffer for ack/nack.
         /// </summary>
         /// <param name="buffer"></param>
         /// <param name="command"></param>
@@ -271,11 +271,11 @@ namespace BelraDex
             // Concatenate data in buffer with data from network.
             Utility.Concat(ref buffer, data);
 
-            (bool isAck, string mess, string packet) = command.IsAck(data);
+            (bool isAck, string mess, string packet) = command.IsAck(buffer);
 
             if (isAck) { return (true, ProtocolCommand.ACK, mess); }
 
-            (bool isNack, string err, string packet1) = command.IsNack(data);
+            (bool isNack, string err, string packet1) = command.IsNack(buffer);
 
             if (isNack) { return (true, ProtocolCommand.NACK, err); }
 
