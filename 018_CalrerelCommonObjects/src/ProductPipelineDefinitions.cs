@@ -46,9 +46,8 @@ namespace Calrerel.Common.Objects
 
             var projectDefinitionDocument = new BsonDocument();
 
-            // A name present in both props and the required list is added twice, and
-            // BsonDocument.Add throws on a duplicate element name unless the document allows
-            // duplicates.
+            // A name present in both props and the required list is set again rather than added
+            // twice.
             foreach (var propertyName in props)
             {
                 projectDefinitionDocument.Add(new BsonElement(propertyName, 1));
@@ -56,7 +55,7 @@ namespace Calrerel.Common.Objects
 
             foreach (var requiredProperty in requiredPropertyNames)
             {
-                projectDefinitionDocument.Add(new BsonElement(requiredProperty, 1));
+                projectDefinitionDocument.Set(requiredProperty, 1);
             }
 
             // With an empty props list the projection still holds the required fields, so the
