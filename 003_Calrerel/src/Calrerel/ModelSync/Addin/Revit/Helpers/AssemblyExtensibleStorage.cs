@@ -1,4 +1,5 @@
 using Calrerel.ModelSync.CAD.Models;
+using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -11,7 +12,9 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
     public class AssemblyExtensibleStorage
     {
         #region "Private Properties"
+        [JsonProperty("Assemblies")]
         private List<AssemblyCadIdMapping> _assemblyCadIdMappings { get; set; }
+        [JsonProperty]
         private List<AssemblyNameMapping> _assemblyNameMappings { get; set; }
         #endregion
 
