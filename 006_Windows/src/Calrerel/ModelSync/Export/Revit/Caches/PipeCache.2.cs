@@ -73,8 +73,8 @@ namespace Calrerel.ModelSync.Export.Revit.Caches
                     continue;
                 }
 
-                // Matches the category by its name text.
-                if (revitElement.Category.Name != @"Pipe Fittings")
+                // Matches the built-in pipe fitting category.
+                if (revitElement.Category == null || !revitElement.Category.Id.Equals(new ElementId(BuiltInCategory.OST_PipeFitting)))
                 {
                     continue;
                 }
