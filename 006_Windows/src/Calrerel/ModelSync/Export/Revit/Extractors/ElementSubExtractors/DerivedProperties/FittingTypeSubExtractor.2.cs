@@ -30,7 +30,7 @@ internal class FittingTypeSubExtractor : IElementSubExtractor
     /// <summary>
     /// Returns true with "Olet" only for a "Pipe Fittings" family instance whose mechanical fitting
     /// part type is SpudAdjustable or SpudPerpendicular; otherwise it returns false with an empty
-    /// string. The category is matched by its name text, not by a built-in category.
+    /// string. The category is matched by the built-in pipe fitting category, not by its name text.
     /// </summary>
     private bool RequiresFittingType(Autodesk.Revit.DB.Element element, out string fittingType)
     {
@@ -38,7 +38,7 @@ internal class FittingTypeSubExtractor : IElementSubExtractor
         fittingType = string.Empty;
         
         // Fitting Type used by takeoff to determine Tap-In.
-        if (element is FamilyInstance familyInstance && familyInstance.Category.Name.Equals("Pipe Fittings") && familyInstance.MEPModel is not null)
+        if (element is FamilyInstance familyInstance && familyInstance.Category != null && familyInstance.Category.Id.Equals(new ElementId(BuiltInCategory.OST_PipeFitting)) && familyInstance.MEPModel is not null)
         {
             if (familyInstance.MEPModel is MechanicalFitting mechanicalFitting)
             {
