@@ -31,9 +31,9 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors.ElementSubExtractors.Derive
 			var returnValue = false;
 			fittingType = string.Empty;
 
-			// The category name is compared as an exact string, so it only matches where the
-			// category name is "Pipe Fittings".
-			if (element is FamilyInstance familyInstance && familyInstance.Category.Name.Equals("Pipe Fittings"))
+			// The category is compared with the built-in pipe fitting category, so it matches
+			// whatever language the host runs in.
+			if (element is FamilyInstance familyInstance && familyInstance.Category != null && familyInstance.Category.Id.Equals(new ElementId(BuiltInCategory.OST_PipeFitting)))
 			{
 				if (familyInstance.MEPModel is MechanicalFitting mechanicalFitting && 
 				    (mechanicalFitting.PartType.Equals(PartType.TapOutlet) || 
