@@ -44,7 +44,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors.ElementSubExtractors.Derive
 
 			var familyInstance = element as FamilyInstance;
 
-			if (familyInstance != null && familyInstance.Category.Name.Equals("Pipe Fittings"))
+			if (familyInstance != null && familyInstance.Category != null && familyInstance.Category.Id.Equals(new ElementId(BuiltInCategory.OST_PipeFitting)))
 			{
 				var mepModel = familyInstance.MEPModel;
 
