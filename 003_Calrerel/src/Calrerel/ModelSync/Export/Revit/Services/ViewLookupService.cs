@@ -53,7 +53,7 @@ internal class ViewLookupService
         try
         {
             return GetLinked3dViews().FirstOrDefault(x =>
-                x.AssociatedAssemblyInstanceId.IntegerValue == familyInstance.Id.IntegerValue);
+                x.AssociatedAssemblyInstanceId.IntegerValue == familyInstance.AssemblyInstanceId.IntegerValue);
         }
         catch
         {
