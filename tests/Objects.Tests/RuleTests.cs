@@ -67,4 +67,15 @@ public class RuleTests
         Assert.Equal(length.Id, Assert.Single(snapshot.FieldReferences).Id);
         Assert.Equal(qty.Id, Assert.Single(snapshot.AliasReferences).Id);
     }
+
+    [Fact]
+    public void Product_lookups_project_a_required_field_the_caller_also_names()
+    {
+        // Description is BsonRequired on both product types, so it is projected once.
+        var supplier = ProductPipelineDefinitions.SupplierProductById("p-1", new[] { "Code", "Description" });
+        Assert.Equal(new[] { "Code", "Description" }, supplier[1]["$project"].AsBsonDocument.Names.Take(2));
+
+        var company = ProductPipelineDefinitions.CompanyProductById("p-1", new[] { "Description" });
+        Assert.Equal(1, company[1]["$project"].AsBsonDocument.ElementCount);
+    }
 }
