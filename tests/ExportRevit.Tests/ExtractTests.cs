@@ -269,6 +269,33 @@ namespace ExportRevit.Tests
         }
 
         [Fact]
+        public void A_spud_fitting_is_an_olet_whatever_the_host_language_names_its_category()
+        {
+            SeedWorkflow();
+            var model = StandInModel.Create();
+            var document = model.Document;
+            // A German host names the pipe fitting category "Rohrformteile".
+            var fittings = Autodesk.Revit.DB.Category.Create("Rohrformteile", BuiltInCategory.OST_PipeFitting);
+            document.Settings.Categories.Insert(fittings.Name, fittings);
+            var spud = document.Add(new FamilyInstance
+            {
+                Name = "Spud",
+                Symbol = document.Add(new FamilySymbol { Name = "Spud" }),
+                Category = fittings,
+                Location = new LocationPoint { Point = new XYZ(20, 0, 10) },
+                Geometry = new GeometryElement(),
+                MEPModel = new MechanicalFitting { PartType = PartType.SpudAdjustable },
+            });
+            var context = NewContext();
+            using var provider = ExtractServices.Build(servers, document, context);
+
+            provider.GetRequiredService<ExtractWorkflowController>().Execute(WorkflowType.RevitExtract);
+
+            var element = Uploaded(context, "Element").Single(e => (string)e["ElementId"] == spud.UniqueId);
+            Assert.Equal("Olet", (string)element["NameToPropertyMap"]["FittingType"]["Value"]);
+        }
+
+        [Fact]
         public void A_hangerworks_family_with_nested_parts_is_not_published_as_a_nested_family_assembly()
         {
             SeedWorkflow();
