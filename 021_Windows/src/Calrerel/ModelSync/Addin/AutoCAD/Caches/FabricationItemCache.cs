@@ -339,8 +339,7 @@ public partial class FabricationItemCache
 
     /// <summary>
     /// Reverse lookup: walks all job items, asks each for its handle and matches it against the
-    /// deferred entities. These items are always treated as visible; layer and hidden checks are
-    /// not applied.
+    /// deferred entities. The same layer and hidden checks as for the direct lookup apply.
     /// </summary>
     private void ProcessFabricationItemsWith64BitHandles()
     {
@@ -377,7 +376,15 @@ public partial class FabricationItemCache
 
                         if (entity is object)
                         {
-                            AddToItemHandleEntityObjectMaps(fabricationItem, entity);
+                            // The layer visibility was cached for every entity in the first pass.
+                            if (_layerIdToVisibilityMap.TryGetValue(entity.LayerId, out var onVisibleLayer) && onVisibleLayer && !fabricationItem.IsHiddenInViews)
+                            {
+                                AddToItemHandleEntityObjectMaps(fabricationItem, entity);
+                            }
+                            else
+                            {
+                                AddToHiddenItemHandleMaps(fabricationItem, entity);
+                            }
                         }
                     }
 
