@@ -87,11 +87,9 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Caches
                                             if (attributes.ContainsKey(pointObject) &&
                                                 long.TryParse(attributes[pointObject], out var handleValue))
                                             {
-                                                var objectIdInDwg = database.GetObjectId(false, new Handle(handleValue), 0);
-
                                                 // The point is keyed by the attribute text only when
                                                 // the referenced object exists in this database.
-                                                if (objectIdInDwg.IsValid)
+                                                if (database.TryGetObjectId(new Handle(handleValue), out var objectIdInDwg) && objectIdInDwg.IsValid)
                                                 {
                                                     uniqueId = attributes[pointObject];
                                                 }                                                
