@@ -35,7 +35,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Commands
 
         await compositionRoot.Compose(document, modelContext).ExecuteAsync();
       }
-      catch (Autodesk.AutoCAD.Runtime.Exception exception)
+      catch (System.Exception exception)
       {
       }
     }
