@@ -31,7 +31,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Commands
         // Only the model context is passed in; the drawing itself is not.
         await compositionRoot.Compose(modelContext).ExecuteAsync();
       }
-      catch (Autodesk.AutoCAD.Runtime.Exception exception)
+      catch (System.Exception exception)
       {
       }
     }
