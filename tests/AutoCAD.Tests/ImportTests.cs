@@ -8,6 +8,8 @@ using Autodesk.Fabrication;
 using Calrerel.ModelSync.Addin.AutoCAD.Caches;
 using Calrerel.ModelSync.Addin.AutoCAD.CompostionRoots;
 using Calrerel.ModelSync.Addin.AutoCAD.Helpers;
+using Calrerel.ModelSync.CAD.Interfaces;
+using Calrerel.ModelSync.CAD.Models;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.Services;
@@ -73,6 +75,46 @@ namespace AutoCAD.Tests
             // The status is the one change; no part's package changes (an empty set would clear it).
             Assert.Equal(handles[0], bundle.PartCadIdToTrackingStatusIdMap.Keys.Single());
             Assert.Empty(updates);
+        }
+
+        [Fact]
+        public void A_new_stratus_spool_is_assigned_to_a_part_without_a_spool_in_the_drawing_and_is_no_conflict()
+        {
+            var importer = (Importer)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(Importer));
+            var spool = new AssemblyData { Name = "SP-9", PartCadIds = new HashSet<string> { "1A" } };
+            var args = new object[] { new List<AssemblyData> { spool }, new Dictionary<string, string>(), null, null, null, null };
+            typeof(Importer).GetMethod("GetPartsNeedingAssemblyUpdate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(importer, args);
+
+            // Never published, and the drawing has no spool for the part: nothing to resolve.
+            Assert.Same(spool, ((IDictionary<string, AssemblyData>)args[3])["1A"]);
+            Assert.Empty((List<AssemblyConflict>)args[5]);
+        }
+
+        [Fact]
+        public void A_part_with_a_64_bit_handle_on_an_off_layer_is_hidden_as_the_other_parts_are()
+        {
+            var drawing = Path.Combine(Directory.CreateTempSubdirectory("autocad-tests-").FullName, "Level6.dwg");
+            File.WriteAllText(drawing, """
+                {"layers": [{"handle": "6", "name": "0"}, {"handle": "8", "name": "Off", "isOff": true}],
+                 "blocks": [{"handle": "4", "name": "*Model_Space", "entities": [{"handle": "100000000",
+                   "entity": {"type": "FabricationItemEntity", "Layer": "Off", "Item": {"UniqueId": "8d1f6c2e-0b7a-4c1e-9a55-3f0e2d6b7c41"}}}]}]}
+                """);
+            var document = Autodesk.AutoCAD.ApplicationServices.DocumentCollectionExtension.Open(Application.DocumentManager, drawing, false);
+            var settings = new AddinSettingsService(null, null);
+            typeof(AddinSettingsService).GetField("numberOfProgressStepsForExtractElements", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, 100);
+            var cache = new FabricationItemCache(settings, document, null, DispatchProxy.Create<IProgressIndicator, Quiet>());
+
+            // As above, the load ends in the duplicate check's method (its message box does not load here); the parts are read by then.
+            Assert.Throws<FileNotFoundException>(cache.Initialize);
+
+            Assert.Empty(cache.GetFabricationItems());
+            Assert.Equal(1, cache.GetHiddenFabricationItemCount());
+        }
+
+        /// <summary>A progress bar that shows nothing.</summary>
+        public class Quiet : DispatchProxy
+        {
+            protected override object Invoke(MethodInfo targetMethod, object[] args) => null;
         }
     }
 }
