@@ -17,7 +17,7 @@ namespace Windows.Web.Syndication
     [Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Web.Syndication.SyndicationPerson))]
     [global::ABI.Windows.Web.Syndication.SyndicationPersonRcwFactory]
-    internal sealed partial class SyndicationPerson: global::Windows.Web.Syndication.ISyndicationNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<SyndicationPerson>
+    internal sealed partial class SyndicationPerson: global::Windows.Web.Syndication.ISyndicationPerson, global::Windows.Web.Syndication.ISyndicationNode, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<SyndicationPerson>
     {
         private readonly global::WinRT.IObjectReference _inner = null;
         /// <summary>
