@@ -8,7 +8,7 @@ namespace Windows.Gaming.Preview.GamesEnumeration
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Gaming.Preview.GamesEnumeration.GameListEntry))]
     [global::ABI.Windows.Gaming.Preview.GamesEnumeration.GameListEntryRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Gaming.Preview.GamesEnumeration.IGameListEntry))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumeration.GamesEnumerationContract), 65536u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumerationContract), 65536u)]
     internal sealed partial class GameListEntry : global::Windows.Gaming.Preview.GamesEnumeration.IGameListEntry, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<GameListEntry>
     {
         private readonly global::WinRT.IObjectReference _inner;
@@ -151,7 +151,7 @@ namespace Windows.Gaming.Preview.GamesEnumeration
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Gaming.Preview.GamesEnumeration.GameModeConfiguration))]
     [global::ABI.Windows.Gaming.Preview.GamesEnumeration.GameModeConfigurationRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Gaming.Preview.GamesEnumeration.IGameModeConfiguration))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumeration.GamesEnumerationContract), 131072u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumerationContract), 131072u)]
     internal sealed partial class GameModeConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<GameModeConfiguration>
     {
         private readonly global::WinRT.IObjectReference _inner;
@@ -290,7 +290,7 @@ namespace Windows.Gaming.Preview.GamesEnumeration
 namespace Windows.Gaming.Preview.GamesEnumeration
 {
     [global::WinRT.WindowsRuntimeType("Windows.Gaming.Preview.GamesEnumerationContract")]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumeration.GamesEnumerationContract), 65536u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumerationContract), 65536u)]
     internal static class GameList
     {
         /// <summary>
