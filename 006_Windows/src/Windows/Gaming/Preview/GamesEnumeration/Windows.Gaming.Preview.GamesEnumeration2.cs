@@ -9,7 +9,7 @@ namespace Windows.Gaming.Preview.GamesEnumeration
     [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.Windows.Gaming.Preview.GamesEnumeration.GameModeConfiguration))]
     [global::ABI.Windows.Gaming.Preview.GamesEnumeration.GameModeConfigurationRcwFactory()]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Gaming.Preview.GamesEnumeration.IGameModeConfiguration))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumeration.GamesEnumerationContract), 131072u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumerationContract), 131072u)]
     internal sealed partial class GameModeConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<global::Windows.Gaming.Preview.GamesEnumeration.GameModeConfiguration>
     {
         /// <summary>
@@ -61,7 +61,7 @@ namespace Windows.Gaming.Preview.GamesEnumeration
     [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.Windows.Gaming.Preview.GamesEnumeration.GameModeUserConfiguration))]
     [global::ABI.Windows.Gaming.Preview.GamesEnumeration.GameModeUserConfigurationRcwFactory()]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Gaming.Preview.GamesEnumeration.IGameModeUserConfiguration))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumeration.GamesEnumerationContract), 131072u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumerationContract), 131072u)]
     internal sealed partial class GameModeUserConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<global::Windows.Gaming.Preview.GamesEnumeration.GameModeUserConfiguration>
     {
         private readonly global::WinRT.IObjectReference _inner;
