@@ -3,7 +3,7 @@ namespace Windows.Gaming.Preview.GamesEnumeration;
 
 /// <summary>Interfaces <c>global::Windows.Gaming.Preview.GamesEnumeration.IGameListStatics</c>, <c>global::Windows.Gaming.Preview.GamesEnumeration.IGameListStatics2</c></summary>
 [global::WinRT.WindowsRuntimeType("Windows.Gaming.Preview.GamesEnumerationContract")]
-[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumeration.GamesEnumerationContract), 65536u)]
+[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumerationContract), 65536u)]
 internal static class GameList
 {
     /// <summary>
