@@ -6,7 +6,7 @@ namespace Windows.Gaming.Preview.GamesEnumeration;
 [global::WinRT.WindowsRuntimeType("Windows.Gaming.Preview.GamesEnumerationContract")]
 [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Gaming.Preview.GamesEnumeration.GameModeConfiguration))]
 [global::ABI.Windows.Gaming.Preview.GamesEnumeration.GameModeConfigurationRcwFactory]
-[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumeration.GamesEnumerationContract), 131072u)]
+[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumerationContract), 131072u)]
 internal sealed partial class GameModeConfiguration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<GameModeConfiguration>
 {
     /// <summary>
