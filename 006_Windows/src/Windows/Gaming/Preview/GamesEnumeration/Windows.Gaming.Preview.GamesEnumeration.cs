@@ -9,7 +9,7 @@ namespace Windows.Gaming.Preview.GamesEnumeration
     [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.Windows.Gaming.Preview.GamesEnumeration.GameListEntry))]
     [global::ABI.Windows.Gaming.Preview.GamesEnumeration.GameListEntryRcwFactory()]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Windows.Gaming.Preview.GamesEnumeration.IGameListEntry))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumeration.GamesEnumerationContract), 65536u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumerationContract), 65536u)]
     internal sealed partial class GameListEntry : global::Windows.Gaming.Preview.GamesEnumeration.IGameListEntry, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<global::Windows.Gaming.Preview.GamesEnumeration.GameListEntry>
     {
         /// <summary>
