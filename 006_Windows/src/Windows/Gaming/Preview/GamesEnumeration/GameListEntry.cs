@@ -6,7 +6,7 @@ namespace Windows.Gaming.Preview.GamesEnumeration;
 [global::WinRT.WindowsRuntimeType("Windows.Gaming.Preview.GamesEnumerationContract")]
 [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Gaming.Preview.GamesEnumeration.GameListEntry))]
 [global::ABI.Windows.Gaming.Preview.GamesEnumeration.GameListEntryRcwFactory]
-[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumeration.GamesEnumerationContract), 65536u)]
+[global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Gaming.Preview.GamesEnumerationContract), 65536u)]
 internal sealed partial class GameListEntry : global::Windows.Gaming.Preview.GamesEnumeration.IGameListEntry, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider, global::System.IEquatable<GameListEntry>
 {
     /// <summary>
