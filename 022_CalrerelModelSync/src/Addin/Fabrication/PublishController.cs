@@ -205,12 +205,15 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     _logger.Information("Publishing as package.");
 
                     var fabFileGroups = _fabFileGroupService.Get(_currentModelContext.Company.Id);
-                    // When there are no file groups, the stamp is cleared even if it came from an
-                    // earlier run.
+                    // When there are no file groups, the stamp is cleared unless it is the package
+                    // stamp of an earlier publish.
                     if (fabFileGroups is null || !fabFileGroups.Any())
                     {
                         _notifier.Error("No Lightning databases found on server.", allowMessageBox: true);
-                        ClearStratusModelStamp();
+                        if (!(_stratusModelStampProvider.TryGet(out StratusModelStamp existingStamp) && existingStamp != null && existingStamp.IsPackage()))
+                        {
+                            ClearStratusModelStamp();
+                        }
                         return false;
                     }
 
@@ -225,7 +228,10 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     if (fabFileGroup is null)
                     {
                         _notifier.Error($"No Lightning database found for Fabrication configuration {fabConfigName}.", allowMessageBox: true);
-                        ClearStratusModelStamp();
+                        if (!(_stratusModelStampProvider.TryGet(out StratusModelStamp existingStamp) && existingStamp != null && existingStamp.IsPackage()))
+                        {
+                            ClearStratusModelStamp();
+                        }
                         return false;
                     }
 
