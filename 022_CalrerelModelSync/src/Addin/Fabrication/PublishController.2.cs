@@ -197,7 +197,8 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     if (fileGroups == null || !fileGroups.Any())
                     {
                         _notifier.Error("No Lightning databases found on server.");
-                        ClearStratusModelStamp();
+                        if (!(_stratusModelStampProvider.TryGet(out var existingStamp) && existingStamp != null && existingStamp.IsPackage()))
+                            ClearStratusModelStamp();
                         return false;
                     }
 
@@ -211,7 +212,8 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     if(fileGroup == null)
                     {
                         _notifier.Error($"No Lightning database found for Fabrication configuration {fabConfigName}.");
-                        ClearStratusModelStamp();
+                        if (!(_stratusModelStampProvider.TryGet(out var existingStamp) && existingStamp != null && existingStamp.IsPackage()))
+                            ClearStratusModelStamp();
                         return false;
                     }
 
