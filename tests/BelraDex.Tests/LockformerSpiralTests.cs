@@ -1,5 +1,10 @@
 using System.Collections.Generic;
+using System.Globalization;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using BelraDex;
+using BelraDex.Protocols;
 using Machines;
 using PusherAPI;
 
@@ -47,5 +52,48 @@ public class LockformerSpiralTests
         Assert.False(io.MoveTo(200, 500));   // 200 in at 120 in/s takes 1.7 s
 
         Assert.Equal("MoveAndCut: Timeout waiting for ACK/NACK", io.GetMachineState());
+    }
+
+    [Fact]
+    public void Cut_FractionalLength_UnderACommaDecimalCulture_IsSentWithAPoint()
+    {
+        using var machine = new LockformerSpiralMachine();
+        using var io = new LockformerSpiral_IO("127.0.0.1", machine.Start());
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            Assert.True(io.MoveTo(60.5, 10000), io.GetMachineState());
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+
+        Assert.Equal(60.5, machine.Position);
+    }
+
+    [Fact]
+    public void Ping_ReplySplitAcrossTwoReads_IsRecognised()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var machine = new Thread(() =>
+        {
+            using var client = listener.AcceptTcpClient();
+            var stream = client.GetStream();
+            stream.Read(new byte[64], 0, 64);
+            stream.Write([ProtocolCommand.STX, ProtocolCommand.ACK, (byte)'R', (byte)'e']);
+            Thread.Sleep(300);
+            stream.Write([(byte)'a', (byte)'d', (byte)'y', ProtocolCommand.ETX]);
+            Thread.Sleep(500);
+        }) { IsBackground = true };
+        machine.Start();
+        using var io = new LockformerSpiral_IO("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+
+        Assert.Equal("Ready", io.Ping(3000));
+
+        machine.Join();
+        listener.Stop();
     }
 }
