@@ -1578,6 +1578,10 @@ namespace Calrerel.Stratus.Workstation.Models
             if (company != null && !string.IsNullOrEmpty(company.Id) && _stratusClient != null && _stratusClient.IsValid())
             {
                 var tools = await _stratusClient.GetToolsForCompanyAsync(company.Id);
+                if (company != _selectedCompany)
+                {
+                    return;
+                }
                 _logger.LogInformation("Loaded {ToolsCount} for company {CompanyName}.", tools.Count, company.Name);
                 ToolList.Clear();
                 // Nothing is auto-selected here. The SelectedCompany continuation picks the saved
@@ -1610,6 +1614,10 @@ namespace Calrerel.Stratus.Workstation.Models
             if (company != null && !string.IsNullOrEmpty(company.Id) && _stratusClient != null && _stratusClient.IsValid())
             {
                 var trackingStatuses = await _stratusClient.GetTrackingStatusesForCompanyAsync(company.Id);
+                if (company != _selectedCompany)
+                {
+                    return;
+                }
                 _logger.LogInformation("Loaded {TrackingStatusesCount} for company {CompanyName}.", trackingStatuses.Count, company.Name);
                 TrackingStatuses.Clear();
                 // The blank first status lets the user choose no status. The StatusToSetWhenDone
