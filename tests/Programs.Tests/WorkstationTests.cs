@@ -249,5 +249,17 @@ namespace Programs.Tests
             Assert.Empty(settings.GetSettingsChanges((Settings)settings.Clone(), null));
             Assert.Equal(PusherType.SolvoRioPro, Settings.Load(path, NullLogger.Instance).Item1.PusherType);
         }
+
+        [Fact]
+        public void SettingsWindow_PusherLeavingCrippaForASerialOne_TakesTheSerialDefaults()
+        {
+            // The settings window's model (its constructor needs the running App).
+            var model = (SettingsVM)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(SettingsVM));
+            model.PusherType = PusherType.Crippa;
+
+            model.PusherType = PusherType.SolvoRio;
+
+            Assert.Equal(("COM5", 9600, "Com Port", "Baud Rate"), (model.ComPort, model.BaudRate, model.ComLabel, model.BaudLabel));
+        }
     }
 }
