@@ -114,8 +114,8 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                         mainWindowHandle.SetWindowOwner(messageDialog);
                         messageDialog.ShowDialog();
 
-                        // Any result other than the two buttons, for example the dialog being
-                        // closed, falls through the switch and keeps the existing stamp.
+                        // Closing the dialog without either button leaves the view model's default,
+                        // Button2Clicked, so it cancels the publish as the cancel button does.
                         switch (messageDialogVM.ResultType)
                         {
                             case UiEnums.MessageDialogResultType.Button1Clicked:
