@@ -59,7 +59,12 @@ namespace Calrerel.ModelSync.Services
 
             // Start Import Bundle Process On Server (CanonifyJob) and Set Progress To 'Loading Setup Data'
             // Save Correlation Id As Import In Progress By User
-            CreateImportBundleRequest(companyId, projectId, modelId, packageId, 0, isImportOnly, correlationId);
+            // A refused job request answers blank, so the import ends here instead of polling.
+            if (string.IsNullOrWhiteSpace(CreateImportBundleRequest(companyId, projectId, modelId, packageId, 0, isImportOnly, correlationId)))
+            {
+                message = "Import bundle request failed.";
+                return null;
+            }
 
             var start = DateTime.UtcNow;
             string progress;
@@ -124,10 +129,13 @@ namespace Calrerel.ModelSync.Services
             // makes that explicit.
             packageId = packageId ?? string.Empty;
             var url = string.Format("publish-import-bundle-job?companyId={0}&projectId={1}&modelId={2}&packageId={3}&lastImportedDateTimeBinary={4}&isImportOnly={5}&correlationId={6}", companyId, projectId, modelId, packageId, lastImportedDateTimeBinary, isImportOnly, correlationId);
-            var content = _valrelioHttpClient.Post(UrlHelper.StratusDesktopAddinsControllerUrl(_serviceConfiguration.ServiceUrl, url), String.Empty).Content.ReadAsStringAsync().Result;
+            var response = _valrelioHttpClient.Post(UrlHelper.StratusDesktopAddinsControllerUrl(_serviceConfiguration.ServiceUrl, url), String.Empty);
+            if (!response.IsSuccessStatusCode)
+                return string.Empty;
+            var content = response.Content.ReadAsStringAsync().Result;
 
             // The body is a JSON-encoded string. A blank body is passed through as-is because
-            // deserializing it would not yield a string.
+            // deserializing it would not yield a string; a refused request answers blank too.
             if (String.IsNullOrWhiteSpace(content))
                 return content;
 
