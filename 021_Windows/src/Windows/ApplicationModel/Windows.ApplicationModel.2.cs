@@ -107,13 +107,13 @@ namespace Windows.ApplicationModel {
             // CompareExchange installs the new dictionary only if the field is still null, so
             // racing threads all get back the single instance that won; a plain assignment could
             // let one thread keep a cache that another overwrote.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 
@@ -192,13 +192,13 @@ namespace Windows.ApplicationModel {
         {
             // CompareExchange leaves an existing dictionary in place, so every caller receives the
             // one cache that was published first.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 
@@ -279,13 +279,13 @@ namespace Windows.ApplicationModel {
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             // The first thread to publish wins, and later callers reuse that dictionary.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 
@@ -360,13 +360,13 @@ namespace Windows.ApplicationModel {
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             // Concurrent first calls settle on one dictionary through CompareExchange.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 

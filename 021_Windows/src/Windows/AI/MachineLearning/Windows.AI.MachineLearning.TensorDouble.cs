@@ -40,7 +40,7 @@ namespace Windows.AI.MachineLearning
             // Lazy, thread-safe cache: several threads may race to query the interface, but
             // CompareExchange keeps only the first result and every caller then reads that stored
             // value.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ITensor, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.AI.MachineLearning.ITensorMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ITensor, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.AI.MachineLearning.ITensorMethods.IID), null);
             return ___objRef_global__Windows_AI_MachineLearning_ITensor;
         }
         /// <summary>
@@ -49,19 +49,19 @@ namespace Windows.AI.MachineLearning
         private WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ITensor => ___objRef_global__Windows_AI_MachineLearning_ITensor ?? Make___objRef_global__Windows_AI_MachineLearning_ITensor();
         private WinRT.IObjectReference Make___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.AI.MachineLearning.ILearningModelFeatureValueMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.AI.MachineLearning.ILearningModelFeatureValueMethods.IID), null);
             return ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue;
         }
         private WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue => ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue ?? Make___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue();
         private WinRT.IObjectReference Make___objRef_global__Windows_Foundation_IMemoryBuffer()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_IMemoryBuffer, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Foundation.IMemoryBufferMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_IMemoryBuffer, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Foundation.IMemoryBufferMethods.IID), null);
             return ___objRef_global__Windows_Foundation_IMemoryBuffer;
         }
         private WinRT.IObjectReference _objRef_global__Windows_Foundation_IMemoryBuffer => ___objRef_global__Windows_Foundation_IMemoryBuffer ?? Make___objRef_global__Windows_Foundation_IMemoryBuffer();
         private WinRT.IObjectReference Make___objRef_global__System_IDisposable()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.System.IDisposableMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.System.IDisposableMethods.IID), null);
             return ___objRef_global__System_IDisposable;
         }
         private WinRT.IObjectReference _objRef_global__System_IDisposable => ___objRef_global__System_IDisposable ?? Make___objRef_global__System_IDisposable();
@@ -172,12 +172,12 @@ namespace Windows.AI.MachineLearning
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             // Created once on first use; a losing thread's dictionary is discarded.
-            System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
             return this._queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
             return this._additionalTypeData;
         }
         public global::System.Collections.Generic.IReadOnlyList<double> GetAsVectorView()

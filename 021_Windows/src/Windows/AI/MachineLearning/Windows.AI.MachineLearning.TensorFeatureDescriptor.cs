@@ -27,7 +27,7 @@ namespace Windows.AI.MachineLearning
         {
             // Lazy, thread-safe cache of the base descriptor interface; only the first stored
             // reference is kept when threads race.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureDescriptor, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.AI.MachineLearning.ILearningModelFeatureDescriptorMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureDescriptor, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.AI.MachineLearning.ILearningModelFeatureDescriptorMethods.IID), null);
             return ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureDescriptor;
         }
         private WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureDescriptor => ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureDescriptor ?? Make___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureDescriptor();
@@ -58,12 +58,12 @@ namespace Windows.AI.MachineLearning
         WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
             return this._queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
             return this._additionalTypeData;
         }
         public string Description

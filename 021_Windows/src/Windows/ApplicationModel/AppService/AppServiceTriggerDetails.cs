@@ -27,7 +27,7 @@ namespace Windows.ApplicationModel.AppService
         /// Racing threads may each query the interface, but CompareExchange keeps the first result
         /// and every caller uses that one.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails2() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.AppService.IAppServiceTriggerDetails2Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails2;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails2() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.AppService.IAppServiceTriggerDetails2Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails2;
         /// <summary>
         /// Resolving lazily means older systems lacking this interface fail only when a member
         /// needing it is called.
@@ -37,13 +37,13 @@ namespace Windows.ApplicationModel.AppService
         /// Same lazy, first-wins caching as the interface above, for the third interface.
         /// </summary>
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3;
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.AppService.IAppServiceTriggerDetails3Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.AppService.IAppServiceTriggerDetails3Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3;
         private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3 => ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3 ?? Make___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails3();
         /// <summary>
         /// Same lazy, first-wins caching, for the fourth interface.
         /// </summary>
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4;
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.AppService.IAppServiceTriggerDetails4Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.AppService.IAppServiceTriggerDetails4Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4;
         private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4 => ___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4 ?? Make___objRef_global__Windows_ApplicationModel_AppService_IAppServiceTriggerDetails4();
         /// <summary>
         /// A zero pointer produces null, not a wrapper.

@@ -47,7 +47,7 @@ namespace Windows.ApplicationModel.Appointments
         /// losing thread's own reference is simply dropped, so the cached field is only ever set
         /// once.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore2() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Appointments.IAppointmentStore2Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore2;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore2() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Appointments.IAppointmentStore2Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore2;
         #pragma warning disable CA1416
         /// <summary>
         /// Looked up lazily on first use of the second interface. That query runs only when
@@ -60,7 +60,7 @@ namespace Windows.ApplicationModel.Appointments
         /// Same race-tolerant lazy cache as the second interface. It is needed only by
         /// GetChangeTracker.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore3() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Appointments.IAppointmentStore3Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore3;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore3() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Appointments.IAppointmentStore3Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore3;
         #pragma warning disable CA1416
         private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore3 => ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore3 ?? Make___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStore3();
         #pragma warning restore CA1416
@@ -87,8 +87,8 @@ namespace Windows.ApplicationModel.Appointments
         /// Created on demand and published with CompareExchange. Concurrent first callers then
         /// share one cache, and a second dictionary never replaces the first.
         /// </summary>
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() { System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null); return _queryInterfaceCache; }
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null); return _additionalTypeData; }
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null); return _queryInterfaceCache; }
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null); return _additionalTypeData; }
         /// <summary>
         /// Each method here forwards straight to the ABI helper over the primary interface
         /// reference. Any failure comes back through the returned async operation or the call
@@ -211,7 +211,7 @@ namespace Windows.ApplicationModel.Appointments
         /// The same CompareExchange publish-once cache as on the store. Only the
         /// AppointmentCalendar property needs this second interface.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStoreChange2() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStoreChange2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Appointments.IAppointmentStoreChange2Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStoreChange2;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStoreChange2() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStoreChange2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Appointments.IAppointmentStoreChange2Methods.IID), null) ?? ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStoreChange2;
         #pragma warning disable CA1416
         private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStoreChange2 => ___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStoreChange2 ?? Make___objRef_global__Windows_ApplicationModel_Appointments_IAppointmentStoreChange2();
         #pragma warning restore CA1416
@@ -228,8 +228,8 @@ namespace Windows.ApplicationModel.Appointments
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() { System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null); return _queryInterfaceCache; }
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null); return _additionalTypeData; }
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null); return _queryInterfaceCache; }
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null); return _additionalTypeData; }
         /// <summary>
         /// Read on each access through the ABI helper. No value is cached in this wrapper.
         /// </summary>
@@ -295,8 +295,8 @@ namespace Windows.ApplicationModel.Appointments
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() { System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null); return _queryInterfaceCache; }
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null); return _additionalTypeData; }
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null); return _queryInterfaceCache; }
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null); return _additionalTypeData; }
         /// <summary>
         /// Returns the next batch of recorded changes. Reading a batch does not mark the changes as
         /// seen on its own; that happens only through the Accept methods.

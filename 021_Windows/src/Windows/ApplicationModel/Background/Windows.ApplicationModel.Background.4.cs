@@ -78,12 +78,12 @@ namespace Windows.ApplicationModel.Background
         {
             // CompareExchange installs the dictionary only if none exists yet, so concurrent
             // callers all end up with the single instance that won.
-            _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         /// <summary>
@@ -169,12 +169,12 @@ namespace Windows.ApplicationModel.Background
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             // Only the first concurrent caller's dictionary is kept; later ones are discarded.
-            _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         private bool IsOverridableInterface(global::System.Guid iid) => false;
@@ -268,12 +268,12 @@ namespace Windows.ApplicationModel.Background
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         private bool IsOverridableInterface(global::System.Guid iid) => false;
@@ -378,12 +378,12 @@ namespace Windows.ApplicationModel.Background
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             // The first dictionary stored wins; every caller returns that one.
-            _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         /// <summary>

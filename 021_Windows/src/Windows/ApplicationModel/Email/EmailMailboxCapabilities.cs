@@ -39,7 +39,7 @@ namespace Windows.ApplicationModel.Email
             // If two threads race here, each may query the native object, but only the first
             // result is stored and both return that stored reference; the loser's reference is
             // simply dropped.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Email_IEmailMailboxCapabilities2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Email.IEmailMailboxCapabilities2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Email_IEmailMailboxCapabilities2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Email.IEmailMailboxCapabilities2Methods.IID), null);
             return ___objRef_global__Windows_ApplicationModel_Email_IEmailMailboxCapabilities2;
         }
 
@@ -52,7 +52,7 @@ namespace Windows.ApplicationModel.Email
         {
             // Same race rule as the second interface: the first stored reference wins and every
             // caller returns it.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Email_IEmailMailboxCapabilities3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Email.IEmailMailboxCapabilities3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Email_IEmailMailboxCapabilities3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Email.IEmailMailboxCapabilities3Methods.IID), null);
             return ___objRef_global__Windows_ApplicationModel_Email_IEmailMailboxCapabilities3;
         }
 
@@ -104,14 +104,14 @@ namespace Windows.ApplicationModel.Email
         {
             // Creates the cache at most once even under contention; a losing thread's new
             // dictionary is discarded and the shared one returned.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
 
         {
             // Same once-only creation rule as the interface cache.
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         /// <summary>

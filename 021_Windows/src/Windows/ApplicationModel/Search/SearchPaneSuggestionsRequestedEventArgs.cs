@@ -26,7 +26,7 @@ namespace Windows.ApplicationModel.Search
             // Only the first thread to finish stores its reference, because the exchange succeeds
             // only while the field is still null; a losing thread's extra reference is dropped and
             // every caller returns the stored one.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Search_ISearchPaneQueryChangedEventArgs, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Search.ISearchPaneQueryChangedEventArgsMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Search_ISearchPaneQueryChangedEventArgs, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Search.ISearchPaneQueryChangedEventArgsMethods.IID), null);
             return ___objRef_global__Windows_ApplicationModel_Search_ISearchPaneQueryChangedEventArgs;
         }
         /// <summary>
@@ -89,12 +89,12 @@ namespace Windows.ApplicationModel.Search
         {
             // The exchange only installs a new dictionary when none exists, so concurrent first
             // callers all end up sharing one cache instance.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         public string Language

@@ -24,7 +24,7 @@ namespace Windows.Media.Audio
             // Requests the second interface from the native object on first use. CompareExchange
             // keeps whichever reference was stored first, and the return reads the field rather
             // than the local result, so every caller sees one shared reference even under a race.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Audio_IAudioGraphSettings2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.Audio.IAudioGraphSettings2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Audio_IAudioGraphSettings2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.Audio.IAudioGraphSettings2Methods.IID), null);
             return ___objRef_global__Windows_Media_Audio_IAudioGraphSettings2;
         }
 
@@ -124,13 +124,13 @@ namespace Windows.Media.Audio
         /// </summary>
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, 
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, 
                 new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, 
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, 
                 new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
@@ -239,13 +239,13 @@ namespace Windows.Media.Audio
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, 
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, 
                 new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, 
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, 
                 new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
@@ -289,7 +289,7 @@ namespace Windows.Media.Audio
         {
             // Requests the second emitter interface lazily. The first stored reference wins, and
             // the return reads the field so every caller sees one shared reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Audio_IAudioNodeEmitter2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.Audio.IAudioNodeEmitter2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Audio_IAudioNodeEmitter2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.Audio.IAudioNodeEmitter2Methods.IID), null);
             return ___objRef_global__Windows_Media_Audio_IAudioNodeEmitter2;
         }
 
@@ -401,13 +401,13 @@ namespace Windows.Media.Audio
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, 
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, 
                 new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, 
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, 
                 new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }

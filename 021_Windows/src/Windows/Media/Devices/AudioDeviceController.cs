@@ -33,7 +33,7 @@ namespace Windows.Media.Devices {
         {
             // Only the first thread to get here stores its reference; a thread that loses the race
             // returns the stored one, so every caller shares a single reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Devices_IMediaDeviceController, ((global::WinRT.IWinRTObject) this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Devices.IMediaDeviceControllerMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Devices_IMediaDeviceController, ((global::WinRT.IWinRTObject) this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Devices.IMediaDeviceControllerMethods.IID), null);
             return ___objRef_global__Windows_Media_Devices_IMediaDeviceController;
         }
         /// <summary>
@@ -73,12 +73,12 @@ namespace Windows.Media.Devices {
         {
             // Created at most once; a racing thread discards its own dictionary and returns the
             // one already stored.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         // Methods

@@ -32,7 +32,7 @@ namespace Windows.Media.Effects
         {
             // CompareExchange keeps the first reference stored when two threads race, and the
             // loser's freshly queried reference is not kept in the field.
-            System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Effects_IVideoTransformEffectDefinition, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Effects.IVideoTransformEffectDefinitionMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Effects_IVideoTransformEffectDefinition, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Effects.IVideoTransformEffectDefinitionMethods.IID), null);
             // Reads the field back instead of returning the local result, so every caller gets the
             // one reference that won the race.
             return __objRef_Windows_Media_Effects_IVideoTransformEffectDefinition;
@@ -46,7 +46,7 @@ namespace Windows.Media.Effects
 
         private global::WinRT.IObjectReference Make__objRef_Windows_Media_Effects_IVideoTransformEffectDefinition2()
         {
-            System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Effects_IVideoTransformEffectDefinition2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Effects.IVideoTransformEffectDefinition2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Media_Effects_IVideoTransformEffectDefinition2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Effects.IVideoTransformEffectDefinition2Methods.IID), null);
             return __objRef_Windows_Media_Effects_IVideoTransformEffectDefinition2;
         }
         private static volatile global::WinRT.IObjectReference _Windows_Media_Effects_VideoTransformEffectDefinition;
@@ -132,12 +132,12 @@ namespace Windows.Media.Effects
         {
             // Created lazily and at most once; a concurrent caller that loses the race drops its
             // dictionary and uses the stored one.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 

@@ -283,7 +283,7 @@ namespace Windows.Media.SpeechRecognition
         {
             // Only the first thread to finish stores its reference. A thread that loses the race
             // drops its own and returns the stored one, so all callers share one reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_SpeechRecognition_ISpeechRecognitionConstraint, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.SpeechRecognition.ISpeechRecognitionConstraintMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_SpeechRecognition_ISpeechRecognitionConstraint, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.SpeechRecognition.ISpeechRecognitionConstraintMethods.IID), null);
             return ___objRef_global__Windows_Media_SpeechRecognition_ISpeechRecognitionConstraint;
         }
 

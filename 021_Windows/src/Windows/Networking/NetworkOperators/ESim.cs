@@ -20,7 +20,7 @@ namespace Windows.Networking.NetworkOperators
         {
             // Created on first use only; if two threads race, CompareExchange keeps the first
             // reference and the other is discarded.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_Windows_Networking_NetworkOperators_IESim2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Networking.NetworkOperators.IESim2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_Windows_Networking_NetworkOperators_IESim2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Networking.NetworkOperators.IESim2Methods.IID), null);
             return ___objRef_Windows_Networking_NetworkOperators_IESim2;
         }
         /// <summary>
@@ -61,7 +61,7 @@ namespace Windows.Networking.NetworkOperators
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
@@ -69,7 +69,7 @@ namespace Windows.Networking.NetworkOperators
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 

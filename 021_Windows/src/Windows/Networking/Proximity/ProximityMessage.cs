@@ -62,7 +62,7 @@ namespace Windows.Networking.Proximity
         {
             // Several threads may race here; CompareExchange keeps only the first dictionary
             // stored, and every caller returns that stored one.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
@@ -70,7 +70,7 @@ namespace Windows.Networking.Proximity
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 

@@ -34,14 +34,14 @@ namespace Windows.Storage.Streams
         /// CompareExchange lets two threads race to query the interface while only the first result
         /// is stored. The loser's reference is dropped, and both callers return the stored one.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_Storage_Streams_IOutputStream() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IOutputStream, ((IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Storage.Streams.IOutputStreamMethods.IID), null) ?? ___objRef_global__Windows_Storage_Streams_IOutputStream;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_Storage_Streams_IOutputStream() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IOutputStream, ((IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Storage.Streams.IOutputStreamMethods.IID), null) ?? ___objRef_global__Windows_Storage_Streams_IOutputStream;
         private WinRT.IObjectReference _objRef_global__Windows_Storage_Streams_IOutputStream => ___objRef_global__Windows_Storage_Streams_IOutputStream ?? Make___objRef_global__Windows_Storage_Streams_IOutputStream();
         private volatile global::WinRT.IObjectReference ___objRef_global__System_IDisposable;
-        private global::WinRT.IObjectReference Make___objRef_global__System_IDisposable() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.System.IDisposableMethods.IID), null) ?? ___objRef_global__System_IDisposable;
+        private global::WinRT.IObjectReference Make___objRef_global__System_IDisposable() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.System.IDisposableMethods.IID), null) ?? ___objRef_global__System_IDisposable;
         private WinRT.IObjectReference _objRef_global__System_IDisposable => ___objRef_global__System_IDisposable ?? Make___objRef_global__System_IDisposable();
         private WinRT.IObjectReference _objRef_global__Windows_Storage_Streams_IRandomAccessStream => _inner;
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Storage_Streams_IInputStream;
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_Storage_Streams_IInputStream() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IInputStream, ((IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Storage.Streams.IInputStreamMethods.IID), null) ?? ___objRef_global__Windows_Storage_Streams_IInputStream;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_Storage_Streams_IInputStream() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IInputStream, ((IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Storage.Streams.IInputStreamMethods.IID), null) ?? ___objRef_global__Windows_Storage_Streams_IInputStream;
         private WinRT.IObjectReference _objRef_global__Windows_Storage_Streams_IInputStream => ___objRef_global__Windows_Storage_Streams_IInputStream ?? Make___objRef_global__Windows_Storage_Streams_IInputStream();
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Storage_Streams_InMemoryRandomAccessStream;
         /// <summary>
@@ -87,10 +87,10 @@ namespace Windows.Storage.Streams
         /// Same lazy one-time creation as the interface references. A dictionary made by a losing
         /// thread is discarded.
         /// </summary>
-        private ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache() => System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
         ConcurrentDictionary<global::System.RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private volatile ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
         ConcurrentDictionary<global::System.RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::Windows.Storage.Streams.IInputStream GetInputStreamAt(System.UInt64 position) => ABI.Windows.Storage.Streams.IRandomAccessStreamMethods.GetInputStreamAt(_objRef_global__Windows_Storage_Streams_IRandomAccessStream, position);
         public global::Windows.Storage.Streams.IOutputStream GetOutputStreamAt(System.UInt64 position) => ABI.Windows.Storage.Streams.IRandomAccessStreamMethods.GetOutputStreamAt(_objRef_global__Windows_Storage_Streams_IRandomAccessStream, position);

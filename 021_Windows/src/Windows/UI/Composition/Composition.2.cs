@@ -30,7 +30,7 @@ namespace Windows.UI.Composition
             // new reference only if the field is still null, so when two threads race, both return
             // the single stored reference. The losing thread's reference is simply dropped. Later
             // reads take the fast path through the volatile field.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionLight, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionLightMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionLight, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionLightMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionLight;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_UI_Composition_ICompositionLight => ___objRef_global__Windows_UI_Composition_ICompositionLight ?? Make___objRef_global__Windows_UI_Composition_ICompositionLight();
@@ -40,7 +40,7 @@ namespace Windows.UI.Composition
             // Same lazy, race-tolerant caching as the ICompositionLight reference, but for
             // ICompositionLight2. Querying for it is deferred until ExclusionsFromTargets is first
             // read, because that interface exists only on newer platform versions.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionLight2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionLight2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionLight2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionLight2Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionLight2;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_UI_Composition_ICompositionLight2 => ___objRef_global__Windows_UI_Composition_ICompositionLight2 ?? Make___objRef_global__Windows_UI_Composition_ICompositionLight2();
@@ -50,7 +50,7 @@ namespace Windows.UI.Composition
             // Lazy, once-stored ICompositionLight3 reference. It is queried only when IsEnabled is
             // first used, so creating the wrapper on a platform without ICompositionLight3 does
             // not fail at construction.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionLight3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionLight3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionLight3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionLight3Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionLight3;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_UI_Composition_ICompositionLight3 => ___objRef_global__Windows_UI_Composition_ICompositionLight3 ?? Make___objRef_global__Windows_UI_Composition_ICompositionLight3();
@@ -463,7 +463,7 @@ namespace Windows.UI.Composition
             // Lazy, once-stored ICompositionSurface reference, built the same way as the light
             // interface caches. If several threads race, the first stored reference wins and every
             // caller returns that one.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionSurface, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionSurfaceMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionSurface, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionSurfaceMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionSurface;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_UI_Composition_ICompositionSurface => ___objRef_global__Windows_UI_Composition_ICompositionSurface ?? Make___objRef_global__Windows_UI_Composition_ICompositionSurface();

@@ -33,7 +33,7 @@ namespace Windows.UI.Composition
             // Publishes the IVector interface pointer only if no other thread has stored one yet;
             // a thread that loses the race drops its own query result and returns the winner's, so
             // every caller shares one reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IList_CompositionShape_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IListMethods<global::Windows.UI.Composition.CompositionShape>.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IList_CompositionShape_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IListMethods<global::Windows.UI.Composition.CompositionShape>.IID), null);
             return ___objRef_global__System_Collections_Generic_IList_CompositionShape_;
         }
         /// <summary>
@@ -49,7 +49,7 @@ namespace Windows.UI.Composition
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_Windows_UI_Composition_CompositionShape.EnsureInitialized();
             // Same compare-and-swap publish as the list reference: the first stored IIterable
             // reference wins and later racers return it.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_CompositionShape_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IEnumerableMethods<global::Windows.UI.Composition.CompositionShape>.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_CompositionShape_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IEnumerableMethods<global::Windows.UI.Composition.CompositionShape>.IID), null);
             return ___objRef_global__System_Collections_Generic_IEnumerable_CompositionShape_;
         }
         private global::WinRT.IObjectReference _objRef_global__System_Collections_Generic_IEnumerable_CompositionShape_ => ___objRef_global__System_Collections_Generic_IEnumerable_CompositionShape_ ?? Make___objRef_global__System_Collections_Generic_IEnumerable_CompositionShape_();
@@ -260,7 +260,7 @@ namespace Windows.UI.Composition
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVector_1_Float.EnsureInitialized();
             // Only the first thread to finish stores the IVector of float reference; later racers
             // return that stored value and never overwrite it.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IList_float_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IListMethods<float>.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IList_float_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IListMethods<float>.IID), null);
             return ___objRef_global__System_Collections_Generic_IList_float_;
         }
         /// <summary>
@@ -273,7 +273,7 @@ namespace Windows.UI.Composition
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_Float.EnsureInitialized();
             // The first IIterable of float reference to be stored wins; later racers read back the
             // stored value.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_float_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IEnumerableMethods<float>.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_float_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IEnumerableMethods<float>.IID), null);
             return ___objRef_global__System_Collections_Generic_IEnumerable_float_;
         }
         private global::WinRT.IObjectReference _objRef_global__System_Collections_Generic_IEnumerable_float_ => ___objRef_global__System_Collections_Generic_IEnumerable_float_ ?? Make___objRef_global__System_Collections_Generic_IEnumerable_float_();

@@ -31,7 +31,7 @@ namespace Windows.UI.Composition
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionGeometry()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionGeometry, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionGeometryMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionGeometry, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionGeometryMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionGeometry;
         }
         /// <summary>

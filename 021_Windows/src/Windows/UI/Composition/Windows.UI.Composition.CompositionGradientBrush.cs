@@ -30,7 +30,7 @@ namespace Windows.UI.Composition
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionGradientBrush()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionGradientBrush, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionGradientBrushMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionGradientBrush, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionGradientBrushMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionGradientBrush;
         }
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_UI_Composition_ICompositionGradientBrush;
@@ -42,7 +42,7 @@ namespace Windows.UI.Composition
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionGradientBrush2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionGradientBrush2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionGradientBrush2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionGradientBrush2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionGradientBrush2Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionGradientBrush2;
         }
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_UI_Composition_ICompositionGradientBrush2;

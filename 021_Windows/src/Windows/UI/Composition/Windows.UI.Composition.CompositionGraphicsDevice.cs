@@ -33,7 +33,7 @@ namespace Windows.UI.Composition
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionGraphicsDevice2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionGraphicsDevice2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionGraphicsDevice2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionGraphicsDevice2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionGraphicsDevice2Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionGraphicsDevice2;
         }
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_UI_Composition_ICompositionGraphicsDevice2;
@@ -44,7 +44,7 @@ namespace Windows.UI.Composition
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionGraphicsDevice3()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionGraphicsDevice3, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionGraphicsDevice3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionGraphicsDevice3, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ICompositionGraphicsDevice3Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionGraphicsDevice3;
         }
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_UI_Composition_ICompositionGraphicsDevice3;

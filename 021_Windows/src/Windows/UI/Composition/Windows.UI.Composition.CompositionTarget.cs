@@ -18,7 +18,7 @@ namespace Windows.UI.Composition
         private volatile WinRT.IObjectReference ___objRef_global__Windows_UI_Composition_ICompositionTarget;
         private WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionTarget()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionTarget, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionTargetMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionTarget, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionTargetMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionTarget;
         }
         private WinRT.IObjectReference _objRef_global__Windows_UI_Composition_ICompositionTarget => ___objRef_global__Windows_UI_Composition_ICompositionTarget ?? Make___objRef_global__Windows_UI_Composition_ICompositionTarget();

@@ -20,7 +20,7 @@ namespace Windows.UI.Composition
         {
             // Only the first non-null value stored wins, so every thread returns one shared
             // interface reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionTransform, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionTransformMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionTransform, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionTransformMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionTransform;
         }
         private WinRT.IObjectReference _objRef_global__Windows_UI_Composition_ICompositionTransform => ___objRef_global__Windows_UI_Composition_ICompositionTransform ?? Make___objRef_global__Windows_UI_Composition_ICompositionTransform();

@@ -27,7 +27,7 @@ namespace Windows.UI.Composition
             // CompareExchange stores the queried reference only if the field is still null, so
             // when two threads race, both return the same winner and the loser's extra reference
             // is dropped. The query throws if the native object lacks this interface.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionSurfaceBrush2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionSurfaceBrush2Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush2;
         }
         /// <summary>
@@ -38,7 +38,7 @@ namespace Windows.UI.Composition
         private volatile WinRT.IObjectReference ___objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush3;
         private WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush3()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush3, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionSurfaceBrush3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush3, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionSurfaceBrush3Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush3;
         }
         private WinRT.IObjectReference _objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush3 => ___objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush3 ?? Make___objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush3();

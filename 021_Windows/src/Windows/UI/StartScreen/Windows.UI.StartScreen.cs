@@ -36,7 +36,7 @@ namespace Windows.UI.StartScreen
             // Only the first thread's QueryInterface result is stored; a thread that loses the
             // race drops its own reference and returns the winner's, so every caller shares one
             // cached object reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.StartScreen.ISecondaryTileVisualElements2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.StartScreen.ISecondaryTileVisualElements2Methods.IID), null);
             return ___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements2;
         }
         /// <summary>
@@ -47,7 +47,7 @@ namespace Windows.UI.StartScreen
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements3;
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements3()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements3, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.StartScreen.ISecondaryTileVisualElements3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements3, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.StartScreen.ISecondaryTileVisualElements3Methods.IID), null);
             return ___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements3;
         }
         /// <summary>
@@ -57,7 +57,7 @@ namespace Windows.UI.StartScreen
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements4;
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements4()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements4, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.StartScreen.ISecondaryTileVisualElements4Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements4, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.StartScreen.ISecondaryTileVisualElements4Methods.IID), null);
             return ___objRef_global__Windows_UI_StartScreen_ISecondaryTileVisualElements4;
         }
         /// <summary>
@@ -102,12 +102,12 @@ namespace Windows.UI.StartScreen
         {
             // Created lazily with the same first-writer-wins swap, so concurrent first callers end
             // up sharing one cache.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         private ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         /// <summary>
@@ -264,7 +264,7 @@ namespace Windows.UI.StartScreen
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_UI_StartScreen_IStartScreenManager2;
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_StartScreen_IStartScreenManager2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_StartScreen_IStartScreenManager2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.StartScreen.IStartScreenManager2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_StartScreen_IStartScreenManager2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.StartScreen.IStartScreenManager2Methods.IID), null);
             return ___objRef_global__Windows_UI_StartScreen_IStartScreenManager2;
         }
         /// <summary>
@@ -324,12 +324,12 @@ namespace Windows.UI.StartScreen
         {
             // Created lazily; concurrent first callers share whichever dictionary was stored
             // first.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         private ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         /// <summary>
@@ -404,7 +404,7 @@ namespace Windows.UI.StartScreen
         {
             // First writer wins, so concurrent first callers share one cached interface-2
             // reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_StartScreen_ITileMixedRealityModel2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.StartScreen.ITileMixedRealityModel2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_StartScreen_ITileMixedRealityModel2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.StartScreen.ITileMixedRealityModel2Methods.IID), null);
             return ___objRef_global__Windows_UI_StartScreen_ITileMixedRealityModel2;
         }
         /// <summary>
@@ -442,12 +442,12 @@ namespace Windows.UI.StartScreen
         private ConcurrentDictionary<System.RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
         {
             // Lazily created; the first dictionary stored is the one every caller gets.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         private ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         /// <summary>

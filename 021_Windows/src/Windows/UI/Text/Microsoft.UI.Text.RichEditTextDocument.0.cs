@@ -57,7 +57,7 @@ namespace Windows.UI.Text
         {
             // Compare-exchange against null writes the field only when it is still unset, so a
             // cached reference is never overwritten.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Text_ITextDocument2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Text.ITextDocument2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Text_ITextDocument2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Text.ITextDocument2Methods.IID), null);
             return ___objRef_global__Windows_UI_Text_ITextDocument2;
         }
 
@@ -72,7 +72,7 @@ namespace Windows.UI.Text
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Text_ITextDocument3()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Text_ITextDocument3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Text.ITextDocument3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Text_ITextDocument3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Text.ITextDocument3Methods.IID), null);
             return ___objRef_global__Windows_UI_Text_ITextDocument3;
         }
 
@@ -83,7 +83,7 @@ namespace Windows.UI.Text
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Text_ITextDocument4()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Text_ITextDocument4, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Text.ITextDocument4Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Text_ITextDocument4, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Text.ITextDocument4Methods.IID), null);
             return ___objRef_global__Windows_UI_Text_ITextDocument4;
         }
 
@@ -160,7 +160,7 @@ namespace Windows.UI.Text
         /// </summary>
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new (), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new (), null);
             return _queryInterfaceCache;
         }
 
@@ -169,7 +169,7 @@ namespace Windows.UI.Text
         /// </summary>
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new (), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new (), null);
             return _additionalTypeData;
         }
 

@@ -49,7 +49,7 @@ namespace Windows.UI.Text
         {
             // Writes the field only while it is still null, so an existing reference is never
             // replaced.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Text_IRichEditTextRange, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Text.IRichEditTextRangeMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Text_IRichEditTextRange, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Text.IRichEditTextRangeMethods.IID), null);
             return ___objRef_global__Windows_UI_Text_IRichEditTextRange;
         }
 
@@ -124,7 +124,7 @@ namespace Windows.UI.Text
         /// </summary>
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new (), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new (), null);
             return _queryInterfaceCache;
         }
 
@@ -133,7 +133,7 @@ namespace Windows.UI.Text
         /// </summary>
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new (), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new (), null);
             return _additionalTypeData;
         }
 

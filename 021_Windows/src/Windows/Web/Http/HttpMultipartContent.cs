@@ -33,14 +33,14 @@ namespace Windows.Web.Http
             // query the interface, but the first stored reference wins and the other is dropped.
             // Returning the field rather than the local result gives every caller that same shared
             // reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Web_Http_IHttpMultipartContent, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Web.Http.IHttpMultipartContentMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Web_Http_IHttpMultipartContent, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Web.Http.IHttpMultipartContentMethods.IID), null);
             return ___objRef_global__Windows_Web_Http_IHttpMultipartContent;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Web_Http_IHttpMultipartContent => ___objRef_global__Windows_Web_Http_IHttpMultipartContent ?? Make___objRef_global__Windows_Web_Http_IHttpMultipartContent();
         private global::WinRT.IObjectReference _objRef_global__Windows_Web_Http_IHttpContent => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__System_IDisposable()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
             return ___objRef_global__System_IDisposable;
         }
         private global::WinRT.IObjectReference _objRef_global__System_IDisposable => ___objRef_global__System_IDisposable ?? Make___objRef_global__System_IDisposable();
@@ -50,13 +50,13 @@ namespace Windows.Web.Http
             // is queried. Otherwise the IID for IEnumerableMethods<IHttpContent> cannot be
             // resolved.
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_Windows_Web_Http_IHttpContent.EnsureInitialized();
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_Windows_Web_Http_IHttpContent_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IEnumerableMethods<global::Windows.Web.Http.IHttpContent>.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_Windows_Web_Http_IHttpContent_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IEnumerableMethods<global::Windows.Web.Http.IHttpContent>.IID), null);
             return ___objRef_global__System_Collections_Generic_IEnumerable_Windows_Web_Http_IHttpContent_;
         }
         private global::WinRT.IObjectReference _objRef_global__System_Collections_Generic_IEnumerable_Windows_Web_Http_IHttpContent_ => ___objRef_global__System_Collections_Generic_IEnumerable_Windows_Web_Http_IHttpContent_ ?? Make___objRef_global__System_Collections_Generic_IEnumerable_Windows_Web_Http_IHttpContent_();
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Foundation_IStringable()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_IStringable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.IStringableMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_IStringable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.IStringableMethods.IID), null);
             return ___objRef_global__Windows_Foundation_IStringable;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Foundation_IStringable => ___objRef_global__Windows_Foundation_IStringable ?? Make___objRef_global__Windows_Foundation_IStringable();
@@ -175,14 +175,14 @@ namespace Windows.Web.Http
         {
             // Lazily creates the cache with the same first-writer-wins rule as the interface
             // references.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

@@ -489,7 +489,7 @@ namespace ABI.Windows.Devices.Sms
                 // Installs a new cache only if the field is still null. When two threads race,
                 // both may build a dictionary, but only the first one stored is kept and the other
                 // is discarded. This way every caller sees the same instance.
-                System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
                 // Reads the field again rather than returning the locally built dictionary. A
                 // thread that lost the race then gets the instance the winner stored.
                 return _queryInterfaceCache;
@@ -504,7 +504,7 @@ namespace ABI.Windows.Devices.Sms
             {
                 // Uses the same compare-and-swap pattern as the interface cache. Only the first
                 // dictionary stored survives a concurrent first access.
-                System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
                 // Returns the stored field so all threads share one dictionary, even if this
                 // thread's instance was discarded.
                 return _additionalTypeData;

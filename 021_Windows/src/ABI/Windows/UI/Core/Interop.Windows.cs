@@ -179,7 +179,7 @@ namespace ABI.Windows.UI.Core
         {
             // This is the same first-use race as the pointer tables: only one table is ever
             // published.
-            _ = System.Threading.Interlocked.CompareExchange(ref _TouchHitTesting_, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _TouchHitTesting_, new(), null);
             return _TouchHitTesting_;
         }
 

@@ -43,7 +43,7 @@ namespace Windows.ApplicationModel.DataTransfer.ShareTarget
         /// The interface is queried only on first use. If two threads race, CompareExchange keeps
         /// the first result stored, and every caller gets that one reference.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation2() => System.Threading.Interlocked.CompareExchange(ref this.___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation2, this._inner.As(global::ABI.Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation2Methods.IID), null) ?? this.___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation2;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation2() => global::System.Threading.Interlocked.CompareExchange(ref this.___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation2, this._inner.As(global::ABI.Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation2Methods.IID), null) ?? this.___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation2;
         /// <summary>
         /// Volatile read first, so that after the first success the cached reference is returned
         /// without querying the interface again.
@@ -56,7 +56,7 @@ namespace Windows.ApplicationModel.DataTransfer.ShareTarget
         /// Same lazy, race-tolerant pattern as the second interface. The cast is deferred so that
         /// creating the wrapper does not fail when the third interface is absent.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3() => System.Threading.Interlocked.CompareExchange(ref this.___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3, this._inner.As(global::ABI.Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation3Methods.IID), null) ?? this.___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3() => global::System.Threading.Interlocked.CompareExchange(ref this.___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3, this._inner.As(global::ABI.Windows.ApplicationModel.DataTransfer.ShareTarget.IShareOperation3Methods.IID), null) ?? this.___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3;
         private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3 =>
                     ___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3 ?? Make___objRef_global__Windows_ApplicationModel_DataTransfer_ShareTarget_IShareOperation3();
 
@@ -94,9 +94,9 @@ namespace Windows.ApplicationModel.DataTransfer.ShareTarget
         /// and uses the winner's.
         /// </summary>
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() =>
-            System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null) ?? this._queryInterfaceCache;
+            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null) ?? this._queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() =>
-            System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null) ?? this._additionalTypeData;
+            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null) ?? this._additionalTypeData;
 
         public void RemoveThisQuickLink()
         {

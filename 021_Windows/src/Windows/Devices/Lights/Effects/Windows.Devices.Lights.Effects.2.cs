@@ -29,7 +29,7 @@ namespace Windows.Devices.Lights.Effects
         /// Several threads can race here; CompareExchange keeps the first reference stored, and a
         /// loser takes the stored winner through the ?? so every caller gets the same reference.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_Devices_Lights_Effects_ILampArrayEffect() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Devices_Lights_Effects_ILampArrayEffect,((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Devices.Lights.Effects.ILampArrayEffectMethods.IID), null) ?? ___objRef_global__Windows_Devices_Lights_Effects_ILampArrayEffect;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_Devices_Lights_Effects_ILampArrayEffect() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Devices_Lights_Effects_ILampArrayEffect,((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Devices.Lights.Effects.ILampArrayEffectMethods.IID), null) ?? ___objRef_global__Windows_Devices_Lights_Effects_ILampArrayEffect;
 #pragma warning restore CA1416
 #pragma warning disable CA1416 // This call site is reachable on all platforms. 'ILampArrayEffect' is unsupported on: 'ios', 'maccatalyst', 'tvos'
         /// <summary>
@@ -108,13 +108,13 @@ namespace Windows.Devices.Lights.Effects
         {
             // Only the first dictionary to land is kept; a racing caller's dictionary is dropped
             // and everyone reads the shared field afterwards.
-            _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
 #pragma warning disable CA1416 // This call site is reachable on all platforms. 'ILampArrayEffect' is unsupported on: 'ios', 'maccatalyst', 'tvos'
@@ -195,7 +195,7 @@ namespace Windows.Devices.Lights.Effects
         /// The IVectorView instantiation must be registered before the query so the marshalling for
         /// ILampArrayEffect items exists; CompareExchange then keeps the first stored reference.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__System_Collections_Generic_IReadOnlyList_ILampArrayEffect_() { global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_Devices_Lights_Effects_ILampArrayEffect.EnsureInitialized(); return System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IReadOnlyList_ILampArrayEffect_,((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::Windows.Devices.Lights.Effects.ILampArrayEffect>.IID), null) ?? ___objRef_global__System_Collections_Generic_IReadOnlyList_ILampArrayEffect_; }
+        private global::WinRT.IObjectReference Make___objRef_global__System_Collections_Generic_IReadOnlyList_ILampArrayEffect_() { global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVectorView_1_Windows_Devices_Lights_Effects_ILampArrayEffect.EnsureInitialized(); return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IReadOnlyList_ILampArrayEffect_,((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::Windows.Devices.Lights.Effects.ILampArrayEffect>.IID), null) ?? ___objRef_global__System_Collections_Generic_IReadOnlyList_ILampArrayEffect_; }
 #pragma warning restore CA1416
 #pragma warning disable CA1416 // This call site is reachable on all platforms. 'ILampArrayEffect' is unsupported on: 'ios', 'maccatalyst', 'tvos'
         private global::WinRT.IObjectReference _objRef_global__System_Collections_Generic_IReadOnlyList_ILampArrayEffect_ => ___objRef_global__System_Collections_Generic_IReadOnlyList_ILampArrayEffect_ ?? Make___objRef_global__System_Collections_Generic_IReadOnlyList_ILampArrayEffect_();
@@ -206,7 +206,7 @@ namespace Windows.Devices.Lights.Effects
         /// Same pattern for IIterable: ensure the generic instantiation first, then cache a single
         /// enumerable reference across racing threads.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__System_Collections_Generic_IEnumerable_ILampArrayEffect_() { global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_Windows_Devices_Lights_Effects_ILampArrayEffect.EnsureInitialized(); return System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_ILampArrayEffect_,((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IEnumerableMethods<global::Windows.Devices.Lights.Effects.ILampArrayEffect>.IID), null) ?? ___objRef_global__System_Collections_Generic_IEnumerable_ILampArrayEffect_; }
+        private global::WinRT.IObjectReference Make___objRef_global__System_Collections_Generic_IEnumerable_ILampArrayEffect_() { global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_Windows_Devices_Lights_Effects_ILampArrayEffect.EnsureInitialized(); return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_ILampArrayEffect_,((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IEnumerableMethods<global::Windows.Devices.Lights.Effects.ILampArrayEffect>.IID), null) ?? ___objRef_global__System_Collections_Generic_IEnumerable_ILampArrayEffect_; }
 #pragma warning restore CA1416
 #pragma warning disable CA1416 // This call site is reachable on all platforms. 'ILampArrayEffect' is unsupported on: 'ios', 'maccatalyst', 'tvos'
         private global::WinRT.IObjectReference _objRef_global__System_Collections_Generic_IEnumerable_ILampArrayEffect_ => ___objRef_global__System_Collections_Generic_IEnumerable_ILampArrayEffect_ ?? Make___objRef_global__System_Collections_Generic_IEnumerable_ILampArrayEffect_();
@@ -263,13 +263,13 @@ namespace Windows.Devices.Lights.Effects
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Devices_Lights_Effects_ILampArrayEffectPlaylist => _inner;

@@ -29,7 +29,7 @@ namespace Windows.Devices.PointOfService.Provider
             // freshly made reference is simply not stored. The As call throws if the native object
             // does not expose the second interface, which is why only the newer overloads reach
             // this path.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Devices_PointOfService_Provider_IBarcodeScannerSetActiveSymbologiesRequest2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Devices_PointOfService_Provider_IBarcodeScannerSetActiveSymbologiesRequest2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerSetActiveSymbologiesRequest2Methods.IID), null);
             return ___objRef_global__Windows_Devices_PointOfService_Provider_IBarcodeScannerSetActiveSymbologiesRequest2;
         }
 
@@ -69,14 +69,14 @@ namespace Windows.Devices.PointOfService.Provider
         {
             // Only the first thread to arrive installs its dictionary; the others drop theirs and
             // read back the one that won, so the cache is created at most once per wrapper.
-            System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
             return this._queryInterfaceCache;
         }
         private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             // Same once-only pattern as the query interface cache, keeping one shared table of
             // extra type data per wrapper.
-            System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
             return this._additionalTypeData;
         }
         /// <summary>
@@ -163,12 +163,12 @@ namespace Windows.Devices.PointOfService.Provider
         WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
         private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
             return this._queryInterfaceCache;
         }
         private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
             return this._additionalTypeData;
         }
         /// <summary>
@@ -221,7 +221,7 @@ namespace Windows.Devices.PointOfService.Provider
         {
             // Same lazy, race-tolerant set-up as for the active symbologies request: the first
             // stored reference wins and is reused after that.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Devices_PointOfService_Provider_IBarcodeScannerSetSymbologyAttributesRequest2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Devices_PointOfService_Provider_IBarcodeScannerSetSymbologyAttributesRequest2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequest2Methods.IID), null);
             return ___objRef_global__Windows_Devices_PointOfService_Provider_IBarcodeScannerSetSymbologyAttributesRequest2;
         }
 
@@ -244,12 +244,12 @@ namespace Windows.Devices.PointOfService.Provider
         WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
         private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
             return this._queryInterfaceCache;
         }
         private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
             return this._additionalTypeData;
         }
         public Windows.Foundation.IAsyncAction ReportCompletedAsync() => ABI.Windows.Devices.PointOfService.Provider.IBarcodeScannerSetSymbologyAttributesRequestMethods.ReportCompletedAsync(_objRef_global__Windows_Devices_PointOfService_Provider_IBarcodeScannerSetSymbologyAttributesRequest);
@@ -319,12 +319,12 @@ namespace Windows.Devices.PointOfService.Provider
         WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
         private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null);
             return this._queryInterfaceCache;
         }
         private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null);
             return this._additionalTypeData;
         }
         /// <summary>

@@ -27,7 +27,7 @@ namespace Windows.Media.Capture.Frames
         {
             // IDepthMediaFrame2 is queried only on first use, and only the first result is kept.
             // The query fails when the native frame does not support that interface.
-            _ = System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Capture_Frames_IDepthMediaFrame2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.Capture.Frames.IDepthMediaFrame2Methods.IID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Capture_Frames_IDepthMediaFrame2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.Capture.Frames.IDepthMediaFrame2Methods.IID), null);
             return ___objRef_global__Windows_Media_Capture_Frames_IDepthMediaFrame2;
         }
         private WinRT.IObjectReference _objRef_global__Windows_Media_Capture_Frames_IDepthMediaFrame => _inner;

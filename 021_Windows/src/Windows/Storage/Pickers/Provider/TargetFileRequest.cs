@@ -73,7 +73,7 @@ namespace Windows.Storage.Pickers.Provider
         {
             // CompareExchange keeps the first dictionary written when threads race. Reading the
             // field back makes all callers agree on it.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
@@ -81,7 +81,7 @@ namespace Windows.Storage.Pickers.Provider
         private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             // Same race-tolerant lazy creation as the cache above.
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         ConcurrentDictionary<RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

@@ -72,7 +72,7 @@ namespace Windows.Storage.Pickers.Provider
         {
             // When threads race, only the first stored dictionary survives, and the field read
             // returns that shared one.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
@@ -80,7 +80,7 @@ namespace Windows.Storage.Pickers.Provider
         private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             // Same first-writer-wins lazy initialization.
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         ConcurrentDictionary<RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

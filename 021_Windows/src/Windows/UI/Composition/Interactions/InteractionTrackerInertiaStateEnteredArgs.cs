@@ -44,7 +44,7 @@ namespace Windows.UI.Composition.Interactions
         /// </summary>
         private WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaStateEnteredArgs2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaStateEnteredArgs2Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs2;
         }
         /// <summary>
@@ -61,7 +61,7 @@ namespace Windows.UI.Composition.Interactions
         {
             // Same first-writer-wins publication as the version 2 reference. A losing thread's
             // extra reference is discarded.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs3, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaStateEnteredArgs3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs3, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaStateEnteredArgs3Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs3;
         }
         private WinRT.IObjectReference _objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs3 => ___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs3 ?? Make___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaStateEnteredArgs3();
@@ -101,7 +101,7 @@ namespace Windows.UI.Composition.Interactions
         /// </summary>
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         /// <summary>
@@ -109,7 +109,7 @@ namespace Windows.UI.Composition.Interactions
         /// </summary>
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         /// <summary>

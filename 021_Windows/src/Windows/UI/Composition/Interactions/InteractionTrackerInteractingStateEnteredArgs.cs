@@ -42,7 +42,7 @@ namespace Windows.UI.Composition.Interactions
         {
             // Racing threads may each query, but only the first stored reference is kept and
             // returned.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInteractingStateEnteredArgs2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInteractingStateEnteredArgs2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInteractingStateEnteredArgs2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInteractingStateEnteredArgs2Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInteractingStateEnteredArgs2;
         }
         private WinRT.IObjectReference _objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInteractingStateEnteredArgs2 => ___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInteractingStateEnteredArgs2 ?? Make___objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerInteractingStateEnteredArgs2();
@@ -76,7 +76,7 @@ namespace Windows.UI.Composition.Interactions
         /// </summary>
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace Windows.UI.Composition.Interactions
         /// </summary>
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.18362.0")]

@@ -15,7 +15,7 @@ namespace Windows.UI.Composition.Scenes
 
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_Scenes_ISceneObject()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneObject, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Scenes.ISceneObjectMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneObject, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Scenes.ISceneObjectMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_Scenes_ISceneObject;
         }
 
@@ -91,7 +91,7 @@ namespace Windows.UI.Composition.Scenes
 
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_Scenes_IScenePbrMaterial()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_IScenePbrMaterial, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Scenes.IScenePbrMaterialMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_IScenePbrMaterial, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Scenes.IScenePbrMaterialMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_Scenes_IScenePbrMaterial;
         }
 
@@ -213,7 +213,7 @@ namespace Windows.UI.Composition.Scenes
 
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_Scenes_ISceneRendererComponent()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneRendererComponent, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Scenes.ISceneRendererComponentMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneRendererComponent, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.Scenes.ISceneRendererComponentMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_Scenes_ISceneRendererComponent;
         }
 

@@ -32,7 +32,7 @@ namespace Windows.UI.Composition.Scenes
             // CompareExchange only stores the new reference if the field is still null, so when
             // two threads race, both return the first stored reference and the loser's query
             // result is dropped.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneComponent, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.Scenes.ISceneComponentMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneComponent, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.Scenes.ISceneComponentMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_Scenes_ISceneComponent;
         }
 

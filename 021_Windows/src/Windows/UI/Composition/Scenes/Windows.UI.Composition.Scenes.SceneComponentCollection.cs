@@ -30,7 +30,7 @@ namespace Windows.UI.Composition.Scenes
         {
             // Only the first reference stored survives a race; later callers get that same cached
             // reference back.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneComponentCollection, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.Scenes.ISceneComponentCollectionMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneComponentCollection, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.Scenes.ISceneComponentCollectionMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_Scenes_ISceneComponentCollection;
         }
 
@@ -51,7 +51,7 @@ namespace Windows.UI.Composition.Scenes
             _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IVector_1_Windows_UI_Composition_Scenes_SceneComponent.EnsureInitialized();
             // The list reference is cached by compare-and-swap so concurrent first calls end up
             // sharing one reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IList_SceneComponent_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IListMethods<global::Windows.UI.Composition.Scenes.SceneComponent>.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IList_SceneComponent_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IListMethods<global::Windows.UI.Composition.Scenes.SceneComponent>.IID), null);
             return ___objRef_global__System_Collections_Generic_IList_SceneComponent_;
         }
 
@@ -69,7 +69,7 @@ namespace Windows.UI.Composition.Scenes
         {
             // Same registration is needed for the iterable instantiation before enumerating.
             _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_Windows_UI_Composition_Scenes_SceneComponent.EnsureInitialized();
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_SceneComponent_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IEnumerableMethods<global::Windows.UI.Composition.Scenes.SceneComponent>.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_Collections_Generic_IEnumerable_SceneComponent_, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.Collections.Generic.IEnumerableMethods<global::Windows.UI.Composition.Scenes.SceneComponent>.IID), null);
             return ___objRef_global__System_Collections_Generic_IEnumerable_SceneComponent_;
         }
 

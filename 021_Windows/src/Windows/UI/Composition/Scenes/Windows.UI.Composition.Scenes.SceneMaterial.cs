@@ -30,7 +30,7 @@ namespace Windows.UI.Composition.Scenes
         {
             // The first stored interface reference wins when threads race; the caller always gets
             // the cached one.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneMaterial, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.Scenes.ISceneMaterialMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneMaterial, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.Scenes.ISceneMaterialMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_Scenes_ISceneMaterial;
         }
 

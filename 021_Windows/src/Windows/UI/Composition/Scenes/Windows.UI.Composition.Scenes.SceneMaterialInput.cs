@@ -30,7 +30,7 @@ namespace Windows.UI.Composition.Scenes
         {
             // CompareExchange publishes only the first reference, so concurrent first calls return
             // the same cached object.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneMaterialInput, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.Scenes.ISceneMaterialInputMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_Scenes_ISceneMaterialInput, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.Scenes.ISceneMaterialInputMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_Scenes_ISceneMaterialInput;
         }
 

@@ -38,7 +38,7 @@ namespace Windows.ApplicationModel.DataTransfer.DragDrop.Core
         /// The second interface is queried on first use only. If threads race, CompareExchange
         /// keeps the first stored reference.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragInfo2() => System.Threading.Interlocked.CompareExchange(ref this.___objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragInfo2, this._inner.As(global::ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfo2Methods.IID), null) ?? this.___objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragInfo2;
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragInfo2() => global::System.Threading.Interlocked.CompareExchange(ref this.___objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragInfo2, this._inner.As(global::ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragInfo2Methods.IID), null) ?? this.___objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragInfo2;
         /// <summary>
         /// Checks the volatile cache before querying again.
         /// </summary>
@@ -69,9 +69,9 @@ namespace Windows.ApplicationModel.DataTransfer.DragDrop.Core
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() =>
-            System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null) ?? this._queryInterfaceCache;
+            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new(), null) ?? this._queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() =>
-            System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null) ?? this._additionalTypeData;
+            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new(), null) ?? this._additionalTypeData;
 
         /// <summary>
         /// The only member that needs the second interface. On an OS without it, the cast fails

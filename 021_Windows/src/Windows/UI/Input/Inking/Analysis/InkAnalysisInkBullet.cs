@@ -34,7 +34,7 @@ namespace Windows.UI.Input.Inking.Analysis
         {
             // If several threads race, CompareExchange keeps the first stored reference and the
             // rest are dropped, so all callers share one.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Input_Inking_Analysis_IInkAnalysisNode, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Input_Inking_Analysis_IInkAnalysisNode, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Input.Inking.Analysis.IInkAnalysisNodeMethods.IID), null);
             return ___objRef_global__Windows_UI_Input_Inking_Analysis_IInkAnalysisNode;
         }
         /// <summary>
