@@ -39,7 +39,7 @@ namespace Windows.ApplicationModel
             // dropped. Returning the field rather than the local result means every caller shares
             // one IPackage2 reference. The lookup runs only when a member backed by IPackage2 is
             // first used, so constructing a Package never queries the newer interfaces.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage2Methods.IID), null);
             return ___objRef_global__Windows_ApplicationModel_IPackage2;
         }
         /// <summary>
@@ -50,49 +50,49 @@ namespace Windows.ApplicationModel
         private volatile WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_IPackage3;
         private WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_IPackage3()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage3, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage3, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage3Methods.IID), null);
             return ___objRef_global__Windows_ApplicationModel_IPackage3;
         }
         private WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_IPackage3 => ___objRef_global__Windows_ApplicationModel_IPackage3 ?? Make___objRef_global__Windows_ApplicationModel_IPackage3();
         private volatile WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_IPackageWithMetadata;
         private WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_IPackageWithMetadata()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackageWithMetadata, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackageWithMetadataMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackageWithMetadata, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackageWithMetadataMethods.IID), null);
             return ___objRef_global__Windows_ApplicationModel_IPackageWithMetadata;
         }
         private WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_IPackageWithMetadata => ___objRef_global__Windows_ApplicationModel_IPackageWithMetadata ?? Make___objRef_global__Windows_ApplicationModel_IPackageWithMetadata();
         private volatile WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_IPackage4;
         private WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_IPackage4()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage4, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage4Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage4, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage4Methods.IID), null);
             return ___objRef_global__Windows_ApplicationModel_IPackage4;
         }
         private WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_IPackage4 => ___objRef_global__Windows_ApplicationModel_IPackage4 ?? Make___objRef_global__Windows_ApplicationModel_IPackage4();
         private volatile WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_IPackage5;
         private WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_IPackage5()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage5, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage5Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage5, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage5Methods.IID), null);
             return ___objRef_global__Windows_ApplicationModel_IPackage5;
         }
         private WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_IPackage5 => ___objRef_global__Windows_ApplicationModel_IPackage5 ?? Make___objRef_global__Windows_ApplicationModel_IPackage5();
         private volatile WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_IPackage6;
         private WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_IPackage6()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage6, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage6Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage6, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage6Methods.IID), null);
             return ___objRef_global__Windows_ApplicationModel_IPackage6;
         }
         private WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_IPackage6 => ___objRef_global__Windows_ApplicationModel_IPackage6 ?? Make___objRef_global__Windows_ApplicationModel_IPackage6();
         private volatile WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_IPackage7;
         private WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_IPackage7()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage7, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage7Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage7, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage7Methods.IID), null);
             return ___objRef_global__Windows_ApplicationModel_IPackage7;
         }
         private WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_IPackage7 => ___objRef_global__Windows_ApplicationModel_IPackage7 ?? Make___objRef_global__Windows_ApplicationModel_IPackage7();
         private volatile WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_IPackage8;
         private WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_IPackage8()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage8, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage8Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_IPackage8, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.ApplicationModel.IPackage8Methods.IID), null);
             return ___objRef_global__Windows_ApplicationModel_IPackage8;
         }
         private WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_IPackage8 => ___objRef_global__Windows_ApplicationModel_IPackage8 ?? Make___objRef_global__Windows_ApplicationModel_IPackage8();
@@ -171,7 +171,7 @@ namespace Windows.ApplicationModel
         {
             // Same first-writer-wins pattern as the interface references. A dictionary built by a
             // losing thread is discarded, so all threads share one cache.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
@@ -179,7 +179,7 @@ namespace Windows.ApplicationModel
         {
             // Created lazily and at most once per wrapper, in the same way as the query-interface
             // cache.
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

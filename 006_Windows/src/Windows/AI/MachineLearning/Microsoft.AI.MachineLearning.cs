@@ -22,7 +22,7 @@ namespace Windows.AI.MachineLearning
         {
             // Only the first CompareExchange stores its result. A thread that loses the race drops
             // its own query result and returns the stored one, so all callers share one reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ITensor, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ITensorMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ITensor, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ITensorMethods.IID), null);
             return ___objRef_global__Windows_AI_MachineLearning_ITensor;
         }
 
@@ -34,7 +34,7 @@ namespace Windows.AI.MachineLearning
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue;
         private global::WinRT.IObjectReference Make___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureValueMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureValueMethods.IID), null);
             return ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue;
         }
 
@@ -43,7 +43,7 @@ namespace Windows.AI.MachineLearning
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Foundation_IMemoryBuffer;
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Foundation_IMemoryBuffer()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_IMemoryBuffer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.IMemoryBufferMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_IMemoryBuffer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.IMemoryBufferMethods.IID), null);
             return ___objRef_global__Windows_Foundation_IMemoryBuffer;
         }
 
@@ -52,7 +52,7 @@ namespace Windows.AI.MachineLearning
         private volatile global::WinRT.IObjectReference ___objRef_global__System_IDisposable;
         private global::WinRT.IObjectReference Make___objRef_global__System_IDisposable()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
             return ___objRef_global__System_IDisposable;
         }
 
@@ -139,13 +139,13 @@ namespace Windows.AI.MachineLearning
         {
             // Created on first use. CompareExchange keeps the first dictionary if two threads
             // race, so entries never end up split across two caches.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
@@ -225,7 +225,7 @@ namespace Windows.AI.MachineLearning
         {
             // The first CompareExchange wins. A losing thread discards its own query result, so
             // every caller shares the one stored reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ITensor, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ITensorMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ITensor, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ITensorMethods.IID), null);
             return ___objRef_global__Windows_AI_MachineLearning_ITensor;
         }
 
@@ -234,7 +234,7 @@ namespace Windows.AI.MachineLearning
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue;
         private global::WinRT.IObjectReference Make___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureValueMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureValueMethods.IID), null);
             return ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue;
         }
 
@@ -243,7 +243,7 @@ namespace Windows.AI.MachineLearning
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_Foundation_IMemoryBuffer;
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Foundation_IMemoryBuffer()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_IMemoryBuffer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.IMemoryBufferMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_IMemoryBuffer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.IMemoryBufferMethods.IID), null);
             return ___objRef_global__Windows_Foundation_IMemoryBuffer;
         }
 
@@ -252,7 +252,7 @@ namespace Windows.AI.MachineLearning
         private volatile global::WinRT.IObjectReference ___objRef_global__System_IDisposable;
         private global::WinRT.IObjectReference Make___objRef_global__System_IDisposable()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
             return ___objRef_global__System_IDisposable;
         }
 
@@ -331,13 +331,13 @@ namespace Windows.AI.MachineLearning
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             // Built on first use. CompareExchange keeps one dictionary even when threads race.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

@@ -39,7 +39,7 @@ namespace Windows.AI.MachineLearning {
         /// first stored reference is kept and returned to all callers. The volatile field makes it
         /// visible across threads without locking.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_AI_MachineLearning_ITensor() { System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ITensor, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ITensorMethods.IID), null); return ___objRef_global__Windows_AI_MachineLearning_ITensor; }
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_AI_MachineLearning_ITensor() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ITensor, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ITensorMethods.IID), null); return ___objRef_global__Windows_AI_MachineLearning_ITensor; }
 
         /// <summary>
         /// The interface is queried on first use only. Later reads return the cached field.
@@ -51,7 +51,7 @@ namespace Windows.AI.MachineLearning {
         /// <summary>
         /// This follows the same store-once rule as the ITensor reference.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue() { System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureValueMethods.IID), null); return ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue; }
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.ILearningModelFeatureValueMethods.IID), null); return ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue; }
 
         private global::WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue => ___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue ?? Make___objRef_global__Windows_AI_MachineLearning_ILearningModelFeatureValue();
 
@@ -61,7 +61,7 @@ namespace Windows.AI.MachineLearning {
         /// This follows the same store-once rule. CreateReference is the only member that goes
         /// through it.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__Windows_Foundation_IMemoryBuffer() { System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_IMemoryBuffer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.IMemoryBufferMethods.IID), null); return ___objRef_global__Windows_Foundation_IMemoryBuffer; }
+        private global::WinRT.IObjectReference Make___objRef_global__Windows_Foundation_IMemoryBuffer() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_IMemoryBuffer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.IMemoryBufferMethods.IID), null); return ___objRef_global__Windows_Foundation_IMemoryBuffer; }
 
         private global::WinRT.IObjectReference _objRef_global__Windows_Foundation_IMemoryBuffer => ___objRef_global__Windows_Foundation_IMemoryBuffer ?? Make___objRef_global__Windows_Foundation_IMemoryBuffer();
 
@@ -70,7 +70,7 @@ namespace Windows.AI.MachineLearning {
         /// <summary>
         /// This follows the same store-once rule. Dispose is the only member that goes through it.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__System_IDisposable() { System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null); return ___objRef_global__System_IDisposable; }
+        private global::WinRT.IObjectReference Make___objRef_global__System_IDisposable() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null); return ___objRef_global__System_IDisposable; }
 
         private global::WinRT.IObjectReference _objRef_global__System_IDisposable => ___objRef_global__System_IDisposable ?? Make___objRef_global__System_IDisposable();
 
@@ -182,9 +182,9 @@ namespace Windows.AI.MachineLearning {
         /// The cache is created lazily under the same compare-exchange rule, so every thread gets
         /// the same dictionary.
         /// </summary>
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() { System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null); return _queryInterfaceCache; }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null); return _queryInterfaceCache; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return _additionalTypeData; }
+        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return _additionalTypeData; }
         System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
         public global::System.Collections.Generic.IReadOnlyList<global::System.UInt32> GetAsVectorView() => global::ABI.Windows.AI.MachineLearning.ITensorUInt32BitMethods.GetAsVectorView(_objRef_global__Windows_AI_MachineLearning_ITensorUInt32Bit);

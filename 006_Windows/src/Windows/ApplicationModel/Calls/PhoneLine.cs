@@ -43,7 +43,7 @@ namespace Windows.ApplicationModel.Calls
             WinRT.IObjectReference inner = ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Calls.IPhoneLine2Methods.IID);
             // Keeps whichever reference was stored first and returns the field. Racing callers end
             // up sharing one reference, and the losing query result is dropped.
-            System.Threading.Interlocked.CompareExchange(ref this.___objRef_global__Windows_ApplicationModel_Calls_IPhoneLine2, inner, null);
+            global::System.Threading.Interlocked.CompareExchange(ref this.___objRef_global__Windows_ApplicationModel_Calls_IPhoneLine2, inner, null);
             return this.___objRef_global__Windows_ApplicationModel_Calls_IPhoneLine2;
         }
 
@@ -88,14 +88,14 @@ namespace Windows.ApplicationModel.Calls
         {
             // The dictionary is set only if the field is still null. Every caller gets the single
             // instance read back from the field.
-            System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
             return this._queryInterfaceCache;
         }
 
 global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => this._queryInterfaceCache ?? this.MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return this._additionalTypeData;
         }
 

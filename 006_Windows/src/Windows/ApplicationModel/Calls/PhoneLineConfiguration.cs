@@ -54,7 +54,7 @@ internal sealed partial class PhoneLineConfiguration : global::System.Runtime.In
     {
         // Concurrent first callers may each allocate a dictionary. Only the first one stored
         // survives, and every caller returns that one.
-        _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
         return _queryInterfaceCache;
     }
 
@@ -62,7 +62,7 @@ internal sealed partial class PhoneLineConfiguration : global::System.Runtime.In
 
     private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
     {
-        _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
         return _additionalTypeData;
     }
 

@@ -89,7 +89,7 @@ internal sealed partial class PhoneLineTransportDevice : global::System.Runtime.
     {
         // Only the first dictionary stored wins the race; a concurrent loser's dictionary is
         // dropped and the stored one is returned.
-        _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
         return _queryInterfaceCache;
     }
 
@@ -97,7 +97,7 @@ internal sealed partial class PhoneLineTransportDevice : global::System.Runtime.
 
     private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
     {
-        _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
         return _additionalTypeData;
     }
 

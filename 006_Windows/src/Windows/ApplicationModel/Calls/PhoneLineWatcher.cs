@@ -49,7 +49,7 @@ internal sealed partial class PhoneLineWatcher : global::System.Runtime.InteropS
     {
         // Concurrent first callers all end up with the single dictionary that won the
         // CompareExchange.
-        _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
         return _queryInterfaceCache;
     }
 
@@ -57,7 +57,7 @@ internal sealed partial class PhoneLineWatcher : global::System.Runtime.InteropS
 
     private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
     {
-        _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
         return _additionalTypeData;
     }
 

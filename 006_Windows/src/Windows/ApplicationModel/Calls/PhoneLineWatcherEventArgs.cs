@@ -49,7 +49,7 @@ internal sealed partial class PhoneLineWatcherEventArgs : global::System.Runtime
     {
         // If two threads race here, only the first dictionary stored is kept, and both callers
         // return it.
-        _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
         return _queryInterfaceCache;
     }
 
@@ -57,7 +57,7 @@ internal sealed partial class PhoneLineWatcherEventArgs : global::System.Runtime
 
     private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
     {
-        _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+        _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
         return _additionalTypeData;
     }
 

@@ -83,7 +83,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
             // Installs the dictionary only if the field is still null. Threads that race here may
             // each allocate one, but only the first is stored, and every caller returns that
             // stored instance.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace Windows.ApplicationModel.ConversationalAgent
         {
             // Same publish-once pattern as the interface cache: threads that lose the race discard
             // their dictionary and return the stored one.
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

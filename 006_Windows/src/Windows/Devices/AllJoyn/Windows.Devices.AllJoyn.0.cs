@@ -140,13 +140,13 @@ namespace Windows.Devices.AllJoyn
         {
             // CompareExchange installs only the first dictionary. A losing thread's new one is
             // dropped, so every caller shares one cache.
-            _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

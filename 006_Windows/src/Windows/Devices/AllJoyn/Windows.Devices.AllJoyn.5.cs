@@ -79,7 +79,7 @@ public static global::Windows.Foundation.IAsyncOperation<global::Windows.Devices
     {
         // Only the first dictionary stored wins a race; any other is discarded. Returning the
         // field instead of the new instance means every thread ends up sharing one cache.
-        System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+        global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
         return _queryInterfaceCache;
     }
     /// <summary>
@@ -89,7 +89,7 @@ public static global::Windows.Foundation.IAsyncOperation<global::Windows.Devices
     private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
     {
         // Same first-writer-wins rule as the query-interface cache.
-        System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+        global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
         return _additionalTypeData;
     }
     System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
@@ -180,13 +180,13 @@ IntPtr __hstring_ptr1 = AllJoynServiceInfoRemovedEventArgs._IAllJoynServiceInfoR
     private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
     {
         // Whichever thread stores first supplies the shared cache; later instances are dropped.
-        System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+        global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
         return _queryInterfaceCache;
     }
     System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
     private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
     {
-        System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+        global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
         return _additionalTypeData;
     }
     System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
@@ -266,14 +266,14 @@ private static volatile global::WinRT.IObjectReference ___objRef_global__Windows
     private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
     {
         // The first dictionary stored is the one kept and shared across threads.
-        System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+        global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
         return _queryInterfaceCache;
     }
     System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
     private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
     {
         // Same first-writer-wins publication as the query-interface cache.
-        System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+        global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
         return _additionalTypeData;
     }
     System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

@@ -23,13 +23,13 @@ namespace Windows.Devices.WiFiDirect
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.Devices.WiFiDirect.IWiFiDirectConnectionParameters2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.Devices.WiFiDirect.IWiFiDirectConnectionParameters2Methods.IID), null);
             return ___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters2;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters2 => ___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters2 ?? Make___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParameters2();
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Devices_Enumeration_IDevicePairingSettings()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Devices_Enumeration_IDevicePairingSettings, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.Devices.Enumeration.IDevicePairingSettingsMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Devices_Enumeration_IDevicePairingSettings, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(ABI.Windows.Devices.Enumeration.IDevicePairingSettingsMethods.IID), null);
             return ___objRef_global__Windows_Devices_Enumeration_IDevicePairingSettings;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Devices_Enumeration_IDevicePairingSettings => ___objRef_global__Windows_Devices_Enumeration_IDevicePairingSettings ?? Make___objRef_global__Windows_Devices_Enumeration_IDevicePairingSettings();
@@ -94,14 +94,14 @@ namespace Windows.Devices.WiFiDirect
         /// </summary>
         private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

@@ -46,7 +46,7 @@ namespace Windows.Foundation.Diagnostics
             // A null comparand means only the first thread to finish stores its reference. A
             // thread that loses the race drops its own reference and returns the stored one, so
             // every caller shares a single IDisposable reference.
-            _ = System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
             return ___objRef_global__System_IDisposable;
         }
         /// <summary>
@@ -60,7 +60,7 @@ namespace Windows.Foundation.Diagnostics
         {
             // As with IDisposable, a thread that loses the race discards its reference and returns
             // the one already stored.
-            _ = System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_Diagnostics_ILoggingActivity2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.Diagnostics.ILoggingActivity2Methods.IID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_Diagnostics_ILoggingActivity2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.Diagnostics.ILoggingActivity2Methods.IID), null);
             return ___objRef_global__Windows_Foundation_Diagnostics_ILoggingActivity2;
         }
         /// <summary>
@@ -74,7 +74,7 @@ namespace Windows.Foundation.Diagnostics
         {
             // The first stored reference wins. Concurrent callers never end up holding different
             // logging-target references.
-            _ = System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_Diagnostics_ILoggingTarget, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.Diagnostics.ILoggingTargetMethods.IID), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Foundation_Diagnostics_ILoggingTarget, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Foundation.Diagnostics.ILoggingTargetMethods.IID), null);
             return ___objRef_global__Windows_Foundation_Diagnostics_ILoggingTarget;
         }
         /// <summary>

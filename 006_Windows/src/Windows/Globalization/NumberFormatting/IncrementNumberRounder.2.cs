@@ -44,7 +44,7 @@ namespace Windows.Globalization.NumberFormatting
         {
             // The null comparand keeps the first stored reference. When threads race, the later
             // query results are dropped.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Globalization_NumberFormatting_IIncrementNumberRounder, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Globalization.NumberFormatting.IIncrementNumberRounderMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Globalization_NumberFormatting_IIncrementNumberRounder, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Globalization.NumberFormatting.IIncrementNumberRounderMethods.IID), null);
             return ___objRef_global__Windows_Globalization_NumberFormatting_IIncrementNumberRounder;
         }
 

@@ -52,7 +52,7 @@ internal sealed partial class HolographicQuadLayerUpdateParameters : ICustomQuer
 	/// </summary>
 	private IObjectReference Make___objRef_global__Windows_Graphics_Holographic_IHolographicQuadLayerUpdateParameters2()
 	{
-		System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Holographic_IHolographicQuadLayerUpdateParameters2, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(global::ABI.Windows.Graphics.Holographic.IHolographicQuadLayerUpdateParameters2Methods.IID), null);
+		global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Holographic_IHolographicQuadLayerUpdateParameters2, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(global::ABI.Windows.Graphics.Holographic.IHolographicQuadLayerUpdateParameters2Methods.IID), null);
 		return ___objRef_global__Windows_Graphics_Holographic_IHolographicQuadLayerUpdateParameters2;
 	}
 
@@ -122,7 +122,7 @@ internal sealed partial class HolographicQuadLayerUpdateParameters : ICustomQuer
 	/// </summary>
 	private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
 	{
-		System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
+		global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
 		return _queryInterfaceCache;
 	}
 
@@ -130,7 +130,7 @@ internal sealed partial class HolographicQuadLayerUpdateParameters : ICustomQuer
 
 	private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
 	{
-		System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
+		global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
 		return _additionalTypeData;
 	}
 

@@ -62,7 +62,7 @@ internal sealed partial class HolographicSpace : ICustomQueryInterface, IWinRTOb
 	/// </summary>
 	private IObjectReference Make___objRef_global__Windows_Graphics_Holographic_IHolographicSpace2()
 	{
-		System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Holographic_IHolographicSpace2, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(global::ABI.Windows.Graphics.Holographic.IHolographicSpace2Methods.IID), null);
+		global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Holographic_IHolographicSpace2, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(global::ABI.Windows.Graphics.Holographic.IHolographicSpace2Methods.IID), null);
 		return ___objRef_global__Windows_Graphics_Holographic_IHolographicSpace2;
 	}
 
@@ -70,7 +70,7 @@ internal sealed partial class HolographicSpace : ICustomQueryInterface, IWinRTOb
 
 	private IObjectReference Make___objRef_global__Windows_Graphics_Holographic_IHolographicSpace3()
 	{
-		System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Holographic_IHolographicSpace3, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(global::ABI.Windows.Graphics.Holographic.IHolographicSpace3Methods.IID), null);
+		global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Graphics_Holographic_IHolographicSpace3, ((IWinRTObject)this).NativeObject.As<IUnknownVftbl>(global::ABI.Windows.Graphics.Holographic.IHolographicSpace3Methods.IID), null);
 		return ___objRef_global__Windows_Graphics_Holographic_IHolographicSpace3;
 	}
 
@@ -228,7 +228,7 @@ internal sealed partial class HolographicSpace : ICustomQueryInterface, IWinRTOb
 	/// </summary>
 	private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
 	{
-		System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
+		global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
 		return _queryInterfaceCache;
 	}
 
@@ -236,7 +236,7 @@ internal sealed partial class HolographicSpace : ICustomQueryInterface, IWinRTOb
 
 	private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
 	{
-		System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
+		global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
 		return _additionalTypeData;
 	}
 

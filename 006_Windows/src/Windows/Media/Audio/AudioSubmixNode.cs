@@ -186,7 +186,7 @@ namespace Windows.Media.Audio
             // As runs before CompareExchange, so threads racing here may each query the interface.
             // Only the first result is stored; the others are dropped, and every caller reads back
             // the stored reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Audio_IAudioNode, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Audio.IAudioNodeMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Audio_IAudioNode, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Audio.IAudioNodeMethods.IID), null);
             return ___objRef_global__Windows_Media_Audio_IAudioNode;
         }
 
@@ -197,7 +197,7 @@ namespace Windows.Media.Audio
         {
             // Same publish-once pattern as the node interface; Dispose is the only member that
             // uses this reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
             return ___objRef_global__System_IDisposable;
         }
 
@@ -207,7 +207,7 @@ namespace Windows.Media.Audio
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Media_Audio_IAudioInputNode2()
         {
             // Same publish-once pattern; only Emitter uses this reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Audio_IAudioInputNode2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Audio.IAudioInputNode2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Audio_IAudioInputNode2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Audio.IAudioInputNode2Methods.IID), null);
             return ___objRef_global__Windows_Media_Audio_IAudioInputNode2;
         }
 

@@ -46,56 +46,56 @@ namespace Windows.Media.Capture
             // Only the first query to finish is stored. A thread that loses the race drops its own
             // reference and returns the stored one, so all callers share a single reference per
             // interface.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IRandomAccessStreamWithContentType, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Storage.Streams.IRandomAccessStreamWithContentTypeMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IRandomAccessStreamWithContentType, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Storage.Streams.IRandomAccessStreamWithContentTypeMethods.IID), null);
             return ___objRef_global__Windows_Storage_Streams_IRandomAccessStreamWithContentType;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Storage_Streams_IContentTypeProvider => ___objRef_global__Windows_Storage_Streams_IContentTypeProvider ?? Make___objRef_global__Windows_Storage_Streams_IContentTypeProvider();
         [MethodImpl(MethodImplOptions.NoInlining)]
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Storage_Streams_IContentTypeProvider()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IContentTypeProvider, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Storage.Streams.IContentTypeProviderMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IContentTypeProvider, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Storage.Streams.IContentTypeProviderMethods.IID), null);
             return ___objRef_global__Windows_Storage_Streams_IContentTypeProvider;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Storage_Streams_IRandomAccessStream => ___objRef_global__Windows_Storage_Streams_IRandomAccessStream ?? Make___objRef_global__Windows_Storage_Streams_IRandomAccessStream();
         [MethodImpl(MethodImplOptions.NoInlining)]
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Storage_Streams_IRandomAccessStream()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IRandomAccessStream, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Storage.Streams.IRandomAccessStreamMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IRandomAccessStream, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Storage.Streams.IRandomAccessStreamMethods.IID), null);
             return ___objRef_global__Windows_Storage_Streams_IRandomAccessStream;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Storage_Streams_IOutputStream => ___objRef_global__Windows_Storage_Streams_IOutputStream ?? Make___objRef_global__Windows_Storage_Streams_IOutputStream();
         [MethodImpl(MethodImplOptions.NoInlining)]
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Storage_Streams_IOutputStream()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IOutputStream, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Storage.Streams.IOutputStreamMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IOutputStream, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Storage.Streams.IOutputStreamMethods.IID), null);
             return ___objRef_global__Windows_Storage_Streams_IOutputStream;
         }
         private global::WinRT.IObjectReference _objRef_global__System_IDisposable => ___objRef_global__System_IDisposable ?? Make___objRef_global__System_IDisposable();
         [MethodImpl(MethodImplOptions.NoInlining)]
         private global::WinRT.IObjectReference Make___objRef_global__System_IDisposable()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__System_IDisposable, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.System.IDisposableMethods.IID), null);
             return ___objRef_global__System_IDisposable;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Storage_Streams_IInputStream => ___objRef_global__Windows_Storage_Streams_IInputStream ?? Make___objRef_global__Windows_Storage_Streams_IInputStream();
         [MethodImpl(MethodImplOptions.NoInlining)]
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Storage_Streams_IInputStream()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IInputStream, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Storage.Streams.IInputStreamMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Storage_Streams_IInputStream, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Storage.Streams.IInputStreamMethods.IID), null);
             return ___objRef_global__Windows_Storage_Streams_IInputStream;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Media_Capture_ICapturedFrameWithSoftwareBitmap => ___objRef_global__Windows_Media_Capture_ICapturedFrameWithSoftwareBitmap ?? Make___objRef_global__Windows_Media_Capture_ICapturedFrameWithSoftwareBitmap();
         [MethodImpl(MethodImplOptions.NoInlining)]
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Media_Capture_ICapturedFrameWithSoftwareBitmap()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Capture_ICapturedFrameWithSoftwareBitmap, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Capture.ICapturedFrameWithSoftwareBitmapMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Capture_ICapturedFrameWithSoftwareBitmap, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Capture.ICapturedFrameWithSoftwareBitmapMethods.IID), null);
             return ___objRef_global__Windows_Media_Capture_ICapturedFrameWithSoftwareBitmap;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Media_Capture_ICapturedFrame2 => ___objRef_global__Windows_Media_Capture_ICapturedFrame2 ?? Make___objRef_global__Windows_Media_Capture_ICapturedFrame2();
         [MethodImpl(MethodImplOptions.NoInlining)]
         private global::WinRT.IObjectReference Make___objRef_global__Windows_Media_Capture_ICapturedFrame2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Capture_ICapturedFrame2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Capture.ICapturedFrame2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Capture_ICapturedFrame2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Capture.ICapturedFrame2Methods.IID), null);
             return ___objRef_global__Windows_Media_Capture_ICapturedFrame2;
         }
         /// <summary>
@@ -136,14 +136,14 @@ namespace Windows.Media.Capture
         {
             // Only the first dictionary is kept if two threads race. The runtime then caches casts
             // to other interfaces here.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         [MethodImpl(MethodImplOptions.NoInlining)]
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

@@ -65,7 +65,7 @@ namespace Windows.Media.Core {
         /// the one stored reference. The field is volatile so later readers skip the query without
         /// a lock.
         /// </summary>
-        private WinRT.IObjectReference Make___objRef_Windows_Media_IMediaExtension() { System.Threading.Interlocked.CompareExchange(ref ___objRef_Windows_Media_IMediaExtension, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.IMediaExtensionMethods.IID), null); return ___objRef_Windows_Media_IMediaExtension; }
+        private WinRT.IObjectReference Make___objRef_Windows_Media_IMediaExtension() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_Windows_Media_IMediaExtension, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.IMediaExtensionMethods.IID), null); return ___objRef_Windows_Media_IMediaExtension; }
         /// <summary>
         /// IMediaExtension is queried only on first use, so a native object that lacks it fails at
         /// the first SetProperties call rather than in the constructor.
@@ -114,13 +114,13 @@ namespace Windows.Media.Core {
         /// Same first-writer-wins pattern as the interface references. Only one dictionary survives
         /// a race, and the result is read back from the field rather than from the new instance.
         /// </summary>
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() { System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null); return this._queryInterfaceCache; }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null); return this._queryInterfaceCache; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         /// <summary>
         /// Created lazily like the query cache, so objects that never store extra type data never
         /// allocate it.
         /// </summary>
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return this._additionalTypeData; }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return this._additionalTypeData; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         /// <summary>Event to receive when scene analyzed.</summary>
         public event global::Windows.Foundation.TypedEventHandler<Windows.Media.Core.SceneAnalysisEffect, Windows.Media.Core.SceneAnalyzedEventArgs>? SceneAnalyzed
@@ -259,9 +259,9 @@ namespace Windows.Media.Core {
 
         bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() { System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null); return this._queryInterfaceCache; }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null); return this._queryInterfaceCache; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return this._additionalTypeData; }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return this._additionalTypeData; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         /// <summary>Gets a string identifying the implementing type of the effect.</summary>
         public string ActivatableClassId
@@ -316,19 +316,19 @@ namespace Windows.Media.Core {
         /// <summary>
         /// IMediaFrame backs the timing, type and read-only members.
         /// </summary>
-        private WinRT.IObjectReference Make___objRef_Windows_Media_IMediaFrame() { System.Threading.Interlocked.CompareExchange(ref ___objRef_Windows_Media_IMediaFrame, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.IMediaFrameMethods.IID), null); return ___objRef_Windows_Media_IMediaFrame; }
+        private WinRT.IObjectReference Make___objRef_Windows_Media_IMediaFrame() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_Windows_Media_IMediaFrame, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.IMediaFrameMethods.IID), null); return ___objRef_Windows_Media_IMediaFrame; }
         private WinRT.IObjectReference _objRef_Windows_Media_IMediaFrame => ___objRef_Windows_Media_IMediaFrame ?? Make___objRef_Windows_Media_IMediaFrame();
         /// <summary>
         /// Dispose goes through this separately queried interface, so the first Dispose call may
         /// itself trigger a query.
         /// </summary>
-        private WinRT.IObjectReference Make___objRef_System_IDisposable() { System.Threading.Interlocked.CompareExchange(ref ___objRef_System_IDisposable, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.System.IDisposableMethods.IID), null); return ___objRef_System_IDisposable; }
+        private WinRT.IObjectReference Make___objRef_System_IDisposable() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_System_IDisposable, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.System.IDisposableMethods.IID), null); return ___objRef_System_IDisposable; }
         private WinRT.IObjectReference _objRef_System_IDisposable => ___objRef_System_IDisposable ?? Make___objRef_System_IDisposable();
         /// <summary>
         /// ISceneAnalysisEffectFrame2 is queried only when AnalysisRecommendation is first read, so
         /// frames on systems without it work until that property is touched.
         /// </summary>
-        private WinRT.IObjectReference Make___objRef_Windows_Media_Core_ISceneAnalysisEffectFrame2() { System.Threading.Interlocked.CompareExchange(ref ___objRef_Windows_Media_Core_ISceneAnalysisEffectFrame2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.Core.ISceneAnalysisEffectFrame2Methods.IID), null); return ___objRef_Windows_Media_Core_ISceneAnalysisEffectFrame2; }
+        private WinRT.IObjectReference Make___objRef_Windows_Media_Core_ISceneAnalysisEffectFrame2() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_Windows_Media_Core_ISceneAnalysisEffectFrame2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.Media.Core.ISceneAnalysisEffectFrame2Methods.IID), null); return ___objRef_Windows_Media_Core_ISceneAnalysisEffectFrame2; }
         private WinRT.IObjectReference _objRef_Windows_Media_Core_ISceneAnalysisEffectFrame2 => ___objRef_Windows_Media_Core_ISceneAnalysisEffectFrame2 ?? Make___objRef_Windows_Media_Core_ISceneAnalysisEffectFrame2();
         /// <summary>Creates a <see cref="Windows.Media.Core.SceneAnalysisEffectFrame"/> from a native COM object pointer.</summary>
         /// <param name="thisPtr">The native COM object pointer.</param>
@@ -364,9 +364,9 @@ namespace Windows.Media.Core {
 
         bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() { System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null); return this._queryInterfaceCache; }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() { global::System.Threading.Interlocked.CompareExchange(ref this._queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null); return this._queryInterfaceCache; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return this._additionalTypeData; }
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref this._additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return this._additionalTypeData; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         /// <summary>Provides a mechanism to explicitly release resources.</summary>
         public void Dispose() => global::ABI.System.IDisposableMethods.Dispose(_objRef_System_IDisposable);

@@ -96,13 +96,13 @@ namespace Windows.Media.Effects
         {
             // Only the first dictionary created is published. A racing thread's dictionary is
             // discarded, so every caller sees one instance.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache is not null ? _queryInterfaceCache : MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData is not null ? _additionalTypeData : MakeAdditionalTypeData();

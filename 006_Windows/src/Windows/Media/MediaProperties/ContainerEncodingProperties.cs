@@ -23,7 +23,7 @@ namespace Windows.Media.MediaProperties
         {
             // Lazy and lock-free. Racing threads may each query the interface, but only the first
             // reference is stored, and every caller returns that stored one.
-            System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference?>(ref ___objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IMediaEncodingPropertiesMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference?>(ref ___objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IMediaEncodingPropertiesMethods.IID), null);
             return ___objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties!;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties => ___objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties ?? Make___objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties();
@@ -32,7 +32,7 @@ namespace Windows.Media.MediaProperties
         {
             // This interface is queried only when Copy is first called, so the wrapper can be
             // created and used on systems older than 10.0.17134 as long as Copy is not called.
-            System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference?>(ref ___objRef_global__Windows_Media_MediaProperties_IContainerEncodingProperties2, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IContainerEncodingProperties2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference?>(ref ___objRef_global__Windows_Media_MediaProperties_IContainerEncodingProperties2, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IContainerEncodingProperties2Methods.IID), null);
             return ___objRef_global__Windows_Media_MediaProperties_IContainerEncodingProperties2!;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Media_MediaProperties_IContainerEncodingProperties2 => ___objRef_global__Windows_Media_MediaProperties_IContainerEncodingProperties2 ?? Make___objRef_global__Windows_Media_MediaProperties_IContainerEncodingProperties2();
@@ -97,13 +97,13 @@ namespace Windows.Media.MediaProperties
         {
             // Same first-writer-wins pattern as the interface references, so all threads share one
             // dictionary.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache!;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData!;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

@@ -46,7 +46,7 @@ namespace Windows.Media.MediaProperties
             // rather than its own query result, so every caller ends up sharing one reference. The
             // field is volatile, so a reference published here is seen by the null check in the
             // property below.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IMediaEncodingPropertiesMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IMediaEncodingPropertiesMethods.IID), null);
             return ___objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties => ___objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties ?? Make___objRef_global__Windows_Media_MediaProperties_IMediaEncodingProperties();
@@ -54,7 +54,7 @@ namespace Windows.Media.MediaProperties
         {
             // This uses the same publish-once pattern: a reference queried by a thread that loses
             // the race is dropped, and the stored field is returned instead.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IVideoEncodingProperties2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IVideoEncodingProperties2Methods.IID), null);
             return ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties2;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties2 => ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties2 ?? Make___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties2();
@@ -62,7 +62,7 @@ namespace Windows.Media.MediaProperties
         {
             // This is the same publish-once caching, applied to IVideoEncodingProperties3, which
             // StereoscopicVideoPackingMode reads through.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IVideoEncodingProperties3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IVideoEncodingProperties3Methods.IID), null);
             return ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties3;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties3 => ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties3 ?? Make___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties3();
@@ -70,7 +70,7 @@ namespace Windows.Media.MediaProperties
         {
             // This is the same publish-once caching, applied to IVideoEncodingProperties4, which
             // SphericalVideoFrameFormat reads through.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties4, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IVideoEncodingProperties4Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties4, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IVideoEncodingProperties4Methods.IID), null);
             return ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties4;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties4 => ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties4 ?? Make___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties4();
@@ -78,7 +78,7 @@ namespace Windows.Media.MediaProperties
         {
             // This is the same publish-once caching, applied to IVideoEncodingProperties5, which
             // Copy calls through.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties5, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IVideoEncodingProperties5Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties5, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.MediaProperties.IVideoEncodingProperties5Methods.IID), null);
             return ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties5;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties5 => ___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties5 ?? Make___objRef_global__Windows_Media_MediaProperties_IVideoEncodingProperties5();
@@ -190,7 +190,7 @@ namespace Windows.Media.MediaProperties
         {
             // This uses the same publish-once creation: a dictionary built by a thread that loses
             // the race is discarded, so all lookups share the first one.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
@@ -198,7 +198,7 @@ namespace Windows.Media.MediaProperties
         {
             // This applies the same rule to the type-data dictionary: only the first instance
             // stored is ever returned.
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
@@ -410,13 +410,13 @@ namespace Windows.Media.Import
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

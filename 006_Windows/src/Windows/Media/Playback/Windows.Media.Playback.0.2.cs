@@ -151,7 +151,7 @@ namespace Windows.Media.Playback
             // IMediaPlaybackSource is queried only on first use, and only the first reference
             // stored is kept. Any later racer's reference is discarded and the stored one
             // returned. The field is volatile so other threads see the published reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Playback_IMediaPlaybackSource, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Playback.IMediaPlaybackSourceMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Playback_IMediaPlaybackSource, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Playback.IMediaPlaybackSourceMethods.IID), null);
             return ___objRef_global__Windows_Media_Playback_IMediaPlaybackSource;
         }
         private IObjectReference _objRef_global__Windows_Media_Playback_IMediaPlaybackSource => ___objRef_global__Windows_Media_Playback_IMediaPlaybackSource ?? Make___objRef_global__Windows_Media_Playback_IMediaPlaybackSource();
@@ -162,7 +162,7 @@ namespace Windows.Media.Playback
         {
             // This follows the same lazy pattern for IMediaPlaybackItem2. Nothing is queried until
             // one of its members is used.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Playback_IMediaPlaybackItem2, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Playback.IMediaPlaybackItem2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Playback_IMediaPlaybackItem2, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Playback.IMediaPlaybackItem2Methods.IID), null);
             return ___objRef_global__Windows_Media_Playback_IMediaPlaybackItem2;
         }
         private IObjectReference _objRef_global__Windows_Media_Playback_IMediaPlaybackItem2 => ___objRef_global__Windows_Media_Playback_IMediaPlaybackItem2 ?? Make___objRef_global__Windows_Media_Playback_IMediaPlaybackItem2();
@@ -173,7 +173,7 @@ namespace Windows.Media.Playback
         {
             // This follows the same lazy pattern for IMediaPlaybackItem3. Nothing is queried until
             // one of its members is used.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Playback_IMediaPlaybackItem3, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Playback.IMediaPlaybackItem3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Playback_IMediaPlaybackItem3, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Playback.IMediaPlaybackItem3Methods.IID), null);
             return ___objRef_global__Windows_Media_Playback_IMediaPlaybackItem3;
         }
         private IObjectReference _objRef_global__Windows_Media_Playback_IMediaPlaybackItem3 => ___objRef_global__Windows_Media_Playback_IMediaPlaybackItem3 ?? Make___objRef_global__Windows_Media_Playback_IMediaPlaybackItem3();

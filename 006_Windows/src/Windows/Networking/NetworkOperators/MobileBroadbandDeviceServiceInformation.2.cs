@@ -67,7 +67,7 @@ namespace Windows.Networking.NetworkOperators
         {
             // When threads race, only the first dictionary is published; the rest are discarded
             // and every caller returns the same instance.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
@@ -78,7 +78,7 @@ namespace Windows.Networking.NetworkOperators
 
         private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 

@@ -66,7 +66,7 @@ namespace Windows.Networking.NetworkOperators
         {
             // If several threads get here at once, only the first dictionary is stored; the others
             // are dropped and all callers receive that stored instance.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
@@ -77,7 +77,7 @@ namespace Windows.Networking.NetworkOperators
 
         private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 

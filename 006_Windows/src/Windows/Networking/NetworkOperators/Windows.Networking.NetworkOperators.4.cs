@@ -30,7 +30,7 @@ namespace Windows.Networking.NetworkOperators
             // the reference stored first is kept and both return it. The other query's reference
             // is dropped. The field is volatile, so a reference published here is seen by later
             // readers without a lock.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Networking_NetworkOperators_IMobileBroadbandAccount2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandAccount2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Networking_NetworkOperators_IMobileBroadbandAccount2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandAccount2Methods.IID), null);
             return ___objRef_global__Windows_Networking_NetworkOperators_IMobileBroadbandAccount2;
         }
 
@@ -41,7 +41,7 @@ namespace Windows.Networking.NetworkOperators
         {
             // Same publish-once pattern as for IMobileBroadbandAccount2. The query runs on first
             // use only, not when the wrapper is built.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Networking_NetworkOperators_IMobileBroadbandAccount3, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandAccount3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Networking_NetworkOperators_IMobileBroadbandAccount3, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Networking.NetworkOperators.IMobileBroadbandAccount3Methods.IID), null);
             return ___objRef_global__Windows_Networking_NetworkOperators_IMobileBroadbandAccount3;
         }
 
@@ -129,7 +129,7 @@ namespace Windows.Networking.NetworkOperators
         {
             // Creates the cache once. Threads racing on first access all get the dictionary that
             // was stored first.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
@@ -138,7 +138,7 @@ namespace Windows.Networking.NetworkOperators
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             // Same once-only creation as the query-interface cache.
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 
@@ -289,7 +289,7 @@ namespace Windows.Networking.NetworkOperators
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
@@ -297,7 +297,7 @@ namespace Windows.Networking.NetworkOperators
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 
@@ -391,7 +391,7 @@ namespace Windows.Networking.NetworkOperators
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
@@ -399,7 +399,7 @@ namespace Windows.Networking.NetworkOperators
 
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 

@@ -26,7 +26,7 @@ namespace Windows.Networking.Proximity
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_Windows_Networking_Proximity_IPeerInformation3()
         {
-            System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Networking_Proximity_IPeerInformation3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Networking.Proximity.IPeerInformation3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Networking_Proximity_IPeerInformation3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Networking.Proximity.IPeerInformation3Methods.IID), null);
             return __objRef_Windows_Networking_Proximity_IPeerInformation3;
         }
 
@@ -38,7 +38,7 @@ namespace Windows.Networking.Proximity
         private volatile global::WinRT.IObjectReference __objRef_Windows_Networking_Proximity_IPeerInformationWithHostAndService;
         private global::WinRT.IObjectReference Make___objRef_Windows_Networking_Proximity_IPeerInformationWithHostAndService()
         {
-            System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Networking_Proximity_IPeerInformationWithHostAndService, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Networking.Proximity.IPeerInformationWithHostAndServiceMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref __objRef_Windows_Networking_Proximity_IPeerInformationWithHostAndService, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Networking.Proximity.IPeerInformationWithHostAndServiceMethods.IID), null);
             return __objRef_Windows_Networking_Proximity_IPeerInformationWithHostAndService;
         }
 
@@ -91,13 +91,13 @@ namespace Windows.Networking.Proximity
         /// </summary>
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

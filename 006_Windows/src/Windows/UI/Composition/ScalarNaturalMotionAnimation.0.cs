@@ -33,7 +33,7 @@ namespace Windows.UI.Composition
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_IScalarNaturalMotionAnimation()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_IScalarNaturalMotionAnimation, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.IScalarNaturalMotionAnimationMethods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_IScalarNaturalMotionAnimation, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.IScalarNaturalMotionAnimationMethods.IID), null);
             return ___objRef_global__Windows_UI_Composition_IScalarNaturalMotionAnimation;
         }
 

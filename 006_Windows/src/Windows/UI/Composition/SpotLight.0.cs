@@ -31,7 +31,7 @@ namespace Windows.UI.Composition
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ISpotLight2()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ISpotLight2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ISpotLight2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ISpotLight2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ISpotLight2Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ISpotLight2;
         }
 
@@ -43,7 +43,7 @@ namespace Windows.UI.Composition
         private volatile global::WinRT.IObjectReference ___objRef_global__Windows_UI_Composition_ISpotLight3;
         private global::WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ISpotLight3()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ISpotLight3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ISpotLight3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ISpotLight3, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ISpotLight3Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ISpotLight3;
         }
 

@@ -26,7 +26,7 @@ namespace Windows.UI.Composition
             // Two threads can both run the query. CompareExchange keeps only the first result
             // stored and drops the later one. Returning the field gives every caller that same
             // stored reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ISpriteVisual2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ISpriteVisual2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ISpriteVisual2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Composition.ISpriteVisual2Methods.IID), null);
             return ___objRef_global__Windows_UI_Composition_ISpriteVisual2;
         }
 

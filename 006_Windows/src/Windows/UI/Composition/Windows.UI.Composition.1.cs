@@ -152,7 +152,7 @@ namespace Windows.UI.Composition
         /// null, and the ?? then reads the field back, so every racing thread ends up with the
         /// first reference stored.
         /// </summary>
-        private WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionBrush() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionBrush, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionBrushMethods.IID), null) ?? ___objRef_global__Windows_UI_Composition_ICompositionBrush;
+        private WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionBrush() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionBrush, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionBrushMethods.IID), null) ?? ___objRef_global__Windows_UI_Composition_ICompositionBrush;
         private IObjectReference _objRef_global__Windows_UI_Composition_ICompositionBrush => ___objRef_global__Windows_UI_Composition_ICompositionBrush ?? Make___objRef_global__Windows_UI_Composition_ICompositionBrush();
         private static volatile WinRT.IObjectReference ___objRef_global__Windows_UI_Composition_ICompositionBrushFactory;
         private static IObjectReference _objRef_global__Windows_UI_Composition_ICompositionBrushFactory
@@ -263,9 +263,9 @@ namespace Windows.UI.Composition
         /// Created on first access with the same first-writer-wins exchange as the interface
         /// references, so all threads share the one dictionary that was stored.
         /// </summary>
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         /// <summary>
         /// Each call asks the native object; nothing is cached here, so query again after Changed
@@ -328,7 +328,7 @@ namespace Windows.UI.Composition
         /// Queried from NativeObject, so for a subclass instance it queries the subclass's native
         /// object.
         /// </summary>
-        private WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionClip() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionClip, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionClipMethods.IID), null) ?? ___objRef_global__Windows_UI_Composition_ICompositionClip;
+        private WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionClip() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionClip, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionClipMethods.IID), null) ?? ___objRef_global__Windows_UI_Composition_ICompositionClip;
         private IObjectReference _objRef_global__Windows_UI_Composition_ICompositionClip => ___objRef_global__Windows_UI_Composition_ICompositionClip ?? Make___objRef_global__Windows_UI_Composition_ICompositionClip();
         private volatile WinRT.IObjectReference ___objRef_global__Windows_UI_Composition_ICompositionClip2;
         /// <summary>
@@ -337,7 +337,7 @@ namespace Windows.UI.Composition
         /// is touched.
         /// </summary>
         private IObjectReference _objRef_global__Windows_UI_Composition_ICompositionClip2 => ___objRef_global__Windows_UI_Composition_ICompositionClip2 ?? Make___objRef_global__Windows_UI_Composition_ICompositionClip2();
-        private WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionClip2() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionClip2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionClip2Methods.IID), null) ?? ___objRef_global__Windows_UI_Composition_ICompositionClip2;
+        private WinRT.IObjectReference Make___objRef_global__Windows_UI_Composition_ICompositionClip2() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Composition_ICompositionClip2, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(ABI.Windows.UI.Composition.ICompositionClip2Methods.IID), null) ?? ___objRef_global__Windows_UI_Composition_ICompositionClip2;
         private static volatile WinRT.IObjectReference ___objRef_global__Windows_UI_Composition_ICompositionClipFactory;
         private static IObjectReference _objRef_global__Windows_UI_Composition_ICompositionClipFactory
         {

@@ -51,13 +51,13 @@ namespace Windows.UI.Input
         { 
             // Only the first dictionary is kept. Racing threads all end up reading the same
             // instance.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
@@ -96,7 +96,7 @@ namespace Windows.UI.Input
         {
             // The second interface is fetched only on the first ContactCount read. The other
             // properties never touch it.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Input_ICrossSlidingEventArgs2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Input.ICrossSlidingEventArgs2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_UI_Input_ICrossSlidingEventArgs2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.UI.Input.ICrossSlidingEventArgs2Methods.IID), null);
             return ___objRef_global__Windows_UI_Input_ICrossSlidingEventArgs2;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_UI_Input_ICrossSlidingEventArgs2 => ___objRef_global__Windows_UI_Input_ICrossSlidingEventArgs2 ?? Make___objRef_global__Windows_UI_Input_ICrossSlidingEventArgs2();

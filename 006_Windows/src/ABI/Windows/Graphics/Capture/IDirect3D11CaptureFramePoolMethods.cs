@@ -16,7 +16,7 @@ namespace ABI.Windows.Graphics.Capture
         {
             // Racing threads may each allocate a table, but only the first is stored and all of
             // them return that one.
-            System.Threading.Interlocked.CompareExchange(ref _FrameArrived_, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _FrameArrived_, new(), null);
             return _FrameArrived_;
         }
 

@@ -12,7 +12,7 @@ namespace ABI.Windows.System.Profile
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_EventHandler_1_object.EnsureInitialized();
             // If two threads race here, only the first table is stored. The other is dropped, and
             // both callers return the stored one.
-            System.Threading.Interlocked.CompareExchange(ref _CollectionLevelChanged, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _CollectionLevelChanged, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>>(), null);
             return _CollectionLevelChanged;
         }
 

@@ -10,7 +10,7 @@ namespace ABI.Windows.System.Profile
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_EventHandler_1_object.EnsureInitialized();
             // On a race the losing thread's new table is discarded. Only the one already stored is
             // returned.
-            System.Threading.Interlocked.CompareExchange(ref _OutOfBoxExperienceStateChanged, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _OutOfBoxExperienceStateChanged, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>>(), null);
             return _OutOfBoxExperienceStateChanged;
         }
 

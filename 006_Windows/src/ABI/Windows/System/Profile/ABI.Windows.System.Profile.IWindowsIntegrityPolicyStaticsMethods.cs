@@ -12,7 +12,7 @@ namespace ABI.Windows.System.Profile
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_EventHandler_1_object.EnsureInitialized();
             // Compare-and-swap against null keeps the first table created. A later racer's table
             // is thrown away.
-            System.Threading.Interlocked.CompareExchange(ref _PolicyChanged, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _PolicyChanged, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>>(), null);
             return _PolicyChanged;
         }
 

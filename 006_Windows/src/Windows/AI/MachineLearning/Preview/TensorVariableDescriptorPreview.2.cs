@@ -64,7 +64,7 @@ namespace Windows.AI.MachineLearning.Preview
         /// </summary>
         private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
@@ -75,7 +75,7 @@ namespace Windows.AI.MachineLearning.Preview
         /// </summary>
         private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 
@@ -97,7 +97,7 @@ namespace Windows.AI.MachineLearning.Preview
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__Windows_AI_MachineLearning_Preview_ILearningModelVariableDescriptorPreview()
         {
-            _ = System.Threading.Interlocked.CompareExchange(
+            _ = global::System.Threading.Interlocked.CompareExchange(
                 ref ___objRef_global__Windows_AI_MachineLearning_Preview_ILearningModelVariableDescriptorPreview,
                 ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.AI.MachineLearning.Preview.ILearningModelVariableDescriptorPreviewMethods.IID),
                 null);

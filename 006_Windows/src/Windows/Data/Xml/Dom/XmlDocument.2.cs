@@ -37,23 +37,23 @@ namespace Windows.Data.Xml.Dom
         /// the first result. The loser falls through to the stored value, so every caller ends up
         /// sharing one IXmlNode reference.
         /// </summary>
-        private WinRT.IObjectReference Make___objRef_global__Windows_Data_Xml_Dom_IXmlNode() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Data_Xml_Dom_IXmlNode, (this as WinRT.IWinRTObject).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Data.Xml.Dom.IXmlNodeMethods.IID), null) ?? ___objRef_global__Windows_Data_Xml_Dom_IXmlNode;
+        private WinRT.IObjectReference Make___objRef_global__Windows_Data_Xml_Dom_IXmlNode() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Data_Xml_Dom_IXmlNode, (this as WinRT.IWinRTObject).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Data.Xml.Dom.IXmlNodeMethods.IID), null) ?? ___objRef_global__Windows_Data_Xml_Dom_IXmlNode;
         /// <summary>
         /// The native query runs only on the first access. Later reads return the cached reference
         /// without touching the native object.
         /// </summary>
         private WinRT.IObjectReference _objRef_global__Windows_Data_Xml_Dom_IXmlNode => ___objRef_global__Windows_Data_Xml_Dom_IXmlNode ?? Make___objRef_global__Windows_Data_Xml_Dom_IXmlNode();
         volatile WinRT.IObjectReference ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSerializer;
-        private WinRT.IObjectReference Make___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSerializer() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSerializer, (this as WinRT.IWinRTObject).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Data.Xml.Dom.IXmlNodeSerializerMethods.IID), null) ?? ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSerializer;
+        private WinRT.IObjectReference Make___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSerializer() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSerializer, (this as WinRT.IWinRTObject).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Data.Xml.Dom.IXmlNodeSerializerMethods.IID), null) ?? ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSerializer;
         private WinRT.IObjectReference _objRef_global__Windows_Data_Xml_Dom_IXmlNodeSerializer => ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSerializer ?? Make___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSerializer();
         volatile WinRT.IObjectReference ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSelector;
-        private WinRT.IObjectReference Make___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSelector() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSelector, (this as WinRT.IWinRTObject).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Data.Xml.Dom.IXmlNodeSelectorMethods.IID), null) ?? ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSelector;
+        private WinRT.IObjectReference Make___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSelector() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSelector, (this as WinRT.IWinRTObject).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Data.Xml.Dom.IXmlNodeSelectorMethods.IID), null) ?? ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSelector;
         private WinRT.IObjectReference _objRef_global__Windows_Data_Xml_Dom_IXmlNodeSelector => ___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSelector ?? Make___objRef_global__Windows_Data_Xml_Dom_IXmlNodeSelector();
         volatile WinRT.IObjectReference ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO;
-        private WinRT.IObjectReference Make___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO, (this as WinRT.IWinRTObject).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Data.Xml.Dom.IXmlDocumentIOMethods.IID), null) ?? ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO;
+        private WinRT.IObjectReference Make___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO, (this as WinRT.IWinRTObject).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Data.Xml.Dom.IXmlDocumentIOMethods.IID), null) ?? ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO;
         private WinRT.IObjectReference _objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO => ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO ?? Make___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO();
         volatile WinRT.IObjectReference ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO2;
-        private WinRT.IObjectReference Make___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO2() => System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO2, (this as WinRT.IWinRTObject).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Data.Xml.Dom.IXmlDocumentIO2Methods.IID), null) ?? ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO2;
+        private WinRT.IObjectReference Make___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO2() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO2, (this as WinRT.IWinRTObject).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Data.Xml.Dom.IXmlDocumentIO2Methods.IID), null) ?? ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO2;
         private WinRT.IObjectReference _objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO2 => ___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO2 ?? Make___objRef_global__Windows_Data_Xml_Dom_IXmlDocumentIO2();
         /// <summary>
         /// _inner is set by both constructors, so the fallback to NativeObject only matters if a
@@ -195,12 +195,12 @@ namespace Windows.Data.Xml.Dom
         /// The cache dictionary is created on first use. CompareExchange makes racing threads share
         /// a single instance, so no entries are lost to a discarded dictionary.
         /// </summary>
-        private ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
         ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         /// <summary>
         /// This uses the same lazy publish pattern as the query interface cache above.
         /// </summary>
-        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+        private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
         ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         /// <summary>
         /// Document-specific members call through _inner directly. They never trigger a lazy

@@ -147,7 +147,7 @@ namespace Windows.Security.Cryptography.Certificates
         private ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
         {
             // The first stored dictionary wins; later racing allocations are discarded.
-            _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
 
@@ -155,7 +155,7 @@ namespace Windows.Security.Cryptography.Certificates
 
         private ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
 

@@ -29,7 +29,7 @@ namespace Windows.Services.Maps.Guidance
         {
             // The compare-exchange against null keeps whichever reference was stored first. A
             // racing thread's extra reference is dropped, and both callers return the stored one.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Services_Maps_Guidance_IGuidanceRoadSegment2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Services.Maps.Guidance.IGuidanceRoadSegment2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Services_Maps_Guidance_IGuidanceRoadSegment2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Services.Maps.Guidance.IGuidanceRoadSegment2Methods.IID), null);
             return ___objRef_global__Windows_Services_Maps_Guidance_IGuidanceRoadSegment2;
         }
         private global::WinRT.IObjectReference _objRef_global__Windows_Services_Maps_Guidance_IGuidanceRoadSegment2 => ___objRef_global__Windows_Services_Maps_Guidance_IGuidanceRoadSegment2 ?? Make___objRef_global__Windows_Services_Maps_Guidance_IGuidanceRoadSegment2();
@@ -68,13 +68,13 @@ namespace Windows.Services.Maps.Guidance
         {
             // Creation is first-writer-wins, like the second-interface reference. Both caches are
             // made on first request, not in the constructor.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
             return _queryInterfaceCache;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();

@@ -65,7 +65,7 @@ namespace Windows.UI.Text.Core
         {
             // Installs a dictionary only if none is set yet; when threads race, the losers'
             // dictionaries are discarded and all callers return the one stored instance.
-            _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             return _queryInterfaceCache;
         }
 
@@ -77,7 +77,7 @@ namespace Windows.UI.Text.Core
         private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
         {
             // Same once-only lazy setup as the query-interface cache.
-            _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 

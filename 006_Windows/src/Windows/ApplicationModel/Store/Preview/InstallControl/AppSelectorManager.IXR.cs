@@ -56,7 +56,7 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
             // threads race, exactly one reference is kept and every caller gets that one. The
             // query happens on first use rather than in the constructor, so if the object lacks
             // the interface, the failure appears at the first member that needs it.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager2Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager2, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager2Methods.IID), null);
 
             // Read the field back rather than returning the value just queried. If another thread
             // won the race, the stored reference is its result, not ours.
@@ -66,7 +66,7 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
         private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager2 => ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager2 ?? Make___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager2();
         private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager3()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager3, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager3, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager3Methods.IID), null);
 
             return ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager3!;
         }
@@ -74,7 +74,7 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
         private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager3 => ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager3 ?? Make___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager3();
         private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager4()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager4, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager4Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager4, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager4Methods.IID), null);
 
             return ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager4!;
         }
@@ -82,7 +82,7 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
         private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager4 => ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager4 ?? Make___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager4();
         private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager5()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager5, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager5Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager5, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager5Methods.IID), null);
 
             return ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager5!;
         }
@@ -90,7 +90,7 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
         private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager5 => ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager5 ?? Make___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager5();
         private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager6()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager6, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager6Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager6, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager6Methods.IID), null);
 
             return ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager6!;
         }
@@ -98,7 +98,7 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
         private global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager6 => ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager6 ?? Make___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager6();
         private global::WinRT.IObjectReference Make___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager7()
         {
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager7, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager7Methods.IID), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager7, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.ApplicationModel.Store.Preview.InstallControl.IAppInstallManager7Methods.IID), null);
 
             return ___objRef_global__Windows_ApplicationModel_Store_Preview_InstallControl_IAppInstallManager7!;
         }
@@ -197,7 +197,7 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
             // Creates the per-instance query-interface cache lazily. CompareExchange keeps only
             // the first dictionary created, so concurrent first readers all share one cache and no
             // entries are lost to a discarded copy.
-            System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
             // Returns the field, not the new dictionary, because the new one may have lost the
             // race.
             return _queryInterfaceCache;
@@ -209,7 +209,7 @@ namespace Windows.ApplicationModel.Store.Preview.InstallControl
         {
             // Same lazy one-winner creation as the query-interface cache, applied to the per-type
             // data store.
-            System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
             return _additionalTypeData;
         }
 
