@@ -85,7 +85,7 @@ namespace Windows.AI.MachineLearning
         /// is fetched again and the field overwritten, so calls from another apartment get a
         /// factory valid there.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics => ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics is not null && ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics.IsInCurrentContext ? ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics : ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.TensorInt16Bit", global::ABI.Windows.AI.MachineLearning.ITensorInt16BitStaticsMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics => ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.TensorInt16Bit", global::ABI.Windows.AI.MachineLearning.ITensorInt16BitStaticsMethods.IID);
         /// <summary>
         /// Creates a tensor with no shape or data given.
         /// </summary>
@@ -106,7 +106,7 @@ namespace Windows.AI.MachineLearning
         /// systems, as the platform attributes below state.
         /// </summary>
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics2;
-        private static global::WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics2 => ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics2 is not null && ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics2.IsInCurrentContext ? ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics2 : ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics2 = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.TensorInt16Bit", global::ABI.Windows.AI.MachineLearning.ITensorInt16BitStatics2Methods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics2 => ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics2 is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_AI_MachineLearning_ITensorInt16BitStatics2 = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.TensorInt16Bit", global::ABI.Windows.AI.MachineLearning.ITensorInt16BitStatics2Methods.IID);
         /// <summary>
         /// Requires a newer OS than the class itself; calling on an older system fails when the
         /// factory interface is requested.

@@ -78,7 +78,7 @@ namespace Windows.AI.MachineLearning
         /// The cached factory is reused only while it belongs to the current context; otherwise it
         /// is fetched again and the field overwritten.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics => ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics is not null && ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics.IsInCurrentContext ? ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics : ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.TensorInt32Bit", global::ABI.Windows.AI.MachineLearning.ITensorInt32BitStaticsMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics => ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.TensorInt32Bit", global::ABI.Windows.AI.MachineLearning.ITensorInt32BitStaticsMethods.IID);
         public static global::Windows.AI.MachineLearning.TensorInt32Bit Create() => global::ABI.Windows.AI.MachineLearning.ITensorInt32BitStaticsMethods.Create((_objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics));
         /// <summary>
         /// Creates a tensor of the given shape; its element values come from the runtime, not from
@@ -96,7 +96,7 @@ namespace Windows.AI.MachineLearning
         /// systems.
         /// </summary>
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics2;
-        private static global::WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics2 => ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics2 is not null && ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics2.IsInCurrentContext ? ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics2 : ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics2 = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.TensorInt32Bit", global::ABI.Windows.AI.MachineLearning.ITensorInt32BitStatics2Methods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics2 => ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics2 is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_AI_MachineLearning_ITensorInt32BitStatics2 = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.TensorInt32Bit", global::ABI.Windows.AI.MachineLearning.ITensorInt32BitStatics2Methods.IID);
         /// <summary>
         /// Requires a newer OS than the class itself; calling on an older system fails when the
         /// factory interface is requested.

@@ -253,7 +253,7 @@ namespace Windows.ApplicationModel.Chat
         /// fetch a factory, and the last write wins, which is harmless because both refer to the
         /// same activation factory.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Chat_IChatMessageManager2Statics => ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManager2Statics is not null && ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManager2Statics.IsInCurrentContext ? ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManager2Statics : ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManager2Statics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Chat.ChatMessageManager", global::ABI.Windows.ApplicationModel.Chat.IChatMessageManager2StaticsMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Chat_IChatMessageManager2Statics => ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManager2Statics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManager2Statics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Chat.ChatMessageManager", global::ABI.Windows.ApplicationModel.Chat.IChatMessageManager2StaticsMethods.IID);
         public static global::Windows.Foundation.IAsyncOperation<string> RegisterTransportAsync()
         {
             return global::ABI.Windows.ApplicationModel.Chat.IChatMessageManager2StaticsMethods.RegisterTransportAsync(_objRef_global__Windows_ApplicationModel_Chat_IChatMessageManager2Statics);
@@ -268,7 +268,7 @@ namespace Windows.ApplicationModel.Chat
         /// own cache, so a failure to obtain one interface does not affect methods that go through
         /// another.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatic => ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatic is not null && ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatic.IsInCurrentContext ? ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatic : ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatic = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Chat.ChatMessageManager", global::ABI.Windows.ApplicationModel.Chat.IChatMessageManagerStaticMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatic => ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatic is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatic = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Chat.ChatMessageManager", global::ABI.Windows.ApplicationModel.Chat.IChatMessageManagerStaticMethods.IID);
         public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::Windows.ApplicationModel.Chat.ChatMessageTransport>> GetTransportsAsync()
         {
             return global::ABI.Windows.ApplicationModel.Chat.IChatMessageManagerStaticMethods.GetTransportsAsync(_objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatic);
@@ -290,7 +290,7 @@ namespace Windows.ApplicationModel.Chat
         /// Same context check as the other static factory caches. Only RequestSyncManagerAsync uses
         /// this interface, so the lookup happens only when that method is first called.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatics3 => ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatics3 is not null && ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatics3.IsInCurrentContext ? ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatics3 : ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatics3 = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Chat.ChatMessageManager", global::ABI.Windows.ApplicationModel.Chat.IChatMessageManagerStatics3Methods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatics3 => ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatics3 is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_ApplicationModel_Chat_IChatMessageManagerStatics3 = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Chat.ChatMessageManager", global::ABI.Windows.ApplicationModel.Chat.IChatMessageManagerStatics3Methods.IID);
         /// <summary>
         /// This member requires a newer OS build than the rest of the class, so callers must check
         /// the platform before calling it.

@@ -36,9 +36,10 @@ namespace Windows.ApplicationModel.Contacts
                 // The cached factory is reused only while it is valid in the caller's COM context.
                 // Otherwise a new one is fetched and overwrites the cache, so a factory from
                 // another context is never used.
-                if (___objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite is not null && ___objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite;
+                    return cachedFactory;
                 }
 
                 return ___objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Contacts.ContactWebsite");

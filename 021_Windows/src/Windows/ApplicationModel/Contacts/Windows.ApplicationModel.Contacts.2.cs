@@ -24,9 +24,10 @@ namespace Windows.ApplicationModel.Contacts
             {
                 // The cached factory is reused only while it is valid in the current COM context.
                 // Otherwise it is fetched again by runtime class name and replaces the cache.
-                if (___objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions is not null && ___objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions;
+                    return cachedFactory;
                 }
 
                 return ___objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Contacts.FullContactCardOptions");

@@ -159,8 +159,8 @@ namespace Windows.ApplicationModel.UserActivities
         /// overwritten.
         /// </summary>
         private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics => 
-            (___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics is not null && ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics.IsInCurrentContext
-                ? ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics
+            (___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext
+                ? cachedFactory
                 : ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics = 
                     global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.UserActivities.UserActivityChannel", global::ABI.Windows.ApplicationModel.UserActivities.IUserActivityChannelStaticsMethods.IID));
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics2;
@@ -169,8 +169,8 @@ namespace Windows.ApplicationModel.UserActivities
         /// second statics interface.
         /// </summary>
         private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics2 => 
-            (___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics2 is not null && ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics2.IsInCurrentContext
-                ? ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics2
+            (___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics2 is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext
+                ? cachedFactory
                 : ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics2 = 
                     global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.UserActivities.UserActivityChannel", global::ABI.Windows.ApplicationModel.UserActivities.IUserActivityChannelStatics2Methods.IID));
         /// <summary>
@@ -178,8 +178,8 @@ namespace Windows.ApplicationModel.UserActivities
         /// </summary>
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics3;
         private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics3 => 
-            (___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics3 is not null && ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics3.IsInCurrentContext
-                ? ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics3
+            (___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics3 is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext
+                ? cachedFactory
                 : ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityChannelStatics3 = 
                     global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.UserActivities.UserActivityChannel", global::ABI.Windows.ApplicationModel.UserActivities.IUserActivityChannelStatics3Methods.IID));
         /// <summary>
@@ -284,8 +284,8 @@ namespace Windows.ApplicationModel.UserActivities
         /// </summary>
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityContentInfoStatics;
         private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityContentInfoStatics => 
-            (___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityContentInfoStatics is not null && ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityContentInfoStatics.IsInCurrentContext
-                ? ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityContentInfoStatics
+            (___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityContentInfoStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext
+                ? cachedFactory
                 : ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityContentInfoStatics = 
                     global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.UserActivities.UserActivityContentInfo", global::ABI.Windows.ApplicationModel.UserActivities.IUserActivityContentInfoStaticsMethods.IID));
         bool CustomQueryInterfaceImpl(ref global::System.Guid iid, out nint ppv)
@@ -451,8 +451,8 @@ namespace Windows.ApplicationModel.UserActivities
         /// </summary>
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityRequestManagerStatics;
         private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityRequestManagerStatics => 
-            (___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityRequestManagerStatics is not null && ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityRequestManagerStatics.IsInCurrentContext
-                ? ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityRequestManagerStatics
+            (___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityRequestManagerStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext
+                ? cachedFactory
                 : ___objRef_global__Windows_ApplicationModel_UserActivities_IUserActivityRequestManagerStatics = 
                     global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.UserActivities.UserActivityRequestManager", global::ABI.Windows.ApplicationModel.UserActivities.IUserActivityRequestManagerStaticsMethods.IID));
 

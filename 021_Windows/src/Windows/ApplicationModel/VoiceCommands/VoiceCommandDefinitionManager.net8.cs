@@ -31,9 +31,10 @@ namespace Windows.ApplicationModel.VoiceCommands
             get
             {
                 // The cached statics reference is reused only in the context it was created in.
-                if (___objRef_global__Windows_ApplicationModel_VoiceCommands_IVoiceCommandDefinitionManagerStatics is not null && ___objRef_global__Windows_ApplicationModel_VoiceCommands_IVoiceCommandDefinitionManagerStatics.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_ApplicationModel_VoiceCommands_IVoiceCommandDefinitionManagerStatics;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_ApplicationModel_VoiceCommands_IVoiceCommandDefinitionManagerStatics;
+                    return cachedFactory;
                 }
                 // Concurrent misses may each fetch the factory; the last write wins and any copy
                 // can be used.

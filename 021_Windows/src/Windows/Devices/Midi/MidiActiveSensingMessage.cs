@@ -25,7 +25,7 @@ namespace Windows.Devices.Midi
         /// otherwise a fresh factory is fetched and stored, so a reference from another apartment
         /// is never used here.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Midi_MidiActiveSensingMessage => ___objRef_global__Windows_Devices_Midi_MidiActiveSensingMessage is not null && ___objRef_global__Windows_Devices_Midi_MidiActiveSensingMessage.IsInCurrentContext ? ___objRef_global__Windows_Devices_Midi_MidiActiveSensingMessage : ___objRef_global__Windows_Devices_Midi_MidiActiveSensingMessage = global::WinRT.ActivationFactory.Get("Windows.Devices.Midi.MidiActiveSensingMessage");
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Midi_MidiActiveSensingMessage => ___objRef_global__Windows_Devices_Midi_MidiActiveSensingMessage is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_Devices_Midi_MidiActiveSensingMessage = global::WinRT.ActivationFactory.Get("Windows.Devices.Midi.MidiActiveSensingMessage");
 
         private global::WinRT.IObjectReference _objRef_global__Windows_Devices_Midi_IMidiMessage => _inner;
 

@@ -35,7 +35,7 @@ namespace Windows.Devices.Midi
         /// The factory is cached per class and reused only inside its own COM context; in any other
         /// context it is fetched again and replaces the cached one.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Midi_IMidiChannelPressureMessageFactory => ___objRef_global__Windows_Devices_Midi_IMidiChannelPressureMessageFactory is not null && ___objRef_global__Windows_Devices_Midi_IMidiChannelPressureMessageFactory.IsInCurrentContext ? ___objRef_global__Windows_Devices_Midi_IMidiChannelPressureMessageFactory : ___objRef_global__Windows_Devices_Midi_IMidiChannelPressureMessageFactory = global::WinRT.ActivationFactory.Get("Windows.Devices.Midi.MidiChannelPressureMessage", global::ABI.Windows.Devices.Midi.IMidiChannelPressureMessageFactoryMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Midi_IMidiChannelPressureMessageFactory => ___objRef_global__Windows_Devices_Midi_IMidiChannelPressureMessageFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_Devices_Midi_IMidiChannelPressureMessageFactory = global::WinRT.ActivationFactory.Get("Windows.Devices.Midi.MidiChannelPressureMessage", global::ABI.Windows.Devices.Midi.IMidiChannelPressureMessageFactoryMethods.IID);
 
         public MidiChannelPressureMessage(byte channel, byte pressure)
         {

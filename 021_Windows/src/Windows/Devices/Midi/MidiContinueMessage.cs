@@ -23,7 +23,7 @@ namespace Windows.Devices.Midi
         /// The activation factory is reused only in the COM context it came from; otherwise it is
         /// fetched again and cached.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Midi_MidiContinueMessage => ___objRef_global__Windows_Devices_Midi_MidiContinueMessage is not null && ___objRef_global__Windows_Devices_Midi_MidiContinueMessage.IsInCurrentContext ? ___objRef_global__Windows_Devices_Midi_MidiContinueMessage : ___objRef_global__Windows_Devices_Midi_MidiContinueMessage = global::WinRT.ActivationFactory.Get("Windows.Devices.Midi.MidiContinueMessage");
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Midi_MidiContinueMessage => ___objRef_global__Windows_Devices_Midi_MidiContinueMessage is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_Devices_Midi_MidiContinueMessage = global::WinRT.ActivationFactory.Get("Windows.Devices.Midi.MidiContinueMessage");
 
         private global::WinRT.IObjectReference _objRef_global__Windows_Devices_Midi_IMidiMessage => _inner;
 

@@ -20,7 +20,7 @@ namespace Windows.Devices.PointOfService
         /// fetched again and overwrites the cache, so a reference from another context is never
         /// used.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_PointOfService_IMagneticStripeReaderCardTypesStatics => ___objRef_global__Windows_Devices_PointOfService_IMagneticStripeReaderCardTypesStatics is not null && ___objRef_global__Windows_Devices_PointOfService_IMagneticStripeReaderCardTypesStatics.IsInCurrentContext ? ___objRef_global__Windows_Devices_PointOfService_IMagneticStripeReaderCardTypesStatics : ___objRef_global__Windows_Devices_PointOfService_IMagneticStripeReaderCardTypesStatics = WinRT.ActivationFactory.Get("Windows.Devices.PointOfService.MagneticStripeReaderCardTypes", ABI.Windows.Devices.PointOfService.IMagneticStripeReaderCardTypesStaticsMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_PointOfService_IMagneticStripeReaderCardTypesStatics => ___objRef_global__Windows_Devices_PointOfService_IMagneticStripeReaderCardTypesStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_Devices_PointOfService_IMagneticStripeReaderCardTypesStatics = WinRT.ActivationFactory.Get("Windows.Devices.PointOfService.MagneticStripeReaderCardTypes", ABI.Windows.Devices.PointOfService.IMagneticStripeReaderCardTypesStaticsMethods.IID);
         /// <summary>
         /// Each code is read from the factory on every access, not held as a constant.
         /// </summary>

@@ -93,7 +93,7 @@ namespace Windows.Devices.Sensors
         /// otherwise a new one is fetched and replaces it, so a reference is never used outside its
         /// context.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Sensors_ICompassStatics => ___objRef_global__Windows_Devices_Sensors_ICompassStatics is not null && ___objRef_global__Windows_Devices_Sensors_ICompassStatics.IsInCurrentContext ? ___objRef_global__Windows_Devices_Sensors_ICompassStatics : ___objRef_global__Windows_Devices_Sensors_ICompassStatics = global::WinRT.ActivationFactory.Get("Windows.Devices.Sensors.Compass", global::ABI.Windows.Devices.Sensors.ICompassStaticsMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Sensors_ICompassStatics => ___objRef_global__Windows_Devices_Sensors_ICompassStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_Devices_Sensors_ICompassStatics = global::WinRT.ActivationFactory.Get("Windows.Devices.Sensors.Compass", global::ABI.Windows.Devices.Sensors.ICompassStaticsMethods.IID);
 
         public static global::Windows.Devices.Sensors.Compass GetDefault()
         {
@@ -106,7 +106,7 @@ namespace Windows.Devices.Sensors
         /// The second statics interface is cached apart from the first because GetDeviceSelector
         /// and FromIdAsync are defined on it and need the newer OS level.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Sensors_ICompassStatics2 => ___objRef_global__Windows_Devices_Sensors_ICompassStatics2 is not null && ___objRef_global__Windows_Devices_Sensors_ICompassStatics2.IsInCurrentContext ? ___objRef_global__Windows_Devices_Sensors_ICompassStatics2 : ___objRef_global__Windows_Devices_Sensors_ICompassStatics2 = global::WinRT.ActivationFactory.Get("Windows.Devices.Sensors.Compass", global::ABI.Windows.Devices.Sensors.ICompassStatics2Methods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Sensors_ICompassStatics2 => ___objRef_global__Windows_Devices_Sensors_ICompassStatics2 is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_Devices_Sensors_ICompassStatics2 = global::WinRT.ActivationFactory.Get("Windows.Devices.Sensors.Compass", global::ABI.Windows.Devices.Sensors.ICompassStatics2Methods.IID);
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
         public static string GetDeviceSelector()
         {

@@ -27,9 +27,10 @@ namespace Windows.Devices.SmartCards
                 // The cached factory is reused only while it belongs to the caller's COM context;
                 // a factory obtained in another apartment is not returned here, so each context
                 // ends up with one it can call.
-                if (___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramMaterialPackageCharacteristics != null && ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramMaterialPackageCharacteristics.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramMaterialPackageCharacteristics;
+                if (cachedFactory != null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramMaterialPackageCharacteristics;
+                    return cachedFactory;
                 }
 
                 // Cache miss or stale context: a fresh activation factory is fetched and stored.
@@ -270,9 +271,10 @@ namespace Windows.Devices.SmartCards
             {
                 // A cached factory is reused only when it is valid in the current COM context;
                 // otherwise a new one is fetched below.
-                if (___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramPlacementStep != null && ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramPlacementStep.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramPlacementStep;
+                if (cachedFactory != null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramPlacementStep;
+                    return cachedFactory;
                 }
 
                 // Racing threads may each fetch a factory; whichever store lands last is kept, and

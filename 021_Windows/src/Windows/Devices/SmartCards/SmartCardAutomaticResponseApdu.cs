@@ -59,9 +59,10 @@ namespace Windows.Devices.SmartCards
         /// overwrites the cache.
         /// </summary>
         private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_SmartCards_ISmartCardAutomaticResponseApduFactory { get {
-            if (___objRef_global__Windows_Devices_SmartCards_ISmartCardAutomaticResponseApduFactory is not null && ___objRef_global__Windows_Devices_SmartCards_ISmartCardAutomaticResponseApduFactory.IsInCurrentContext)
+            var cachedFactory = ___objRef_global__Windows_Devices_SmartCards_ISmartCardAutomaticResponseApduFactory;
+            if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
             {
-                return ___objRef_global__Windows_Devices_SmartCards_ISmartCardAutomaticResponseApduFactory;
+                return cachedFactory;
             }
             else
             {

@@ -23,10 +23,11 @@ namespace Windows.Devices.SmartCards
                 // The cached factory is reused only while it belongs to the current context; a
                 // factory fetched on one apartment or context is not handed to callers on another,
                 // so a stale reference is replaced instead of returned.
-                if (___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResult is not null &&
-                    ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResult.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResult;
+                if (cachedFactory is not null &&
+                    cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramGetAllCryptogramMaterialPackageCharacteristicsResult;
+                    return cachedFactory;
                 }
 
                 // Assignment and return happen in one expression, so two threads racing here may
@@ -163,10 +164,11 @@ namespace Windows.Devices.SmartCards
             {
                 // Same context check as for the other result type: a factory cached on one context
                 // is fetched again rather than reused elsewhere.
-                if (___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResult is not null &&
-                    ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResult.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResult;
+                if (cachedFactory is not null &&
+                    cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramGetAllCryptogramStorageKeyCharacteristicsResult;
+                    return cachedFactory;
                 }
 
                 // Racing threads may both fetch the factory; the volatile write keeps readers from
@@ -280,10 +282,11 @@ namespace Windows.Devices.SmartCards
             {
                 // The factory for material characteristics is reused only within the context where
                 // it was obtained.
-                if (___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramMaterialCharacteristics is not null &&
-                    ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramMaterialCharacteristics.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramMaterialCharacteristics;
+                if (cachedFactory is not null &&
+                    cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Devices_SmartCards_SmartCardCryptogramMaterialCharacteristics;
+                    return cachedFactory;
                 }
 
                 // The fetch is not locked; duplicate fetches under contention are harmless because

@@ -21,7 +21,7 @@ internal sealed partial class CastingDevice : global::System.Runtime.InteropServ
     /// The cached statics reference is reused only in the COM context that created it. A call from
     /// another context fetches a new factory and overwrites the cache.
     /// </summary>
-    private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Casting_ICastingDeviceStatics => ___objRef_global__Windows_Media_Casting_ICastingDeviceStatics is not null && ___objRef_global__Windows_Media_Casting_ICastingDeviceStatics.IsInCurrentContext ? ___objRef_global__Windows_Media_Casting_ICastingDeviceStatics : (___objRef_global__Windows_Media_Casting_ICastingDeviceStatics = global::WinRT.ActivationFactory.Get("Windows.Media.Casting.CastingDevice", global::ABI.Windows.Media.Casting.ICastingDeviceStaticsMethods.IID));
+    private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Casting_ICastingDeviceStatics => ___objRef_global__Windows_Media_Casting_ICastingDeviceStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Media_Casting_ICastingDeviceStatics = global::WinRT.ActivationFactory.Get("Windows.Media.Casting.CastingDevice", global::ABI.Windows.Media.Casting.ICastingDeviceStaticsMethods.IID));
     /// <summary>
     /// The returned string is a device selector query for the requested playback types. It is meant
     /// for device enumeration.

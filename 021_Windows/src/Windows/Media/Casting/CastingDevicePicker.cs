@@ -17,7 +17,7 @@ internal sealed partial class CastingDevicePicker : global::System.Runtime.Inter
     /// from a different context.
     /// </summary>
     private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Media_Casting_CastingDevicePicker;
-    private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Casting_CastingDevicePicker => ___objRef_global__Windows_Media_Casting_CastingDevicePicker is not null && ___objRef_global__Windows_Media_Casting_CastingDevicePicker.IsInCurrentContext ? ___objRef_global__Windows_Media_Casting_CastingDevicePicker : (___objRef_global__Windows_Media_Casting_CastingDevicePicker = global::WinRT.ActivationFactory.Get("Windows.Media.Casting.CastingDevicePicker"));
+    private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Casting_CastingDevicePicker => ___objRef_global__Windows_Media_Casting_CastingDevicePicker is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Media_Casting_CastingDevicePicker = global::WinRT.ActivationFactory.Get("Windows.Media.Casting.CastingDevicePicker"));
     public CastingDevicePicker()
     {
         // Constructing a picker activates a new native instance through the factory. The instance

@@ -282,8 +282,8 @@ namespace Windows.Media.Core
         /// another apartment a fresh activation factory is fetched and overwrites the field, so
         /// callers on different threads may see it replaced.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Core_MseStreamSource => (___objRef_global__Windows_Media_Core_MseStreamSource is not null && ___objRef_global__Windows_Media_Core_MseStreamSource.IsInCurrentContext) ?
-            ___objRef_global__Windows_Media_Core_MseStreamSource :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Core_MseStreamSource => (___objRef_global__Windows_Media_Core_MseStreamSource is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ?
+            cachedFactory :
             (___objRef_global__Windows_Media_Core_MseStreamSource = global::WinRT.ActivationFactory.Get("Windows.Media.Core.MseStreamSource"));
         public MseStreamSource()
         {
@@ -306,8 +306,8 @@ namespace Windows.Media.Core
         /// Same per-context rule as the class factory above, but asking the factory for the statics
         /// interface so IsContentTypeSupported can call it directly.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Core_IMseStreamSourceStatics => (___objRef_global__Windows_Media_Core_IMseStreamSourceStatics is not null && ___objRef_global__Windows_Media_Core_IMseStreamSourceStatics.IsInCurrentContext) ?
-            ___objRef_global__Windows_Media_Core_IMseStreamSourceStatics :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Core_IMseStreamSourceStatics => (___objRef_global__Windows_Media_Core_IMseStreamSourceStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ?
+            cachedFactory :
             (___objRef_global__Windows_Media_Core_IMseStreamSourceStatics = global::WinRT.ActivationFactory.Get("Windows.Media.Core.MseStreamSource", global::ABI.Windows.Media.Core.IMseStreamSourceStaticsMethods.IID));
         /// <summary>
         /// Static query; it needs no instance and can be called before constructing a source.

@@ -30,7 +30,7 @@ namespace Windows.Media.Devices {
         /// The cached factory is reused only in the context it was obtained in; in any other
         /// context a new one is fetched and replaces it.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Devices_IAudioDeviceModulesManagerFactory => (___objRef_global__Windows_Media_Devices_IAudioDeviceModulesManagerFactory != null && ___objRef_global__Windows_Media_Devices_IAudioDeviceModulesManagerFactory.IsInCurrentContext) ? ___objRef_global__Windows_Media_Devices_IAudioDeviceModulesManagerFactory : (___objRef_global__Windows_Media_Devices_IAudioDeviceModulesManagerFactory = global::WinRT.ActivationFactory.Get("Windows.Media.Devices.AudioDeviceModulesManager", global::ABI.Windows.Media.Devices.IAudioDeviceModulesManagerFactoryMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Devices_IAudioDeviceModulesManagerFactory => (___objRef_global__Windows_Media_Devices_IAudioDeviceModulesManagerFactory is var cachedFactory && cachedFactory != null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Media_Devices_IAudioDeviceModulesManagerFactory = global::WinRT.ActivationFactory.Get("Windows.Media.Devices.AudioDeviceModulesManager", global::ABI.Windows.Media.Devices.IAudioDeviceModulesManagerFactoryMethods.IID));
         public AudioDeviceModulesManager(string deviceId)
         {
             // Throws if the factory cannot make a manager for the given device id.

@@ -76,7 +76,7 @@ namespace Windows.Networking.Vpn
         /// other context a new factory is fetched and overwrites the shared field. The field is
         /// volatile so other threads see the replacement.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_Vpn_IVpnRouteFactory => ___objRef_global__Windows_Networking_Vpn_IVpnRouteFactory is not null && ___objRef_global__Windows_Networking_Vpn_IVpnRouteFactory.IsInCurrentContext ? ___objRef_global__Windows_Networking_Vpn_IVpnRouteFactory : (___objRef_global__Windows_Networking_Vpn_IVpnRouteFactory = global::WinRT.ActivationFactory.Get("Windows.Networking.Vpn.VpnRoute", global::ABI.Windows.Networking.Vpn.IVpnRouteFactoryMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_Vpn_IVpnRouteFactory => ___objRef_global__Windows_Networking_Vpn_IVpnRouteFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Networking_Vpn_IVpnRouteFactory = global::WinRT.ActivationFactory.Get("Windows.Networking.Vpn.VpnRoute", global::ABI.Windows.Networking.Vpn.IVpnRouteFactoryMethods.IID));
 
         /// <inheritdoc />
         public static VpnRoute FromAbi(nint thisPtr) => thisPtr == default ? null! : global::WinRT.MarshalInspectable<VpnRoute>.FromAbi(thisPtr);

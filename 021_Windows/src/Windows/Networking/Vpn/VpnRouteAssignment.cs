@@ -66,7 +66,7 @@ namespace Windows.Networking.Vpn
         /// fetched again from any other context. Concurrent callers may each fetch one; the last
         /// write wins, which is harmless.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_Vpn_VpnRouteAssignment => ___objRef_global__Windows_Networking_Vpn_VpnRouteAssignment is not null && ___objRef_global__Windows_Networking_Vpn_VpnRouteAssignment.IsInCurrentContext ? ___objRef_global__Windows_Networking_Vpn_VpnRouteAssignment : (___objRef_global__Windows_Networking_Vpn_VpnRouteAssignment = global::WinRT.ActivationFactory.Get("Windows.Networking.Vpn.VpnRouteAssignment"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_Vpn_VpnRouteAssignment => ___objRef_global__Windows_Networking_Vpn_VpnRouteAssignment is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Networking_Vpn_VpnRouteAssignment = global::WinRT.ActivationFactory.Get("Windows.Networking.Vpn.VpnRouteAssignment"));
 
         /// <inheritdoc />
         public static VpnRouteAssignment FromAbi(nint thisPtr) => thisPtr == default ? null! : global::WinRT.MarshalInspectable<VpnRouteAssignment>.FromAbi(thisPtr);

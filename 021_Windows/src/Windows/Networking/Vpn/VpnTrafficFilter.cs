@@ -74,7 +74,7 @@ namespace Windows.Networking.Vpn
         /// The factory is cached per COM context and fetched again when the calling context
         /// differs. The volatile field makes the replacement visible across threads.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_Vpn_IVpnTrafficFilterFactory => ___objRef_global__Windows_Networking_Vpn_IVpnTrafficFilterFactory is not null && ___objRef_global__Windows_Networking_Vpn_IVpnTrafficFilterFactory.IsInCurrentContext ? ___objRef_global__Windows_Networking_Vpn_IVpnTrafficFilterFactory : (___objRef_global__Windows_Networking_Vpn_IVpnTrafficFilterFactory = global::WinRT.ActivationFactory.Get("Windows.Networking.Vpn.VpnTrafficFilter", global::ABI.Windows.Networking.Vpn.IVpnTrafficFilterFactoryMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_Vpn_IVpnTrafficFilterFactory => ___objRef_global__Windows_Networking_Vpn_IVpnTrafficFilterFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Networking_Vpn_IVpnTrafficFilterFactory = global::WinRT.ActivationFactory.Get("Windows.Networking.Vpn.VpnTrafficFilter", global::ABI.Windows.Networking.Vpn.IVpnTrafficFilterFactoryMethods.IID));
 
         /// <inheritdoc />
         public static VpnTrafficFilter FromAbi(nint thisPtr) => thisPtr == default ? null! : global::WinRT.MarshalInspectable<VpnTrafficFilter>.FromAbi(thisPtr);

@@ -68,7 +68,7 @@ namespace Windows.Security.Credentials
         /// context. In any other context it is fetched again and overwrites the cache, so the field
         /// always holds the factory for whichever context asked last.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Credentials_PasswordCredentialPropertyStore => (___objRef_global__Windows_Security_Credentials_PasswordCredentialPropertyStore is not null && ___objRef_global__Windows_Security_Credentials_PasswordCredentialPropertyStore.IsInCurrentContext) ? ___objRef_global__Windows_Security_Credentials_PasswordCredentialPropertyStore : (___objRef_global__Windows_Security_Credentials_PasswordCredentialPropertyStore = global::WinRT.ActivationFactory.Get("Windows.Security.Credentials.PasswordCredentialPropertyStore"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Credentials_PasswordCredentialPropertyStore => (___objRef_global__Windows_Security_Credentials_PasswordCredentialPropertyStore is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Security_Credentials_PasswordCredentialPropertyStore = global::WinRT.ActivationFactory.Get("Windows.Security.Credentials.PasswordCredentialPropertyStore"));
 
         public PasswordCredentialPropertyStore()
         {
@@ -243,7 +243,7 @@ namespace Windows.Security.Credentials
         /// Same rule as for the property store factory: the cached factory is reused only in the
         /// context where it was obtained, and it is refreshed otherwise.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Credentials_PasswordVault => (___objRef_global__Windows_Security_Credentials_PasswordVault is not null && ___objRef_global__Windows_Security_Credentials_PasswordVault.IsInCurrentContext) ? ___objRef_global__Windows_Security_Credentials_PasswordVault : (___objRef_global__Windows_Security_Credentials_PasswordVault = global::WinRT.ActivationFactory.Get("Windows.Security.Credentials.PasswordVault"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Credentials_PasswordVault => (___objRef_global__Windows_Security_Credentials_PasswordVault is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Security_Credentials_PasswordVault = global::WinRT.ActivationFactory.Get("Windows.Security.Credentials.PasswordVault"));
 
         public PasswordVault()
         {
@@ -366,7 +366,7 @@ namespace Windows.Security.Credentials
         /// called on it. It is refreshed when the current context differs from the one it was
         /// obtained in.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Credentials_IWebAccountFactory => (___objRef_global__Windows_Security_Credentials_IWebAccountFactory is not null && ___objRef_global__Windows_Security_Credentials_IWebAccountFactory.IsInCurrentContext) ? ___objRef_global__Windows_Security_Credentials_IWebAccountFactory : (___objRef_global__Windows_Security_Credentials_IWebAccountFactory = global::WinRT.ActivationFactory.Get("Windows.Security.Credentials.WebAccount", ABI.Windows.Security.Credentials.IWebAccountFactoryMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Security_Credentials_IWebAccountFactory => (___objRef_global__Windows_Security_Credentials_IWebAccountFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Security_Credentials_IWebAccountFactory = global::WinRT.ActivationFactory.Get("Windows.Security.Credentials.WebAccount", ABI.Windows.Security.Credentials.IWebAccountFactoryMethods.IID));
 
         public WebAccount(global::Windows.Security.Credentials.WebAccountProvider webAccountProvider, string userName, global::Windows.Security.Credentials.WebAccountState state)
         {

@@ -18,7 +18,7 @@ namespace Windows.System.Power
         /// otherwise it fetches a new one and overwrites the cache, so a call from another
         /// apartment gets its own reference instead of one tied to a different context.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_System_Power_IBackgroundEnergyManagerStatics => ___objRef_global__Windows_System_Power_IBackgroundEnergyManagerStatics != null && ___objRef_global__Windows_System_Power_IBackgroundEnergyManagerStatics.IsInCurrentContext ? ___objRef_global__Windows_System_Power_IBackgroundEnergyManagerStatics : (___objRef_global__Windows_System_Power_IBackgroundEnergyManagerStatics = ActivationFactory.Get("Windows.System.Power.BackgroundEnergyManager", ABI.Windows.System.Power.IBackgroundEnergyManagerStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_System_Power_IBackgroundEnergyManagerStatics => ___objRef_global__Windows_System_Power_IBackgroundEnergyManagerStatics is var cachedFactory && cachedFactory != null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_System_Power_IBackgroundEnergyManagerStatics = ActivationFactory.Get("Windows.System.Power.BackgroundEnergyManager", ABI.Windows.System.Power.IBackgroundEnergyManagerStaticsMethods.IID));
         /// <summary>
         /// Volatile so that a reference stored by one thread is seen by the others without a lock;
         /// two threads racing may each fetch a factory, and the last write wins.

@@ -17,7 +17,7 @@ namespace Windows.System.Power
         /// Reuses the cached statics reference only within its own context, otherwise replaces it,
         /// so a reference tied to one context is never used from another.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_System_Power_IForegroundEnergyManagerStatics => ___objRef_global__Windows_System_Power_IForegroundEnergyManagerStatics != null && ___objRef_global__Windows_System_Power_IForegroundEnergyManagerStatics.IsInCurrentContext ? ___objRef_global__Windows_System_Power_IForegroundEnergyManagerStatics : (___objRef_global__Windows_System_Power_IForegroundEnergyManagerStatics = ActivationFactory.Get("Windows.System.Power.ForegroundEnergyManager", ABI.Windows.System.Power.IForegroundEnergyManagerStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_System_Power_IForegroundEnergyManagerStatics => ___objRef_global__Windows_System_Power_IForegroundEnergyManagerStatics is var cachedFactory && cachedFactory != null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_System_Power_IForegroundEnergyManagerStatics = ActivationFactory.Get("Windows.System.Power.ForegroundEnergyManager", ABI.Windows.System.Power.IForegroundEnergyManagerStaticsMethods.IID));
         /// <summary>
         /// Volatile so the cached reference becomes visible across threads without locking; a race
         /// only costs an extra factory fetch.

@@ -17,7 +17,7 @@ namespace Windows.System.Power
         /// The cached statics reference is reused only while it is valid in the current context;
         /// otherwise it is refetched and replaces the cache.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_System_Power_IPowerManagerStatics => ___objRef_global__Windows_System_Power_IPowerManagerStatics != null && ___objRef_global__Windows_System_Power_IPowerManagerStatics.IsInCurrentContext ? ___objRef_global__Windows_System_Power_IPowerManagerStatics : (___objRef_global__Windows_System_Power_IPowerManagerStatics = ActivationFactory.Get("Windows.System.Power.PowerManager", ABI.Windows.System.Power.IPowerManagerStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_System_Power_IPowerManagerStatics => ___objRef_global__Windows_System_Power_IPowerManagerStatics is var cachedFactory && cachedFactory != null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_System_Power_IPowerManagerStatics = ActivationFactory.Get("Windows.System.Power.PowerManager", ABI.Windows.System.Power.IPowerManagerStaticsMethods.IID));
         /// <summary>
         /// Volatile publication lets a reference stored on one thread be read from other threads
         /// without a lock.

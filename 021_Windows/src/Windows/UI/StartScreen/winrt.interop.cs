@@ -257,7 +257,7 @@ namespace Windows.UI.Shell
         /// another apartment it is fetched again and overwrites the cache, so the cache tracks the
         /// most recent context rather than the first.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_Windows__CUI__CShell__CIAdaptiveCardBuilderStatics => ___objRef_Windows__CUI__CShell__CIAdaptiveCardBuilderStatics is not null && ___objRef_Windows__CUI__CShell__CIAdaptiveCardBuilderStatics.IsInCurrentContext ? ___objRef_Windows__CUI__CShell__CIAdaptiveCardBuilderStatics : ___objRef_Windows__CUI__CShell__CIAdaptiveCardBuilderStatics = global::WinRT.ActivationFactory.Get("Windows.UI.Shell.AdaptiveCardBuilder", global::ABI.Windows.UI.Shell.IAdaptiveCardBuilderStaticsMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_Windows__CUI__CShell__CIAdaptiveCardBuilderStatics => ___objRef_Windows__CUI__CShell__CIAdaptiveCardBuilderStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_Windows__CUI__CShell__CIAdaptiveCardBuilderStatics = global::WinRT.ActivationFactory.Get("Windows.UI.Shell.AdaptiveCardBuilder", global::ABI.Windows.UI.Shell.IAdaptiveCardBuilderStaticsMethods.IID);
         /// <summary>
         /// The JSON string goes to the system builder unchanged; parsing and validation happen
         /// there, and any failure surfaces as an exception from the native call.
@@ -283,7 +283,7 @@ namespace Windows.UI.Shell
         /// Same per-context caching as the statics reference, but this fetches the plain activation
         /// factory used to create instances.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_Windows__CUI__CShell__CSecurityAppManager => ___objRef_Windows__CUI__CShell__CSecurityAppManager is not null && ___objRef_Windows__CUI__CShell__CSecurityAppManager.IsInCurrentContext ? ___objRef_Windows__CUI__CShell__CSecurityAppManager : ___objRef_Windows__CUI__CShell__CSecurityAppManager = global::WinRT.ActivationFactory.Get("Windows.UI.Shell.SecurityAppManager");
+        private static global::WinRT.IObjectReference _objRef_Windows__CUI__CShell__CSecurityAppManager => ___objRef_Windows__CUI__CShell__CSecurityAppManager is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_Windows__CUI__CShell__CSecurityAppManager = global::WinRT.ActivationFactory.Get("Windows.UI.Shell.SecurityAppManager");
         public SecurityAppManager()
         {
             // Activation order matters: the native instance is created first, then registered so

@@ -49,8 +49,8 @@ namespace Windows.Web.Syndication
         /// current COM context. A caller in a different apartment or context fetches a fresh
         /// factory and overwrites the cache, so a factory is never used outside its own context.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_SyndicationItem => ___objRef_global__Windows_Web_Syndication_SyndicationItem is not null && ___objRef_global__Windows_Web_Syndication_SyndicationItem.IsInCurrentContext ?
-                ___objRef_global__Windows_Web_Syndication_SyndicationItem :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_SyndicationItem => ___objRef_global__Windows_Web_Syndication_SyndicationItem is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+                cachedFactory :
                 ___objRef_global__Windows_Web_Syndication_SyndicationItem = global::WinRT.ActivationFactory.Get("Windows.Web.Syndication.SyndicationItem");
         /// <summary>
         /// `_inner` was already queried for ISyndicationItem in every constructor, so it serves
@@ -63,8 +63,8 @@ namespace Windows.Web.Syndication
         /// This follows the same per-context caching rule as the default factory. It also asks for
         /// the ISyndicationItemFactory IID, which the three-argument constructor needs.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_ISyndicationItemFactory => ___objRef_global__Windows_Web_Syndication_ISyndicationItemFactory is not null && ___objRef_global__Windows_Web_Syndication_ISyndicationItemFactory.IsInCurrentContext ?
-                ___objRef_global__Windows_Web_Syndication_ISyndicationItemFactory :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_ISyndicationItemFactory => ___objRef_global__Windows_Web_Syndication_ISyndicationItemFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+                cachedFactory :
                 ___objRef_global__Windows_Web_Syndication_ISyndicationItemFactory = global::WinRT.ActivationFactory.Get("Windows.Web.Syndication.SyndicationItem", ABI.Windows.Web.Syndication.ISyndicationItemFactoryMethods.IID);
 
         public SyndicationItem()

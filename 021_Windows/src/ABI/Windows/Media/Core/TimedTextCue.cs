@@ -58,8 +58,8 @@ namespace Windows.Media.Core
         /// non-null and valid in the calling context. Otherwise it is fetched again and overwrites
         /// the cached one, so a call from another context gets a factory for that context.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Core_TimedTextCue => ___objRef_global__Windows_Media_Core_TimedTextCue != null && ___objRef_global__Windows_Media_Core_TimedTextCue.IsInCurrentContext ?
-            ___objRef_global__Windows_Media_Core_TimedTextCue : ___objRef_global__Windows_Media_Core_TimedTextCue = global::WinRT.ActivationFactory.Get("Windows.Media.Core.TimedTextCue");
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Core_TimedTextCue => ___objRef_global__Windows_Media_Core_TimedTextCue is var cachedFactory && cachedFactory != null && cachedFactory.IsInCurrentContext ?
+            cachedFactory : ___objRef_global__Windows_Media_Core_TimedTextCue = global::WinRT.ActivationFactory.Get("Windows.Media.Core.TimedTextCue");
 
         /// <summary>
         /// Creates a projection instance.

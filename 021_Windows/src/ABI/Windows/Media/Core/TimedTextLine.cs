@@ -40,8 +40,8 @@ namespace Windows.Media.Core
         /// <summary>
         /// A null or out-of-context factory is replaced by a fresh lookup on each such access.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Core_TimedTextLine => ___objRef_global__Windows_Media_Core_TimedTextLine != null && ___objRef_global__Windows_Media_Core_TimedTextLine.IsInCurrentContext ?
-            ___objRef_global__Windows_Media_Core_TimedTextLine : ___objRef_global__Windows_Media_Core_TimedTextLine = global::WinRT.ActivationFactory.Get("Windows.Media.Core.TimedTextLine");
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Core_TimedTextLine => ___objRef_global__Windows_Media_Core_TimedTextLine is var cachedFactory && cachedFactory != null && cachedFactory.IsInCurrentContext ?
+            cachedFactory : ___objRef_global__Windows_Media_Core_TimedTextLine = global::WinRT.ActivationFactory.Get("Windows.Media.Core.TimedTextLine");
 
         /// <summary>
         /// Creates a projection instance.

@@ -36,8 +36,8 @@ namespace Windows.Media.Core
         /// context, and replaced otherwise.
         /// </summary>
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Media_Core_TimedTextRegion;
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Core_TimedTextRegion => ___objRef_global__Windows_Media_Core_TimedTextRegion != null && ___objRef_global__Windows_Media_Core_TimedTextRegion.IsInCurrentContext ?
-            ___objRef_global__Windows_Media_Core_TimedTextRegion : ___objRef_global__Windows_Media_Core_TimedTextRegion = global::WinRT.ActivationFactory.Get("Windows.Media.Core.TimedTextRegion");
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Core_TimedTextRegion => ___objRef_global__Windows_Media_Core_TimedTextRegion is var cachedFactory && cachedFactory != null && cachedFactory.IsInCurrentContext ?
+            cachedFactory : ___objRef_global__Windows_Media_Core_TimedTextRegion = global::WinRT.ActivationFactory.Get("Windows.Media.Core.TimedTextRegion");
 
         /// <summary>
         /// Creates a projection instance.

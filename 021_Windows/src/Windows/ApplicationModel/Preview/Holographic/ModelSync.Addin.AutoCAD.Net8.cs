@@ -31,7 +31,7 @@ namespace Windows.ApplicationModel.Preview.Holographic
         /// other apartment or context a fresh factory is fetched and replaces the cache, so the
         /// field holds the factory of the last context that asked.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics => (___objRef_global__Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics is not null && ___objRef_global__Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics.IsInCurrentContext ? ___objRef_global__Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics : (___objRef_global__Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Preview.Holographic.HolographicKeyboardPlacementOverridePreview", global::ABI.Windows.ApplicationModel.Preview.Holographic.IHolographicKeyboardPlacementOverridePreviewStaticsMethods.IID)));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics => (___objRef_global__Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_ApplicationModel_Preview_Holographic_IHolographicKeyboardPlacementOverridePreviewStatics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Preview.Holographic.HolographicKeyboardPlacementOverridePreview", global::ABI.Windows.ApplicationModel.Preview.Holographic.IHolographicKeyboardPlacementOverridePreviewStaticsMethods.IID)));
         /// <summary>
         /// Returns the override object for the calling thread's current view, so it must be called
         /// from that view's thread.
@@ -127,7 +127,7 @@ namespace Windows.ApplicationModel.Payments
         /// factory with no interface id, because the parameterless constructor only needs
         /// ActivateInstance.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Payments_PaymentAddress => ___objRef_global__Windows_ApplicationModel_Payments_PaymentAddress is not null && ___objRef_global__Windows_ApplicationModel_Payments_PaymentAddress.IsInCurrentContext ? ___objRef_global__Windows_ApplicationModel_Payments_PaymentAddress : (___objRef_global__Windows_ApplicationModel_Payments_PaymentAddress = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Payments.PaymentAddress"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Payments_PaymentAddress => ___objRef_global__Windows_ApplicationModel_Payments_PaymentAddress is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_ApplicationModel_Payments_PaymentAddress = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Payments.PaymentAddress"));
         public unsafe PaymentAddress()
         {
             // ActivateInstanceUnsafe asks the cached default factory for a new instance already
@@ -208,7 +208,7 @@ namespace Windows.ApplicationModel.Payments
         /// The factory is fetched for the IPaymentCanMakePaymentResultFactory interface id, which
         /// is what Create needs to build an instance from a status value.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResultFactory => ___objRef_global__Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResultFactory is not null && ___objRef_global__Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResultFactory.IsInCurrentContext ? ___objRef_global__Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResultFactory : (___objRef_global__Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResultFactory = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Payments.PaymentCanMakePaymentResult", global::ABI.Windows.ApplicationModel.Payments.IPaymentCanMakePaymentResultFactoryMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResultFactory => ___objRef_global__Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResultFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_ApplicationModel_Payments_IPaymentCanMakePaymentResultFactory = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Payments.PaymentCanMakePaymentResult", global::ABI.Windows.ApplicationModel.Payments.IPaymentCanMakePaymentResultFactoryMethods.IID));
         public unsafe PaymentCanMakePaymentResult(global::Windows.ApplicationModel.Payments.PaymentCanMakePaymentResultStatus value)
         {
             // The factory returns an owned ABI pointer; the finally block releases it whether or

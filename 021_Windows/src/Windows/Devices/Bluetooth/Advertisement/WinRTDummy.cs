@@ -21,9 +21,10 @@ namespace Windows.Devices.Bluetooth.Advertisement {
         // the field. The field is volatile, so other threads see the new reference. If two threads
         // race here, both fetch and the last write stays, which leaves a usable reference either
         // way.
-        if (___objRef_global__Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementDataTypesStatics != null && ___objRef_global__Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementDataTypesStatics.IsInCurrentContext)
+        var cachedFactory = ___objRef_global__Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementDataTypesStatics;
+        if (cachedFactory != null && cachedFactory.IsInCurrentContext)
         {
-          return ___objRef_global__Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementDataTypesStatics;
+          return cachedFactory;
         }
 
         return ___objRef_global__Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementDataTypesStatics = WinRT.ActivationFactory.Get("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementDataTypes", global::ABI.Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementDataTypesStaticsMethods.IID);
@@ -117,9 +118,10 @@ namespace Windows.Devices.Bluetooth.Advertisement {
       {
         // Same context rule as the statics cache. The factory reference is reused only within the
         // context that obtained it; otherwise it is fetched again and stored.
-        if (___objRef_global__Windows_Devices_Bluetooth_Advertisement_BluetoothLEAdvertisementFilter != null && ___objRef_global__Windows_Devices_Bluetooth_Advertisement_BluetoothLEAdvertisementFilter.IsInCurrentContext)
+        var cachedFactory = ___objRef_global__Windows_Devices_Bluetooth_Advertisement_BluetoothLEAdvertisementFilter;
+        if (cachedFactory != null && cachedFactory.IsInCurrentContext)
         {
-          return ___objRef_global__Windows_Devices_Bluetooth_Advertisement_BluetoothLEAdvertisementFilter;
+          return cachedFactory;
         }
 
         return ___objRef_global__Windows_Devices_Bluetooth_Advertisement_BluetoothLEAdvertisementFilter = WinRT.ActivationFactory.Get("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementFilter");
@@ -263,9 +265,10 @@ namespace Windows.Devices.Bluetooth.Advertisement {
       {
         // Same per-context cache rule as the other factory getters. It is reused only while
         // IsInCurrentContext holds.
-        if (___objRef_global__Windows_Devices_Bluetooth_Advertisement_BluetoothLEAdvertisementPublisher != null && ___objRef_global__Windows_Devices_Bluetooth_Advertisement_BluetoothLEAdvertisementPublisher.IsInCurrentContext)
+        var cachedFactory = ___objRef_global__Windows_Devices_Bluetooth_Advertisement_BluetoothLEAdvertisementPublisher;
+        if (cachedFactory != null && cachedFactory.IsInCurrentContext)
         {
-          return ___objRef_global__Windows_Devices_Bluetooth_Advertisement_BluetoothLEAdvertisementPublisher;
+          return cachedFactory;
         }
 
         return ___objRef_global__Windows_Devices_Bluetooth_Advertisement_BluetoothLEAdvertisementPublisher = WinRT.ActivationFactory.Get("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher");
@@ -278,9 +281,10 @@ namespace Windows.Devices.Bluetooth.Advertisement {
       {
         // The factory interface is cached separately from the plain activation factory above,
         // though both come from the same runtime class name.
-        if (___objRef_global__Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementPublisherFactory != null && ___objRef_global__Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementPublisherFactory.IsInCurrentContext)
+        var cachedFactory = ___objRef_global__Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementPublisherFactory;
+        if (cachedFactory != null && cachedFactory.IsInCurrentContext)
         {
-          return ___objRef_global__Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementPublisherFactory;
+          return cachedFactory;
         }
 
         return ___objRef_global__Windows_Devices_Bluetooth_Advertisement_IBluetoothLEAdvertisementPublisherFactory = WinRT.ActivationFactory.Get("Windows.Devices.Bluetooth.Advertisement.BluetoothLEAdvertisementPublisher", global::ABI.Windows.Devices.Bluetooth.Advertisement.IBluetoothLEAdvertisementPublisherFactoryMethods.IID);

@@ -34,7 +34,7 @@ namespace Windows.Devices.Perception.Provider
         /// The factory is cached per class and reused only in its own COM context; elsewhere it is
         /// fetched again.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory => ___objRef_global__Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory is not null && ___objRef_global__Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory.IsInCurrentContext ? ___objRef_global__Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory : ___objRef_global__Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory = global::WinRT.ActivationFactory.Get("Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocator", global::ABI.Windows.Devices.Perception.Provider.IPerceptionVideoFrameAllocatorFactoryMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory => ___objRef_global__Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_Devices_Perception_Provider_IPerceptionVideoFrameAllocatorFactory = global::WinRT.ActivationFactory.Get("Windows.Devices.Perception.Provider.PerceptionVideoFrameAllocator", global::ABI.Windows.Devices.Perception.Provider.IPerceptionVideoFrameAllocatorFactoryMethods.IID);
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PerceptionVideoFrameAllocator"/> class.

@@ -17,7 +17,7 @@ namespace Windows.System.Power.Diagnostics
         /// The cached reference is reused only within the context that created it, otherwise it is
         /// refetched.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics => ___objRef_global__Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics != null && ___objRef_global__Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics.IsInCurrentContext ? ___objRef_global__Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics : (___objRef_global__Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics = ActivationFactory.Get("Windows.System.Power.Diagnostics.BackgroundEnergyDiagnostics", ABI.Windows.System.Power.Diagnostics.IBackgroundEnergyDiagnosticsStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics => ___objRef_global__Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics is var cachedFactory && cachedFactory != null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics = ActivationFactory.Get("Windows.System.Power.Diagnostics.BackgroundEnergyDiagnostics", ABI.Windows.System.Power.Diagnostics.IBackgroundEnergyDiagnosticsStaticsMethods.IID));
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_System_Power_Diagnostics_IBackgroundEnergyDiagnosticsStatics;
         public static ulong ComputeTotalEnergyUsage()
         {

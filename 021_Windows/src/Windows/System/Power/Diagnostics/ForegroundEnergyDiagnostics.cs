@@ -17,7 +17,7 @@ namespace Windows.System.Power.Diagnostics
         /// Reuses the cached reference only within its own context and replaces it whenever it is
         /// not usable from the calling context.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics => ___objRef_global__Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics != null && ___objRef_global__Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics.IsInCurrentContext ? ___objRef_global__Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics : (___objRef_global__Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics = ActivationFactory.Get("Windows.System.Power.Diagnostics.ForegroundEnergyDiagnostics", ABI.Windows.System.Power.Diagnostics.IForegroundEnergyDiagnosticsStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics => ___objRef_global__Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics is var cachedFactory && cachedFactory != null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics = ActivationFactory.Get("Windows.System.Power.Diagnostics.ForegroundEnergyDiagnostics", ABI.Windows.System.Power.Diagnostics.IForegroundEnergyDiagnosticsStaticsMethods.IID));
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_System_Power_Diagnostics_IForegroundEnergyDiagnosticsStatics;
         public static ulong ComputeTotalEnergyUsage()
         {

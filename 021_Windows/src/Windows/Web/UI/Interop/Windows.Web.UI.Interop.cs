@@ -216,9 +216,10 @@ namespace Windows.Web.UI.Interop
                 // The cached factory is reused only while it belongs to the calling COM context;
                 // from another apartment it is fetched again and the static cache is overwritten,
                 // so the field holds whichever context asked last.
-                if (__objRef_Windows_Web_UI_Interop_WebViewControlProcess is not null && __objRef_Windows_Web_UI_Interop_WebViewControlProcess.IsInCurrentContext)
+                var cachedFactory = __objRef_Windows_Web_UI_Interop_WebViewControlProcess;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return __objRef_Windows_Web_UI_Interop_WebViewControlProcess;
+                    return cachedFactory;
                 }
                 // The volatile field makes a freshly fetched factory visible to other threads, but
                 // two threads may both fetch it; the later assignment simply wins, which is
@@ -245,9 +246,10 @@ namespace Windows.Web.UI.Interop
             {
                 // Same rule as the default factory: reuse only in the current context, otherwise
                 // fetch the factory interface again by its IID.
-                if (__objRef_Windows_Web_UI_Interop_IWebViewControlProcessFactory is not null && __objRef_Windows_Web_UI_Interop_IWebViewControlProcessFactory.IsInCurrentContext)
+                var cachedFactory = __objRef_Windows_Web_UI_Interop_IWebViewControlProcessFactory;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return __objRef_Windows_Web_UI_Interop_IWebViewControlProcessFactory;
+                    return cachedFactory;
                 }
                 return __objRef_Windows_Web_UI_Interop_IWebViewControlProcessFactory = global::WinRT.ActivationFactory.Get("Windows.Web.UI.Interop.WebViewControlProcess", global::ABI.Windows.Web.UI.Interop.IWebViewControlProcessFactoryMethods.IID) ;
             }

@@ -66,8 +66,8 @@ namespace Windows.ApplicationModel.DataTransfer.DragDrop.Core
         /// twice, and the last write wins.
         /// </summary>
         private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragDropManagerStatics =>
-            (___objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragDropManagerStatics is not null && ___objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragDropManagerStatics.IsInCurrentContext ?
-                    ___objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragDropManagerStatics :
+            (___objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragDropManagerStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+                    cachedFactory :
                     (___objRef_global__Windows_ApplicationModel_DataTransfer_DragDrop_Core_ICoreDragDropManagerStatics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager", global::ABI.Windows.ApplicationModel.DataTransfer.DragDrop.Core.ICoreDragDropManagerStaticsMethods.IID)));
         public static global::Windows.ApplicationModel.DataTransfer.DragDrop.Core.CoreDragDropManager GetForCurrentView()
         {

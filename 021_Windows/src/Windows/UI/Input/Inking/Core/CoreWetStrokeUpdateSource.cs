@@ -37,7 +37,7 @@ namespace Windows.UI.Input.Inking.Core
         /// otherwise fetches a new one and overwrites the cache, so a reference from another
         /// context is never used.
         /// </summary>
-        private static WinRT.IObjectReference _objRef_global__Windows_UI_Input_Inking_Core_ICoreWetStrokeUpdateSourceStatics => ___objRef_global__Windows_UI_Input_Inking_Core_ICoreWetStrokeUpdateSourceStatics is not null && ___objRef_global__Windows_UI_Input_Inking_Core_ICoreWetStrokeUpdateSourceStatics.IsInCurrentContext  ? ___objRef_global__Windows_UI_Input_Inking_Core_ICoreWetStrokeUpdateSourceStatics : ___objRef_global__Windows_UI_Input_Inking_Core_ICoreWetStrokeUpdateSourceStatics = WinRT.ActivationFactory.Get("Windows.UI.Input.Inking.Core.CoreWetStrokeUpdateSource", global::ABI.Windows.UI.Input.Inking.Core.ICoreWetStrokeUpdateSourceStaticsMethods.IID);
+        private static WinRT.IObjectReference _objRef_global__Windows_UI_Input_Inking_Core_ICoreWetStrokeUpdateSourceStatics => ___objRef_global__Windows_UI_Input_Inking_Core_ICoreWetStrokeUpdateSourceStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext  ? cachedFactory : ___objRef_global__Windows_UI_Input_Inking_Core_ICoreWetStrokeUpdateSourceStatics = WinRT.ActivationFactory.Get("Windows.UI.Input.Inking.Core.CoreWetStrokeUpdateSource", global::ABI.Windows.UI.Input.Inking.Core.ICoreWetStrokeUpdateSourceStaticsMethods.IID);
 
         /// <summary>
         /// Creates the update source for the given ink presenter through the context-checked
