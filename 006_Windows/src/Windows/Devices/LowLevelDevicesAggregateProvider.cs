@@ -20,7 +20,7 @@ namespace Windows.Devices
         /// otherwise a fresh one is fetched and replaces the cache, so a stale cross-context
         /// factory is never called.
         /// </summary>
-        private static WinRT.IObjectReference _objRef_global__Windows_Devices_ILowLevelDevicesAggregateProviderFactory => ___objRef_global__Windows_Devices_ILowLevelDevicesAggregateProviderFactory is not null && ___objRef_global__Windows_Devices_ILowLevelDevicesAggregateProviderFactory.IsInCurrentContext ? ___objRef_global__Windows_Devices_ILowLevelDevicesAggregateProviderFactory : (___objRef_global__Windows_Devices_ILowLevelDevicesAggregateProviderFactory = WinRT.ActivationFactory.Get("Windows.Devices.LowLevelDevicesAggregateProvider", global::ABI.Windows.Devices.ILowLevelDevicesAggregateProviderFactoryMethods.IID));
+        private static WinRT.IObjectReference _objRef_global__Windows_Devices_ILowLevelDevicesAggregateProviderFactory => ___objRef_global__Windows_Devices_ILowLevelDevicesAggregateProviderFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Devices_ILowLevelDevicesAggregateProviderFactory = WinRT.ActivationFactory.Get("Windows.Devices.LowLevelDevicesAggregateProvider", global::ABI.Windows.Devices.ILowLevelDevicesAggregateProviderFactoryMethods.IID));
 
         public unsafe LowLevelDevicesAggregateProvider(global::Windows.Devices.Adc.Provider.IAdcControllerProvider adc, global::Windows.Devices.Pwm.Provider.IPwmControllerProvider pwm, global::Windows.Devices.Gpio.Provider.IGpioControllerProvider gpio, global::Windows.Devices.I2c.Provider.II2cControllerProvider i2c, global::Windows.Devices.Spi.Provider.ISpiControllerProvider spi)
         {

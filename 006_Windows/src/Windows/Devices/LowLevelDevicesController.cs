@@ -18,7 +18,7 @@ namespace Windows.Devices
         /// The statics factory is cached but refetched whenever the cached one was obtained in
         /// another apartment context.
         /// </summary>
-        private static WinRT.IObjectReference _objRef_global__Windows_Devices_ILowLevelDevicesControllerStatics => ___objRef_global__Windows_Devices_ILowLevelDevicesControllerStatics is not null && ___objRef_global__Windows_Devices_ILowLevelDevicesControllerStatics.IsInCurrentContext ? ___objRef_global__Windows_Devices_ILowLevelDevicesControllerStatics : (___objRef_global__Windows_Devices_ILowLevelDevicesControllerStatics = WinRT.ActivationFactory.Get("Windows.Devices.LowLevelDevicesController", global::ABI.Windows.Devices.ILowLevelDevicesControllerStaticsMethods.IID));
+        private static WinRT.IObjectReference _objRef_global__Windows_Devices_ILowLevelDevicesControllerStatics => ___objRef_global__Windows_Devices_ILowLevelDevicesControllerStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Devices_ILowLevelDevicesControllerStatics = WinRT.ActivationFactory.Get("Windows.Devices.LowLevelDevicesController", global::ABI.Windows.Devices.ILowLevelDevicesControllerStaticsMethods.IID));
         internal LowLevelDevicesController(WinRT.IObjectReference objRef)
         {
             // Fails if the wrapped object does not expose the controller interface.

@@ -74,12 +74,12 @@ namespace Windows.Perception
         /// First statics interface of the helper, fetched by class name and cached until the COM
         /// context changes.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics => ___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics is not null && ___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics.IsInCurrentContext ? ___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics : (___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics = global::WinRT.ActivationFactory.Get("Windows.Perception.PerceptionTimestampHelper", global::ABI.Windows.Perception.IPerceptionTimestampHelperStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics => ___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics = global::WinRT.ActivationFactory.Get("Windows.Perception.PerceptionTimestampHelper", global::ABI.Windows.Perception.IPerceptionTimestampHelperStaticsMethods.IID));
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics2;
         /// <summary>
         /// Second statics interface, fetched from the same runtime class under a different IID. It
         /// is cached separately so each interface keeps its own context check.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics2 => ___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics2 is not null && ___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics2.IsInCurrentContext ? ___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics2 : (___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics2 = global::WinRT.ActivationFactory.Get("Windows.Perception.PerceptionTimestampHelper", global::ABI.Windows.Perception.IPerceptionTimestampHelperStatics2Methods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics2 => ___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics2 is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Perception_IPerceptionTimestampHelperStatics2 = global::WinRT.ActivationFactory.Get("Windows.Perception.PerceptionTimestampHelper", global::ABI.Windows.Perception.IPerceptionTimestampHelperStatics2Methods.IID));
     }
 }

@@ -28,8 +28,8 @@ namespace Windows.AI.MachineLearning
         /// fetch at once, the last write wins.
         /// </summary>
         private static global::WinRT.IObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelDeviceFactory => 
-            (___objRef_Windows_AI_MachineLearning_ILearningModelDeviceFactory is not null && ___objRef_Windows_AI_MachineLearning_ILearningModelDeviceFactory.IsInCurrentContext ? 
-                ___objRef_Windows_AI_MachineLearning_ILearningModelDeviceFactory : 
+            (___objRef_Windows_AI_MachineLearning_ILearningModelDeviceFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? 
+                cachedFactory : 
                 (___objRef_Windows_AI_MachineLearning_ILearningModelDeviceFactory = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.LearningModelDevice", global::ABI.Windows.AI.MachineLearning.ILearningModelDeviceFactoryMethods.IID)));
         private static volatile global::WinRT.IObjectReference ___objRef_Windows_AI_MachineLearning_ILearningModelDeviceStatics;
         public LearningModelDevice(global::Windows.AI.MachineLearning.LearningModelDeviceKind deviceKind)
@@ -59,8 +59,8 @@ namespace Windows.AI.MachineLearning
             return global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.LearningModelDevice").AsInterface<I>();
         }
         private static global::WinRT.IObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelDeviceStatics => 
-            (___objRef_Windows_AI_MachineLearning_ILearningModelDeviceStatics is not null && ___objRef_Windows_AI_MachineLearning_ILearningModelDeviceStatics.IsInCurrentContext ? 
-                ___objRef_Windows_AI_MachineLearning_ILearningModelDeviceStatics : 
+            (___objRef_Windows_AI_MachineLearning_ILearningModelDeviceStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? 
+                cachedFactory : 
                 (___objRef_Windows_AI_MachineLearning_ILearningModelDeviceStatics = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.LearningModelDevice", global::ABI.Windows.AI.MachineLearning.ILearningModelDeviceStaticsMethods.IID)));
         public static global::Windows.AI.MachineLearning.LearningModelDevice CreateFromDirect3D11Device(global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice device) => global::ABI.Windows.AI.MachineLearning.ILearningModelDeviceStaticsMethods.CreateFromDirect3D11Device(_objRef_Windows_AI_MachineLearning_ILearningModelDeviceStatics, device);
         /// <summary>

@@ -35,8 +35,8 @@ namespace Windows.AI.MachineLearning
         /// and is fetched again and overwritten otherwise; in a race, the last write wins.
         /// </summary>
         private static global::WinRT.IObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory => 
-            (___objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory is not null && ___objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory.IsInCurrentContext ? 
-                ___objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory : 
+            (___objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? 
+                cachedFactory : 
                 (___objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.LearningModelSession", global::ABI.Windows.AI.MachineLearning.ILearningModelSessionFactoryMethods.IID)));
         /// <summary>
         /// Uses CreateFromModel, which takes no device argument.
@@ -82,8 +82,8 @@ namespace Windows.AI.MachineLearning
         /// </summary>
         private static volatile global::WinRT.IObjectReference ___objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory2;
         private static global::WinRT.IObjectReference _objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory2 => 
-            (___objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory2 is not null && ___objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory2.IsInCurrentContext ? 
-                ___objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory2 : 
+            (___objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory2 is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? 
+                cachedFactory : 
                 (___objRef_Windows_AI_MachineLearning_ILearningModelSessionFactory2 = global::WinRT.ActivationFactory.Get("Windows.AI.MachineLearning.LearningModelSession", global::ABI.Windows.AI.MachineLearning.ILearningModelSessionFactory2Methods.IID)));
         /// <summary>
         /// Marked for build 18362, while the class is marked for 17763. Callers that may run on

@@ -49,7 +49,7 @@ namespace Windows.ApplicationModel.Background
         /// A factory cached from another context is fetched again and overwrites the field.
         /// Concurrent callers may each fetch one, and the last write stays.
         /// </summary>
-        private static IObjectReference _objRef_global__Windows_ApplicationModel_Background_ApplicationTrigger => (___objRef_global__Windows_ApplicationModel_Background_ApplicationTrigger is not null && ___objRef_global__Windows_ApplicationModel_Background_ApplicationTrigger.IsInCurrentContext) ? ___objRef_global__Windows_ApplicationModel_Background_ApplicationTrigger : (___objRef_global__Windows_ApplicationModel_Background_ApplicationTrigger = WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.ApplicationTrigger"));
+        private static IObjectReference _objRef_global__Windows_ApplicationModel_Background_ApplicationTrigger => (___objRef_global__Windows_ApplicationModel_Background_ApplicationTrigger is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_ApplicationModel_Background_ApplicationTrigger = WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.ApplicationTrigger"));
         private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
         {
             Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);

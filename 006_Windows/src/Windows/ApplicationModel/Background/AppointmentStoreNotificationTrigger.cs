@@ -48,7 +48,7 @@ namespace Windows.ApplicationModel.Background
         /// A factory cached from another context is fetched again and overwrites the field.
         /// Concurrent callers may each fetch one, and the last write stays.
         /// </summary>
-        private static IObjectReference _objRef_global__Windows_ApplicationModel_Background_AppointmentStoreNotificationTrigger => (___objRef_global__Windows_ApplicationModel_Background_AppointmentStoreNotificationTrigger is not null && ___objRef_global__Windows_ApplicationModel_Background_AppointmentStoreNotificationTrigger.IsInCurrentContext) ? ___objRef_global__Windows_ApplicationModel_Background_AppointmentStoreNotificationTrigger : (___objRef_global__Windows_ApplicationModel_Background_AppointmentStoreNotificationTrigger = WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.AppointmentStoreNotificationTrigger"));
+        private static IObjectReference _objRef_global__Windows_ApplicationModel_Background_AppointmentStoreNotificationTrigger => (___objRef_global__Windows_ApplicationModel_Background_AppointmentStoreNotificationTrigger is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_ApplicationModel_Background_AppointmentStoreNotificationTrigger = WinRT.ActivationFactory.Get("Windows.ApplicationModel.Background.AppointmentStoreNotificationTrigger"));
         private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
         {
             Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);

@@ -24,7 +24,7 @@ internal static class PhoneCallBlocking
         // The cached reference is reused only in the context it was obtained in. Elsewhere it is
         // fetched again and overwrites the cache. Concurrent callers may each fetch, and the last
         // write stays.
-        get => ___objRef_global__Windows_ApplicationModel_Calls_IPhoneCallBlockingStatics is not null && ___objRef_global__Windows_ApplicationModel_Calls_IPhoneCallBlockingStatics.IsInCurrentContext ? ___objRef_global__Windows_ApplicationModel_Calls_IPhoneCallBlockingStatics : (___objRef_global__Windows_ApplicationModel_Calls_IPhoneCallBlockingStatics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Calls.PhoneCallBlocking", global::ABI.Windows.ApplicationModel.Calls.IPhoneCallBlockingStaticsMethods.IID));
+        get => ___objRef_global__Windows_ApplicationModel_Calls_IPhoneCallBlockingStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_ApplicationModel_Calls_IPhoneCallBlockingStatics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Calls.PhoneCallBlocking", global::ABI.Windows.ApplicationModel.Calls.IPhoneCallBlockingStaticsMethods.IID));
     }
     /// <summary>
     /// The whole list goes over in one call. The outcome arrives as the bool of the returned

@@ -38,7 +38,7 @@ namespace Windows.ApplicationModel.Calls
         /// holds. From another context it is fetched again and replaces the cache, and the field is
         /// volatile so other threads see the new value.
         /// </summary>
-        private static WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Calls_PhoneDialOptions => (___objRef_global__Windows_ApplicationModel_Calls_PhoneDialOptions is not null && ___objRef_global__Windows_ApplicationModel_Calls_PhoneDialOptions.IsInCurrentContext) ? ___objRef_global__Windows_ApplicationModel_Calls_PhoneDialOptions : ___objRef_global__Windows_ApplicationModel_Calls_PhoneDialOptions = WinRT.ActivationFactory.Get("Windows.ApplicationModel.Calls.PhoneDialOptions");
+        private static WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Calls_PhoneDialOptions => (___objRef_global__Windows_ApplicationModel_Calls_PhoneDialOptions is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : ___objRef_global__Windows_ApplicationModel_Calls_PhoneDialOptions = WinRT.ActivationFactory.Get("Windows.ApplicationModel.Calls.PhoneDialOptions");
         public PhoneDialOptions()
         {
             // Asks for the IPhoneDialOptions IID at activation, so _inner already holds that

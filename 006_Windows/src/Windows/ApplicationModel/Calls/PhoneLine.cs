@@ -59,7 +59,7 @@ namespace Windows.ApplicationModel.Calls
         /// re-fetched elsewhere. The field is volatile so the replacement is visible to other
         /// threads.
         /// </summary>
-        private static WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Calls_IPhoneLineStatics => (___objRef_global__Windows_ApplicationModel_Calls_IPhoneLineStatics is not null && ___objRef_global__Windows_ApplicationModel_Calls_IPhoneLineStatics.IsInCurrentContext) ? ___objRef_global__Windows_ApplicationModel_Calls_IPhoneLineStatics : ___objRef_global__Windows_ApplicationModel_Calls_IPhoneLineStatics = WinRT.ActivationFactory.Get("Windows.ApplicationModel.Calls.PhoneLine", global::ABI.Windows.ApplicationModel.Calls.IPhoneLineStaticsMethods.IID);
+        private static WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Calls_IPhoneLineStatics => (___objRef_global__Windows_ApplicationModel_Calls_IPhoneLineStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : ___objRef_global__Windows_ApplicationModel_Calls_IPhoneLineStatics = WinRT.ActivationFactory.Get("Windows.ApplicationModel.Calls.PhoneLine", global::ABI.Windows.ApplicationModel.Calls.IPhoneLineStaticsMethods.IID);
         /// <summary>
         /// Completes asynchronously with the line for the given Guid. Awaiting it is the caller's
         /// job.

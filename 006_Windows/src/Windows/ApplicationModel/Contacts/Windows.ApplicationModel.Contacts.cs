@@ -102,7 +102,7 @@ namespace Windows.ApplicationModel.Contacts
         /// other context a fresh factory is fetched, and it overwrites the cache. Concurrent first
         /// callers may each fetch one, and the last store is the one kept.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite => (___objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite is not null && ___objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite.IsInCurrentContext) ? ___objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite : (___objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Contacts.ContactWebsite"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite => (___objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_ApplicationModel_Contacts_ContactWebsite = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Contacts.ContactWebsite"));
 
         public ContactWebsite() {
             // _inner has to be assigned before the registration below, because ThisPtr reads it.
@@ -156,7 +156,7 @@ namespace Windows.ApplicationModel.Contacts
         /// Follows the same current-context rule as the ContactWebsite factory: a factory cached in
         /// another context is replaced, not reused.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions => (___objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions is not null && ___objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions.IsInCurrentContext) ? ___objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions : (___objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Contacts.FullContactCardOptions"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions => (___objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_ApplicationModel_Contacts_FullContactCardOptions = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Contacts.FullContactCardOptions"));
 
         public FullContactCardOptions() {
             // The factory is resolved for the calling context before activation, and _inner is set
@@ -201,7 +201,7 @@ namespace Windows.ApplicationModel.Contacts
         /// rather than the plain activation factory. It is refetched whenever the cached one is
         /// from another context.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Contacts_IKnownContactFieldStatics => (___objRef_global__Windows_ApplicationModel_Contacts_IKnownContactFieldStatics is not null && ___objRef_global__Windows_ApplicationModel_Contacts_IKnownContactFieldStatics.IsInCurrentContext) ? ___objRef_global__Windows_ApplicationModel_Contacts_IKnownContactFieldStatics : (___objRef_global__Windows_ApplicationModel_Contacts_IKnownContactFieldStatics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Contacts.KnownContactField", ABI.Windows.ApplicationModel.Contacts.IKnownContactFieldStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Contacts_IKnownContactFieldStatics => (___objRef_global__Windows_ApplicationModel_Contacts_IKnownContactFieldStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_ApplicationModel_Contacts_IKnownContactFieldStatics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Contacts.KnownContactField", ABI.Windows.ApplicationModel.Contacts.IKnownContactFieldStaticsMethods.IID));
     }
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.Windows.ApplicationModel.Contacts.PinnedContactIdsQueryResult))]
@@ -262,7 +262,7 @@ namespace Windows.ApplicationModel.Contacts
         /// Statics interface shared by the class. A cached reference from another COM context is
         /// replaced rather than reused.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Contacts_IPinnedContactManagerStatics => (___objRef_global__Windows_ApplicationModel_Contacts_IPinnedContactManagerStatics is not null && ___objRef_global__Windows_ApplicationModel_Contacts_IPinnedContactManagerStatics.IsInCurrentContext) ? ___objRef_global__Windows_ApplicationModel_Contacts_IPinnedContactManagerStatics : (___objRef_global__Windows_ApplicationModel_Contacts_IPinnedContactManagerStatics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Contacts.PinnedContactManager", ABI.Windows.ApplicationModel.Contacts.IPinnedContactManagerStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_ApplicationModel_Contacts_IPinnedContactManagerStatics => (___objRef_global__Windows_ApplicationModel_Contacts_IPinnedContactManagerStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_ApplicationModel_Contacts_IPinnedContactManagerStatics = global::WinRT.ActivationFactory.Get("Windows.ApplicationModel.Contacts.PinnedContactManager", ABI.Windows.ApplicationModel.Contacts.IPinnedContactManagerStaticsMethods.IID));
 
         internal PinnedContactManager(global::WinRT.IObjectReference objRef) {
             _inner = objRef.As(ABI.Windows.ApplicationModel.Contacts.IPinnedContactManagerMethods.IID);

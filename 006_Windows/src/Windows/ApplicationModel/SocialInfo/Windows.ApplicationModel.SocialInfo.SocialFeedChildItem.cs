@@ -45,9 +45,10 @@ namespace Windows.ApplicationModel.SocialInfo
             {
                 // The cached factory is reused only while it belongs to the calling COM context. A
                 // call from another context fetches a fresh one and overwrites the cache.
-                if (___objRef_global__Windows_ApplicationModel_SocialInfo_SocialFeedChildItem is not null && ___objRef_global__Windows_ApplicationModel_SocialInfo_SocialFeedChildItem.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_ApplicationModel_SocialInfo_SocialFeedChildItem;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_ApplicationModel_SocialInfo_SocialFeedChildItem;
+                    return cachedFactory;
                 }
 
                 // Two threads may both fetch a factory here. The later write wins, and each caller

@@ -22,9 +22,10 @@ namespace Windows.Data.Html
             {
                 // A cached reference from another context is not reused; a new one is fetched and
                 // replaces the cache.
-                if (___objRef_global__Windows_Data_Html_IHtmlUtilities is not null && ___objRef_global__Windows_Data_Html_IHtmlUtilities.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Data_Html_IHtmlUtilities;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Data_Html_IHtmlUtilities;
+                    return cachedFactory;
                 }
                 return ___objRef_global__Windows_Data_Html_IHtmlUtilities = global::WinRT.ActivationFactory.Get("Windows.Data.Html.HtmlUtilities", ABI.Windows.Data.Html.IHtmlUtilitiesMethods.IID);
             }

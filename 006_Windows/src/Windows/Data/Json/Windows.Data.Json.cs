@@ -38,9 +38,10 @@ namespace Windows.Data.Json
         {
             get
             {
-                if (___objRef_global__Windows_Data_Json_JsonArray is not null && ___objRef_global__Windows_Data_Json_JsonArray.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Data_Json_JsonArray;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Data_Json_JsonArray;
+                    return cachedFactory;
                 }
                 // Activates with the default factory interface, while the statics reference below
                 // asks for a specific statics interface from the same class.
@@ -52,9 +53,10 @@ namespace Windows.Data.Json
         {
             get
             {
-                if (___objRef_global__Windows_Data_Json_IJsonArrayStatics is not null && ___objRef_global__Windows_Data_Json_IJsonArrayStatics.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Data_Json_IJsonArrayStatics;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Data_Json_IJsonArrayStatics;
+                    return cachedFactory;
                 }
                 return ___objRef_global__Windows_Data_Json_IJsonArrayStatics = global::WinRT.ActivationFactory.Get("Windows.Data.Json.JsonArray", ABI.Windows.Data.Json.IJsonArrayStaticsMethods.IID);
             }
@@ -133,9 +135,10 @@ namespace Windows.Data.Json
             {
                 // Reuses the cached statics only in the context that created them; otherwise it
                 // fetches them again.
-                if (___objRef_global__Windows_Data_Json_IJsonErrorStatics2 is not null && ___objRef_global__Windows_Data_Json_IJsonErrorStatics2.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Data_Json_IJsonErrorStatics2;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Data_Json_IJsonErrorStatics2;
+                    return cachedFactory;
                 }
                 return ___objRef_global__Windows_Data_Json_IJsonErrorStatics2 = global::WinRT.ActivationFactory.Get("Windows.Data.Json.JsonError", ABI.Windows.Data.Json.IJsonErrorStatics2Methods.IID);
             }
@@ -194,9 +197,10 @@ namespace Windows.Data.Json
         {
             get
             {
-                if (___objRef_global__Windows_Data_Json_JsonObject is not null && ___objRef_global__Windows_Data_Json_JsonObject.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Data_Json_JsonObject;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Data_Json_JsonObject;
+                    return cachedFactory;
                 }
                 return ___objRef_global__Windows_Data_Json_JsonObject = global::WinRT.ActivationFactory.Get("Windows.Data.Json.JsonObject");
             }
@@ -206,9 +210,10 @@ namespace Windows.Data.Json
         {
             get
             {
-                if (___objRef_global__Windows_Data_Json_IJsonObjectStatics is not null && ___objRef_global__Windows_Data_Json_IJsonObjectStatics.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Data_Json_IJsonObjectStatics;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Data_Json_IJsonObjectStatics;
+                    return cachedFactory;
                 }
                 return ___objRef_global__Windows_Data_Json_IJsonObjectStatics = global::WinRT.ActivationFactory.Get("Windows.Data.Json.JsonObject", ABI.Windows.Data.Json.IJsonObjectStaticsMethods.IID);
             }
@@ -305,9 +310,10 @@ namespace Windows.Data.Json
         {
             get
             {
-                if (___objRef_global__Windows_Data_Json_IJsonValueStatics is not null && ___objRef_global__Windows_Data_Json_IJsonValueStatics.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Data_Json_IJsonValueStatics;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Data_Json_IJsonValueStatics;
+                    return cachedFactory;
                 }
                 return ___objRef_global__Windows_Data_Json_IJsonValueStatics = global::WinRT.ActivationFactory.Get("Windows.Data.Json.JsonValue", ABI.Windows.Data.Json.IJsonValueStaticsMethods.IID);
             }
@@ -317,9 +323,10 @@ namespace Windows.Data.Json
         {
             get
             {
-                if (___objRef_global__Windows_Data_Json_IJsonValueStatics2 is not null && ___objRef_global__Windows_Data_Json_IJsonValueStatics2.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Data_Json_IJsonValueStatics2;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Data_Json_IJsonValueStatics2;
+                    return cachedFactory;
                 }
                 return ___objRef_global__Windows_Data_Json_IJsonValueStatics2 = global::WinRT.ActivationFactory.Get("Windows.Data.Json.JsonValue", ABI.Windows.Data.Json.IJsonValueStatics2Methods.IID);
             }

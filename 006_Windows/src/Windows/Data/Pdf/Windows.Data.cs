@@ -92,9 +92,10 @@ namespace Windows.Data.Pdf
             {
                 // The cached factory is reused only inside the context that created it; in any
                 // other context a new one is fetched and overwrites the cache.
-                if (___objRef_global__Windows_Data_Pdf_PdfPageRenderOptions is not null && ___objRef_global__Windows_Data_Pdf_PdfPageRenderOptions.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Data_Pdf_PdfPageRenderOptions;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Data_Pdf_PdfPageRenderOptions;
+                    return cachedFactory;
                 }
                 return ___objRef_global__Windows_Data_Pdf_PdfPageRenderOptions = global::WinRT.ActivationFactory.Get("Windows.Data.Pdf.PdfPageRenderOptions");
             }

@@ -90,7 +90,7 @@ namespace Windows.Devices.Input
         /// first call, or from another apartment, a fresh factory is fetched for that context and
         /// replaces the cache.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Input_IPenButtonListenerStatics => (___objRef_global__Windows_Devices_Input_IPenButtonListenerStatics is not null && ___objRef_global__Windows_Devices_Input_IPenButtonListenerStatics.IsInCurrentContext) ? ___objRef_global__Windows_Devices_Input_IPenButtonListenerStatics : (___objRef_global__Windows_Devices_Input_IPenButtonListenerStatics = global::WinRT.ActivationFactory.Get("Windows.Devices.Input.PenButtonListener", global::ABI.Windows.Devices.Input.IPenButtonListenerStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Input_IPenButtonListenerStatics => (___objRef_global__Windows_Devices_Input_IPenButtonListenerStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Devices_Input_IPenButtonListenerStatics = global::WinRT.ActivationFactory.Get("Windows.Devices.Input.PenButtonListener", global::ABI.Windows.Devices.Input.IPenButtonListenerStaticsMethods.IID));
 
         /// <summary>
         /// Same narrowing as the other wrappers in this file: identity is the listener's default
@@ -179,7 +179,7 @@ namespace Windows.Devices.Input
         /// <summary>
         /// The factory is fetched again whenever the cached one was obtained in another context.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Input_IPenDeviceStatics => (___objRef_global__Windows_Devices_Input_IPenDeviceStatics is not null && ___objRef_global__Windows_Devices_Input_IPenDeviceStatics.IsInCurrentContext) ? ___objRef_global__Windows_Devices_Input_IPenDeviceStatics : (___objRef_global__Windows_Devices_Input_IPenDeviceStatics = global::WinRT.ActivationFactory.Get("Windows.Devices.Input.PenDevice", global::ABI.Windows.Devices.Input.IPenDeviceStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Input_IPenDeviceStatics => (___objRef_global__Windows_Devices_Input_IPenDeviceStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Devices_Input_IPenDeviceStatics = global::WinRT.ActivationFactory.Get("Windows.Devices.Input.PenDevice", global::ABI.Windows.Devices.Input.IPenDeviceStaticsMethods.IID));
 
         internal PenDevice(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Windows.Devices.Input.IPenDeviceMethods.IID);
         /// <summary>
@@ -224,7 +224,7 @@ namespace Windows.Devices.Input
         /// caches.
         /// </summary>
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Devices_Input_IPenDockListenerStatics;
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Input_IPenDockListenerStatics => (___objRef_global__Windows_Devices_Input_IPenDockListenerStatics is not null && ___objRef_global__Windows_Devices_Input_IPenDockListenerStatics.IsInCurrentContext) ? ___objRef_global__Windows_Devices_Input_IPenDockListenerStatics : (___objRef_global__Windows_Devices_Input_IPenDockListenerStatics = global::WinRT.ActivationFactory.Get("Windows.Devices.Input.PenDockListener", global::ABI.Windows.Devices.Input.IPenDockListenerStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Input_IPenDockListenerStatics => (___objRef_global__Windows_Devices_Input_IPenDockListenerStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Devices_Input_IPenDockListenerStatics = global::WinRT.ActivationFactory.Get("Windows.Devices.Input.PenDockListener", global::ABI.Windows.Devices.Input.IPenDockListenerStaticsMethods.IID));
 
         internal PenDockListener(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Windows.Devices.Input.IPenDockListenerMethods.IID);
         /// <summary>

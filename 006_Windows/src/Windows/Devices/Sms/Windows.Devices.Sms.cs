@@ -316,7 +316,7 @@ namespace Windows.Devices.Sms {
         /// context. On a call from another context it is fetched again and replaces the cached one,
         /// so the cache holds whichever context asked last.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Sms_SmsAppMessage => (___objRef_global__Windows_Devices_Sms_SmsAppMessage is not null && ___objRef_global__Windows_Devices_Sms_SmsAppMessage.IsInCurrentContext) ? ___objRef_global__Windows_Devices_Sms_SmsAppMessage : (___objRef_global__Windows_Devices_Sms_SmsAppMessage = global::WinRT.ActivationFactory.Get("Windows.Devices.Sms.SmsAppMessage"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Sms_SmsAppMessage => (___objRef_global__Windows_Devices_Sms_SmsAppMessage is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Devices_Sms_SmsAppMessage = global::WinRT.ActivationFactory.Get("Windows.Devices.Sms.SmsAppMessage"));
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // This gives the out pointer a defined null before any early return.
@@ -376,7 +376,7 @@ namespace Windows.Devices.Sms {
         /// context. Otherwise it is fetched again by runtime class name and overwrites the static
         /// field.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Sms_SmsBinaryMessage => (___objRef_global__Windows_Devices_Sms_SmsBinaryMessage is not null && ___objRef_global__Windows_Devices_Sms_SmsBinaryMessage.IsInCurrentContext) ? ___objRef_global__Windows_Devices_Sms_SmsBinaryMessage : (___objRef_global__Windows_Devices_Sms_SmsBinaryMessage = global::WinRT.ActivationFactory.Get("Windows.Devices.Sms.SmsBinaryMessage"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Sms_SmsBinaryMessage => (___objRef_global__Windows_Devices_Sms_SmsBinaryMessage is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Devices_Sms_SmsBinaryMessage = global::WinRT.ActivationFactory.Get("Windows.Devices.Sms.SmsBinaryMessage"));
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // ppv is cleared so that NotHandled returns never leave it unset.

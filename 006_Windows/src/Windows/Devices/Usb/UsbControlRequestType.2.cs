@@ -36,7 +36,7 @@ namespace Windows.Devices.Usb
         /// belongs to a different COM context, so it is not used from the wrong apartment. A race
         /// only causes a redundant fetch, and volatile makes every reader see the latest reference.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Usb_UsbControlRequestType => ___objRef_global__Windows_Devices_Usb_UsbControlRequestType is not null && ___objRef_global__Windows_Devices_Usb_UsbControlRequestType.IsInCurrentContext ? ___objRef_global__Windows_Devices_Usb_UsbControlRequestType : (___objRef_global__Windows_Devices_Usb_UsbControlRequestType = global::WinRT.ActivationFactory.Get("Windows.Devices.Usb.UsbControlRequestType"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Usb_UsbControlRequestType => ___objRef_global__Windows_Devices_Usb_UsbControlRequestType is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Devices_Usb_UsbControlRequestType = global::WinRT.ActivationFactory.Get("Windows.Devices.Usb.UsbControlRequestType"));
 
         public UsbControlRequestType()
         {

@@ -49,7 +49,7 @@ namespace Windows.Devices.Usb
         /// The statics reference is cached across calls but refetched when the cached one is not
         /// valid in the current COM context. A race only costs a redundant fetch.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Usb_IUsbDeviceStatics => ___objRef_global__Windows_Devices_Usb_IUsbDeviceStatics is not null && ___objRef_global__Windows_Devices_Usb_IUsbDeviceStatics.IsInCurrentContext ? ___objRef_global__Windows_Devices_Usb_IUsbDeviceStatics : (___objRef_global__Windows_Devices_Usb_IUsbDeviceStatics = global::WinRT.ActivationFactory.Get("Windows.Devices.Usb.UsbDevice", global::ABI.Windows.Devices.Usb.IUsbDeviceStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Devices_Usb_IUsbDeviceStatics => ___objRef_global__Windows_Devices_Usb_IUsbDeviceStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Devices_Usb_IUsbDeviceStatics = global::WinRT.ActivationFactory.Get("Windows.Devices.Usb.UsbDevice", global::ABI.Windows.Devices.Usb.IUsbDeviceStaticsMethods.IID));
 
         /// <summary>
         /// The selector overloads filter by vendor and product id, by WinUSB interface class, or by

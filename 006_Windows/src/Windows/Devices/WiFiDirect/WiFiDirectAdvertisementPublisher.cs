@@ -15,7 +15,7 @@ namespace Windows.Devices.WiFiDirect
         /// Activation factory cache for the default constructor; it is reused only within the
         /// apartment context that fetched it.
         /// </summary>
-        private static WinRT.IObjectReference _objRef_global__Windows_Devices_WiFiDirect_WiFiDirectAdvertisementPublisher => ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectAdvertisementPublisher is not null && ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectAdvertisementPublisher.IsInCurrentContext ? ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectAdvertisementPublisher : (___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectAdvertisementPublisher = WinRT.ActivationFactory.Get("Windows.Devices.WiFiDirect.WiFiDirectAdvertisementPublisher"));
+        private static WinRT.IObjectReference _objRef_global__Windows_Devices_WiFiDirect_WiFiDirectAdvertisementPublisher => ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectAdvertisementPublisher is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectAdvertisementPublisher = WinRT.ActivationFactory.Get("Windows.Devices.WiFiDirect.WiFiDirectAdvertisementPublisher"));
 
         /// <summary>
         /// Default-activates a new publisher through the runtime activation factory.

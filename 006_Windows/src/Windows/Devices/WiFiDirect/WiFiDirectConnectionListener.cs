@@ -15,7 +15,7 @@ namespace Windows.Devices.WiFiDirect
         /// Reused only while the cached factory belongs to the current apartment context, refetched
         /// otherwise.
         /// </summary>
-        private static WinRT.IObjectReference _objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionListener => ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionListener is not null && ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionListener.IsInCurrentContext ? ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionListener : (___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionListener = WinRT.ActivationFactory.Get("Windows.Devices.WiFiDirect.WiFiDirectConnectionListener"));
+        private static WinRT.IObjectReference _objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionListener => ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionListener is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionListener = WinRT.ActivationFactory.Get("Windows.Devices.WiFiDirect.WiFiDirectConnectionListener"));
 
         /// <summary>
         /// Activates a new listener; a handler must be added to ConnectionRequested to receive

@@ -27,13 +27,13 @@ namespace Windows.Devices.WiFiDirect
         /// Default activation factory, valid only in the apartment context it was fetched from,
         /// otherwise replaced.
         /// </summary>
-        private static WinRT.IObjectReference _objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionParameters => ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionParameters is not null && ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionParameters.IsInCurrentContext ? ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionParameters : (___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionParameters = WinRT.ActivationFactory.Get("Windows.Devices.WiFiDirect.WiFiDirectConnectionParameters"));
+        private static WinRT.IObjectReference _objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionParameters => ___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionParameters is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Devices_WiFiDirect_WiFiDirectConnectionParameters = WinRT.ActivationFactory.Get("Windows.Devices.WiFiDirect.WiFiDirectConnectionParameters"));
         private static volatile WinRT.IObjectReference ___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParametersStatics;
         /// <summary>
         /// Same runtime class as above but requested for the statics interface, so it is cached
         /// apart from the activation factory.
         /// </summary>
-        private static WinRT.IObjectReference _objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParametersStatics => ___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParametersStatics is not null && ___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParametersStatics.IsInCurrentContext ? ___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParametersStatics : (___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParametersStatics = WinRT.ActivationFactory.Get("Windows.Devices.WiFiDirect.WiFiDirectConnectionParameters", global::ABI.Windows.Devices.WiFiDirect.IWiFiDirectConnectionParametersStaticsMethods.IID));
+        private static WinRT.IObjectReference _objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParametersStatics => ___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParametersStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Devices_WiFiDirect_IWiFiDirectConnectionParametersStatics = WinRT.ActivationFactory.Get("Windows.Devices.WiFiDirect.WiFiDirectConnectionParameters", global::ABI.Windows.Devices.WiFiDirect.IWiFiDirectConnectionParametersStaticsMethods.IID));
 
         /// <summary>
         /// Default-activates new connection parameters through the runtime factory.

@@ -47,9 +47,10 @@ namespace Windows.Graphics.Capture
                 // A cached factory is reused only while it belongs to the current COM context.
                 // Otherwise a fresh one is fetched and overwrites the cache. Concurrent callers
                 // may each fetch one, and the last write stays.
-                if (___objRef_global__Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics is not null && ___objRef_global__Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics;
+                    return cachedFactory;
                 }
                 return ___objRef_global__Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics = global::WinRT.ActivationFactory.Get("Windows.Graphics.Capture.Direct3D11CaptureFramePool", global::ABI.Windows.Graphics.Capture.IDirect3D11CaptureFramePoolStaticsMethods.IID);
             }
@@ -68,9 +69,10 @@ namespace Windows.Graphics.Capture
         {
             get
             {
-                if (___objRef_global__Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics2 is not null && ___objRef_global__Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics2.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics2;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Graphics_Capture_IDirect3D11CaptureFramePoolStatics2;
+                    return cachedFactory;
                 }
                 // Cached separately from the first statics reference, because CreateFreeThreaded
                 // lives on a second factory interface.

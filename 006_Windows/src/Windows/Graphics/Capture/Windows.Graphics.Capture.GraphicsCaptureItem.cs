@@ -32,9 +32,10 @@ namespace Windows.Graphics.Capture
                 // The cached factory is reused only inside the COM context that obtained it. From
                 // any other context a new one is fetched and replaces the cache. Under a race, the
                 // last write stays.
-                if (___objRef_global__Windows_Graphics_Capture_IGraphicsCaptureItemStatics is not null && ___objRef_global__Windows_Graphics_Capture_IGraphicsCaptureItemStatics.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Graphics_Capture_IGraphicsCaptureItemStatics;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Graphics_Capture_IGraphicsCaptureItemStatics;
+                    return cachedFactory;
                 }
                 return ___objRef_global__Windows_Graphics_Capture_IGraphicsCaptureItemStatics = global::WinRT.ActivationFactory.Get("Windows.Graphics.Capture.GraphicsCaptureItem", global::ABI.Windows.Graphics.Capture.IGraphicsCaptureItemStaticsMethods.IID);
             }

@@ -97,7 +97,7 @@ namespace Windows.Graphics.Printing
         private WinRT.IObjectReference _objRef_global__Windows_Graphics_Printing_IPrintManager => _inner;
             
         
-        private static WinRT.IObjectReference _objRef_global__Windows_Graphics_Printing_IPrintManagerStatic => (___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic is not null && ___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic.IsInCurrentContext) ? ___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic : (___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic = WinRT.ActivationFactory.Get("Windows.Graphics.Printing.PrintManager", ABI.Windows.Graphics.Printing.IPrintManagerStaticMethods.IID));
+        private static WinRT.IObjectReference _objRef_global__Windows_Graphics_Printing_IPrintManagerStatic => (___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic = WinRT.ActivationFactory.Get("Windows.Graphics.Printing.PrintManager", ABI.Windows.Graphics.Printing.IPrintManagerStaticMethods.IID));
 
         
         public static PrintManager GetForCurrentView()
@@ -111,7 +111,7 @@ namespace Windows.Graphics.Printing
         /// This is a separate cache for the second statics interface, with the same per-context
         /// refresh rule as the first; only IsSupported goes through it.
         /// </summary>
-        private static WinRT.IObjectReference _objRef_global__Windows_Graphics_Printing_IPrintManagerStatic2 => (___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic2 is not null && ___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic2.IsInCurrentContext) ? ___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic2 : (___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic2 = WinRT.ActivationFactory.Get("Windows.Graphics.Printing.PrintManager", ABI.Windows.Graphics.Printing.IPrintManagerStatic2Methods.IID));
+        private static WinRT.IObjectReference _objRef_global__Windows_Graphics_Printing_IPrintManagerStatic2 => (___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic2 is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Graphics_Printing_IPrintManagerStatic2 = WinRT.ActivationFactory.Get("Windows.Graphics.Printing.PrintManager", ABI.Windows.Graphics.Printing.IPrintManagerStatic2Methods.IID));
 
         
         /// <summary>

@@ -146,8 +146,8 @@ namespace Windows.Media.Capture
         /// new one is fetched and stored. Two threads may both fetch; the last store wins, and each
         /// thread uses the factory it got.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Capture_MediaCapture => ___objRef_global__Windows_Media_Capture_MediaCapture is not null && ___objRef_global__Windows_Media_Capture_MediaCapture.IsInCurrentContext ?
-                   ___objRef_global__Windows_Media_Capture_MediaCapture : ___objRef_global__Windows_Media_Capture_MediaCapture = global::WinRT.ActivationFactory.Get("Windows.Media.Capture.MediaCapture");
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Capture_MediaCapture => ___objRef_global__Windows_Media_Capture_MediaCapture is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+                   cachedFactory : ___objRef_global__Windows_Media_Capture_MediaCapture = global::WinRT.ActivationFactory.Get("Windows.Media.Capture.MediaCapture");
         /// <summary>
         /// This activates a new native instance through the default factory.
         /// </summary>
@@ -177,8 +177,8 @@ namespace Windows.Media.Capture
         /// Same context check as the activation factory. This reference is asked for the statics
         /// interface IID and is cached apart from the default factory.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Capture_IMediaCaptureStatics => ___objRef_global__Windows_Media_Capture_IMediaCaptureStatics is not null && ___objRef_global__Windows_Media_Capture_IMediaCaptureStatics.IsInCurrentContext ?
-                   ___objRef_global__Windows_Media_Capture_IMediaCaptureStatics : ___objRef_global__Windows_Media_Capture_IMediaCaptureStatics = global::WinRT.ActivationFactory.Get("Windows.Media.Capture.MediaCapture", global::ABI.Windows.Media.Capture.IMediaCaptureStaticsMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Capture_IMediaCaptureStatics => ___objRef_global__Windows_Media_Capture_IMediaCaptureStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+                   cachedFactory : ___objRef_global__Windows_Media_Capture_IMediaCaptureStatics = global::WinRT.ActivationFactory.Get("Windows.Media.Capture.MediaCapture", global::ABI.Windows.Media.Capture.IMediaCaptureStaticsMethods.IID);
         /// <summary>
         /// The device id is forwarded unchanged. No check is made on it here.
         /// </summary>

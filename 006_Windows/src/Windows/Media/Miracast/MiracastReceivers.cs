@@ -26,7 +26,7 @@ namespace Windows.Media.Miracast
         /// The cached factory is reused only while it belongs to the current context; otherwise a
         /// new one is fetched and stored, so a stale factory is not used across contexts.
         /// </summary>
-        private static IObjectReference _objRef_global__Windows_Media_Miracast_MiracastReceiver => ___objRef_global__Windows_Media_Miracast_MiracastReceiver is not null && ___objRef_global__Windows_Media_Miracast_MiracastReceiver.IsInCurrentContext ? ___objRef_global__Windows_Media_Miracast_MiracastReceiver : (___objRef_global__Windows_Media_Miracast_MiracastReceiver = ActivationFactory.Get("Windows.Media.Miracast.MiracastReceiver"));
+        private static IObjectReference _objRef_global__Windows_Media_Miracast_MiracastReceiver => ___objRef_global__Windows_Media_Miracast_MiracastReceiver is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Media_Miracast_MiracastReceiver = ActivationFactory.Get("Windows.Media.Miracast.MiracastReceiver"));
         public MiracastReceiver()
         {
             // Activation asks for the receiver interface directly, so _inner already points at

@@ -7,7 +7,7 @@ namespace Windows.Networking.BackgroundTransfer
     internal static class BackgroundTransferError
     {
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods;
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods => ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods is not null && ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods.IsInCurrentContext ? ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods : ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods = global::WinRT.ActivationFactory.Get("Windows.Networking.BackgroundTransfer.BackgroundTransferError", global::ABI.Windows.Networking.BackgroundTransfer.IBackgroundTransferErrorStaticMethodsMethods.IID);
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods => ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods = global::WinRT.ActivationFactory.Get("Windows.Networking.BackgroundTransfer.BackgroundTransferError", global::ABI.Windows.Networking.BackgroundTransfer.IBackgroundTransferErrorStaticMethodsMethods.IID);
     }
 }
 namespace ABI.Windows.Networking.BackgroundTransfer

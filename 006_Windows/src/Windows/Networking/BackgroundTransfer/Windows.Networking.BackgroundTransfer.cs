@@ -18,7 +18,7 @@ namespace Windows.Networking.BackgroundTransfer {
         /// each fetch one, and the last assignment is kept. Either reference can serve the call
         /// that fetched it.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods => (___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods is not null && ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods.IsInCurrentContext) ? ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods => (___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory :
             (___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferErrorStaticMethods = global::WinRT.ActivationFactory.Get("Windows.Networking.BackgroundTransfer.BackgroundTransferError", ABI.Windows.Networking.BackgroundTransfer.IBackgroundTransferErrorStaticMethodsMethods.IID));
         /// <summary>
         /// Maps an HRESULT, typically from a failed transfer, to a web error status through the
@@ -210,13 +210,13 @@ namespace Windows.Networking.BackgroundTransfer {
         /// The default activation factory, refreshed whenever the caller is in a different context
         /// from the one that fetched it.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_BackgroundTransfer_BackgroundTransferContentPart => (___objRef_global__Windows_Networking_BackgroundTransfer_BackgroundTransferContentPart is not null && ___objRef_global__Windows_Networking_BackgroundTransfer_BackgroundTransferContentPart.IsInCurrentContext) ? ___objRef_global__Windows_Networking_BackgroundTransfer_BackgroundTransferContentPart :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_BackgroundTransfer_BackgroundTransferContentPart => (___objRef_global__Windows_Networking_BackgroundTransfer_BackgroundTransferContentPart is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory :
             (___objRef_global__Windows_Networking_BackgroundTransfer_BackgroundTransferContentPart = global::WinRT.ActivationFactory.Get("Windows.Networking.BackgroundTransfer.BackgroundTransferContentPart"));
         /// <summary>
         /// Cached apart from the default factory because it is fetched by the factory interface
         /// IID. It follows the same per-context refresh rule.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferContentPartFactory => (___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferContentPartFactory is not null && ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferContentPartFactory.IsInCurrentContext) ? ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferContentPartFactory :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferContentPartFactory => (___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferContentPartFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory :
             (___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferContentPartFactory = global::WinRT.ActivationFactory.Get("Windows.Networking.BackgroundTransfer.BackgroundTransferContentPart", ABI.Windows.Networking.BackgroundTransfer.IBackgroundTransferContentPartFactoryMethods.IID));
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
@@ -363,7 +363,7 @@ namespace Windows.Networking.BackgroundTransfer {
         /// Statics factory used by CreateGroup. It follows the same per-context refresh rule as the
         /// other cached factories.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferGroupStatics => (___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferGroupStatics is not null && ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferGroupStatics.IsInCurrentContext) ? ___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferGroupStatics :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferGroupStatics => (___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferGroupStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory :
             (___objRef_global__Windows_Networking_BackgroundTransfer_IBackgroundTransferGroupStatics = global::WinRT.ActivationFactory.Get("Windows.Networking.BackgroundTransfer.BackgroundTransferGroup", ABI.Windows.Networking.BackgroundTransfer.IBackgroundTransferGroupStaticsMethods.IID));
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;

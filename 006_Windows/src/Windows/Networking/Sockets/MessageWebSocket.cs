@@ -39,7 +39,7 @@ namespace Windows.Networking.Sockets
         /// belongs to another COM context, so a socket created on another apartment thread does not
         /// use a stale factory.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_Sockets_MessageWebSocket => (___objRef_global__Windows_Networking_Sockets_MessageWebSocket is not null && ___objRef_global__Windows_Networking_Sockets_MessageWebSocket.IsInCurrentContext) ? ___objRef_global__Windows_Networking_Sockets_MessageWebSocket : ___objRef_global__Windows_Networking_Sockets_MessageWebSocket = global::WinRT.ActivationFactory.Get("Windows.Networking.Sockets.MessageWebSocket");
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Networking_Sockets_MessageWebSocket => (___objRef_global__Windows_Networking_Sockets_MessageWebSocket is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : ___objRef_global__Windows_Networking_Sockets_MessageWebSocket = global::WinRT.ActivationFactory.Get("Windows.Networking.Sockets.MessageWebSocket");
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Networking_Sockets_MessageWebSocket;
         /// <summary>Creates a <see cref="MessageWebSocket" />.</summary>
         public MessageWebSocket()

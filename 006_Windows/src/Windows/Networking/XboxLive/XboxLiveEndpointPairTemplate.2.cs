@@ -26,8 +26,8 @@ namespace Windows.Networking.XboxLive
         /// overwrites the cache. Concurrent first callers may each fetch one, and the last store
         /// wins.
         /// </summary>
-        private static global::WinRT.IObjectReference __objRef_global__Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplateStatics => ____objRef_global__Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplateStatics is not null && ____objRef_global__Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplateStatics.IsInCurrentContext ?
-            ____objRef_global__Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplateStatics :
+        private static global::WinRT.IObjectReference __objRef_global__Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplateStatics => ____objRef_global__Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplateStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+            cachedFactory :
             (____objRef_global__Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplateStatics = global::WinRT.ActivationFactory.Get("Windows.Networking.XboxLive.XboxLiveEndpointPairTemplate", ABI.Windows.Networking.XboxLive.IXboxLiveEndpointPairTemplateStaticsMethods.IID));
         public static global::Windows.Networking.XboxLive.XboxLiveEndpointPairTemplate GetTemplateByName(string name) => ABI.Windows.Networking.XboxLive.IXboxLiveEndpointPairTemplateStaticsMethods.GetTemplateByName(__objRef_global__Windows_Networking_XboxLive_IXboxLiveEndpointPairTemplateStatics, name);
 

@@ -32,7 +32,7 @@ namespace Windows.Perception.Spatial
         /// Static factory for the anchor statics. It is re-fetched only when missing or when
         /// obtained in a different COM context.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Perception_Spatial_ISpatialAnchorStatics => ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorStatics is not null && ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorStatics.IsInCurrentContext ? ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorStatics : (___objRef_global__Windows_Perception_Spatial_ISpatialAnchorStatics = global::WinRT.ActivationFactory.Get("Windows.Perception.Spatial.SpatialAnchor", global::ABI.Windows.Perception.Spatial.ISpatialAnchorStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Perception_Spatial_ISpatialAnchorStatics => ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Perception_Spatial_ISpatialAnchorStatics = global::WinRT.ActivationFactory.Get("Windows.Perception.Spatial.SpatialAnchor", global::ABI.Windows.Perception.Spatial.ISpatialAnchorStaticsMethods.IID));
 
         /// <summary>
         /// Anchors are equal only when they wrap the same native pointer. Two anchors at the same
@@ -141,7 +141,7 @@ namespace Windows.Perception.Spatial
         /// Caches the exporter statics interface, refreshing it when accessed from a new COM
         /// context so calls never cross apartments with a stale factory.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Perception_Spatial_ISpatialAnchorExporterStatics => ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorExporterStatics is not null && ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorExporterStatics.IsInCurrentContext ? ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorExporterStatics : (___objRef_global__Windows_Perception_Spatial_ISpatialAnchorExporterStatics = global::WinRT.ActivationFactory.Get("Windows.Perception.Spatial.SpatialAnchorExporter", global::ABI.Windows.Perception.Spatial.ISpatialAnchorExporterStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Perception_Spatial_ISpatialAnchorExporterStatics => ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorExporterStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Perception_Spatial_ISpatialAnchorExporterStatics = global::WinRT.ActivationFactory.Get("Windows.Perception.Spatial.SpatialAnchorExporter", global::ABI.Windows.Perception.Spatial.ISpatialAnchorExporterStaticsMethods.IID));
 
         /// <summary>
         /// Compares underlying exporter pointers, and null equals only null.
@@ -182,7 +182,7 @@ namespace Windows.Perception.Spatial
         /// Statics for the anchor manager, fetched by class name with the statics IID and reused
         /// only in the context that obtained it.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Perception_Spatial_ISpatialAnchorManagerStatics => ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorManagerStatics is not null && ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorManagerStatics.IsInCurrentContext ? ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorManagerStatics : (___objRef_global__Windows_Perception_Spatial_ISpatialAnchorManagerStatics = global::WinRT.ActivationFactory.Get("Windows.Perception.Spatial.SpatialAnchorManager", global::ABI.Windows.Perception.Spatial.ISpatialAnchorManagerStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Perception_Spatial_ISpatialAnchorManagerStatics => ___objRef_global__Windows_Perception_Spatial_ISpatialAnchorManagerStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Perception_Spatial_ISpatialAnchorManagerStatics = global::WinRT.ActivationFactory.Get("Windows.Perception.Spatial.SpatialAnchorManager", global::ABI.Windows.Perception.Spatial.ISpatialAnchorManagerStaticsMethods.IID));
     }
 
     [ContractVersion(typeof(UniversalApiContract), 131072u)]

@@ -55,7 +55,7 @@ namespace Windows.Services.Cortana
         /// is fetched again and overwritten, so a factory obtained in another apartment is never
         /// called from this one.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Services_Cortana_CortanaActionableInsightsOptions => ___objRef_global__Windows_Services_Cortana_CortanaActionableInsightsOptions is not null && ___objRef_global__Windows_Services_Cortana_CortanaActionableInsightsOptions.IsInCurrentContext ? ___objRef_global__Windows_Services_Cortana_CortanaActionableInsightsOptions : (___objRef_global__Windows_Services_Cortana_CortanaActionableInsightsOptions = global::WinRT.ActivationFactory.Get("Windows.Services.Cortana.CortanaActionableInsightsOptions"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Services_Cortana_CortanaActionableInsightsOptions => ___objRef_global__Windows_Services_Cortana_CortanaActionableInsightsOptions is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Services_Cortana_CortanaActionableInsightsOptions = global::WinRT.ActivationFactory.Get("Windows.Services.Cortana.CortanaActionableInsightsOptions"));
 
         /// <summary>
         /// Equality means the same native pointer, not the same wrapper. Two wrappers over one
@@ -119,7 +119,7 @@ namespace Windows.Services.Cortana
         /// directly. It is refreshed per COM context like the other cached factories.
         /// </summary>
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Services_Cortana_ICortanaPermissionsManagerStatics;
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Services_Cortana_ICortanaPermissionsManagerStatics => ___objRef_global__Windows_Services_Cortana_ICortanaPermissionsManagerStatics is not null && ___objRef_global__Windows_Services_Cortana_ICortanaPermissionsManagerStatics.IsInCurrentContext ? ___objRef_global__Windows_Services_Cortana_ICortanaPermissionsManagerStatics : (___objRef_global__Windows_Services_Cortana_ICortanaPermissionsManagerStatics = global::WinRT.ActivationFactory.Get("Windows.Services.Cortana.CortanaPermissionsManager", global::ABI.Windows.Services.Cortana.ICortanaPermissionsManagerStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Services_Cortana_ICortanaPermissionsManagerStatics => ___objRef_global__Windows_Services_Cortana_ICortanaPermissionsManagerStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Services_Cortana_ICortanaPermissionsManagerStatics = global::WinRT.ActivationFactory.Get("Windows.Services.Cortana.CortanaPermissionsManager", global::ABI.Windows.Services.Cortana.ICortanaPermissionsManagerStaticsMethods.IID));
 
         public static bool operator ==(CortanaPermissionsManager x, CortanaPermissionsManager y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public override bool Equals(object obj) => obj is CortanaPermissionsManager other && this == other;
@@ -163,7 +163,7 @@ namespace Windows.Services.Cortana
         /// Fetches the factory already narrowed to the settings statics interface. The cached value
         /// is dropped whenever the calling context changes.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Services_Cortana_ICortanaSettingsStatics => ___objRef_global__Windows_Services_Cortana_ICortanaSettingsStatics is not null && ___objRef_global__Windows_Services_Cortana_ICortanaSettingsStatics.IsInCurrentContext ? ___objRef_global__Windows_Services_Cortana_ICortanaSettingsStatics : (___objRef_global__Windows_Services_Cortana_ICortanaSettingsStatics = global::WinRT.ActivationFactory.Get("Windows.Services.Cortana.CortanaSettings", global::ABI.Windows.Services.Cortana.ICortanaSettingsStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Services_Cortana_ICortanaSettingsStatics => ___objRef_global__Windows_Services_Cortana_ICortanaSettingsStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Services_Cortana_ICortanaSettingsStatics = global::WinRT.ActivationFactory.Get("Windows.Services.Cortana.CortanaSettings", global::ABI.Windows.Services.Cortana.ICortanaSettingsStaticsMethods.IID));
 
         /// <summary>
         /// Compares native pointers, so two separately obtained wrappers of one settings object are

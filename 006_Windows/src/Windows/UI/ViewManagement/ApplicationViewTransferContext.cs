@@ -34,7 +34,7 @@ namespace Windows.UI.ViewManagement
         /// context. From any other context a fresh factory is fetched and replaces the cache. If
         /// two threads both fetch, the last write is what stays cached.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_UI_ViewManagement_ApplicationViewTransferContext => (___objRef_global__Windows_UI_ViewManagement_ApplicationViewTransferContext is not null && ___objRef_global__Windows_UI_ViewManagement_ApplicationViewTransferContext.IsInCurrentContext) ? ___objRef_global__Windows_UI_ViewManagement_ApplicationViewTransferContext : (___objRef_global__Windows_UI_ViewManagement_ApplicationViewTransferContext = global::WinRT.ActivationFactory.Get("Windows.UI.ViewManagement.ApplicationViewTransferContext"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_UI_ViewManagement_ApplicationViewTransferContext => (___objRef_global__Windows_UI_ViewManagement_ApplicationViewTransferContext is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_UI_ViewManagement_ApplicationViewTransferContext = global::WinRT.ActivationFactory.Get("Windows.UI.ViewManagement.ApplicationViewTransferContext"));
         /// <summary>Creates a new instance and its corresponding native object.</summary>
         public ApplicationViewTransferContext()
         {
@@ -55,7 +55,7 @@ namespace Windows.UI.ViewManagement
         /// Uses the same context-checked caching for the statics interface. It is kept apart from
         /// the factory above because it is requested by its own IID.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_UI_ViewManagement_IApplicationViewTransferContextStatics => (___objRef_global__Windows_UI_ViewManagement_IApplicationViewTransferContextStatics is not null && ___objRef_global__Windows_UI_ViewManagement_IApplicationViewTransferContextStatics.IsInCurrentContext) ? ___objRef_global__Windows_UI_ViewManagement_IApplicationViewTransferContextStatics : (___objRef_global__Windows_UI_ViewManagement_IApplicationViewTransferContextStatics = global::WinRT.ActivationFactory.Get("Windows.UI.ViewManagement.ApplicationViewTransferContext", ABI.Windows.UI.ViewManagement.IApplicationViewTransferContextStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_UI_ViewManagement_IApplicationViewTransferContextStatics => (___objRef_global__Windows_UI_ViewManagement_IApplicationViewTransferContextStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_UI_ViewManagement_IApplicationViewTransferContextStatics = global::WinRT.ActivationFactory.Get("Windows.UI.ViewManagement.ApplicationViewTransferContext", ABI.Windows.UI.ViewManagement.IApplicationViewTransferContextStaticsMethods.IID));
         public static string DataPackageFormatId
         {
             // Read through the statics interface on each access; the value is not stored locally.

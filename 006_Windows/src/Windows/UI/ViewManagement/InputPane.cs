@@ -55,7 +55,7 @@ namespace Windows.UI.ViewManagement
         /// Statics are shared across instances but reused only while in the caller's COM context.
         /// Otherwise they are fetched again and the cache is overwritten.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_UI_ViewManagement_IInputPaneStatics => (___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics is not null && ___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics.IsInCurrentContext) ? ___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics : (___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics = global::WinRT.ActivationFactory.Get("Windows.UI.ViewManagement.InputPane", ABI.Windows.UI.ViewManagement.IInputPaneStaticsMethods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_UI_ViewManagement_IInputPaneStatics => (___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics = global::WinRT.ActivationFactory.Get("Windows.UI.ViewManagement.InputPane", ABI.Windows.UI.ViewManagement.IInputPaneStaticsMethods.IID));
         public static global::Windows.UI.ViewManagement.InputPane GetForCurrentView()
         {
             return global::ABI.Windows.UI.ViewManagement.IInputPaneStaticsMethods.GetForCurrentView(_objRef_global__Windows_UI_ViewManagement_IInputPaneStatics);
@@ -64,7 +64,7 @@ namespace Windows.UI.ViewManagement
         /// Statics2 is cached separately from Statics because it is a distinct interface requested
         /// by its own IID.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_UI_ViewManagement_IInputPaneStatics2 => (___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics2 is not null && ___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics2.IsInCurrentContext) ? ___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics2 : (___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics2 = global::WinRT.ActivationFactory.Get("Windows.UI.ViewManagement.InputPane", ABI.Windows.UI.ViewManagement.IInputPaneStatics2Methods.IID));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_UI_ViewManagement_IInputPaneStatics2 => (___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics2 is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_UI_ViewManagement_IInputPaneStatics2 = global::WinRT.ActivationFactory.Get("Windows.UI.ViewManagement.InputPane", ABI.Windows.UI.ViewManagement.IInputPaneStatics2Methods.IID));
         /// <summary>
         /// This needs a later Windows build than the class as a whole. On older builds, only
         /// GetForCurrentView is available here.

@@ -101,8 +101,8 @@ namespace Windows.Web.Http
         /// The factory is reused only within the COM context that fetched it. Concurrent refreshes
         /// can each fetch, and the last one stored wins.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Http_IHttpBufferContentFactory => ___objRef_global__Windows_Web_Http_IHttpBufferContentFactory is not null && ___objRef_global__Windows_Web_Http_IHttpBufferContentFactory.IsInCurrentContext ?
-            ___objRef_global__Windows_Web_Http_IHttpBufferContentFactory :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Http_IHttpBufferContentFactory => ___objRef_global__Windows_Web_Http_IHttpBufferContentFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+            cachedFactory :
             ___objRef_global__Windows_Web_Http_IHttpBufferContentFactory = global::WinRT.ActivationFactory.Get("Windows.Web.Http.HttpBufferContent", ABI.Windows.Web.Http.IHttpBufferContentFactoryMethods.IID);
     }
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -189,16 +189,16 @@ namespace Windows.Web.Http
         /// This holds a context-checked cache of the activation factory for the parameterless
         /// constructor.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Http_HttpClient => ___objRef_global__Windows_Web_Http_HttpClient is not null && ___objRef_global__Windows_Web_Http_HttpClient.IsInCurrentContext ?
-            ___objRef_global__Windows_Web_Http_HttpClient :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Http_HttpClient => ___objRef_global__Windows_Web_Http_HttpClient is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+            cachedFactory :
             ___objRef_global__Windows_Web_Http_HttpClient = global::WinRT.ActivationFactory.Get("Windows.Web.Http.HttpClient");
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Web_Http_IHttpClientFactory;
         /// <summary>
         /// This holds a context-checked cache of the factory interface used for the constructor
         /// that takes a filter.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Http_IHttpClientFactory => ___objRef_global__Windows_Web_Http_IHttpClientFactory is not null && ___objRef_global__Windows_Web_Http_IHttpClientFactory.IsInCurrentContext ?
-            ___objRef_global__Windows_Web_Http_IHttpClientFactory :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Http_IHttpClientFactory => ___objRef_global__Windows_Web_Http_IHttpClientFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+            cachedFactory :
             ___objRef_global__Windows_Web_Http_IHttpClientFactory = global::WinRT.ActivationFactory.Get("Windows.Web.Http.HttpClient", ABI.Windows.Web.Http.IHttpClientFactoryMethods.IID);
     }
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -263,8 +263,8 @@ namespace Windows.Web.Http
         /// <summary>
         /// The cache is refreshed when the stored factory belongs to another COM context.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Http_IHttpCookieFactory => ___objRef_global__Windows_Web_Http_IHttpCookieFactory is not null && ___objRef_global__Windows_Web_Http_IHttpCookieFactory.IsInCurrentContext ?
-            ___objRef_global__Windows_Web_Http_IHttpCookieFactory :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Http_IHttpCookieFactory => ___objRef_global__Windows_Web_Http_IHttpCookieFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+            cachedFactory :
             ___objRef_global__Windows_Web_Http_IHttpCookieFactory = global::WinRT.ActivationFactory.Get("Windows.Web.Http.HttpCookie", ABI.Windows.Web.Http.IHttpCookieFactoryMethods.IID);
     }
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]

@@ -96,8 +96,8 @@ namespace Windows.Web.Syndication
         /// a new one is fetched and overwrites the cache. Two threads can both fetch, and the last
         /// write is kept.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_SyndicationNode => ___objRef_global__Windows_Web_Syndication_SyndicationNode is not null && ___objRef_global__Windows_Web_Syndication_SyndicationNode.IsInCurrentContext ?
-            ___objRef_global__Windows_Web_Syndication_SyndicationNode :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_SyndicationNode => ___objRef_global__Windows_Web_Syndication_SyndicationNode is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+            cachedFactory :
             ___objRef_global__Windows_Web_Syndication_SyndicationNode = global::WinRT.ActivationFactory.Get("Windows.Web.Syndication.SyndicationNode");
         /// <summary>
         /// This holds a separate cache for the factory interface that takes arguments, because the
@@ -108,8 +108,8 @@ namespace Windows.Web.Syndication
         /// The factory is requested by class name and by the factory interface ID, so the call
         /// fails if the class does not expose that interface.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_ISyndicationNodeFactory => ___objRef_global__Windows_Web_Syndication_ISyndicationNodeFactory is not null && ___objRef_global__Windows_Web_Syndication_ISyndicationNodeFactory.IsInCurrentContext ?
-            ___objRef_global__Windows_Web_Syndication_ISyndicationNodeFactory :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_ISyndicationNodeFactory => ___objRef_global__Windows_Web_Syndication_ISyndicationNodeFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+            cachedFactory :
             ___objRef_global__Windows_Web_Syndication_ISyndicationNodeFactory = global::WinRT.ActivationFactory.Get("Windows.Web.Syndication.SyndicationNode", ABI.Windows.Web.Syndication.ISyndicationNodeFactoryMethods.IID);
     }
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -204,16 +204,16 @@ namespace Windows.Web.Syndication
         /// <summary>
         /// The cache is refreshed whenever the stored factory belongs to a different COM context.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_SyndicationPerson => ___objRef_global__Windows_Web_Syndication_SyndicationPerson is not null && ___objRef_global__Windows_Web_Syndication_SyndicationPerson.IsInCurrentContext ?
-            ___objRef_global__Windows_Web_Syndication_SyndicationPerson :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_SyndicationPerson => ___objRef_global__Windows_Web_Syndication_SyndicationPerson is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+            cachedFactory :
             ___objRef_global__Windows_Web_Syndication_SyndicationPerson = global::WinRT.ActivationFactory.Get("Windows.Web.Syndication.SyndicationPerson");
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Web_Syndication_ISyndicationPersonFactory;
         /// <summary>
         /// This is the argument-taking factory for both person constructors. It shares one cache
         /// for the name-only and full overloads.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_ISyndicationPersonFactory => ___objRef_global__Windows_Web_Syndication_ISyndicationPersonFactory is not null && ___objRef_global__Windows_Web_Syndication_ISyndicationPersonFactory.IsInCurrentContext ?
-            ___objRef_global__Windows_Web_Syndication_ISyndicationPersonFactory :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_ISyndicationPersonFactory => ___objRef_global__Windows_Web_Syndication_ISyndicationPersonFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+            cachedFactory :
             ___objRef_global__Windows_Web_Syndication_ISyndicationPersonFactory = global::WinRT.ActivationFactory.Get("Windows.Web.Syndication.SyndicationPerson", ABI.Windows.Web.Syndication.ISyndicationPersonFactoryMethods.IID);
     }
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
@@ -299,16 +299,16 @@ namespace Windows.Web.Syndication
         /// <summary>
         /// This keeps a context-checked cache of the activation factory for parameterless creation.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_SyndicationText => ___objRef_global__Windows_Web_Syndication_SyndicationText is not null && ___objRef_global__Windows_Web_Syndication_SyndicationText.IsInCurrentContext ?
-            ___objRef_global__Windows_Web_Syndication_SyndicationText :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_SyndicationText => ___objRef_global__Windows_Web_Syndication_SyndicationText is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+            cachedFactory :
             ___objRef_global__Windows_Web_Syndication_SyndicationText = global::WinRT.ActivationFactory.Get("Windows.Web.Syndication.SyndicationText");
         private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_Web_Syndication_ISyndicationTextFactory;
         /// <summary>
         /// This keeps a context-checked cache of the factory interface used by both constructors
         /// that take text.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_ISyndicationTextFactory => ___objRef_global__Windows_Web_Syndication_ISyndicationTextFactory is not null && ___objRef_global__Windows_Web_Syndication_ISyndicationTextFactory.IsInCurrentContext ?
-            ___objRef_global__Windows_Web_Syndication_ISyndicationTextFactory :
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Web_Syndication_ISyndicationTextFactory => ___objRef_global__Windows_Web_Syndication_ISyndicationTextFactory is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ?
+            cachedFactory :
             ___objRef_global__Windows_Web_Syndication_ISyndicationTextFactory = global::WinRT.ActivationFactory.Get("Windows.Web.Syndication.SyndicationText", ABI.Windows.Web.Syndication.ISyndicationTextFactoryMethods.IID);
     }
     [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract", "struct(Windows.Web.Syndication.TransferProgress;u4;u4;u4;u4)")]

@@ -39,7 +39,7 @@ namespace Windows.Graphics.Display.Core
         /// Otherwise it fetches a fresh one and overwrites the volatile field. Two threads may both
         /// fetch and the later write stays cached, but each caller uses the reference it obtained.
         /// </summary>
-        private static WinRT.IObjectReference _objRef_global__Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics => (___objRef_global__Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics is not null && ___objRef_global__Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics.IsInCurrentContext) ? ___objRef_global__Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics : (___objRef_global__Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics = WinRT.ActivationFactory.Get("Windows.Graphics.Display.Core.HdmiDisplayInformation", ABI.Windows.Graphics.Display.Core.IHdmiDisplayInformationStaticsMethods.IID));
+        private static WinRT.IObjectReference _objRef_global__Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics => (___objRef_global__Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_Graphics_Display_Core_IHdmiDisplayInformationStatics = WinRT.ActivationFactory.Get("Windows.Graphics.Display.Core.HdmiDisplayInformation", ABI.Windows.Graphics.Display.Core.IHdmiDisplayInformationStaticsMethods.IID));
 
         
         public static HdmiDisplayInformation GetForCurrentView()

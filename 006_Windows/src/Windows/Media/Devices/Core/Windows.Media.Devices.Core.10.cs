@@ -65,7 +65,7 @@ namespace Windows.Media.Devices.Core
         /// it is fetched again and replaces the cache, so a factory from another apartment is never
         /// handed out.
         /// </summary>
-        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Devices_Core_FrameController => ___objRef_global__Windows_Media_Devices_Core_FrameController is not null && ___objRef_global__Windows_Media_Devices_Core_FrameController.IsInCurrentContext ? ___objRef_global__Windows_Media_Devices_Core_FrameController : (___objRef_global__Windows_Media_Devices_Core_FrameController = global::WinRT.ActivationFactory.Get("Windows.Media.Devices.Core.FrameController"));
+        private static global::WinRT.IObjectReference _objRef_global__Windows_Media_Devices_Core_FrameController => ___objRef_global__Windows_Media_Devices_Core_FrameController is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext ? cachedFactory : (___objRef_global__Windows_Media_Devices_Core_FrameController = global::WinRT.ActivationFactory.Get("Windows.Media.Devices.Core.FrameController"));
 
         /// <summary>
         /// Equality is identity of the native pointer. A null operand is treated as IntPtr.Zero, so

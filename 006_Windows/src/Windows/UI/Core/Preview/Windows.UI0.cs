@@ -84,7 +84,7 @@ internal sealed partial class CoreAppWindowPreview : global::System.Runtime.Inte
     /// The statics reference is cached in a volatile field and reused only while IsInCurrentContext
     /// holds. A call from another context fetches a new one and overwrites the cache.
     /// </summary>
-    private static global::WinRT.IObjectReference _objRef_global__Windows_UI_Core_Preview_ICoreAppWindowPreviewStatics => (___objRef_global__Windows_UI_Core_Preview_ICoreAppWindowPreviewStatics is not null && ___objRef_global__Windows_UI_Core_Preview_ICoreAppWindowPreviewStatics.IsInCurrentContext) ? ___objRef_global__Windows_UI_Core_Preview_ICoreAppWindowPreviewStatics : (___objRef_global__Windows_UI_Core_Preview_ICoreAppWindowPreviewStatics = global::WinRT.ActivationFactory.Get("Windows.UI.Core.Preview.CoreAppWindowPreview", global::ABI.Windows.UI.Core.Preview.ICoreAppWindowPreviewStaticsMethods.IID));
+    private static global::WinRT.IObjectReference _objRef_global__Windows_UI_Core_Preview_ICoreAppWindowPreviewStatics => (___objRef_global__Windows_UI_Core_Preview_ICoreAppWindowPreviewStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_UI_Core_Preview_ICoreAppWindowPreviewStatics = global::WinRT.ActivationFactory.Get("Windows.UI.Core.Preview.CoreAppWindowPreview", global::ABI.Windows.UI.Core.Preview.ICoreAppWindowPreviewStaticsMethods.IID));
     private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_UI_Core_Preview_ICoreAppWindowPreviewStatics;
 }
 
@@ -248,6 +248,6 @@ internal sealed partial class SystemNavigationManagerPreview : global::System.Ru
     /// The statics reference is reused only while it is valid in the current context. A call from a
     /// different context fetches and caches a new one.
     /// </summary>
-    private static global::WinRT.IObjectReference _objRef_global__Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics => (___objRef_global__Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics is not null && ___objRef_global__Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics.IsInCurrentContext) ? ___objRef_global__Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics : (___objRef_global__Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics = global::WinRT.ActivationFactory.Get("Windows.UI.Core.Preview.SystemNavigationManagerPreview", global::ABI.Windows.UI.Core.Preview.ISystemNavigationManagerPreviewStaticsMethods.IID));
+    private static global::WinRT.IObjectReference _objRef_global__Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics => (___objRef_global__Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics is var cachedFactory && cachedFactory is not null && cachedFactory.IsInCurrentContext) ? cachedFactory : (___objRef_global__Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics = global::WinRT.ActivationFactory.Get("Windows.UI.Core.Preview.SystemNavigationManagerPreview", global::ABI.Windows.UI.Core.Preview.ISystemNavigationManagerPreviewStaticsMethods.IID));
     private static volatile global::WinRT.IObjectReference ___objRef_global__Windows_UI_Core_Preview_ISystemNavigationManagerPreviewStatics;
 }

@@ -79,9 +79,10 @@ namespace Windows.Web.Http.Headers
                 // The cached activation factory is reused only while it belongs to the current COM
                 // context. Otherwise it is fetched again and replaces the cache. This is not
                 // locked, so two threads may both fetch, and the last write wins.
-                if (___objRef_global__Windows_Web_Http_Headers_HttpContentHeaderCollection is not null && ___objRef_global__Windows_Web_Http_Headers_HttpContentHeaderCollection.IsInCurrentContext)
+                var cachedFactory = ___objRef_global__Windows_Web_Http_Headers_HttpContentHeaderCollection;
+                if (cachedFactory is not null && cachedFactory.IsInCurrentContext)
                 {
-                    return ___objRef_global__Windows_Web_Http_Headers_HttpContentHeaderCollection;
+                    return cachedFactory;
                 }
                 return ___objRef_global__Windows_Web_Http_Headers_HttpContentHeaderCollection = global::WinRT.ActivationFactory.Get("Windows.Web.Http.Headers.HttpContentHeaderCollection");
             }
