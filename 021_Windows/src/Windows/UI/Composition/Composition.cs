@@ -108,7 +108,7 @@ namespace Windows.UI.Composition
         /// This defers to the base class. GetInterface still calls it first, so an override here
         /// changes which IIDs are left to the runtime.
         /// </summary>
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }
@@ -168,7 +168,7 @@ namespace Windows.UI.Composition
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }
@@ -227,7 +227,7 @@ namespace Windows.UI.Composition
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }

@@ -121,7 +121,7 @@ namespace Windows.UI.Composition
         public void CopyTo(global::System.Collections.Generic.KeyValuePair<string, global::Windows.UI.Composition.ICompositionAnimationBase>[] array, int arrayIndex) => global::ABI.System.Collections.Generic.IDictionaryMethods<string, global::Windows.UI.Composition.ICompositionAnimationBase>.CopyTo(_objRef_global__System_Collections_Generic_IDictionary_string__ICompositionAnimationBase_, _objRef_global__System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__ICompositionAnimationBase__, array, arrayIndex);
         bool global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::Windows.UI.Composition.ICompositionAnimationBase>>.Remove(global::System.Collections.Generic.KeyValuePair<string, global::Windows.UI.Composition.ICompositionAnimationBase> item) => global::ABI.System.Collections.Generic.IDictionaryMethods<string, global::Windows.UI.Composition.ICompositionAnimationBase>.Remove(_objRef_global__System_Collections_Generic_IDictionary_string__ICompositionAnimationBase_, item);
         /// <inheritdoc cref="global::WinRT.Interop.IUnknownVftbl.IsOverridableInterface"/>
-        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;

@@ -100,7 +100,7 @@ namespace Windows.UI.Composition
         public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>> GetEnumerator() => global::ABI.System.Collections.Generic.IEnumerableMethods<global::System.Collections.Generic.KeyValuePair<string, string>>.GetEnumerator(_objRef_global__System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__);
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         /// <inheritdoc cref="global::WinRT.Interop.IUnknownVftbl.IsOverridableInterface"/>
-        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;

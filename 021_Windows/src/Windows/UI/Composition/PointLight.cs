@@ -144,8 +144,8 @@ namespace Windows.UI.Composition
 			/// <summary>
 			/// Adds no interfaces of its own, so the overridable set is exactly the base class's.
 			/// </summary>
-			protected override bool IsOverridableInterface(in global::System.Guid iid) =>
-				base.IsOverridableInterface(in iid);
+			protected override bool IsOverridableInterface(global::System.Guid iid) =>
+				base.IsOverridableInterface(iid);
 		
 			/// <summary>
 			/// Answers interface queries made on this wrapper by forwarding them to the wrapped

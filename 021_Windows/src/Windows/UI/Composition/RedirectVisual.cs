@@ -80,8 +80,8 @@ namespace Windows.UI.Composition
 			/// <summary>
 			/// Adds no overridable interfaces beyond the base class's.
 			/// </summary>
-			protected override bool IsOverridableInterface(in global::System.Guid iid) =>
-				base.IsOverridableInterface(in iid);
+			protected override bool IsOverridableInterface(global::System.Guid iid) =>
+				base.IsOverridableInterface(iid);
 		
 			global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
 			{

@@ -235,7 +235,7 @@ namespace Windows.UI.Composition
         /// <summary>
         /// This class adds no overridable interfaces of its own, so only the base class decides.
         /// </summary>
-        protected override bool IsOverridableInterface(in Guid iid) => false || base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(Guid iid) => false || base.IsOverridableInterface(iid);
         /// <summary>
         /// Lets the runtime route a QueryInterface for this managed object to the native object.
         /// </summary>

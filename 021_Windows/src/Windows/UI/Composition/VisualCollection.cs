@@ -116,7 +116,7 @@ namespace Windows.UI.Composition
             get => global::ABI.Windows.UI.Composition.IVisualCollectionMethods.get_Count(_objRef_global__Windows_UI_Composition_IVisualCollection);
         }
 
-        protected override bool IsOverridableInterface(in Guid iid) => false || base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(Guid iid) => false || base.IsOverridableInterface(iid);
         /// <summary>
         /// Same routing as Visual: IInspectable and overridable interfaces are left to the runtime,
         /// and every other interface is queried on the native collection.

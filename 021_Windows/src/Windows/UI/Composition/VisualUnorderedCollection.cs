@@ -94,7 +94,7 @@ namespace Windows.UI.Composition
             get => global::ABI.Windows.UI.Composition.IVisualUnorderedCollectionMethods.get_Count(_objRef_global__Windows_UI_Composition_IVisualUnorderedCollection);
         }
 
-        protected override bool IsOverridableInterface(in Guid iid) => false || base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(Guid iid) => false || base.IsOverridableInterface(iid);
         /// <summary>
         /// Forwards a QueryInterface to the native collection, except for IInspectable and
         /// overridable interfaces, which are returned NotHandled.

@@ -210,7 +210,7 @@ namespace Windows.UI.Composition
             set => global::ABI.Windows.UI.Composition.ICompositionGradientBrushMethods.set_TransformMatrix(_objRef_global__Windows_UI_Composition_ICompositionGradientBrush, value);
         }
 
-        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {

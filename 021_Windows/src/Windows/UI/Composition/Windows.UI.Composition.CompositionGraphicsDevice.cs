@@ -153,7 +153,7 @@ namespace Windows.UI.Composition
             global::ABI.Windows.UI.Composition.ICompositionGraphicsDevice3Methods.Trim(_objRef_global__Windows_UI_Composition_ICompositionGraphicsDevice3);
         }
 
-        protected override bool IsOverridableInterface(in global::System.Guid iid) => base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {

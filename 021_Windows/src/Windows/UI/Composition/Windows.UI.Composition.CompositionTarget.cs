@@ -66,7 +66,7 @@ namespace Windows.UI.Composition
             get => ABI.Windows.UI.Composition.ICompositionTargetMethods.get_Root(_objRef_global__Windows_UI_Composition_ICompositionTarget);
             set => ABI.Windows.UI.Composition.ICompositionTargetMethods.set_Root(_objRef_global__Windows_UI_Composition_ICompositionTarget, value);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
                 return base.IsOverridableInterface(iid);
         }

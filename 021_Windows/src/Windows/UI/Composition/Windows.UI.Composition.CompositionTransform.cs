@@ -58,7 +58,7 @@ namespace Windows.UI.Composition
         bool WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Windows.UI.Composition.CompositionTransform);
         WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
 
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
                 return base.IsOverridableInterface(iid);
         }

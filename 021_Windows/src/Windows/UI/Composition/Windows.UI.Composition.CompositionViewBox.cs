@@ -78,7 +78,7 @@ namespace Windows.UI.Composition
             get => ABI.Windows.UI.Composition.ICompositionViewBoxMethods.get_VerticalAlignmentRatio(_objRef_global__Windows_UI_Composition_ICompositionViewBox);
             set => ABI.Windows.UI.Composition.ICompositionViewBoxMethods.set_VerticalAlignmentRatio(_objRef_global__Windows_UI_Composition_ICompositionViewBox, value);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
                 return base.IsOverridableInterface(iid);
         }

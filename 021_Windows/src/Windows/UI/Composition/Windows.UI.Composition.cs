@@ -149,7 +149,7 @@ namespace Windows.UI.Composition
             get => ABI.Windows.UI.Composition.ICompositionSurfaceBrushMethods.get_VerticalAlignmentRatio(_objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush);
             set => ABI.Windows.UI.Composition.ICompositionSurfaceBrushMethods.set_VerticalAlignmentRatio(_objRef_global__Windows_UI_Composition_ICompositionSurfaceBrush, value);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
                 return base.IsOverridableInterface(iid);
         }

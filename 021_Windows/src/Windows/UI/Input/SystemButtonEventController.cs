@@ -81,7 +81,7 @@ namespace Windows.UI.Input
         /// Defers to the attachable base class, which decides which interfaces the managed side may
         /// override.
         /// </summary>
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }

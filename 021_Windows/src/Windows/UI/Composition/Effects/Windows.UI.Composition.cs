@@ -458,7 +458,7 @@ namespace Windows.UI.Composition.Desktop
         /// Defers to CompositionTarget, so any IID the base routes to a managed override bypasses
         /// the native forwarding in GetInterface below.
         /// </summary>
-        protected override bool IsOverridableInterface(in Guid iid)
+        protected override bool IsOverridableInterface(Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }

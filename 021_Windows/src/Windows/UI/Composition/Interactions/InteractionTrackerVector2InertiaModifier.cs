@@ -79,7 +79,7 @@ namespace Windows.UI.Composition.Interactions
 
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
                     => base.IsOverridableInterface(iid);
 
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)

@@ -99,7 +99,7 @@ namespace Windows.UI.Composition.Interactions
             set => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerVector2InertiaNaturalMotionMethods.set_NaturalMotion(_objRef_global__Windows_UI_Composition_Interactions_IInteractionTrackerVector2InertiaNaturalMotion, value);
         }
 
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
                     => base.IsOverridableInterface(iid);
 
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)

@@ -450,16 +450,16 @@ namespace Windows.UI.Composition.Interactions
         /// <summary>
         /// Defers to the base class, so this wrapper adds no overridable interfaces of its own.
         /// </summary>
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
-            return base.IsOverridableInterface(in iid);
+            return base.IsOverridableInterface(iid);
         }
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
             // IInspectable and overridable interfaces are answered NotHandled. This lets the
             // runtime's default handling supply them instead of this wrapper.
-            if (IsOverridableInterface(in iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -74,7 +74,7 @@ namespace Windows.UI.Composition.Interactions
         /// Interface overriding is left to CompositionObject, so this type adds no interfaces of
         /// its own that managed code may answer.
         /// </summary>
-        protected override bool IsOverridableInterface(in Guid iid) =>
+        protected override bool IsOverridableInterface(Guid iid) =>
             base.IsOverridableInterface(iid);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)

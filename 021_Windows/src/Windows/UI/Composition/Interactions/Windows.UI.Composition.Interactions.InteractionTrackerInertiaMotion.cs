@@ -68,7 +68,7 @@ namespace Windows.UI.Composition.Interactions
         public global::Windows.UI.Composition.ExpressionAnimation Condition { get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaMotionMethods.get_Condition(_objRef__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaMotion); set => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaMotionMethods.set_Condition(_objRef__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaMotion, value); }
         public global::Windows.UI.Composition.ExpressionAnimation Motion { get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaMotionMethods.get_Motion(_objRef__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaMotion); set => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaMotionMethods.set_Motion(_objRef__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaMotion, value); }
 
-        protected override bool IsOverridableInterface(in Guid iid) =>
+        protected override bool IsOverridableInterface(Guid iid) =>
             base.IsOverridableInterface(iid);
 
         /// <summary>

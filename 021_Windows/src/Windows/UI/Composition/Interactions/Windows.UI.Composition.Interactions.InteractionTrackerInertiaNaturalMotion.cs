@@ -68,7 +68,7 @@ namespace Windows.UI.Composition.Interactions
         /// </summary>
         public global::Windows.UI.Composition.ScalarNaturalMotionAnimation NaturalMotion { get => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaNaturalMotionMethods.get_NaturalMotion(_objRef__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaNaturalMotion); set => global::ABI.Windows.UI.Composition.Interactions.IInteractionTrackerInertiaNaturalMotionMethods.set_NaturalMotion(_objRef__Windows_UI_Composition_Interactions_IInteractionTrackerInertiaNaturalMotion, value); }
 
-        protected override bool IsOverridableInterface(in Guid iid) =>
+        protected override bool IsOverridableInterface(Guid iid) =>
             base.IsOverridableInterface(iid);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)

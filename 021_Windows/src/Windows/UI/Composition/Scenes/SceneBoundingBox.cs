@@ -83,7 +83,7 @@ namespace Windows.UI.Composition.Scenes
             get => global::ABI.Windows.UI.Composition.Scenes.ISceneBoundingBoxMethods.get_Size(_objRef_global__Windows_UI_Composition_Scenes_ISceneBoundingBox);
         }
 
-        protected override bool IsOverridableInterface(in Guid iid) => false || base.IsOverridableInterface(iid);
+        protected override bool IsOverridableInterface(Guid iid) => false || base.IsOverridableInterface(iid);
         /// <summary>
         /// Routes a QueryInterface to the native box, except for IInspectable and overridable
         /// interfaces, which are left to the runtime.

@@ -100,7 +100,7 @@ namespace Windows.UI.Composition.Scenes
             set => ABI.Windows.UI.Composition.Scenes.ISceneMeshMethods.set_PrimitiveTopology(_objRef_global__Windows_UI_Composition_Scenes_ISceneMesh, value);
         }
         /// <inheritdoc />
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }
@@ -221,7 +221,7 @@ namespace Windows.UI.Composition.Scenes
         public bool ContainsKey(string key) => ABI.System.Collections.Generic.IDictionaryMethods<string, global::Windows.UI.Composition.Scenes.SceneAttributeSemantic>.ContainsKey(_objRef_global__System_Collections_Generic_IDictionary_string__SceneAttributeSemantic_, key);
         public bool Remove(string key) => ABI.System.Collections.Generic.IDictionaryMethods<string, global::Windows.UI.Composition.Scenes.SceneAttributeSemantic>.Remove(_objRef_global__System_Collections_Generic_IDictionary_string__SceneAttributeSemantic_, key);
         /// <inheritdoc />
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }
@@ -366,7 +366,7 @@ namespace Windows.UI.Composition.Scenes
         /// </summary>
         public global::Windows.UI.Composition.Scenes.SceneMeshMaterialAttributeMap UVMappings => ABI.Windows.UI.Composition.Scenes.ISceneMeshRendererComponentMethods.get_UVMappings(_objRef_global__Windows_UI_Composition_Scenes_ISceneMeshRendererComponent);
         /// <inheritdoc />
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }
