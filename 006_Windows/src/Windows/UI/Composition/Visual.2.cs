@@ -261,7 +261,7 @@ namespace Windows.UI.Composition
             set => global::ABI.Windows.UI.Composition.IVisualMethods.set_TransformMatrix(_objRef_global__Windows_UI_Composition_IVisual, value);
         }
 
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }

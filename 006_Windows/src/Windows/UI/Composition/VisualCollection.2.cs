@@ -181,7 +181,7 @@ namespace Windows.UI.Composition
             get => global::ABI.Windows.UI.Composition.IVisualCollectionMethods.get_Count(_objRef_global__Windows_UI_Composition_IVisualCollection);
         }
 
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }

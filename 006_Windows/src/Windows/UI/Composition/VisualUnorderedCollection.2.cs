@@ -147,7 +147,7 @@ namespace Windows.UI.Composition
             get => global::ABI.Windows.UI.Composition.IVisualUnorderedCollectionMethods.get_Count(_objRef_global__Windows_UI_Composition_IVisualUnorderedCollection);
         }
 
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }

@@ -125,7 +125,7 @@ namespace Windows.UI.Composition.Scenes
             get => ABI.Windows.UI.Composition.Scenes.ISceneMetallicRoughnessMaterialMethods.get_RoughnessFactor(_objRef_global__Windows_UI_Composition_Scenes_ISceneMetallicRoughnessMaterial);
             set => ABI.Windows.UI.Composition.Scenes.ISceneMetallicRoughnessMaterialMethods.set_RoughnessFactor(_objRef_global__Windows_UI_Composition_Scenes_ISceneMetallicRoughnessMaterial, value);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
             => false || base.IsOverridableInterface(iid);
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
@@ -223,7 +223,7 @@ namespace Windows.UI.Composition.Scenes
             get => ABI.Windows.UI.Composition.Scenes.ISceneModelTransformMethods.get_Translation(_objRef_global__Windows_UI_Composition_Scenes_ISceneModelTransform);
             set => ABI.Windows.UI.Composition.Scenes.ISceneModelTransformMethods.set_Translation(_objRef_global__Windows_UI_Composition_Scenes_ISceneModelTransform, value);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
             => false || base.IsOverridableInterface(iid);
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
@@ -326,7 +326,7 @@ namespace Windows.UI.Composition.Scenes
             // SceneModelTransform.
             get => ABI.Windows.UI.Composition.Scenes.ISceneNodeMethods.get_Transform(_objRef_global__Windows_UI_Composition_Scenes_ISceneNode);
         }
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
             => false || base.IsOverridableInterface(iid);
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
@@ -475,7 +475,7 @@ namespace Windows.UI.Composition.Scenes
         /// iterator path.
         /// </summary>
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
             => false || base.IsOverridableInterface(iid);
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {

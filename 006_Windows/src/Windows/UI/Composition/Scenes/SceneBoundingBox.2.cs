@@ -119,7 +119,7 @@ namespace Windows.UI.Composition.Scenes
             get => global::ABI.Windows.UI.Composition.Scenes.ISceneBoundingBoxMethods.get_Size(_objRef_global__Windows_UI_Composition_Scenes_ISceneBoundingBox);
         }
 
-        protected override bool IsOverridableInterface(in global::System.Guid iid)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);
         }
