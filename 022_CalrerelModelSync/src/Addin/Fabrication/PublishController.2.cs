@@ -190,6 +190,10 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                 {
                     _logger.Information("Publishing as package.");
 
+                    // A stamp that already holds a package belongs to an earlier publish, and the
+                    // exits below leave it in place.
+                    var hasPackageStamp = _stratusModelStampProvider.TryGet(out var stratusModelStamp) && stratusModelStamp != null && stratusModelStamp.IsPackage();
+
                     // Each file group is a server database, matched to the local configuration by
                     // display name, so the names must match exactly.
                     var fileGroups = _fabFileGroupService.Get(_currentModelContext.Company.Id);
@@ -197,7 +201,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     if (fileGroups == null || !fileGroups.Any())
                     {
                         _notifier.Error("No Lightning databases found on server.");
-                        if (!(_stratusModelStampProvider.TryGet(out var existingStamp) && existingStamp != null && existingStamp.IsPackage()))
+                        if (!hasPackageStamp)
                             ClearStratusModelStamp();
                         return false;
                     }
@@ -212,7 +216,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     if(fileGroup == null)
                     {
                         _notifier.Error($"No Lightning database found for Fabrication configuration {fabConfigName}.");
-                        if (!(_stratusModelStampProvider.TryGet(out var existingStamp) && existingStamp != null && existingStamp.IsPackage()))
+                        if (!hasPackageStamp)
                             ClearStratusModelStamp();
                         return false;
                     }
@@ -227,7 +231,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     var clearPackageStampOnError = true;
                     var packageId = string.Empty;
 
-                    if (_stratusModelStampProvider.TryGet(out var stratusModelStamp) && stratusModelStamp != null && stratusModelStamp.IsPackage())
+                    if (hasPackageStamp)
                     {
                         clearPackageStampOnError = false;
                         packageId = stratusModelStamp.PackageId;

@@ -185,14 +185,17 @@ namespace Calrerel.ModelSync.Addin.Fabrication
             {
                 _logger.Information("Publishing as package.");
 
+                // An existing package stamp is left in place by the exits below.
+                var hasPackageStamp = _stratusModelStampProvider.TryGet(out var stratusModelStamp) &&
+                    stratusModelStamp != null && stratusModelStamp.IsPackage();
+
                 // Packages are tied to a Lightning database, which is matched by display name
                 // against the current Fabrication configuration name.
                 var lightningDatabases = _fabFileGroupService.Get(_currentModelContext.Company.Id);
                 if (lightningDatabases == null || lightningDatabases.Any() == false)
                 {
                     _notifier.Error("No Lightning databases found on server.");
-                    if (!(_stratusModelStampProvider.TryGet(out var existingStamp) &&
-                          existingStamp != null && existingStamp.IsPackage()))
+                    if (!hasPackageStamp)
                         ClearStratusModelStamp();
                     return false;
                 }
@@ -205,8 +208,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                 if (fileGroup == null)
                 {
                     _notifier.Error($"No Lightning database found for Fabrication configuration {fabConfigName}.");
-                    if (!(_stratusModelStampProvider.TryGet(out var existingStamp) &&
-                          existingStamp != null && existingStamp.IsPackage()))
+                    if (!hasPackageStamp)
                         ClearStratusModelStamp();
                     return false;
                 }
@@ -218,8 +220,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                 // is created on the server and its stamp is written into the job.
                 var isNewPackage = true;
                 var packageId = string.Empty;
-                if (_stratusModelStampProvider.TryGet(out var stratusModelStamp) &&
-                    stratusModelStamp != null && stratusModelStamp.IsPackage())
+                if (hasPackageStamp)
                 {
                     isNewPackage = false;
                     packageId = stratusModelStamp.PackageId;

@@ -204,13 +204,17 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                 {
                     _logger.Information("Publishing as package.");
 
+                    // A package stamp means the package already exists on the server, so it is
+                    // reused rather than created again, and the exits below leave it in place.
+                    var hasPackageStamp = _stratusModelStampProvider.TryGet(out StratusModelStamp stratusModelStamp) && stratusModelStamp != null && stratusModelStamp.IsPackage();
+
                     var fabFileGroups = _fabFileGroupService.Get(_currentModelContext.Company.Id);
                     // When there are no file groups, the stamp is cleared unless it is the package
                     // stamp of an earlier publish.
                     if (fabFileGroups is null || !fabFileGroups.Any())
                     {
                         _notifier.Error("No Lightning databases found on server.", allowMessageBox: true);
-                        if (!(_stratusModelStampProvider.TryGet(out StratusModelStamp existingStamp) && existingStamp != null && existingStamp.IsPackage()))
+                        if (!hasPackageStamp)
                         {
                             ClearStratusModelStamp();
                         }
@@ -228,7 +232,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     if (fabFileGroup is null)
                     {
                         _notifier.Error($"No Lightning database found for Fabrication configuration {fabConfigName}.", allowMessageBox: true);
-                        if (!(_stratusModelStampProvider.TryGet(out StratusModelStamp existingStamp) && existingStamp != null && existingStamp.IsPackage()))
+                        if (!hasPackageStamp)
                         {
                             ClearStratusModelStamp();
                         }
@@ -242,9 +246,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                     var newPackage = true;
 
                     var packageId = string.Empty;
-                    // A package stamp means the package already exists on the server, so it is
-                    // reused rather than created again.
-                    if (_stratusModelStampProvider.TryGet(out StratusModelStamp stratusModelStamp) && stratusModelStamp != null && stratusModelStamp.IsPackage())
+                    if (hasPackageStamp)
                     {
                         newPackage = false;
                         packageId = stratusModelStamp.PackageId;
