@@ -80,8 +80,6 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
 
         private readonly ILoggerFactory _loggerFactory;
 
-        private readonly SemaphoreSlim _initSemaphore = new(1, 1);
-
         private readonly Queue<AmplitudeEvent> _eventQueue = new();
 
         private readonly object _queueLock = new();
@@ -94,16 +92,13 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
 
         private AmplitudeService _amplitudeService;
 
-        private bool _isInitialized;
-
         private async Task InitializeAsync()
         {
             try
             {
                 // Obtain Amplitude's API key from the Tooling backend.
                 var apiKey = await GetAmplitudeProjectApiKey(_toolingRootUrl, _appId);
-                // Returning here skips starting the worker; the flag is set before returning
-                // because the shared assignment below is not reached.
+                // Returning here skips starting the worker.
                 if (string.IsNullOrWhiteSpace(apiKey))
                 {
                     // Without a key nothing can be sent: drop any queued events and leave
@@ -112,7 +107,6 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
                         _eventQueue.Clear();
                     _logger.LogWarning("Failed to obtain Amplitude API key (backend unreachable, empty response, or misconfigured URL). " +
                                        "Usage metrics will be disabled for this session.");
-                    _isInitialized = true;
                     return;
                 }
 
@@ -125,8 +119,6 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
             {
                 _logger.LogError(ex, "Error initializing UsageMetricsService.");
             }
-
-            _isInitialized = true;
         }
 
         private async Task<string> GetAmplitudeProjectApiKey(string toolingBaseUrl, string appId)
@@ -145,18 +137,9 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
             if (!IsEnabled)
                 return;
 
-            await _initSemaphore.WaitAsync();
-            // The semaphore serializes waiting for initialization. Because _isInitialized is set even
-            // after a missing key or an exception, a failed initialization is not retried.
-            try
-            {
-                if (!_isInitialized)
-                    await _initTask;
-            }
-            finally
-            {
-                _initSemaphore.Release();
-            }
+            // The initialization started by the constructor completes even after a missing key or
+            // an exception, so a failed initialization is not retried.
+            await _initTask;
 
             // With no key, IsEnabled stays true, so events are still built but are discarded here
             // without being queued.
@@ -438,7 +421,6 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
 
             try { _queueSignal.Dispose(); } catch { }
             try { _cts.Dispose(); } catch { }
-            try { _initSemaphore.Dispose(); } catch { }
         }
     }
 }
