@@ -146,8 +146,6 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
             var doneWithSegment = false;
 
             // Divide the assemblies into chunks
-            float batchSize = (float)count / segments;
-
             startIndex = (int)((long)segment * count / segments);
             endIndex = (int)((long)(segment + 1) * count / segments) - 1;
 
