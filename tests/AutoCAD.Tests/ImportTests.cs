@@ -8,7 +8,6 @@ using Autodesk.Fabrication;
 using Calrerel.ModelSync.Addin.AutoCAD.Caches;
 using Calrerel.ModelSync.Addin.AutoCAD.CompostionRoots;
 using Calrerel.ModelSync.Addin.AutoCAD.Helpers;
-using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Models;
 using Calrerel.ModelSync.DataModel;
 using Calrerel.ModelSync.DataModel.Enums;
@@ -102,19 +101,13 @@ namespace AutoCAD.Tests
             var document = Autodesk.AutoCAD.ApplicationServices.DocumentCollectionExtension.Open(Application.DocumentManager, drawing, false);
             var settings = new AddinSettingsService(null, null);
             typeof(AddinSettingsService).GetField("numberOfProgressStepsForExtractElements", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, 100);
-            var cache = new FabricationItemCache(settings, document, null, DispatchProxy.Create<IProgressIndicator, Quiet>());
+            var cache = new FabricationItemCache(settings, document, null, new Calrerel.ModelSync.CAD.UI.ProgressIndicator());
 
             // As above, the load ends in the duplicate check's method (its message box does not load here); the parts are read by then.
             Assert.Throws<FileNotFoundException>(cache.Initialize);
 
             Assert.Empty(cache.GetFabricationItems());
             Assert.Equal(1, cache.GetHiddenFabricationItemCount());
-        }
-
-        /// <summary>A progress bar that shows nothing.</summary>
-        public class Quiet : DispatchProxy
-        {
-            protected override object Invoke(MethodInfo targetMethod, object[] args) => null;
         }
     }
 }
