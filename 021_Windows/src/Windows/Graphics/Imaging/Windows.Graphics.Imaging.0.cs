@@ -45,8 +45,8 @@ namespace Windows.Graphics.Imaging
         /// CompareExchange installs the cache only if none exists yet, so racing threads all end up
         /// sharing the first dictionary created.
         /// </summary>
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
         // IPixelDataProvider
         public byte[] DetachPixelData() => global::ABI.Windows.Graphics.Imaging.IPixelDataProviderMethods.DetachPixelData(_objRef_global__Windows_Graphics_Imaging_IPixelDataProvider);
         private bool IsOverridableInterface(Guid iid) => false;

@@ -142,8 +142,8 @@ namespace Windows.Graphics.Imaging
         // _IWinRTObjectImpl
         bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _inner;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
-        private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
         // ISoftwareBitmap
         public global::Windows.Graphics.Imaging.BitmapBuffer LockBuffer(global::Windows.Graphics.Imaging.BitmapBufferAccessMode mode) => global::ABI.Windows.Graphics.Imaging.ISoftwareBitmapMethods.LockBuffer(_objRef_global__Windows_Graphics_Imaging_ISoftwareBitmap, mode);
         public void CopyTo(global::Windows.Graphics.Imaging.SoftwareBitmap bitmap) => global::ABI.Windows.Graphics.Imaging.ISoftwareBitmapMethods.CopyTo(_objRef_global__Windows_Graphics_Imaging_ISoftwareBitmap, bitmap);

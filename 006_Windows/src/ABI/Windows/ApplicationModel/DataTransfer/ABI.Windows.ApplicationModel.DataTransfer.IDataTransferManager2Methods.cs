@@ -14,7 +14,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
         {
             // Only the first thread to find the field null stores its table; later callers get
             // that same instance.
-            global::System.Threading.Interlocked.CompareExchange(ref _ShareProvidersRequested_, new System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DataTransferManager, global::Windows.ApplicationModel.DataTransfer.ShareProvidersRequestedEventArgs>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _ShareProvidersRequested_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DataTransferManager, global::Windows.ApplicationModel.DataTransfer.ShareProvidersRequestedEventArgs>>>(), null);
             return _ShareProvidersRequested_;
         }
 

@@ -19,7 +19,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
         {
             // Stores the new table only if the field is still null; a thread that loses the race
             // drops its table and returns the winner's, so all callers share one table.
-            global::System.Threading.Interlocked.CompareExchange(ref _DataRequested_, new System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DataTransferManager, global::Windows.ApplicationModel.DataTransfer.DataRequestedEventArgs>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _DataRequested_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DataTransferManager, global::Windows.ApplicationModel.DataTransfer.DataRequestedEventArgs>>>(), null);
             return _DataRequested_;
         }
 
@@ -42,7 +42,7 @@ namespace ABI.Windows.ApplicationModel.DataTransfer
         }
         private static System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DataTransferManager, global::Windows.ApplicationModel.DataTransfer.TargetApplicationChosenEventArgs>>> MakeTargetApplicationChosenTable()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref _TargetApplicationChosen_, new System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DataTransferManager, global::Windows.ApplicationModel.DataTransfer.TargetApplicationChosenEventArgs>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _TargetApplicationChosen_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.DataTransfer.DataTransferManager, global::Windows.ApplicationModel.DataTransfer.TargetApplicationChosenEventArgs>>>(), null);
             return _TargetApplicationChosen_;
         }
 

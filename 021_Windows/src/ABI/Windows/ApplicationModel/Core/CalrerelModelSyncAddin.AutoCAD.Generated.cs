@@ -27,7 +27,7 @@ namespace ABI.Windows.ApplicationModel.Core
             // Several threads can race here. CompareExchange only stores the new table while the
             // field is still null, so every caller gets back the one table that won, and a losing
             // table is simply dropped.
-            global::System.Threading.Interlocked.CompareExchange(ref _BackgroundActivated_, new System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<System.EventHandler<global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _BackgroundActivated_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.ApplicationModel.Activation.BackgroundActivatedEventArgs>>>(), null);
             return _BackgroundActivated_;
         }
 
@@ -61,7 +61,7 @@ namespace ABI.Windows.ApplicationModel.Core
         static private System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<System.EventHandler<global::Windows.ApplicationModel.EnteredBackgroundEventArgs>>> MakeEnteredBackgroundTable()
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_EventHandler_1_Windows_ApplicationModel_EnteredBackgroundEventArgs.EnsureInitialized();
-            global::System.Threading.Interlocked.CompareExchange(ref _EnteredBackground_, new System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<System.EventHandler<global::Windows.ApplicationModel.EnteredBackgroundEventArgs>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _EnteredBackground_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.ApplicationModel.EnteredBackgroundEventArgs>>>(), null);
             return _EnteredBackground_;
         }
 
@@ -86,7 +86,7 @@ namespace ABI.Windows.ApplicationModel.Core
         static private System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<System.EventHandler<global::Windows.ApplicationModel.LeavingBackgroundEventArgs>>> MakeLeavingBackgroundTable()
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_EventHandler_1_Windows_ApplicationModel_LeavingBackgroundEventArgs.EnsureInitialized();
-            global::System.Threading.Interlocked.CompareExchange(ref _LeavingBackground_, new System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<System.EventHandler<global::Windows.ApplicationModel.LeavingBackgroundEventArgs>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _LeavingBackground_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.ApplicationModel.LeavingBackgroundEventArgs>>>(), null);
             return _LeavingBackground_;
         }
 
@@ -125,7 +125,7 @@ namespace ABI.Windows.ApplicationModel.Core
         static private System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<System.EventHandler<object>>> MakeExitingTable()
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_EventHandler_1_object.EnsureInitialized();
-            global::System.Threading.Interlocked.CompareExchange(ref _Exiting_, new System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<System.EventHandler<object>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _Exiting_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>>(), null);
             return _Exiting_;
         }
 
@@ -165,7 +165,7 @@ namespace ABI.Windows.ApplicationModel.Core
         static private System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<System.EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>> MakeUnhandledErrorDetectedTable()
         {
             global::WinRT.GenericTypeInstantiations.Windows_Foundation_EventHandler_1_Windows_ApplicationModel_Core_UnhandledErrorDetectedEventArgs.EnsureInitialized();
-            global::System.Threading.Interlocked.CompareExchange(ref _UnhandledErrorDetected_, new System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<System.EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _UnhandledErrorDetected_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>>(), null);
             return _UnhandledErrorDetected_;
         }
 
@@ -226,7 +226,7 @@ namespace ABI.Windows.ApplicationModel.Core
         static private System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError, global::WinRT.EventRegistrationTokenTable<System.EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>> MakeUnhandledErrorDetectedTable()
         {
             // This uses the same race-safe single initialization as the event source tables above.
-            global::System.Threading.Interlocked.CompareExchange(ref _UnhandledErrorDetected_tokenTables, new System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError, global::WinRT.EventRegistrationTokenTable<System.EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _UnhandledErrorDetected_tokenTables, new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Windows.ApplicationModel.Core.ICoreApplicationUnhandledError, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<global::Windows.ApplicationModel.Core.UnhandledErrorDetectedEventArgs>>>(), null);
             return _UnhandledErrorDetected_tokenTables;
         }
 
@@ -298,7 +298,7 @@ namespace ABI.Windows.ApplicationModel.Core
         volatile static private System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Core.CoreApplicationView, global::Windows.ApplicationModel.Activation.IActivatedEventArgs>>> _Activated_;
         static private System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Core.CoreApplicationView, global::Windows.ApplicationModel.Activation.IActivatedEventArgs>>> MakeActivatedTable()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref _Activated_, new System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Core.CoreApplicationView, global::Windows.ApplicationModel.Activation.IActivatedEventArgs>>>(), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _Activated_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Windows.ApplicationModel.Core.CoreApplicationView, global::Windows.ApplicationModel.Activation.IActivatedEventArgs>>>(), null);
             return _Activated_;
         }
 
