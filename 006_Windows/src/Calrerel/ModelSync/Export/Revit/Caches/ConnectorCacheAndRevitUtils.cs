@@ -1,6 +1,6 @@
 using Autodesk.Revit.DB;
 
-// Gaps: Export.Revit caches and helpers the extractors call, with no copy in any folder; written
+// Export.Revit caches and helpers the extractors call, with no copy in any folder; written
 // from their callers (the point, pipe-cut and olet extractors, PipeCache).
 namespace Calrerel.ModelSync.Export.Revit.Caches
 {

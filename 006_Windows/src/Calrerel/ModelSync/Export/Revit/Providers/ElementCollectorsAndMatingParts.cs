@@ -1,7 +1,7 @@
 using Autodesk.Revit.DB;
 using Calrerel.ModelSync.Export.Revit.Extensions;
 
-// Gaps: members of ElementFilterProvider and MatingPartCadIdAndConnIndexService that their callers
+// Members of ElementFilterProvider and MatingPartCadIdAndConnIndexService that their callers
 // (ElementExtractor, the assembly sub-extractors, the pipe-cut extractors) use and no copy holds.
 // Written from the callers and the fields each class's constructor sets.
 namespace Calrerel.ModelSync.Export.Revit.Providers

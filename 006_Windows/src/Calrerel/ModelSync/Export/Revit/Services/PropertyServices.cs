@@ -5,7 +5,7 @@ using Calrerel.ModelSync.DataModel.Models;
 using Calrerel.ModelSync.Export.Revit.Models;
 using Element = Autodesk.Revit.DB.Element;
 
-// Gaps: Export.Revit services the extractors call, with no copy in any folder; written from their
+// Export.Revit services the extractors call, with no copy in any folder; written from their
 // callers (the derived-property sub-extractors, PartTemplateIdSubExtractor, CustomMarkCache,
 // NestedFamilyAssemblySubExtractor) and their neighbours (ConduitRunPropertyExtractor's
 // UpdateCacheAndPropertyMap, 023's ParameterHelper.GetPropertyDataTypes).

@@ -14,7 +14,7 @@ using Calrerel.ModelSync.Pipeline.Models;
 using Element = Calrerel.ModelSync.DataModel.Models.Element;
 using Point = Calrerel.ModelSync.DataModel.Models.Point;
 
-// Gaps: extractors the element extract calls (ElementExtractor, FamilyInstanceSubExtractor) or the
+// Extractors the element extract calls (ElementExtractor, FamilyInstanceSubExtractor) or the
 // add-in's composition root registers, with no copy in any folder. Each is written from its
 // callers and the neighbouring extractors (020's AutoCAD PartTemplateExtractor,
 // FabricationItemSubExtractor and DimensionReferencePointExtractor; AnchorPointExtractor;

@@ -1,7 +1,7 @@
 using Autodesk.Revit.DB;
 using Calrerel.ModelSync.Pipeline.Models;
 
-// Gaps: the pieces of partial classes that no folder holds: the activity properties IActivity
+// The pieces of partial classes that no folder holds: the activity properties IActivity
 // requires (as the other extractors declare them, e.g. LevelExtractor, ScopeBoxExtractor) and the
 // lookup maps the derived-property sub-extractors fill in their constructors and ProcessElement.
 namespace Calrerel.ModelSync.Export.Revit.Extractors
