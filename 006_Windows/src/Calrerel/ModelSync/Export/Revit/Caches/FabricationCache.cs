@@ -161,13 +161,13 @@ namespace Calrerel.ModelSync.Export.Revit.Caches
             var elementIds = new List<ElementId>();
 
             var fabricationParts = GetFabricationParts();
-            foreach (var item in fabricationParts)
+            foreach (var fabricationPart in fabricationParts)
             {
                 // Skips elements that are no longer valid, for example ones deleted after they
                 // were collected.
-                if (item.IsValidObject)
+                if (fabricationPart.IsValidObject)
                 {
-                    elementIds.Add(item.Id);
+                    elementIds.Add(fabricationPart.Id);
                 }
             }
             return elementIds;

@@ -57,19 +57,19 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
         public void Execute(ActivityEvent activityEvent)
         {
             notifier.Information($"Started extracting assemblies.");
-            int num = 0;
+            int assemblyCount = 0;
             // The total is a plain sum of what each sub-extractor reports, with no de-duplication
             // across them.
             assemblyInstanceSubExtractor.Execute(activityEvent, out int numAssemblies);
-            num += numAssemblies;
+            assemblyCount += numAssemblies;
             customMarkBasedAssemblySubExtractor.Execute(activityEvent, out int numOfCustomMarkBasedAssemblies);
-            num += numOfCustomMarkBasedAssemblies;
+            assemblyCount += numOfCustomMarkBasedAssemblies;
             nestedFamilyAssemblySubExtractor.Execute(activityEvent, out int numNestedFamilyAssemblies);
-            num += numNestedFamilyAssemblies;
+            assemblyCount += numNestedFamilyAssemblies;
             parameterBasedAssemblySubExtractor.Execute(activityEvent, out int numOfParameterBasedAssemblies);
-            num += numOfParameterBasedAssemblies;
+            assemblyCount += numOfParameterBasedAssemblies;
             // The job gets the count before storage is finished.
-            jobService.UpdateJob(activityEvent.JobId, "NumAssemblies", num);
+            jobService.UpdateJob(activityEvent.JobId, "NumAssemblies", assemblyCount);
             // Clearing happens only after every sub-extractor has run, so none of them finds the
             // storage already cleared.
             assemblyPlatformMappingService.ClearExtensibleStorage();

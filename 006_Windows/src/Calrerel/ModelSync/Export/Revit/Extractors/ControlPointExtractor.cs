@@ -48,7 +48,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
         {
             notifier.Information($"Started extracting the control points.");
             FilteredElementCollector filteredElementCollector = new FilteredElementCollector(document).WherePasses(GetControlPointFilter());
-            int num = 0;
+            int controlPointCount = 0;
             foreach (Element element in filteredElementCollector)
             {
                 if (element.IsValidObject)
@@ -65,11 +65,11 @@ namespace Calrerel.ModelSync.Export.Revit.Extractors
                         ElementId = element.UniqueId
                     };
                     controlPointStorageProvider.Add(controlPoint, activityEvent);
-                    num++;
+                    controlPointCount++;
                 }
             }
             controlPointStorageProvider.Finish(activityEvent);
-            notifier.Information($"Finished extracting {num} control points.");
+            notifier.Information($"Finished extracting {controlPointCount} control points.");
         }
         /// <summary>
         /// N/S maps to Y and E/W maps to X. If any of the three parameters is missing, all

@@ -99,11 +99,11 @@ namespace Calrerel.ModelSync.Export.Revit.Services
                             // The ends coincide (they are less than 1e-6 apart), so the olet is
                             // assumed to stand perpendicular to the pipe. Its direction is taken
                             // toward the nearest point on the pipe centerline.
-                            var test = straightPipeCenterline.ClosestPointTo(oletConn1.Origin);
+                            var closestPointOnPipe = straightPipeCenterline.ClosestPointTo(oletConn1.Origin);
 
                             // For example, a pipe along X at z=0 and a connector at (2,0,0.5) give
                             // a nearest point of (2,0,0) and a direction of (0,0,-0.5).
-                            oletPipeInfo.Direction = test - oletConn2.Origin;
+                            oletPipeInfo.Direction = closestPointOnPipe - oletConn2.Origin;
                             if (oletPipeInfo.Direction.GetLength() >= straightVectorLengthTolerance)
                             {
                                 oletCenterline = Line.CreateUnbound(oletConn2.Origin, oletPipeInfo.Direction);
@@ -137,9 +137,9 @@ namespace Calrerel.ModelSync.Export.Revit.Services
                         }
                         else
                         {
-                            var test = straightPipeCenterline.ClosestPointTo(oletConn1.Origin);
+                            var closestPointOnPipe = straightPipeCenterline.ClosestPointTo(oletConn1.Origin);
 
-                            oletPipeInfo.Direction = test - oletConn1.Origin;
+                            oletPipeInfo.Direction = closestPointOnPipe - oletConn1.Origin;
                             if (oletPipeInfo.Direction.GetLength() >= straightVectorLengthTolerance)
                             {
                                 oletCenterline = Line.CreateUnbound(oletConn1.Origin, oletPipeInfo.Direction);
@@ -223,11 +223,11 @@ namespace Calrerel.ModelSync.Export.Revit.Services
 
                     SetComparisonResult planIntersection = projectPipe.Intersect(
                         projectOlet,
-                        out IntersectionResultArray intersectionResultArray2);
+                        out IntersectionResultArray planIntersectionResultArray);
 
                     if (!planIntersection.Equals(SetComparisonResult.Disjoint))
                     {
-                        XYZ point = intersectionResultArray2[0].XYZPoint;
+                        XYZ point = planIntersectionResultArray[0].XYZPoint;
                         // Both lines are projected back onto from the crossing point. For example,
                         // a pipe along X at y=0 and an olet along Z at y=0.02 give points 0.02
                         // apart. That is below lengthTolerance (1/24), so the pair counts as

@@ -53,8 +53,8 @@ internal partial class MaterialSubExtractor : Interfaces.IElementSubExtractor
             // Only match ElementID parameters.
             if (parameter.StorageType == StorageType.ElementId)
             {
-                var defintion = parameter.Definition;
-                if (defintion.GetGroupTypeId() == GroupTypeId.Materials && defintion.GetDataType() == SpecTypeId.Reference.Material)
+                var definition = parameter.Definition;
+                if (definition.GetGroupTypeId() == GroupTypeId.Materials && definition.GetDataType() == SpecTypeId.Reference.Material)
                 {
                     var elementId = parameter.AsElementId();
                     // Id -1 takes the category's material name. With no category material, the
