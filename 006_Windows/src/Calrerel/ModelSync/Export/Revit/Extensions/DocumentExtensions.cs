@@ -19,9 +19,7 @@ namespace Calrerel.ModelSync.Export.Revit.Extensions
                 .OfClass(typeof(BasePoint))
                 .WherePasses(filter);
 
-            var basePoints = collector.Cast<BasePoint>();
-
-            return basePoints;
+            return collector.Cast<BasePoint>();
         }
 
         /// <summary>
