@@ -1,4 +1,4 @@
-// Gap: the ribbon (UI/RibbonBuilder) names this command, but no folder holds a Revit copy of it.
+// The ribbon (UI/RibbonBuilder) names this command, but no folder holds a Revit copy of it.
 // Written as CreateAssemblyCommand is written, starting its composition root (ExtractCompositionRoot, as ExternalApplication composes it for the extract tester).
 using Autodesk.Revit.Attributes;
 using System;

@@ -1,4 +1,4 @@
-// Gap: the ribbon (UI/RibbonBuilder) names this command, but no folder holds a Revit copy of it.
+// The ribbon (UI/RibbonBuilder) names this command, but no folder holds a Revit copy of it.
 // Written as CreateAssemblyCommand is written, starting its composition root (as the AutoCAD SignOutCommand of 020, no ModelSyncMode is set).
 using Autodesk.Revit.Attributes;
 using System;

@@ -1,4 +1,4 @@
-// Gap: the ribbon (UI/RibbonBuilder) adds this command when a newer version exists ("Download the
+// The ribbon (UI/RibbonBuilder) adds this command when a newer version exists ("Download the
 // latest installer"), but no folder holds a Revit copy. Written as HelpCommand is written; the
 // AutoCAD UpdateCommand of 020 opens the same address.
 using System;

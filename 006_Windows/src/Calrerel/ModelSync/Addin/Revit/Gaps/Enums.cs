@@ -1,5 +1,5 @@
-// Gaps: states ImportFromStratusService names in Calrerel.ModelSync.DataModel.Enums that stand in no
-// folder, with only the members it uses (as the AutoCAD add-in's gap file 020 Gaps/Enums.cs). The
+// States ImportFromStratusService names in Calrerel.ModelSync.DataModel.Enums that stand in no
+// folder, with only the members it uses (as the AutoCAD add-in's file 020 Gaps/Enums.cs). The
 // numbers are those the stand-in server (stubs/StratusApi) stores for an active job's
 // ActivityStateId and a job operation's state.
 namespace Calrerel.ModelSync.DataModel.Enums

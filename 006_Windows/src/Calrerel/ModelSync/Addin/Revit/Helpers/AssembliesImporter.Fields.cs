@@ -1,4 +1,4 @@
-// Gap: the fields of AssembliesImporter that neither piece declares (023's copy, which the add-in
+// The fields of AssembliesImporter that neither piece declares (023's copy, which the add-in
 // builds, sets and reads them; 006's piece repeats some of its members). Names and types from its
 // constructor and their uses.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Gap: the rest of the Revit Importer. Only a piece of it stands in 006 (Importer.cs: the import
+// The rest of the Revit Importer. Only a piece of it stands in 006 (Importer.cs: the import
 // options, the bundle file, log helpers); its constructor, option fields and Import stand in no
 // folder. Written from its callers (ImportFromStratusService, the composition roots), the fields
 // and calls of Importer.cs, the AutoCAD copy's flow (020 Helpers/Importer.cs) and the Revit

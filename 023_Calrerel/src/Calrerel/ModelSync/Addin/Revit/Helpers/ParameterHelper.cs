@@ -352,7 +352,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
       return element?.LookupParameter(parameterName);
     }
 
-    // Gap: the parameter-only overload that SetParameterValue above and CommandUtils call; no copy
+    // The parameter-only overload that SetParameterValue above and CommandUtils call; no copy
     // holds it. Written from those callers: text parameters take the text, others the value string.
     public static void SetParameterValue(DbParameter dbParameter, string parametersNewValue, ILogger logger)
     {
