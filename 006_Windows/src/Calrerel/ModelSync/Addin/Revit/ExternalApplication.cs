@@ -81,15 +81,15 @@ namespace Calrerel.ModelSync.Addin.Revit
 
         private Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
-            Assembly MyAssembly = null;
+            Assembly resolvedAssembly = null;
 
             // Matches by name prefix, so the version is ignored. If no copy is loaded yet, this
             // returns null and the load fails as normal.
             if (args.Name.StartsWith("Newtonsoft.Json"))
             {
-                MyAssembly= AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(x => x.FullName.Contains("Newtonsoft.Json"));
+                resolvedAssembly= AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(x => x.FullName.Contains("Newtonsoft.Json"));
             }
-            return MyAssembly;
+            return resolvedAssembly;
         }
     }
 }

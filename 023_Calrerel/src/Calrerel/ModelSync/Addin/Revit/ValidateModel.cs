@@ -72,46 +72,46 @@ namespace Calrerel.ModelSync.Addin.Revit
         public ResultType Execute(out HasStaleProperties hasStaleProperties)
         {
             hasStaleProperties = null;
-            bool flag = false;
+            bool checkFailed = false;
             string message = string.Empty;
             // Only the first failing check is reported, so the order decides which message the
             // user sees.
             if (this.document.IsFamilyDocument)
             {
                 message = "This command only works for a project document.";
-                flag = true;
+                checkFailed = true;
             }
             else if (string.IsNullOrEmpty(this.document.PathName))
             {
                 message = "This project document must be saved to a file before running this command.";
-                flag = true;
+                checkFailed = true;
             }
             else if (Path.GetFileNameWithoutExtension(this.document.PathName).First() == ' ' || Path.GetFileNameWithoutExtension(this.document.PathName).Last() == ' ')
             {
                 message = "Remove leading or trailing empty space in file name before proceeding (" + Path.GetFileName(this.document.PathName) + ").";
-                flag = true;
+                checkFailed = true;
             }
             else if (Path.GetExtension(this.document.PathName).Equals(".rte"))
             {
                 message = "Revit templates '" + Path.GetFileName(this.document.PathName) + "' cannot be published.";
-                flag = true;
+                checkFailed = true;
             }
             else if (this.document.IsReadOnlyFile)
             {
                 message = "This project document is read-only and must be saved before running this command.";
-                flag = true;
+                checkFailed = true;
             }
             else if (this.document.GetViews().Count == 0)
             {
                 message = "No 3D views found. Include one or more 3D views in Collaborate > Publish Settings.";
-                flag = true;
+                checkFailed = true;
             }
             else if (this.document.IsWorkshared && !this.document.HasAllChangesFromCentral())
             {
                 message = "This local file does not have all the changes from its central model. Please synchronize with central and try publishing again.";
-                flag = true;
+                checkFailed = true;
             }
-            if (flag)
+            if (checkFailed)
             {
                 this.logger.Information("Failed: " + message);
                 System.Windows.MessageBox.Show(message, "Stratus", MessageBoxButton.OK, MessageBoxImage.Hand);
@@ -295,18 +295,18 @@ namespace Calrerel.ModelSync.Addin.Revit
           PlatformSettings platformSettings,
           List<ViewSheetSet> viewSheetSetsSelectedToPublish)
         {
-            IEnumerable<int> source1 = platformSettings.SelectedViewSheetSets.Select<ViewSheetSet, int>((Func<ViewSheetSet, int>)(x => x.Id));
-            IEnumerable<int> source2 = viewSheetSetsSelectedToPublish.Select<ViewSheetSet, int>((Func<ViewSheetSet, int>)(x => x.Id));
-            return source1.Except<int>(source2).Any<int>() || source2.Except<int>(source1).Any<int>();
+            IEnumerable<int> previousViewSheetSetIds = platformSettings.SelectedViewSheetSets.Select<ViewSheetSet, int>((Func<ViewSheetSet, int>)(x => x.Id));
+            IEnumerable<int> currentViewSheetSetIds = viewSheetSetsSelectedToPublish.Select<ViewSheetSet, int>((Func<ViewSheetSet, int>)(x => x.Id));
+            return previousViewSheetSetIds.Except<int>(currentViewSheetSetIds).Any<int>() || currentViewSheetSetIds.Except<int>(previousViewSheetSetIds).Any<int>();
         }
 
         private string GetDialogMessage(
           PlatformSettings platformSettings,
           List<ViewSheetSet> viewSheetSetsSelectedToPublish)
         {
-            string viewSheetSetNames1 = string.Join(", ", platformSettings.SelectedViewSheetSets.Select<ViewSheetSet, string>(x => x.Name));
-            string viewSheetSetNames2 = string.Join(", ", viewSheetSetsSelectedToPublish.Select<ViewSheetSet, string>(x => x.Name));
-            return "View/Sheet Set has changed from previous publish.\n\nView/Sheet Set Name\n  Previous: " + viewSheetSetNames1 + "\n  Current: " + viewSheetSetNames2 + "\n\nCancel or Continue Publish with new View/Sheet Set: " + viewSheetSetNames2 + ".";
+            string previousViewSheetSetNames = string.Join(", ", platformSettings.SelectedViewSheetSets.Select<ViewSheetSet, string>(x => x.Name));
+            string currentViewSheetSetNames = string.Join(", ", viewSheetSetsSelectedToPublish.Select<ViewSheetSet, string>(x => x.Name));
+            return "View/Sheet Set has changed from previous publish.\n\nView/Sheet Set Name\n  Previous: " + previousViewSheetSetNames + "\n  Current: " + currentViewSheetSetNames + "\n\nCancel or Continue Publish with new View/Sheet Set: " + currentViewSheetSetNames + ".";
         }
     }
 }

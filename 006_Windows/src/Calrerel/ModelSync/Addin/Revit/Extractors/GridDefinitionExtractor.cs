@@ -284,19 +284,19 @@ namespace Calrerel.ModelSync.Addin.Revit.Extractors
                 // the chord between its two end points.
                 if (!results.ContainsKey(flatGrid.Name))
                 {
-                    GridLine gridLine2 = new GridLine
+                    GridLine gridLine = new GridLine
                     {
                         Annotation = flatGrid.Name,
                         GridLineType = GridLineType.LineSegment
                     };
-                    results[flatGrid.Name] = gridLine2;
+                    results[flatGrid.Name] = gridLine;
 
                     Point3D startPoint = new Point3D { X = 0, Y = 0, Z = 0 };
                     Point3D endPoint = new Point3D { X = 0, Y = 0, Z = 0 };
 
                     GetPoints(flatGrid.Curve, out startPoint, out endPoint);
-                    gridLine2.LinePoints.Add(startPoint);
-                    gridLine2.LinePoints.Add(endPoint);
+                    gridLine.LinePoints.Add(startPoint);
+                    gridLine.LinePoints.Add(endPoint);
                 }
             }
 

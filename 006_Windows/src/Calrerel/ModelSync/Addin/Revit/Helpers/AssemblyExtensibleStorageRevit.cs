@@ -33,11 +33,11 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
             var report = new AssemblyExtensibleStorage();
             try
             {
-                var myEntity = document.ProjectInformation.GetEntity(Schema);
+                var entity = document.ProjectInformation.GetEntity(Schema);
 
-                if (myEntity != null && myEntity.SchemaGUID == schemaID)
+                if (entity != null && entity.SchemaGUID == schemaID)
                 {
-                    string json = myEntity.Get<string>(fieldName);
+                    string json = entity.Get<string>(fieldName);
                     // Before TypeNameHandling.Auto deserialization runs, every "$type" anywhere in
                     // the JSON must resolve to an allowed type. One that fails causes the whole
                     // stored value to be ignored.

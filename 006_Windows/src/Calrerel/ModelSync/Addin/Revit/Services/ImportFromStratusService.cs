@@ -282,11 +282,11 @@ public class ImportFromStratusService
                     _mainWindowHandle.SetWindowOwner(modelConflictDialog);
                     modelConflictDialog.ShowDialog();
 
-                    var user1 = user.DisplayName;
+                    var userName = user.DisplayName;
                     switch (dialogVM.ResultType)
                     {
                         case ModelConflictResultType.Cancel:
-                            _logger.Information($"The user: [{user1}] cancelled the import");
+                            _logger.Information($"The user: [{userName}] cancelled the import");
                             return true;
                         // A copy gives up the link to the published model: its publish info is
                         // cleared, and orders and QR codes are removed only if the user belongs to
@@ -310,19 +310,19 @@ public class ImportFromStratusService
                                 System.Windows.MessageBox.Show("This model has not yet been published.  There are no changes to import.",
                                 _messageTitle, MessageBoxButton.OK, MessageBoxImage.Information);
                             }
-                            _logger.Information($"The user: [{user1}] indicated that the model was copied");
+                            _logger.Information($"The user: [{userName}] indicated that the model was copied");
                             return true;
                         // A move keeps the link to the model and records the new path; the drawing
                         // is saved immediately so the stored path persists even if the import
                         // later fails.
                         case ModelConflictResultType.Moved:
                             publishProjectInfo.ReferencedFilePath = currentReferencedFilePath;
-                            if (!_publishProjectInfoProvider.SaveAll(publishProjectInfo, user1))
+                            if (!_publishProjectInfoProvider.SaveAll(publishProjectInfo, userName))
                             {
                                 throw new InvalidOperationException("There was an error saving the publish info");
                             }
                             _document.Save();
-                            _logger.Information($"The user: [{user1}] indicated that the model was moved");
+                            _logger.Information($"The user: [{userName}] indicated that the model was moved");
                             break;
                         default:
                             // Moved was already accounted for, but this case would happen if we introduce new conflict types.

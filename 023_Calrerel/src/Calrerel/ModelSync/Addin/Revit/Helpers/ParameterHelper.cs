@@ -264,18 +264,18 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
           }
           else if (parameterDefinitionName == "Family and Type")
           {
-            var element2 = document.GetElement(parameter.AsElementId());
+            var referencedElement = document.GetElement(parameter.AsElementId());
 
             // For a non-type element only its name is used, without the family prefix; if the
             // element is missing the value stays empty and true is still returned.
-            if (element2 is ElementType type)
+            if (referencedElement is ElementType type)
             {
               parameterValue = type.FamilyName + " - ";
             }
 
-            if (element2 != null && !String.IsNullOrEmpty(element2.Name))
+            if (referencedElement != null && !String.IsNullOrEmpty(referencedElement.Name))
             {
-              parameterValue = parameterValue + element2.Name;
+              parameterValue = parameterValue + referencedElement.Name;
             }
 
             return true;
@@ -296,10 +296,10 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
           }
           else
           {
-            var element2 = document.GetElement(parameter.AsElementId());
-            if (element2 != null && !String.IsNullOrEmpty(element2.Name))
+            var referencedElement = document.GetElement(parameter.AsElementId());
+            if (referencedElement != null && !String.IsNullOrEmpty(referencedElement.Name))
             {
-              parameterValue = element2.Name;
+              parameterValue = referencedElement.Name;
               return true;
             }
           }
@@ -516,8 +516,8 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
       )
       using (var reader = new StreamReader(stream))
       {
-        var text = reader.ReadToEnd();
-        return JsonConvert.DeserializeObject<List<PropertyDataTypesConfiguration>>(text);
+        var json = reader.ReadToEnd();
+        return JsonConvert.DeserializeObject<List<PropertyDataTypesConfiguration>>(json);
       }
     }
 
