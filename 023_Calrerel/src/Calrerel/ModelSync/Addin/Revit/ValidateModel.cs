@@ -295,8 +295,8 @@ namespace Calrerel.ModelSync.Addin.Revit
           PlatformSettings platformSettings,
           List<ViewSheetSet> viewSheetSetsSelectedToPublish)
         {
-            IEnumerable<int> previousViewSheetSetIds = platformSettings.SelectedViewSheetSets.Select<ViewSheetSet, int>((Func<ViewSheetSet, int>)(x => x.Id));
-            IEnumerable<int> currentViewSheetSetIds = viewSheetSetsSelectedToPublish.Select<ViewSheetSet, int>((Func<ViewSheetSet, int>)(x => x.Id));
+            IEnumerable<int> previousViewSheetSetIds = platformSettings.SelectedViewSheetSets.Select<ViewSheetSet, int>(x => x.Id);
+            IEnumerable<int> currentViewSheetSetIds = viewSheetSetsSelectedToPublish.Select<ViewSheetSet, int>(x => x.Id);
             return previousViewSheetSetIds.Except<int>(currentViewSheetSetIds).Any<int>() || currentViewSheetSetIds.Except<int>(previousViewSheetSetIds).Any<int>();
         }
 

@@ -90,8 +90,7 @@ internal class CreateAssemblyCompositionRoot
     ServiceProvider serviceProvider = services.BuildServiceProvider();
     // Singletons are created on first resolve, so a dependency of the controller that is not
     // registered surfaces here as an InvalidOperationException.
-    var _serviceProvider = serviceProvider.GetRequiredService<ICommandController>();
-    return _serviceProvider;
+    return serviceProvider.GetRequiredService<ICommandController>();
   }
 
 }

@@ -548,9 +548,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Extractors
             XYZ gridLineDirectionVector = (endPoint - startPoint).Normalize();
 
             // Check if the grid line is nearly horizontal by comparing its direction vector with the X-axis (1, 0, 0)
-            bool isNearlyHorizontal = Math.Abs(XYZ.BasisX.DotProduct(gridLineDirectionVector)) >= cosine45Degrees;
-
-            return isNearlyHorizontal;
+            return Math.Abs(XYZ.BasisX.DotProduct(gridLineDirectionVector)) >= cosine45Degrees;
         }
         #endregion
     }

@@ -120,9 +120,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Extractors.AttachmentSubExtractors
         private string GetRevitInstallPath()
         {
             var process = Process.GetCurrentProcess();
-            var directoryName = Path.GetDirectoryName(process.MainModule.FileName);
-
-            return directoryName;
+            return Path.GetDirectoryName(process.MainModule.FileName);
         }
 
         #endregion
