@@ -2,7 +2,7 @@ using Calrerel.ModelSync.DataModel.Enums;
 
 namespace Calrerel.ModelSync.DataModel
 {
-    // Gap: the "Service" section of Settings.json, written from its callers (ApplicationConfiguration
+    // The "Service" section of Settings.json, written from its callers (ApplicationConfiguration
     // sets its defaults; services read ServiceUrl, the log levels and the CAMduct settings).
     public class ServiceConfiguration
     {

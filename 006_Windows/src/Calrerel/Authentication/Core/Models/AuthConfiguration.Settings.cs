@@ -1,6 +1,6 @@
 namespace Calrerel.Authentication.Core.Models
 {
-    // Gap: the settings half of the partial class (the "Authorization" section of Settings.json);
+    // The settings half of the partial class (the "Authorization" section of Settings.json);
     // Domain in AuthConfiguration.cs reads ServiceUrl.
     public partial class AuthConfiguration
     {

@@ -2,7 +2,7 @@ using System;
 
 namespace Calrerel.Authentication.Core.Models
 {
-    // Gap: the data half of the partial class, written from UserService.GetAccessToken and the
+    // The data half of the partial class, written from UserService.GetAccessToken and the
     // request headers VALRELIOHttpClient sets.
     public partial class AuthenticationResult
     {

@@ -1,6 +1,6 @@
 namespace Calrerel.Authentication.Core.Models
 {
-    // Gap: the process-wide sign-in result the user managers set and VALRELIOHttpClient reads.
+    // The process-wide sign-in result the user managers set and VALRELIOHttpClient reads.
     public static class AuthenticationResultCache
     {
         private static readonly object lockObject = new object();

@@ -7,7 +7,7 @@ using System.Windows;
 
 namespace Calrerel.ModelSync.CAD.UI
 {
-    // Gap: the INotifier the composition roots register, written from INotifier and its callers:
+    // The INotifier the composition roots register, written from INotifier and its callers:
     // each message goes to the log and to the listeners (the publish dialog's NotificationVM); an
     // error is also shown in a message box while no notification window is up.
     public class Notifier : INotifier

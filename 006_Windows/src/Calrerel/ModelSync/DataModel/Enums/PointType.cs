@@ -1,6 +1,6 @@
 namespace Calrerel.ModelSync.DataModel.Enums
 {
-    // Gap: written from its callers (Point.PointType and the point extractors).
+    // Written from its callers (Point.PointType and the point extractors).
     public enum PointType
     {
         Anchor,

@@ -1,6 +1,6 @@
 namespace Calrerel.ModelSync.DataModel.Enums
 {
-    // Gap: written from its callers (property extractors and PropertyDefinition); the members in the
+    // Written from its callers (property extractors and PropertyDefinition); the members in the
     // order the Calrerel.Cloud.Objects data model (005) gives the same enum.
     public enum PropertyDataType
     {

@@ -1,4 +1,4 @@
-// Gaps: the data model records the extract stores and uploads in batches (StorageProvider<T>,
+// The data model records the extract stores and uploads in batches (StorageProvider<T>,
 // IIndexable), named by the Revit, AutoCAD and Fabrication extractors in this namespace and
 // standing in no folder. Written once from their callers with the members they set; internal, as
 // the data model's Point, PipeCut and GridLine are.

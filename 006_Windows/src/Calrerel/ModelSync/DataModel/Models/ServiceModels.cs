@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Calrerel.ModelSync.DataModel.Enums;
 using Calrerel.ModelSync.DataModel.Interfaces;
 
-// Gaps: data model classes the shared services and view models name in this namespace, with no
+// Data model classes the shared services and view models name in this namespace, with no
 // copy in any folder; each written from its callers with the members they use.
 namespace Calrerel.ModelSync.DataModel.Models
 {

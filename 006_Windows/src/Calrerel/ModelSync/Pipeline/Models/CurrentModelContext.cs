@@ -3,7 +3,7 @@ using Calrerel.ModelSync.DataModel.Models;
 
 namespace Calrerel.ModelSync.Pipeline.Models
 {
-    // Gap: the model being published or imported, shared (singleton) by the services of one run;
+    // The model being published or imported, shared (singleton) by the services of one run;
     // written from what its callers set and read.
     public class CurrentModelContext
     {

@@ -1,6 +1,6 @@
 namespace Calrerel.ModelSync.Services.Enums
 {
-    // Gap: written from its callers (Logger maps each log level to one of these for Telemetry).
+    // Written from its callers (Logger maps each log level to one of these for Telemetry).
     public enum TelemetryType
     {
         Debug,

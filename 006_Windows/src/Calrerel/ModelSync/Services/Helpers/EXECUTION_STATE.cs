@@ -2,7 +2,7 @@ using System;
 
 namespace Calrerel.ModelSync.Services.Helpers
 {
-    // Gap: the flags StayAwake passes to and gets back from SetThreadExecutionState (kernel32).
+    // The flags StayAwake passes to and gets back from SetThreadExecutionState (kernel32).
     // ES_ERROR and ES_CRASH are the values StayAwake itself returns when the call fails.
     [Flags]
     internal enum EXECUTION_STATE : uint

@@ -2,7 +2,7 @@ using System;
 
 namespace Calrerel.ModelSync.Services.Interfaces
 {
-    // Gap: written from its callers (Logger implements it; services and activities log through it).
+    // Written from its callers (Logger implements it; services and activities log through it).
     public interface ILogger
     {
         void Debug(string message);

@@ -3,7 +3,7 @@ using Calrerel.ModelSync.Services.Models;
 
 namespace Calrerel.ModelSync.Services.Interfaces
 {
-    // Gap: written from its callers (TelemetryService, NullTelemetryService, Logger).
+    // Written from its callers (TelemetryService, NullTelemetryService, Logger).
     internal interface ITelemetryService
     {
         Task PostAsync(Telemetry telemetry);

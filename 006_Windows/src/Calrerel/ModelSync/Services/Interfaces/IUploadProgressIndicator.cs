@@ -2,7 +2,7 @@ using System;
 
 namespace Calrerel.ModelSync.Services.Interfaces
 {
-    // Gap: written from its callers (UploadProgressIndicator implements it; the upload services
+    // Written from its callers (UploadProgressIndicator implements it; the upload services
     // report to it and UploadProgressVM listens to its events).
     public interface IUploadProgressIndicator
     {

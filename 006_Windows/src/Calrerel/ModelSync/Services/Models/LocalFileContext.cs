@@ -5,7 +5,7 @@ using Calrerel.ModelSync.Services.Enums;
 
 namespace Calrerel.ModelSync.Services.Models
 {
-    // Gap: the local files of one run of a command (its log file, the import log, the extract
+    // The local files of one run of a command (its log file, the import log, the extract
     // tester info), written from its callers: the composition roots create it with the model name,
     // mode and platform; Log4netFileService writes the log, LogStorageProvider uploads it. The
     // import log path stays unset until an import writes a log there (nothing does yet).

@@ -1,6 +1,6 @@
 namespace Calrerel.ModelSync.Core.Validation.Validation
 {
-    // Gap: written from RoomsValidationReport, whose issues default to Warning.
+    // Written from RoomsValidationReport, whose issues default to Warning.
     public enum ValidationSeverity
     {
         Information,

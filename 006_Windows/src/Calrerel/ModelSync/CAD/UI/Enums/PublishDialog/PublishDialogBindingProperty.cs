@@ -2,7 +2,7 @@ using System.ComponentModel;
 
 namespace Calrerel.ModelSync.CAD.UI.Enums.PublishDialog
 {
-    // Gap: the change notices CompanyVM raises through OnPropertyChanged(PropertyChangedEventArgs),
+    // The change notices CompanyVM raises through OnPropertyChanged(PropertyChangedEventArgs),
     // one per bound property it names.
     public static class PublishDialogBindingProperty
     {

@@ -9,7 +9,7 @@ using System.Windows.Threading;
 
 namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
 {
-    // Gap: the publish dialog's message list, written from its callers (registered beside INotifier
+    // The publish dialog's message list, written from its callers (registered beside INotifier
     // and handed to PublishDialogVM): every notification the notifier raises becomes a line.
     public class NotificationVM : INotifyPropertyChanged
     {

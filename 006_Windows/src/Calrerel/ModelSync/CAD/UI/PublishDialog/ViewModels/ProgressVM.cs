@@ -6,7 +6,7 @@ using System.Windows.Threading;
 
 namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
 {
-    // Gap: the publish dialog's extract progress bar, written from its callers (PublishVM fills the
+    // The publish dialog's extract progress bar, written from its callers (PublishVM fills the
     // bar at the end) and its sibling UploadProgressVM; it follows the IProgressIndicator the
     // extract workflow steps.
     public class ProgressVM : INotifyPropertyChanged

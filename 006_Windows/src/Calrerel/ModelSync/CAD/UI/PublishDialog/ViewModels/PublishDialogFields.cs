@@ -8,7 +8,7 @@ using Calrerel.ModelSync.DataModel.Models;
 using Calrerel.ModelSync.Pipeline.Models;
 using Calrerel.ModelSync.Services;
 
-// Gap: the fields and simple properties of the publish dialog's view models. Their code (003)
+// The fields and simple properties of the publish dialog's view models. Their code (003)
 // stands in partial classes whose field part is in no folder; these parts are written from that
 // code: what each constructor assigns, what the methods read and what PublishDialogVM wires up.
 namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace Calrerel.ModelSync.CAD.UI.PublishDialog.ViewModels
 {
-    // Gap: the publish dialog's view list, written from its callers (PublishDialogVM enables it and
+    // The publish dialog's view list, written from its callers (PublishDialogVM enables it and
     // calls Initialize; PublishVM saves SelectedView.Id as PlatformSettings.SelectedViewId) and its
     // sibling LevelVM.
     public class ViewVM : INotifyPropertyChanged
