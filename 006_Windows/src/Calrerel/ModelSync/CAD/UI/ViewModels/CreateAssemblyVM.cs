@@ -20,13 +20,12 @@ public class CreateAssemblyVM : INotifyPropertyChanged
         get => assemblyName;
         set
         {
-            var viewModel = this;
             // Ordinal comparison skips change notification when the text is identical.
             if (string.Equals(assemblyName, value, StringComparison.Ordinal))
                 return;
 
             assemblyName = value;
-            viewModel.OnPropertyChanged("AssemblyName");
+            OnPropertyChanged("AssemblyName");
         }
     }
 
@@ -141,11 +140,10 @@ public class CreateAssemblyVM : INotifyPropertyChanged
         get => namingConventionDataValue;
         set
         {
-            var viewModel = this;
-            if (object.Equals((object)namingConventionDataValue, value))
+            if (object.Equals(namingConventionDataValue, value))
                 return;
             namingConventionDataValue = value;
-            viewModel.OnPropertyChanged(nameof(namingConventionData));
+            OnPropertyChanged(nameof(namingConventionData));
         }
     }
 
