@@ -7,7 +7,7 @@ using Microsoft.Extensions.Logging;
 namespace Calrerel.Cloud.CADmep
 {
     /// <summary>
-    /// Gap written from its callers (CommandUtils): the CADmep helpers' logger, a rolling log4net
+    /// Written from its callers (CommandUtils): the CADmep helpers' logger, a rolling log4net
     /// file logger (004) in the temporary folder, made on first use.
     /// </summary>
     internal static class CloudExtension

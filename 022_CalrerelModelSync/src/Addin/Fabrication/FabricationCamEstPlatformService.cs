@@ -1,4 +1,4 @@
-// Gap: FabricationCamEstPlatformService stands in no folder; written from its callers
+// FabricationCamEstPlatformService stands in no folder; written from its callers
 // (PublishController, the attachment sub-extractors) after the AutoCAD add-in's platform service
 // (020 AutoCadPlatformService), whose database check reads the same Fabrication working directory.
 // The running program (CAMduct or ESTmep) answers its version and workflow.

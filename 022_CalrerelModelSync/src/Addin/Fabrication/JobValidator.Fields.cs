@@ -1,4 +1,4 @@
-// Gap: the fields of JobValidator, whose decompiled piece (JobValidator.cs) lost them; names and
+// The fields of JobValidator, whose decompiled piece (JobValidator.cs) lost them; names and
 // types from its constructor.
 using Calrerel.Authentication.Core.Interfaces;
 using Calrerel.ModelSync.CAD.Interfaces;

@@ -1,4 +1,4 @@
-// Gap: MessageBoxHelper stands in no folder; written from its callers (the three starts, the
+// MessageBoxHelper stands in no folder; written from its callers (the three starts, the
 // controllers, JobValidator, ImportFromStratusService): Show(message) shows the text to the user in
 // a message box owned by the Fabrication main window. WPF does not run here: this window is
 // followed through the code only.

@@ -1,4 +1,4 @@
-// Gap: the Fabrication add-in's implementations of the shared interfaces its composition roots
+// The Fabrication add-in's implementations of the shared interfaces its composition roots
 // register (IPlatformInfoService, IValidateFabrication, IJobMetadataService, ICadVersionService);
 // none stands in 022. Written after the AutoCAD add-in's (020) copies, with the open job
 // (Autodesk.Fabrication.Job) in place of the AutoCAD drawing.

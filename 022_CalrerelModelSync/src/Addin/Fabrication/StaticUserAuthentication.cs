@@ -1,4 +1,4 @@
-// Gap: StaticUserAuthentication stands in no folder; written from its only caller (UserManager):
+// StaticUserAuthentication stands in no folder; written from its only caller (UserManager):
 // the signed-in user's authentication result, kept for the running host session.
 using Calrerel.Authentication.Core.Models;
 

@@ -1,4 +1,4 @@
-// Gap: the fields of StratusModelStampProvider (its decompiled piece lost them; names and types
+// The fields of StratusModelStampProvider (its decompiled piece lost them; names and types
 // from their uses) and IStratusModelStampProvider.Initialize, empty as in the AutoCAD and Revit
 // providers: the stamp is read from the job properties by the first TryGet.
 using Calrerel.ModelSync.CAD.Models;

@@ -1,4 +1,4 @@
-// Gap: the fields of StratusSettingsProvider, whose decompiled piece lost them; names and types
+// The fields of StratusSettingsProvider, whose decompiled piece lost them; names and types
 // from its constructor.
 using Calrerel.ModelSync.CAD.Interfaces;
 using Calrerel.ModelSync.CAD.Providers;

@@ -1,4 +1,4 @@
-// Gap: the fields of UserManager, whose decompiled piece (UserManager.cs) lost them; names and
+// The fields of UserManager, whose decompiled piece (UserManager.cs) lost them; names and
 // types from its constructor.
 using Calrerel.Authentication.Core.Models;
 using Calrerel.ModelSync.CAD.Interfaces;

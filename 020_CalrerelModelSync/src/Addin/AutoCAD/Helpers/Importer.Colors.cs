@@ -1,4 +1,4 @@
-// Gap: the other partial piece of Importer (020 and 021 both mark Importer partial; neither holds
+// The other partial piece of Importer (020 and 021 both mark Importer partial; neither holds
 // GetAutocadColorFromRGBString). Written from its callers: a tracking status colour from the server
 // ("#RRGGBB", as TrackingStatus validates it) becomes the colour of a Fabrication item status.
 using System.Globalization;

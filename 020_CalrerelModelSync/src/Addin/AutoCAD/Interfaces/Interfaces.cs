@@ -1,4 +1,4 @@
-// Gaps: the interfaces of Calrerel.ModelSync.Addin.AutoCAD.Interfaces, which stand in no folder;
+// The interfaces of Calrerel.ModelSync.Addin.AutoCAD.Interfaces, which stand in no folder;
 // written from the classes that implement them and the callers, with only the members they use.
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,4 +1,4 @@
-// Gap: the field of AssemblyElementIdCache, whose decompiled piece lost it; name and type from its
+// The field of AssemblyElementIdCache, whose decompiled piece lost it; name and type from its
 // constructor.
 namespace Calrerel.ModelSync.Addin.Fabrication.Caches
 {

@@ -1,4 +1,4 @@
-// Gap: Helpers.Importer of the Fabrication add-in. Its namesakes stand in the AutoCAD (020/021) and
+// Helpers.Importer of the Fabrication add-in. Its namesakes stand in the AutoCAD (020/021) and
 // Revit (006) add-ins, bound to their hosts' documents and dialogs (Import(Document, ...)); the
 // Fabrication callers need Import(ImportPackage) and UpdateLinksWithStratusQRCodes(Item, ...).
 // Written from those callers after 020's Importer: the import data (tracking statuses, assemblies,

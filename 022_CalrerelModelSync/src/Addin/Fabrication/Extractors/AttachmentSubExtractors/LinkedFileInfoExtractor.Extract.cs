@@ -1,4 +1,4 @@
-// Gap: LinkedFileInfoExtractor.Extract (the decompiled piece is an empty class). A Fabrication job
+// LinkedFileInfoExtractor.Extract (the decompiled piece is an empty class). A Fabrication job
 // links no other model files, so it finds none.
 using Calrerel.ModelSync.CAD.Shared.Models;
 
