@@ -220,7 +220,7 @@ namespace Calrerel.ModelSync.Addin.AutoCAD.Helpers
             File.Delete(importBundleFilePath);
 
 
-            importDialog.IncrementProgressBar(720, "Finished getting Import Bundle");
+            importDialog.IncrementProgressBar(maxTimeOutSeconds, "Finished getting Import Bundle");
             importDialog.Close();
             #endregion Get Import Bundle
 
