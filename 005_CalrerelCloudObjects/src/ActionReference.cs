@@ -1,4 +1,4 @@
-// Gap: stands in neither data model; written from its callers (Activity.Validate,
+// Stands in neither data model; written from its callers (Activity.Validate,
 // ActivitySettings.AddAllValidActivitySettings, ActivitySetting).
 using System.Collections.Generic;
 using System.Linq;

@@ -46,7 +46,7 @@ namespace Calrerel.Cloud.Objects
         public string Phone { get; set; }
         public string Fax { get; set; }
         public string IpRange { get; set; }
-        // Gap member: named by 018's CompanyHelper.CompanyLessDetailsProjection.
+        // Named by 018's CompanyHelper.CompanyLessDetailsProjection.
         public int MaxFailedQuickPassAttempts { get; set; }
         public double Latitude { get; set; }
         /// <summary>

@@ -1,4 +1,4 @@
-// Gap: stands in neither data model; written from Station.UpdateManagedMaterialsValue (both copies).
+// Stands in neither data model; written from Station.UpdateManagedMaterialsValue (both copies).
 using System.Collections.Generic;
 
 namespace Calrerel.Cloud.Objects

@@ -1,4 +1,4 @@
-// Gap: stands in neither data model; Part only holds a list of them.
+// Stands in neither data model; Part only holds a list of them.
 namespace Calrerel.Cloud.Objects
 {
     /// <summary>

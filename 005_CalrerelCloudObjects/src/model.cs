@@ -15,7 +15,7 @@ namespace Calrerel.Cloud.Objects {
         public ModelConflictResolution ConflictResolution { get; set; }
         public DatabaseUnits DatabaseUnits { get; set; }
         public string DefaultViewId { get; set; }
-        // Gap member: named by 018's ModelHelper.ModelLessDetailsProjection.
+        // Named by 018's ModelHelper.ModelLessDetailsProjection.
         public string ShippingAddressId { get; set; }
         public string FabConfigId { get; set; }
         public string FabProfile { get; set; }

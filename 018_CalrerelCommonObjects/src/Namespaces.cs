@@ -1,4 +1,4 @@
-// Gap: namespaces that files of this part import, whose types stand in no part of these sources.
+// Namespaces that files of this part import, whose types stand in no part of these sources.
 // Declared so the imports resolve; a type of them that a file uses is written beside it.
 namespace Calrerel.Common.Core.Repositories { }
 namespace Calrerel.Common.Core.Models { }

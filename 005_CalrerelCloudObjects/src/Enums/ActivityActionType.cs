@@ -1,4 +1,4 @@
-// Gap: stands in neither data model; no caller names a member, so only the default stands here.
+// Stands in neither data model; no caller names a member, so only the default stands here.
 namespace Calrerel.Cloud.Objects.Enums
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Gap: stands in neither data model; written from its callers (BOM line items, BOM settings).
+// Stands in neither data model; written from its callers (BOM line items, BOM settings).
 namespace Calrerel.Cloud.Objects.Enums
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Gap: the enum stands in neither data model; written from its callers (005 names the namespace
+// The enum stands in neither data model; written from its callers (005 names the namespace
 // Calrerel.Cloud.Objects.Enums; 018 and 005 use the members below).
 namespace Calrerel.Cloud.Objects.Enums
 {

@@ -1,4 +1,4 @@
-// Gap: the base of the big-data records (BigData/MongoDB, BigData/v1); it stands in no part.
+// The base of the big-data records (BigData/MongoDB, BigData/v1); it stands in no part.
 // Written from its subclasses, which each override Validate(List<string>).
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-// Gap: a property row of a StratusCAD part (StratusCAD/SQL/Part.cs); it stands in no part.
+// A property row of a StratusCAD part (StratusCAD/SQL/Part.cs); it stands in no part.
 // Written from Part.TransformProperty and TransformCinxProperty.
 namespace Calrerel.Common.Objects.StratusCAD.SQL
 {

@@ -1,4 +1,4 @@
-// Gap: extension methods the data models call on strings and dates, named in the namespace their
+// Extension methods the data models call on strings and dates, named in the namespace their
 // callers import; they stand in no part. Written from the callers.
 using System;
 using System.Collections.Generic;
