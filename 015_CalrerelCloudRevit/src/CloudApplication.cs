@@ -7,7 +7,7 @@ using Microsoft.Extensions.Logging;
 namespace Calrerel.Cloud.Revit
 {
     /// <summary>
-    /// Gap written from its callers (CommandImport, CommandImportSilent, SetProjectInfoView): the
+    /// Written from its callers (CommandImport, CommandImportSilent, SetProjectInfoView): the
     /// add-in's message title, the Stratus credentials kept for the Revit session (filled by
     /// A360UserHelper.ValidateCredentials), and its logger, a rolling log4net file logger (004) in
     /// the temporary folder, made on first use.

@@ -5,7 +5,7 @@ using Autodesk.Revit.DB;
 namespace Calrerel.Cloud.Revit
 {
     /// <summary>
-    /// Gap written from its callers (CommandImport, CommandImportSilent). The Revit add-in's
+    /// Written from its callers (CommandImport, CommandImportSilent). The Revit add-in's
     /// CommandUtils (ModelSync Addin.Revit, internal, with its own logger) clears the same values;
     /// these take the document only.
     /// </summary>

@@ -12,7 +12,7 @@ using Microsoft.Extensions.Logging;
 namespace Calrerel.Cloud.Revit
 {
     /// <summary>
-    /// Gap written from its callers (CommandImport, CommandImportSilent): the V2 import. It asks
+    /// Written from its callers (CommandImport, CommandImportSilent): the V2 import. It asks
     /// Stratus for the model's import package (Calrerel.Cloud.Objects.WebAPI.ImportPackage, 005)
     /// and writes its order names, QR code URLs, tracking status names and part parameter values (as
     /// the import options choose) into the elements whose UniqueId is the part's (or assembly's) CAD

@@ -5,7 +5,7 @@ using Calrerel.Cloud.Web.Client;
 namespace Calrerel.Cloud.Revit
 {
     /// <summary>
-    /// Gap written from its caller (CommandImport, Import setting "V1"): the older import. It
+    /// Written from its caller (CommandImport, Import setting "V1"): the older import. It
     /// writes the package's order names and QR code URLs only (no part parameter values, no
     /// import options) and records the import time, as the V2 importer does.
     /// </summary>

@@ -3,7 +3,7 @@ using System;
 namespace Calrerel.Common.Core.Helpers
 {
     /// <summary>
-    /// Gap written from its callers (CommandImport, CommandImportSilent), in the namespace they
+    /// Written from its callers (CommandImport, CommandImportSilent), in the namespace they
     /// name: whether two model file paths name the same file, with either separator and in any
     /// letter case (Windows paths).
     /// </summary>

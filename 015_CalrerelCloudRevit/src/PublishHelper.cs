@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 namespace Calrerel.Cloud.Revit
 {
     /// <summary>
-    /// Gap written from its callers (CommandImport, CommandImportSilent, SetProjectInfoView, the
+    /// Written from its callers (CommandImport, CommandImportSilent, SetProjectInfoView, the
     /// importers): the publish info kept on the document's Project Information element. It uses
     /// the two records the Revit add-in's PublishProjectInfoProvider (ModelSync Export.Revit, an
     /// internal class there) keeps, same schema ids and field: the full record as one JSON string
