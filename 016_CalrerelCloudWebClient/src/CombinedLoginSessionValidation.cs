@@ -1,4 +1,4 @@
-// Gap written from its callers (AuthenticationView of Stratus Print and of Stratus Workstation,
+// Written from its callers (AuthenticationView of Stratus Print and of Stratus Workstation,
 // which share this one copy): counts the sign-in validations that failed in a row
 // and spaces the retries of the login page out.
 using System;
