@@ -90,9 +90,9 @@ namespace GLTF
 
         private static byte[] ToBytes(List<float> values)
         {
-            var array = values.ToArray();
-            var bytes = new byte[array.Length * 4];
-            System.Buffer.BlockCopy(array, 0, bytes, 0, bytes.Length);
+            var floats = values.ToArray();
+            var bytes = new byte[floats.Length * 4];
+            System.Buffer.BlockCopy(floats, 0, bytes, 0, bytes.Length);
             return bytes;
         }
 

@@ -17,9 +17,9 @@ namespace GltfExporter.Internal {
             AppDomain.CurrentDomain.ResourceResolve += new ResolveEventHandler(OnResourceResolve);
             AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(OnAssemblyResolve);
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
-            string @string = GetEmbeddedAssemblyName(executingAssembly);
-            Assembly assembly1 = Assembly.Load(@string);
-            embeddedAssembly = assembly1;
+            string embeddedName = GetEmbeddedAssemblyName(executingAssembly);
+            Assembly assembly = Assembly.Load(embeddedName);
+            embeddedAssembly = assembly;
         }
 
         public EmbeddedAssemblyLoader() {
@@ -31,11 +31,11 @@ namespace GltfExporter.Internal {
 
         private static Assembly OnAssemblyResolve(object sender, ResolveEventArgs args) {
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
-            string string1 = GetEmbeddedAssemblyName(executingAssembly);
+            string embeddedName = GetEmbeddedAssemblyName(executingAssembly);
             // Prefix match, so any requested name starting with the embedded name, including
             // version details, gets the decrypted assembly.
-            if (args.Name.StartsWith(string1)) {
-                Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(string1);
+            if (args.Name.StartsWith(embeddedName)) {
+                Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(embeddedName);
                 byte[] bytes = ResourceDecryptor.Decrypt(97, manifestResourceStream);
                 return Assembly.Load(bytes);
             }
@@ -60,8 +60,8 @@ namespace GltfExporter.Internal {
         /// </summary>
         private static Assembly OnResourceResolve(object sender, ResolveEventArgs args) {
             if (embeddedAssembly != null) {
-                foreach (string item in embeddedAssembly.GetManifestResourceNames()) {
-                    if (item == args.Name) {
+                foreach (string resourceName in embeddedAssembly.GetManifestResourceNames()) {
+                    if (resourceName == args.Name) {
                         return embeddedAssembly;
                     }
                 }

@@ -33,8 +33,8 @@ public class GLTFExporter
                         var gltf = new Gltf();
                         // Input and output are the same path, so the file written by ExportGLTF is
                         // overwritten by the optimized result.
-                        var opt = gltf.OptimizeGLTF(fileName, fileName);
-                        if (opt)
+                        var optimized = gltf.OptimizeGLTF(fileName, fileName);
+                        if (optimized)
                         {
                             return true;
                         }
@@ -249,7 +249,7 @@ public class GLTFExporter
     {
         try
         {
-            CLIGltf cLIGltfModel = new CLIGltf();
+            CLIGltf gltfModel = new CLIGltf();
 
             var fileDirectory = Path.GetDirectoryName(filePath);
             var fileName = Path.GetFileNameWithoutExtension(filePath);
@@ -257,7 +257,7 @@ public class GLTFExporter
 
             // Draco is requested from the writer only when compression is on; with IsCompressGLtf
             // false the Draco flag is ignored. GLB output is chosen by ExportExt alone.
-            if (cLIGltfModel.ProcessModelToGLTF(filePath,fileDirectory,fileExtension,fileName,gltfPrimitives, exportOptions.ExportExt == ExportFormat.GLB, exportOptions.IsCompressGLtf ? exportOptions.IsDracoCompression : false))
+            if (gltfModel.ProcessModelToGLTF(filePath,fileDirectory,fileExtension,fileName,gltfPrimitives, exportOptions.ExportExt == ExportFormat.GLB, exportOptions.IsCompressGLtf ? exportOptions.IsDracoCompression : false))
             {
                 return true;
             }

@@ -27,18 +27,18 @@ namespace BrineRex.Revit.glTFExporter.Services
         /// </summary>
         internal const int ProgressInterval = 8;
 
-        private static Action<int, string> _progPorcentHandler;
+        private static Action<int, string> _progressReportedHandler;
         internal static event Action<int, string> ProgressReported
         {
-            add { _progPorcentHandler += value; }
-            remove { _progPorcentHandler -= value; }
+            add { _progressReportedHandler += value; }
+            remove { _progressReportedHandler -= value; }
         }
 
-        private static Action<int> _progressHandler;
+        private static Action<int> _itemProcessedHandler;
         internal static event Action<int> ItemProcessed
         {
-            add { _progressHandler += value; }
-            remove { _progressHandler -= value; }
+            add { _itemProcessedHandler += value; }
+            remove { _itemProcessedHandler -= value; }
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace BrineRex.Revit.glTFExporter.Services
 
                 int countProgress = 0;
                 int countElem = elements.Count;
-                int porcent = 0;
+                int sinceLastReport = 0;
 
                 foreach (Element elem in elements)
                 {
@@ -106,7 +106,7 @@ namespace BrineRex.Revit.glTFExporter.Services
                     _triangles = 0;
 
                     countProgress += 1;
-                    porcent += 1;
+                    sinceLastReport += 1;
 
                     // The counters are advanced before an element is skipped, so invalid elements
                     // still count toward the progress percentage.
@@ -115,18 +115,18 @@ namespace BrineRex.Revit.glTFExporter.Services
                         continue;
                     }
 
-                    if (porcent == ProgressInterval)
+                    if (sinceLastReport == ProgressInterval)
                     {
                         // Enviar el valor en porcentaje para que se muestre
                         // el progreso que indique la porción de elementos preparados para
                         // exportar.
                         int value = (countProgress * 100) / countElem;
-                        _progPorcentHandler?.Invoke(value, $"leyendo {value}%");
+                        _progressReportedHandler?.Invoke(value, $"leyendo {value}%");
 
-                        porcent = 0;
+                        sinceLastReport = 0;
                     }
 
-                    var doc2 = elem.Document;
+                    var elementDoc = elem.Document;
 
                     if (elem is Autodesk.Revit.DB.Wall wall)
                     {
@@ -135,18 +135,18 @@ namespace BrineRex.Revit.glTFExporter.Services
                         if (wall.CurtainGrid != null)
                         {
                             var panels = new List<Element>();
-                            var cg = wall.CurtainGrid;
-                            panels.AddRange(cg.GetPanelIds().Select(id => doc2.GetElement(id)).ToList());
-                            panels.AddRange(cg.GetMullionIds().Select(id => doc2.GetElement(id)).ToList());
+                            var curtainGrid = wall.CurtainGrid;
+                            panels.AddRange(curtainGrid.GetPanelIds().Select(id => elementDoc.GetElement(id)).ToList());
+                            panels.AddRange(curtainGrid.GetMullionIds().Select(id => elementDoc.GetElement(id)).ToList());
                             foreach (var panel in panels)
                             {
-                                ExportGeom(doc, doc2, panel, Transform.Identity, exportOptions.IsExport2D, true, false, exportOptions.NameFormat);
+                                ExportGeom(doc, elementDoc, panel, Transform.Identity, exportOptions.IsExport2D, true, false, exportOptions.NameFormat);
                             }
 
                             continue;
                         }
                     }
-                    ExportGeom(doc, doc2, elem, Transform.Identity, exportOptions.IsExport2D, false, false, exportOptions.NameFormat);
+                    ExportGeom(doc, elementDoc, elem, Transform.Identity, exportOptions.IsExport2D, false, false, exportOptions.NameFormat);
                 }
 
                 // En el modo agrupar por materiales la malla final de cada elemento unido estara contenida
@@ -226,14 +226,14 @@ namespace BrineRex.Revit.glTFExporter.Services
                 _triDensity = exportOptions.TriangulationLevelOfDetailValue;
 
                 int countProgress = 0;
-                int porcent = 0;
+                int sinceLastReport = 0;
 
                 // The total counts the elements of all links, so the percentage covers the whole
                 // export. When the total is zero, no element is processed and the division below
                 // is never reached.
                 int countElem = links.SelectMany(link => link.Item3).Count();
 
-                foreach (var l in links)
+                foreach (var link in links)
                 {
                     if (IsTaskCancelled)
                     {
@@ -243,35 +243,35 @@ namespace BrineRex.Revit.glTFExporter.Services
                     _matId = null;
                     _triangles = 0;
 
-                    foreach (var elem in l.Item3)
+                    foreach (var elem in link.Item3)
                     {
                         // The link's total transform places the linked geometry in host
                         // coordinates; a null link gives Identity.
-                        var connectTrf = l.Item2?.GetTotalTransform() ?? Transform.Identity;
+                        var connectTrf = link.Item2?.GetTotalTransform() ?? Transform.Identity;
 
                         countProgress += 1;
-                        porcent += 1;
+                        sinceLastReport += 1;
 
                         if (!elem.IsValidObject)
                         {
                             continue;
                         }
 
-                        if (porcent == ProgressInterval)
+                        if (sinceLastReport == ProgressInterval)
                         {
                             // Enviar el valor en porcentaje para que se muestre
                             // el progreso que indique la porción de elementos preparados para
                             // exportar.
                             int value = (countProgress * 100) / countElem;
-                            _progPorcentHandler?.Invoke(value, $"leyendo {value}%");
+                            _progressReportedHandler?.Invoke(value, $"leyendo {value}%");
 
-                            porcent = 0;
+                            sinceLastReport = 0;
                         }
 
                         // Trata de obtener el archivo que esta vinculado, en
                         // caso de que de un valor null debe obtenerse el archivo del
                         // mismo elemento.
-                        var doc2 = l.Item2?.GetLinkDocument() ?? elem.Document;
+                        var elementDoc = link.Item2?.GetLinkDocument() ?? elem.Document;
 
                         if (elem is Autodesk.Revit.DB.Wall wall)
                         {
@@ -279,12 +279,12 @@ namespace BrineRex.Revit.glTFExporter.Services
                             {
                                 var panels = new List<Autodesk.Revit.DB.Element>();
 
-                                var cg = wall.CurtainGrid;
-                                panels.AddRange(cg.GetPanelIds().Select(id => doc2.GetElement(id)).ToList());
-                                panels.AddRange(cg.GetMullionIds().Select(id => doc2.GetElement(id)).ToList());
+                                var curtainGrid = wall.CurtainGrid;
+                                panels.AddRange(curtainGrid.GetPanelIds().Select(id => elementDoc.GetElement(id)).ToList());
+                                panels.AddRange(curtainGrid.GetMullionIds().Select(id => elementDoc.GetElement(id)).ToList());
 
                                 // Verdadero: Si existe la instancia que almacena la información del vinculo del archivo.
-                                var isLink = l.Item2 != null;
+                                var isLink = link.Item2 != null;
 
                                 // Only curtain panels listed in linkedElemIds for this link
                                 // instance are exported. Linked panels are matched on their id
@@ -294,7 +294,7 @@ namespace BrineRex.Revit.glTFExporter.Services
                                     // Se filtran los elementos del muro del vinculo seleccionado
                                     // según su identificación dentro del documento vinculado.
                                     var panelsLinked = panels
-                                        .Where(panel => linkedElemIds.Any(linkId => l.Item1 == linkId.LinkInstanceId &&
+                                        .Where(panel => linkedElemIds.Any(linkId => link.Item1 == linkId.LinkInstanceId &&
                                                                                     panel.Id == linkId.LinkedElementId))
                                         .ToList();
 
@@ -305,7 +305,7 @@ namespace BrineRex.Revit.glTFExporter.Services
                                     // Se filtran los elementos del muro del modelo actual
                                     // según su identificación dentro del documento principal.
                                     var panelsNormal = panels
-                                        .Where(panel => linkedElemIds.Any(linkId => l.Item1 == linkId.LinkInstanceId &&
+                                        .Where(panel => linkedElemIds.Any(linkId => link.Item1 == linkId.LinkInstanceId &&
                                                                                     panel.Id == linkId.HostElementId))
                                         .ToList();
 
@@ -316,7 +316,7 @@ namespace BrineRex.Revit.glTFExporter.Services
                                 // elemento del muro seleccionado.
                                 foreach (var panel in panels)
                                 {
-                                    ExportGeom(doc, doc2, panel, connectTrf, exportOptions.IsExport2D, true, isLink, exportOptions.NameFormat);
+                                    ExportGeom(doc, elementDoc, panel, connectTrf, exportOptions.IsExport2D, true, isLink, exportOptions.NameFormat);
                                 }
 
                                 continue;
@@ -324,9 +324,9 @@ namespace BrineRex.Revit.glTFExporter.Services
                         }
 
                         // Verdadero: Si existe la instancia que almacena la información del vinculo del archivo.
-                        var bIsLink = l.Item2 != null;
+                        var bIsLink = link.Item2 != null;
 
-                        ExportGeom(doc, doc2, elem, connectTrf, exportOptions.IsExport2D, false, bIsLink, exportOptions.NameFormat);
+                        ExportGeom(doc, elementDoc, elem, connectTrf, exportOptions.IsExport2D, false, bIsLink, exportOptions.NameFormat);
                     }
                 }
 
@@ -396,22 +396,22 @@ namespace BrineRex.Revit.glTFExporter.Services
         /// <summary>
         /// Exporta la geometria de los elementos.
         /// </summary>
-        /// <param name="doc1">Modelo principal.</param>
-        /// <param name="doc2">Modelo de elementos.</param>
+        /// <param name="mainDoc">Modelo principal.</param>
+        /// <param name="elementDoc">Modelo de elementos.</param>
         /// <param name="elem">Elemento.</param>
         /// <param name="transform">Ubicación de elementos vinculados.</param>
         /// <param name="is2D">Vista 2D.</param>
         /// <param name="isPanel">Forma los paneles de un muro.</param>
         /// <param name="isLink">Verdadero, elemento vinculado; Falso, elemento local.</param>
         /// <param name="nameFormat">Formato del nombre de la malla.</param>
-        private static void ExportGeom(Autodesk.Revit.DB.Document doc1, Autodesk.Revit.DB.Document doc2, Autodesk.Revit.DB.Element elem, Autodesk.Revit.DB.Transform transform, Boolean is2D, Boolean isPanel, Boolean isLink, MeshNameFormat nameFormat)
+        private static void ExportGeom(Autodesk.Revit.DB.Document mainDoc, Autodesk.Revit.DB.Document elementDoc, Autodesk.Revit.DB.Element elem, Autodesk.Revit.DB.Transform transform, Boolean is2D, Boolean isPanel, Boolean isLink, MeshNameFormat nameFormat)
         {
             try
             {
                 var options = new Autodesk.Revit.DB.Options();
                 if (is2D)
                 {
-                    options.View = doc1.ActiveView;
+                    options.View = mainDoc.ActiveView;
                 }
                 options.IncludeNonVisibleObjects = false;
 
@@ -437,7 +437,7 @@ namespace BrineRex.Revit.glTFExporter.Services
 
                     // Exportar la información geometrica del dibujo del familyinstance
                     // finalizado.
-                    ExportElementGeometry(elem.Name, nameFormat, geomElement, doc2, is2D, elem, transform, isFamilyInstance);
+                    ExportElementGeometry(elem.Name, nameFormat, geomElement, elementDoc, is2D, elem, transform, isFamilyInstance);
                 }
                 else
                 {
@@ -445,12 +445,12 @@ namespace BrineRex.Revit.glTFExporter.Services
 
                     // Exportar la información geometrica del dibujo del elemento
                     // finalizado.
-                    ExportElementGeometry(elem.Name, nameFormat, revitGeom, doc2, is2D, elem, transform, isFamilyInstance);
+                    ExportElementGeometry(elem.Name, nameFormat, revitGeom, elementDoc, is2D, elem, transform, isFamilyInstance);
                 }
             }
-            catch (Exception x)
+            catch (Exception ex)
             {
-                LoggerHolder.LoggerInstance?.Error(x, nameof(ElementTraverser), "Error al exportar la geometría de un elemento.");
+                LoggerHolder.LoggerInstance?.Error(ex, nameof(ElementTraverser), "Error al exportar la geometría de un elemento.");
             }
         }
 
@@ -506,17 +506,17 @@ namespace BrineRex.Revit.glTFExporter.Services
                                 // actual que va a ser procesado.
                                 var value = _meshElements[elem.GetTypeId()];
 
-                                var k = 0;
+                                var vertexOffset = 0;
 
                                 foreach (var element in meshElements)
                                 {
                                     // The offset is the number of vertices already stored:
                                     // Vertices holds three floats per vertex, so 12 floats means 4
                                     // vertices and the incoming index 0 becomes 4.
-                                    k = value.Vertices.Count / 3;
+                                    vertexOffset = value.Vertices.Count / 3;
                                     foreach (var index in element.Value.Indices)
                                     {
-                                        value.Indices.Add(index + k);
+                                        value.Indices.Add(index + vertexOffset);
                                     }
 
                                     // Almacena las coordenadas de vertices.
@@ -543,17 +543,17 @@ namespace BrineRex.Revit.glTFExporter.Services
                                 var value = firstElement.Value;
                                 meshElements.Remove(firstElement.Key);
 
-                                var k2 = 0;
+                                var vertexOffset = 0;
 
                                 foreach (var element in meshElements)
                                 {
                                     // Los indices no traen la misma numeración del anterior
                                     // por lo que se debe desplazar por el conteo de vertices
                                     // ya almacenados.
-                                    k2 = value.Vertices.Count / 3;
+                                    vertexOffset = value.Vertices.Count / 3;
                                     foreach (var index in element.Value.Indices)
                                     {
-                                        value.Indices.Add(index + k2);
+                                        value.Indices.Add(index + vertexOffset);
                                     }
 
                                     // Almacena las coordenadas de vertices.
@@ -598,10 +598,10 @@ namespace BrineRex.Revit.glTFExporter.Services
                                     // Los indices no traen la misma numeración del anterior
                                     // por lo que se debe desplazar por el conteo de vertices
                                     // ya almacenados.
-                                    var k3 = value.Vertices.Count / 3;
+                                    var vertexOffset = value.Vertices.Count / 3;
                                     foreach (var index in element.Value.Indices)
                                     {
-                                        value.Indices.Add(index + k3);
+                                        value.Indices.Add(index + vertexOffset);
                                     }
 
                                     // Almacena las coordenadas de vertices.
@@ -674,15 +674,15 @@ namespace BrineRex.Revit.glTFExporter.Services
                         {
                             var value = _transparentMeshElements[elem.GetTypeId()];
 
-                            int k = 0;
+                            int vertexOffset = 0;
                             // The offset is only applied when the stored primitive already has
                             // indices; the transparent merge appends vertices and indices only,
                             // not normals or UVs.
                             if (value.Indices.Any())
-                                k = value.Vertices.Count / 3;
+                                vertexOffset = value.Vertices.Count / 3;
                             foreach (var index in mesh.Indices)
                             {
-                                value.Indices.Add(index + k);
+                                value.Indices.Add(index + vertexOffset);
                             }
 
                             // Almacena las coordenadas de vertices.
@@ -701,12 +701,12 @@ namespace BrineRex.Revit.glTFExporter.Services
                         {
                             var value = _transparentMatElements[_matId];
 
-                            int k = 0;
+                            int vertexOffset = 0;
                             if (value.Indices.Any())
-                                k = value.Vertices.Count / 3;
+                                vertexOffset = value.Vertices.Count / 3;
                             foreach (var index in mesh.Indices)
                             {
-                                value.Indices.Add(index + k);
+                                value.Indices.Add(index + vertexOffset);
                             }
 
                             // Almacena las coordenadas de vertices.
@@ -765,25 +765,25 @@ namespace BrineRex.Revit.glTFExporter.Services
 
                 // One primitive is kept for each material id in the per-element dictionary; new
                 // geometry with the same material is appended to it.
-                if (!meshElements.TryGetValue(matId, out GLTF.CLIGltfPrimitive para_projEle))
+                if (!meshElements.TryGetValue(matId, out GLTF.CLIGltfPrimitive primitive))
                 {
-                    para_projEle = new GLTF.CLIGltfPrimitive()
+                    primitive = new GLTF.CLIGltfPrimitive()
                     {
                         PrimitiveMode = 0,
                         MeshName = meshModel.BuildName()
                     };
-                    para_projEle.ElementId = meshModel.ElementId.ToString();
-                    para_projEle.FamilyName = meshModel.FamilyName;
-                    para_projEle.Material = GetMaterial(matId, doc);
+                    primitive.ElementId = meshModel.ElementId.ToString();
+                    primitive.FamilyName = meshModel.FamilyName;
+                    primitive.Material = GetMaterial(matId, doc);
 
                     // Almacenar en la propiedad del material si contiene la ruta de una
                     // textura para identificar que materiales poseen texturas.
-                    if (!string.IsNullOrEmpty(para_projEle.Material.TextureFilePath))
+                    if (!string.IsNullOrEmpty(primitive.Material.TextureFilePath))
                     {
-                        para_projEle.HasTexture = true;
+                        primitive.HasTexture = true;
                     }
 
-                    meshElements.Add(matId, para_projEle);
+                    meshElements.Add(matId, primitive);
                 }
 
                 var vertexOffset = 0;
@@ -791,12 +791,12 @@ namespace BrineRex.Revit.glTFExporter.Services
                 // The indices of the triangles added below are relative to this mesh, so they are
                 // shifted by the vertex count already in the primitive: 6 floats stored means an
                 // offset of 2.
-                if (para_projEle.Vertices.Any())
+                if (primitive.Vertices.Any())
                 {
                     // Los vértices se escriben en secuencia, de modo que solo
                     // necesitamos calcular la cantidad de vértices existentes
                     // dentro del archivo.
-                    vertexOffset = para_projEle.Vertices.Count / 3;
+                    vertexOffset = primitive.Vertices.Count / 3;
                 }
 
                 if (_isNormalExported is true)
@@ -811,9 +811,9 @@ namespace BrineRex.Revit.glTFExporter.Services
                         // The coordinates are converted from Revit's Z-up axes to Y-up: (x, y, z)
                         // is written as (x, z, -y). Normals use the same mapping so they stay
                         // consistent with the positions.
-                        para_projEle.Vertices.Add((float)(Math.Round(p.X, _precision)));
-                        para_projEle.Vertices.Add((float)(Math.Round(p.Z, _precision)));
-                        para_projEle.Vertices.Add((float)(Math.Round(p.Y * -1, _precision)));
+                        primitive.Vertices.Add((float)(Math.Round(p.X, _precision)));
+                        primitive.Vertices.Add((float)(Math.Round(p.Z, _precision)));
+                        primitive.Vertices.Add((float)(Math.Round(p.Y * -1, _precision)));
 
                         // No utilizar face.GetBoundingBox(): se limita el area de la cara
                         // por lo que no almacena la información de UV temporal correcta
@@ -826,30 +826,30 @@ namespace BrineRex.Revit.glTFExporter.Services
                             {
                                 nv = face.ComputeNormal(projectPoint.UVPoint);
                                 var uv = projectPoint.UVPoint;
-                                para_projEle.UVCoord.Add((float)(Math.Round(uv.U, _precision)));
-                                para_projEle.UVCoord.Add((float)(Math.Round(uv.V, _precision)));
+                                primitive.UVCoord.Add((float)(Math.Round(uv.U, _precision)));
+                                primitive.UVCoord.Add((float)(Math.Round(uv.V, _precision)));
                             }
                             else
                             {
                                 // When the point cannot be projected onto the face, the
                                 // approximate normal also supplies the UV pair, so each vertex
                                 // still adds exactly two UV floats.
-                                nv = NormalFuture(face, true, ref para_projEle);
+                                nv = NormalFuture(face, true, ref primitive);
                             }
-                            para_projEle.Normals.Add((float)(Math.Round(nv.X, _precision)));
-                            para_projEle.Normals.Add((float)(Math.Round(nv.Z, _precision)));
-                            para_projEle.Normals.Add((float)(Math.Round(nv.Y * -1, _precision)));
+                            primitive.Normals.Add((float)(Math.Round(nv.X, _precision)));
+                            primitive.Normals.Add((float)(Math.Round(nv.Z, _precision)));
+                            primitive.Normals.Add((float)(Math.Round(nv.Y * -1, _precision)));
                         }
                         else
                         {
                             // Mesh-only geometry has no face to take normals from, so a zero
                             // normal is written to keep three normal floats per vertex; the UVs
                             // are taken from the planar X and Z of the point.
-                            para_projEle.Normals.Add(0.0f);
-                            para_projEle.Normals.Add(0.0f);
-                            para_projEle.Normals.Add(0.0f);
-                            para_projEle.UVCoord.Add((float)(Math.Round(p.X, _precision)));
-                            para_projEle.UVCoord.Add((float)(Math.Round(p.Z, _precision)));
+                            primitive.Normals.Add(0.0f);
+                            primitive.Normals.Add(0.0f);
+                            primitive.Normals.Add(0.0f);
+                            primitive.UVCoord.Add((float)(Math.Round(p.X, _precision)));
+                            primitive.UVCoord.Add((float)(Math.Round(p.Z, _precision)));
                         }
                     }
                 }
@@ -862,7 +862,7 @@ namespace BrineRex.Revit.glTFExporter.Services
                     {
                         // The progress callback receives the running vertex count of this mesh,
                         // not a percentage.
-                        _progressHandler?.Invoke(count);
+                        _itemProcessedHandler?.Invoke(count);
 
                         if (IsTaskCancelled)
                         {
@@ -875,25 +875,25 @@ namespace BrineRex.Revit.glTFExporter.Services
                             if (projectPoint != null)
                             {
                                 var uv = projectPoint.UVPoint;
-                                para_projEle.UVCoord.Add((float)(Math.Round(uv.U, _precision)));
-                                para_projEle.UVCoord.Add((float)(Math.Round(uv.V, _precision)));
+                                primitive.UVCoord.Add((float)(Math.Round(uv.U, _precision)));
+                                primitive.UVCoord.Add((float)(Math.Round(uv.V, _precision)));
                             }
                             else
                             {
                                 // In this branch the returned normal is not used; the call is made
                                 // only for its side effect of adding two UV floats.
-                                var normals = NormalFuture(face, face.IsTwoSided, ref para_projEle);
+                                var normals = NormalFuture(face, face.IsTwoSided, ref primitive);
                             }
                         }
                         else
                         {
-                            para_projEle.UVCoord.Add((float)(Math.Round(vert.X, _precision)));
-                            para_projEle.UVCoord.Add((float)(Math.Round(vert.Z, _precision)));
+                            primitive.UVCoord.Add((float)(Math.Round(vert.X, _precision)));
+                            primitive.UVCoord.Add((float)(Math.Round(vert.Z, _precision)));
                         }
 
-                        para_projEle.Vertices.Add((float)(Math.Round(vert.X, _precision)));
-                        para_projEle.Vertices.Add((float)(Math.Round(vert.Z, _precision)));
-                        para_projEle.Vertices.Add((float)(Math.Round(vert.Y * -1, _precision)));
+                        primitive.Vertices.Add((float)(Math.Round(vert.X, _precision)));
+                        primitive.Vertices.Add((float)(Math.Round(vert.Z, _precision)));
+                        primitive.Vertices.Add((float)(Math.Round(vert.Y * -1, _precision)));
 
                         count++;
                     }
@@ -903,7 +903,7 @@ namespace BrineRex.Revit.glTFExporter.Services
                 // which offsets the handedness change from negating Y above.
                 for (var i = 0; i < meshElement.NumTriangles; i++)
                 {
-                    _progressHandler?.Invoke(i);
+                    _itemProcessedHandler?.Invoke(i);
 
                     if (IsTaskCancelled)
                     {
@@ -913,9 +913,9 @@ namespace BrineRex.Revit.glTFExporter.Services
                     var tri = meshElement.get_Triangle(i);
 
                     // La información es escrita en sentido antihorario, por eso en el indice 1 escribimos el indices 2 y viceversa.
-                    para_projEle.Indices.Add(Convert.ToInt32(tri.get_Index(0)) + vertexOffset);
-                    para_projEle.Indices.Add(Convert.ToInt32(tri.get_Index(2)) + vertexOffset);
-                    para_projEle.Indices.Add(Convert.ToInt32(tri.get_Index(1)) + vertexOffset);
+                    primitive.Indices.Add(Convert.ToInt32(tri.get_Index(0)) + vertexOffset);
+                    primitive.Indices.Add(Convert.ToInt32(tri.get_Index(2)) + vertexOffset);
+                    primitive.Indices.Add(Convert.ToInt32(tri.get_Index(1)) + vertexOffset);
                 }
             }
             catch (TaskCanceledException)
@@ -933,19 +933,19 @@ namespace BrineRex.Revit.glTFExporter.Services
         /// Obtiene una normal aproximada de la cara y la almacena como coordenada UV de la primitiva.
         /// </summary>
         /// <param name="pFace">Cara del elemento.</param>
-        /// <param name="b">Verdadero, calcula la normal sobre la cara.</param>
+        /// <param name="onFace">Verdadero, calcula la normal sobre la cara.</param>
         /// <param name="primitive">Primitiva que recibe las coordenadas.</param>
-        private static XYZ NormalFuture(Face pFace, bool b, ref CLIGltfPrimitive primitive)
+        private static XYZ NormalFuture(Face pFace, bool onFace, ref CLIGltfPrimitive primitive)
         {
             // The normal's X and Y are written as the two UV floats for this vertex, to keep the
             // UV list aligned with the vertices.
-            XYZ normals = ComputeFaceNormal(pFace, b);
+            XYZ normals = ComputeFaceNormal(pFace, onFace);
             primitive.UVCoord.Add((float)(Math.Round(normals.X, _precision)));
             primitive.UVCoord.Add((float)(Math.Round(normals.Y, _precision)));
             return normals;
         }
 
-        private static XYZ ComputeFaceNormal(Face pFace, bool b)
+        private static XYZ ComputeFaceNormal(Face pFace, bool onFace)
         {
             // (1, 1, 1) is returned for any face that is not revolved or conical, and also when
             // the computation throws.
@@ -956,13 +956,13 @@ namespace BrineRex.Revit.glTFExporter.Services
                 switch (pFace)
                 {
                     case RevolvedFace revolvedFace:
-                        // The origin's X and Y are used as the UV parameter, or, when b is false,
+                        // The origin's X and Y are used as the UV parameter, or, when onFace is false,
                         // as a direction with Z set to 1.
-                        normals = b ? pFace.ComputeNormal(new UV(revolvedFace.Origin.X, revolvedFace.Origin.Y)) : new XYZ(revolvedFace.Origin.X, revolvedFace.Origin.Y, 1);
+                        normals = onFace ? pFace.ComputeNormal(new UV(revolvedFace.Origin.X, revolvedFace.Origin.Y)) : new XYZ(revolvedFace.Origin.X, revolvedFace.Origin.Y, 1);
                         break;
 
                     case ConicalFace conicalFace:
-                        normals = b ? pFace.ComputeNormal(new UV(conicalFace.Origin.X, conicalFace.Origin.Y)) : new XYZ(conicalFace.Origin.X, conicalFace.Origin.Y, 1);
+                        normals = onFace ? pFace.ComputeNormal(new UV(conicalFace.Origin.X, conicalFace.Origin.Y)) : new XYZ(conicalFace.Origin.X, conicalFace.Origin.Y, 1);
                         break;
                 }
             }
@@ -997,12 +997,12 @@ namespace BrineRex.Revit.glTFExporter.Services
         {
             try
             {
-                var num = 0;
+                var faceIndex = 0;
                 // Progress and cancellation are checked once per face, before that face is
                 // triangulated.
                 foreach (Autodesk.Revit.DB.Face revitFaceElement in solid!.Faces)
                 {
-                    _progressHandler?.Invoke(num);
+                    _itemProcessedHandler?.Invoke(faceIndex);
 
                     if (IsTaskCancelled)
                     {
@@ -1010,7 +1010,7 @@ namespace BrineRex.Revit.glTFExporter.Services
                     }
 
                     AddMeshModel(meshModel, ref meshElements, revitFaceElement, null, doc);
-                    num++;
+                    faceIndex++;
                 }
             }
             catch (TaskCanceledException)
@@ -1032,7 +1032,7 @@ namespace BrineRex.Revit.glTFExporter.Services
         /// <returns></returns>
         private static CLIGltfMaterial GetMaterial(ElementId matId, Autodesk.Revit.DB.Document doc)
         {
-            var cLIGltfMaterial = new GLTF.CLIGltfMaterial();
+            var material = new GLTF.CLIGltfMaterial();
 
             try
             {
@@ -1042,7 +1042,7 @@ namespace BrineRex.Revit.glTFExporter.Services
                     if (doc.GetElement(matId) is Material matGeometry)
                     {
                         // Obtenemos el path del context de la textura del material.
-                        cLIGltfMaterial.TextureFilePath = GetTextureName(matGeometry, doc);
+                        material.TextureFilePath = GetTextureName(matGeometry, doc);
 
                         // Traducimos a formato HTML el color asignado al material.
                         var colorStr = "#" + matGeometry.Color.Red.ToString("X2") + matGeometry.Color.Green.ToString("X2") + matGeometry.Color.Blue.ToString("X2");
@@ -1053,44 +1053,44 @@ namespace BrineRex.Revit.glTFExporter.Services
                         var alfa = (float)(color.A / 255.0);
                         var col = new System.Numerics.Vector4((float)(color.R / 255.0), (float)(color.G / 255.0), (float)(color.B / 255.0), alfa);
 
-                        // Establecemos las propiedades correspondientes al cLIGltfMaterial.
-                        cLIGltfMaterial.Transparency = (float)(1 - matGeometry.Transparency / 100.0);
-                        cLIGltfMaterial.IsDoubleSide = true;
+                        // Establecemos las propiedades correspondientes al material.
+                        material.Transparency = (float)(1 - matGeometry.Transparency / 100.0);
+                        material.IsDoubleSide = true;
 
                         // Si existe la información de la textura del material establecemos solo el color blanco.
                         // En caso contrario: Establecemos el color del material.
-                        if (!string.IsNullOrEmpty(cLIGltfMaterial.TextureFilePath))
+                        if (!string.IsNullOrEmpty(material.TextureFilePath))
                         {
                             // A textured material gets a white diffuse so the texture colors are
                             // not tinted by the material color.
-                            cLIGltfMaterial.Diffuse.Add(1);
-                            cLIGltfMaterial.Diffuse.Add(1);
-                            cLIGltfMaterial.Diffuse.Add(1);
+                            material.Diffuse.Add(1);
+                            material.Diffuse.Add(1);
+                            material.Diffuse.Add(1);
                         }
                         else
                         {
-                            cLIGltfMaterial.Diffuse.Add(col.X);
-                            cLIGltfMaterial.Diffuse.Add(col.Y);
-                            cLIGltfMaterial.Diffuse.Add(col.Z);
+                            material.Diffuse.Add(col.X);
+                            material.Diffuse.Add(col.Y);
+                            material.Diffuse.Add(col.Z);
                         }
 
                         // Almacenar la información de si el objeto es transparente o no tambien
                         // dentro del propio material pues en algunas ocasiones esta no se guarda
                         // en la información de las mallas.
-                        cLIGltfMaterial.Diffuse.Add(cLIGltfMaterial.Transparency);
-                        cLIGltfMaterial.DiffuseName = matGeometry.Name;
-                        cLIGltfMaterial.MaterialName = matGeometry.Name;
+                        material.Diffuse.Add(material.Transparency);
+                        material.DiffuseName = matGeometry.Name;
+                        material.MaterialName = matGeometry.Name;
                     }
                     else
                     {
                         // Si el elemento no es un material, usar verde por defecto.
-                        cLIGltfMaterial = CreateDefaultMaterial();
+                        material = CreateDefaultMaterial();
                     }
                 }
                 else
                 {
                     // Si el material no existe, usar verde por defecto.
-                    cLIGltfMaterial = CreateDefaultMaterial();
+                    material = CreateDefaultMaterial();
                 }
             }
             catch (Exception ex)
@@ -1098,30 +1098,30 @@ namespace BrineRex.Revit.glTFExporter.Services
                 LoggerHolder.LoggerInstance?.Error(ex, nameof(ElementTraverser), "Error al encontrar el material para el elemento.");
             }
 
-            return cLIGltfMaterial;
+            return material;
         }
 
         private static CLIGltfMaterial CreateDefaultMaterial()
         {
-            var cLIGltfMaterial = new GLTF.CLIGltfMaterial();
+            var material = new GLTF.CLIGltfMaterial();
 
             try
             {
                 // The default material is opaque green: RGBA (0, 1, 0, 1).
-                cLIGltfMaterial.Diffuse.Add(0);
-                cLIGltfMaterial.Diffuse.Add(1);
-                cLIGltfMaterial.Diffuse.Add(0);
-                cLIGltfMaterial.Diffuse.Add(1);
+                material.Diffuse.Add(0);
+                material.Diffuse.Add(1);
+                material.Diffuse.Add(0);
+                material.Diffuse.Add(1);
 
-                cLIGltfMaterial.Transparency = 1;
-                cLIGltfMaterial.IsDoubleSide = true;
+                material.Transparency = 1;
+                material.IsDoubleSide = true;
             }
             catch (Exception ex)
             {
                 LoggerHolder.LoggerInstance?.Error(ex, nameof(ElementTraverser), "Error al crear un material por defecto.");
             }
 
-            return cLIGltfMaterial;
+            return material;
         }
 
         private static string VerifyImageFileName(string? textures)
