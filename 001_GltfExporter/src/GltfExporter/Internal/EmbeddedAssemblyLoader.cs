@@ -18,8 +18,7 @@ namespace GltfExporter.Internal {
             AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(OnAssemblyResolve);
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
             string embeddedName = GetEmbeddedAssemblyName(executingAssembly);
-            Assembly assembly = Assembly.Load(embeddedName);
-            embeddedAssembly = assembly;
+            embeddedAssembly = Assembly.Load(embeddedName);
         }
 
         public EmbeddedAssemblyLoader() {

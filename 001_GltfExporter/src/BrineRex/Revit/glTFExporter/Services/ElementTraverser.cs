@@ -882,7 +882,7 @@ namespace BrineRex.Revit.glTFExporter.Services
                             {
                                 // In this branch the returned normal is not used; the call is made
                                 // only for its side effect of adding two UV floats.
-                                var normals = NormalFuture(face, face.IsTwoSided, ref primitive);
+                                NormalFuture(face, face.IsTwoSided, ref primitive);
                             }
                         }
                         else
