@@ -243,7 +243,7 @@ namespace Calrerel.Cloud.Objects
                         // 5 × 0.5 = 2.5 shows 2.
                         if (PartTemplateQtyPercentMultiplier > -1)
                         {
-                            var percentMult = (double)(qty * PartTemplateQtyPercentMultiplier);
+                            var percentMult = qty * PartTemplateQtyPercentMultiplier;
                             qty = (int)System.Math.Round(percentMult);
                         }
                     }

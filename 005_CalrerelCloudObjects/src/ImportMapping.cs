@@ -71,8 +71,7 @@ namespace Calrerel.Cloud.Objects
         /// </summary>
         public override List<string> Validate()
         {
-            List<string> issues = base.Validate();
-            return issues;
+            return base.Validate();
         }
 
         /// <summary>

@@ -51,8 +51,7 @@ namespace Calrerel.Cloud.Objects
         {
             // Returns null when the value has no matching member, such as a cast integer outside
             // the enum, or when the member has no attribute.
-            ReportPaperSizeAttribute retval = (ReportPaperSizeAttribute)typeof(ReportPaperSize).GetMember(size.ToString()).FirstOrDefault()?.GetCustomAttribute(typeof(ReportPaperSizeAttribute), false);
-            return retval;
+            return (ReportPaperSizeAttribute)typeof(ReportPaperSize).GetMember(size.ToString()).FirstOrDefault()?.GetCustomAttribute(typeof(ReportPaperSizeAttribute), false);
         }
     }
 }
