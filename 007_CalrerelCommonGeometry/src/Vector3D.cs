@@ -171,8 +171,7 @@ namespace Calrerel.Common.Geometry
 
         public Vector3D CrossProduct(Vector3D other)
         {
-            var cp = CrossProduct(this, other);
-            return cp;
+            return CrossProduct(this, other);
         }
 
         /// <summary>
