@@ -13,15 +13,13 @@ namespace Calrerel.Cloud.Core.Helpers
 			var json = CSVToJSONString(csv);
 			// Wrapping gives XML of the form rows/row, one row element per CSV data line.
 			var wrapper = "{ \"rows\": { \"row\": " + json + " } }";
-			var result = JsonConvert.DeserializeXmlNode(wrapper);
-			return result;
+			return JsonConvert.DeserializeXmlNode(wrapper);
 		}
 
 		public static JArray CSVToJSON(string csv)
 		{
 			var json = CSVToJSONString(csv);
-            var result = JArray.Parse(json);
-			return result;
+            return JArray.Parse(json);
 		}
 
 		private static string CSVToJSONString(string csv)
