@@ -43,8 +43,7 @@ namespace Calrerel.Cloud.Web.Client
         /// </remarks>
         public User GetStratusUser()
         {
-            var user = GetFromRestRequest<User>("desktopaddins/get-stratus-user", HttpMethod.Get);
-            return user;
+            return GetFromRestRequest<User>("desktopaddins/get-stratus-user", HttpMethod.Get);
         }
         /// <summary>
         /// Retrieves companies available to the authenticated user.
