@@ -100,9 +100,7 @@ namespace Calrerel.Common.Core
                 WriteSettings();
             }
 
-            PublishSettings settings = Newtonsoft.Json.JsonConvert.DeserializeObject<PublishSettings>(File.ReadAllText(filePath));
-
-            return settings;
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<PublishSettings>(File.ReadAllText(filePath));
         }
 
         /// <summary>

@@ -40,9 +40,7 @@ namespace Calrerel.Common.Core.Helpers
             // Min clamps rounding that pushes sqrt(a) just above 1, which would make Asin return
             // NaN.
             var c = 2 * Math.Asin(Math.Min(1, Math.Sqrt(a)));
-            var d = R * c;
-
-            return d;
+            return R * c;
         }
 
         private static double DegreesToRadians(double degrees)
@@ -51,8 +49,7 @@ namespace Calrerel.Common.Core.Helpers
             // π / 180 ≈ 0.11 m.
             if (Math.Abs(degrees) > 0.000001)
             {
-                var radians = degrees * Math.PI / 180.0;
-                return radians;
+                return degrees * Math.PI / 180.0;
             }
             else
             {
