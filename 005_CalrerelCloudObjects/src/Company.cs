@@ -291,17 +291,17 @@ namespace Calrerel.Cloud.Objects
         {
             // The counts are kept in a dictionary so that three copies of a name still produce
             // only one error.
-            Dictionary<string, int> dictionary = new Dictionary<string, int>();
+            Dictionary<string, int> nameCounts = new Dictionary<string, int>();
             foreach (var status in TrackingStatuses)
             {
                 errors.AddRange(status.Validate());
                 // A null status Name would make the dictionary throw, so it is not counted.
                 if (status.Name != null)
-                    dictionary[status.Name] = dictionary.ContainsKey(status.Name) ? dictionary[status.Name] + 1 : 1;
+                    nameCounts[status.Name] = nameCounts.ContainsKey(status.Name) ? nameCounts[status.Name] + 1 : 1;
             }
-            foreach (var key in dictionary.Keys)
+            foreach (var key in nameCounts.Keys)
             {
-                if (dictionary[key] > 1)
+                if (nameCounts[key] > 1)
                 {
                     errors.Add($"Duplicate names are not allowed: '{key}'.");
                 }

@@ -400,17 +400,17 @@ namespace Calrerel.Cloud.Objects
         {
             string propertyValue = defaultValue;
 
-            IDictionary<string, string> dictionary = Properties;
+            IDictionary<string, string> properties = Properties;
             if (isCinxProperty)
             {
-                dictionary = CinxProperties;
+                properties = CinxProperties;
             }
 
             // Names are used as given, without FixPropertyName. The first key present wins even if
             // its value is empty or null; defaultValue comes back only when no key exists.
             foreach (string propertyName in propertyNames)
             {
-                if (dictionary.TryGetValue(propertyName, out string value))
+                if (properties.TryGetValue(propertyName, out string value))
                 {
                     propertyValue = value;
                     break;
@@ -433,18 +433,18 @@ namespace Calrerel.Cloud.Objects
             propertyValue = 0;
 
             bool success = false;
-            IDictionary<string, string> dictionary = Properties;
+            IDictionary<string, string> properties = Properties;
             if (isCINXProperty)
             {
-                dictionary = CinxProperties;
+                properties = CinxProperties;
             }
             // The loop stops at the first key present, even when its value fails to parse; in that
             // case false comes back with propertyValue 0. Parsing uses the current culture.
             foreach (string propertyName in propertyNames)
             {
-                if (dictionary.ContainsKey(propertyName))
+                if (properties.ContainsKey(propertyName))
                 {
-                    success = double.TryParse(dictionary[propertyName], out propertyValue);
+                    success = double.TryParse(properties[propertyName], out propertyValue);
                     break;
                 }
             }

@@ -368,9 +368,9 @@ namespace Calrerel.Common.Objects.Company
                 return (defaultValue);
             }
 
-            var list = new List<string>();
-            list.Add(propertyName);
-            return (GetPropertyAsString(list, isCinxProperty, defaultValue));
+            var propertyNames = new List<string>();
+            propertyNames.Add(propertyName);
+            return (GetPropertyAsString(propertyNames, isCinxProperty, defaultValue));
         }
 
         /// <summary>

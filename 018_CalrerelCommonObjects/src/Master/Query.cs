@@ -40,17 +40,17 @@ namespace Calrerel.Common.Objects.Master
         /// <param name="resourceName">new_monthly_active_user_sessions_all_companies_report.json</param>
         private void HydrateFromEmbeddedResource(string resourceName)
         {
-            var text = string.Empty;
+            var json = string.Empty;
 
             // If no resource has that name, the stream is null and the StreamReader constructor
             // throws.
             using (var stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
             using (var reader = new StreamReader(stream))
             {
-                text = reader.ReadToEnd();
+                json = reader.ReadToEnd();
             }
 
-            var result = JsonConvert.DeserializeObject<Query>(text);
+            var result = JsonConvert.DeserializeObject<Query>(json);
 
             // CompanyAdminAccessible is not copied from the resource, so it stays false here.
             Aggregate = result.Aggregate;

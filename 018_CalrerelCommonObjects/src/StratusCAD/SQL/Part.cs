@@ -22,7 +22,7 @@ namespace Calrerel.Common.Objects.StratusCAD.SQL
         {
             if (this.PropertyObjects != null && this.PropertyObjects.Count > 0)
             {
-                var dictionary = new SortedDictionary<string, string>();
+                var properties = new SortedDictionary<string, string>();
 
                 foreach (var property in from x in this.PropertyObjects
                                          where x.SourceSystemTypeId == SourceSystemType.AddIn
@@ -32,7 +32,7 @@ namespace Calrerel.Common.Objects.StratusCAD.SQL
                     var cleanedName = CleanPropertyName(property.Name);
                     if (!string.IsNullOrEmpty(cleanedName))
                     {
-                        dictionary[cleanedName] = property.Value;
+                        properties[cleanedName] = property.Value;
                     }
                 }
 
@@ -44,11 +44,11 @@ namespace Calrerel.Common.Objects.StratusCAD.SQL
                     var cleanedName = CleanPropertyName(property.Name);
                     if (!string.IsNullOrEmpty(cleanedName))
                     {
-                        dictionary[cleanedName] = property.Value;
+                        properties[cleanedName] = property.Value;
                     }
                 }
 
-                this.SetPropertiesForModelCompare(dictionary);
+                this.SetPropertiesForModelCompare(properties);
             }
         }
 
@@ -61,7 +61,7 @@ namespace Calrerel.Common.Objects.StratusCAD.SQL
         {
             if (this.DerivedPropertyObjects != null && this.DerivedPropertyObjects.Count > 0)
             {
-                var dictionary = new SortedDictionary<string, string>();
+                var properties = new SortedDictionary<string, string>();
 
                 foreach (var property in from x in this.DerivedPropertyObjects
                                          where x.SourceSystemTypeId == SourceSystemType.AddIn
@@ -71,7 +71,7 @@ namespace Calrerel.Common.Objects.StratusCAD.SQL
                     var cleanedName = CleanPropertyName(property.Name);
                     if (!string.IsNullOrEmpty(cleanedName))
                     {
-                        dictionary[cleanedName] = property.Value;
+                        properties[cleanedName] = property.Value;
                     }
                 }
 
@@ -83,15 +83,15 @@ namespace Calrerel.Common.Objects.StratusCAD.SQL
                     var cleanedName = CleanPropertyName(property.Name);
                     if (!string.IsNullOrEmpty(cleanedName) && this.IsFabricationFavored(cleanedName, platformType))
                     {
-                        if (!dictionary.ContainsKey(cleanedName) ||
-                            (dictionary.ContainsKey(cleanedName) && !string.IsNullOrEmpty(property.Value)))
+                        if (!properties.ContainsKey(cleanedName) ||
+                            (properties.ContainsKey(cleanedName) && !string.IsNullOrEmpty(property.Value)))
                         {
-                            dictionary[cleanedName] = property.Value;
+                            properties[cleanedName] = property.Value;
                         }
                     }
                 }
 
-                this.SetCinxPropertiesForModelCompare(dictionary);
+                this.SetCinxPropertiesForModelCompare(properties);
             }
         }
 
