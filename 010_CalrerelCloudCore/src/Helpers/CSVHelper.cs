@@ -27,7 +27,7 @@ namespace Calrerel.Cloud.Core.Helpers
             // The first line is the header row; columns are named after its values.
             var lines = csv.SplitOnNewLines();
 			string[] headers = null;
-			var val = "[";
+			var json = "[";
 			for (int i = 0; i < lines.Count; i++)
 			{
 				if (headers == null)
@@ -36,23 +36,23 @@ namespace Calrerel.Cloud.Core.Helpers
 				}
 				else
 				{
-					var current = SplitCsvLine(lines[i]);
+					var fields = SplitCsvLine(lines[i]);
 					// Lines whose field count differs from the header, including blank lines, are
 					// skipped.
-					if (current.Length == headers.Length)
+					if (fields.Length == headers.Length)
 					{
-						val += val != "[" ? ",\n{" : "{";
-						for (int h = 0; h < current.Length; h++)
+						json += json != "[" ? ",\n{" : "{";
+						for (int h = 0; h < fields.Length; h++)
 						{
-							val += "\"" + headers[h] + "\": \"" + current[h] + "\"";
-							val += h + 1 == current.Length ? "\n" : ",\n";
+							json += "\"" + headers[h] + "\": \"" + fields[h] + "\"";
+							json += h + 1 == fields.Length ? "\n" : ",\n";
 						}
-						val += "}";
+						json += "}";
 					}
 				}
 			}
-			val += "]";
-			return val;
+			json += "]";
+			return json;
 		}
 
 		private static string TrimQuotes(this string token)
