@@ -24,13 +24,13 @@ namespace Calrerel.Common.Core.Helpers
             BuildExcelHeader(dt, workbook, sheet);
             BuildExcelBody(dt, workbook, sheet);
 
-            byte[] b = new byte[0];
+            byte[] bytes = new byte[0];
             using (MemoryStream ms = new MemoryStream())
             {
                 workbook.Write(ms); //working for XSSF and also for HSSF         
-                b = ms.ToArray();
+                bytes = ms.ToArray();
             }
-            return b;
+            return bytes;
         }
         public static byte[] ConvertDataTablesToExcel(List<(string,DataTable)> dts)
         {
@@ -43,13 +43,13 @@ namespace Calrerel.Common.Core.Helpers
                 BuildExcelHeader(dt.Item2, workbook, sheet);
                 BuildExcelBody(dt.Item2, workbook, sheet);
             });
-            byte[] b = new byte[0];
+            byte[] bytes = new byte[0];
             using (MemoryStream ms = new MemoryStream())
             {
                 workbook.Write(ms); //working for XSSF and also for HSSF         
-                b = ms.ToArray();
+                bytes = ms.ToArray();
             }
-            return b;
+            return bytes;
         }
         static void BuildExcelHeader(DataTable dt, XSSFWorkbook workbook, ISheet sheet)
         {
