@@ -30,11 +30,11 @@ public static class LengthFormatter
             dInches = Math.Abs(dInches);
         }
 
-        int feet = (int)(dInches);
-        Fraction fraction = RealToFraction(dInches - feet, iDenominatorPrecision);
+        int wholeInches = (int)(dInches);
+        Fraction fraction = RealToFraction(dInches - wholeInches, iDenominatorPrecision);
 
         StringBuilder stringBuilder = new();
-        if (iSign == -1 && (feet != 0 || fraction.N != 0))
+        if (iSign == -1 && (wholeInches != 0 || fraction.N != 0))
         {
             stringBuilder.Append('-');
         }
@@ -42,12 +42,12 @@ public static class LengthFormatter
         // A fraction rounding up to 1/1 carries into the whole part, e.g. 2.999 gives 3".
         if (fraction.N == 1 && fraction.D == 1)
         {
-            feet++;
+            wholeInches++;
         }
 
-        if (displayZeros || feet != 0)
+        if (displayZeros || wholeInches != 0)
         {
-            stringBuilder.Append(feet);
+            stringBuilder.Append(wholeInches);
         }
 
         if (fraction.N > 0 && fraction.D > 0 && fraction.N != fraction.D)
