@@ -103,7 +103,7 @@ public static class LengthFormatter
         {
             iInches++;
             // Carry of 12 inches rolls into a foot, e.g. 11-63/64" rounded at 16 becomes 1' 0".
-            if (iInches == 12)
+            if (iInches == LengthConstants.INCHES_PER_FOOT_INT)
             {
                 iFeet++;
                 iInches = 0;
