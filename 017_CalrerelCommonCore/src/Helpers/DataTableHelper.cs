@@ -26,8 +26,8 @@ namespace Calrerel.Common.Core.Helpers
             foreach (var prop in properties)
             {
                 //Setting column names as Property names  
-                var name = prop.PropertyType.IsGenericType && prop.PropertyType.GetGenericTypeDefinition() == typeof(Nullable<>) ? Nullable.GetUnderlyingType(prop.PropertyType) : prop.PropertyType;
-                dataTable.Columns.Add(prop.Name, name);
+                var columnType = prop.PropertyType.IsGenericType && prop.PropertyType.GetGenericTypeDefinition() == typeof(Nullable<>) ? Nullable.GetUnderlyingType(prop.PropertyType) : prop.PropertyType;
+                dataTable.Columns.Add(prop.Name, columnType);
             }
 
             foreach (T item in list)
