@@ -1,4 +1,4 @@
-// Gap written from its callers (024 MainWindowVM print queue, 025 WorkstationCommand Print):
+// Written from its callers (024 MainWindowVM print queue, 025 WorkstationCommand Print):
 // prints one or more labels, given as one block of label code (ZPL), on a Windows printer.
 using System;
 

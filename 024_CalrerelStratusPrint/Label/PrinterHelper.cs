@@ -1,4 +1,4 @@
-// Gap written from its callers (024 SettingsView test print and CancelPrintCommand, 025 SettingsVM
+// Written from its callers (024 SettingsView test print and CancelPrintCommand, 025 SettingsVM
 // test print, LabelPrinter): sends a raw string to a Windows printer through the spooler
 // (winspool), and purges a printer's queue.
 using System;

@@ -1,4 +1,4 @@
-// Gap written from its caller (Settings.Load): carries the older settings key UseQuickPassLogin
+// Written from its caller (Settings.Load): carries the older settings key UseQuickPassLogin
 // over to UseCombinedLogin.
 using Newtonsoft.Json.Linq;
 

@@ -1,4 +1,4 @@
-// Gap written from its callers (App, SettingsVM, WorkstationCommand, WorkstationService, views):
+// Written from its callers (App, SettingsVM, WorkstationCommand, WorkstationService, views):
 // the Workstation settings kept in %AppData%/VALRELIO Cloud - Workstation/Settings.json. Only the
 // members the callers use; defaults are those the callers' comments and code name.
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Gap written from its caller (BundleSettingsVM): the Bundle and Unbundle buttons of the bundle
+// Written from its caller (BundleSettingsVM): the Bundle and Unbundle buttons of the bundle
 // settings window. Bundling folds the selected group's items of the same part and length into one
 // row, up to the maximum bundle count, so one move and one Done serve them all; unbundling splits
 // each bundled row back into one row per queued message.

@@ -1,4 +1,4 @@
-// Gap written from its callers (MainViewVM.ShowSettingsCommand, ResetColors): opens the settings
+// Written from its callers (MainViewVM.ShowSettingsCommand, ResetColors): opens the settings
 // window over the main view and, when it is saved, takes the window's values into the settings,
 // saves them (App.SaveSettings logs what changed) and reconnects what the change needs.
 using System.Windows.Input;

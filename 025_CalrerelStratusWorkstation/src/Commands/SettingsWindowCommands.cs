@@ -1,4 +1,4 @@
-// Gaps written from their caller (SettingsVM's TestConnectionCommand and SendDiagnosticsCommand):
+// Written from their caller (SettingsVM's TestConnectionCommand and SendDiagnosticsCommand):
 // the connection test and the machine diagnostics of the settings window.
 using System.Windows.Input;
 using Calrerel.Cloud.Web.Client;

@@ -1,4 +1,4 @@
-// Gap written from its callers (Controls/CheckComboBox.xam.cs event args): a combo box of check
+// Written from its callers (Controls/CheckComboBox.xam.cs event args): a combo box of check
 // boxes whose first entry selects or clears all the others.
 using System.Windows;
 using System.Windows.Controls;

@@ -1,4 +1,4 @@
-// Gap written from its caller (SettingsVM.OnCreateSupportTicket): what the support ticket form
+// Written from its caller (SettingsVM.OnCreateSupportTicket): what the support ticket form
 // asks for.
 using CommunityToolkit.Mvvm.ComponentModel;
 

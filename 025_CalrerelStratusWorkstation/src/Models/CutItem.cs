@@ -1,4 +1,4 @@
-// Gap written from its callers (WorkstationCommand, WorkstationService, MainViewVM, Crippa_File,
+// Written from its callers (WorkstationCommand, WorkstationService, MainViewVM, Crippa_File,
 // CrippaXmlBuilder): one row of the cut list. Several queued messages of the same part may stand
 // behind one row (CutItemData); the row shows the first one's values. In nesting mode a row is a
 // slice of a stock piece (IStockItemSlice).

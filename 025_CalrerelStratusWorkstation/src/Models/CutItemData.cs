@@ -1,4 +1,4 @@
-// Gap written from its callers (WorkstationCommand label printing and Done, CutListHistoryView):
+// Written from its callers (WorkstationCommand label printing and Done, CutListHistoryView):
 // the data of one queued cut-item message behind a cut-list row.
 namespace Calrerel.Stratus.Workstation.Models
 {

@@ -1,4 +1,4 @@
-// Gap written from its callers (MainViewVM, WorkstationCommand): the cut items of one stock
+// Written from its callers (MainViewVM, WorkstationCommand): the cut items of one stock
 // material and size, the selected one, and their order on the stock (nesting).
 using System.Collections.ObjectModel;
 using System.ComponentModel;

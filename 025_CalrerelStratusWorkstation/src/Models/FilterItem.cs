@@ -1,4 +1,4 @@
-// Gap written from its caller (MainViewVM.GenerateFilterItemFromCutItem): one checked entry of the
+// Written from its caller (MainViewVM.GenerateFilterItemFromCutItem): one checked entry of the
 // cut-list filter (a package, by default), pointing back to the main view model, whose grid
 // follows its check.
 using Calrerel.Cloud.Web.Client.Models;

@@ -1,4 +1,4 @@
-// Gap written from its caller (SettingsVM.ColumnVisibilityList): one row of the settings list of
+// Written from its caller (SettingsVM.ColumnVisibilityList): one row of the settings list of
 // main-grid columns and whether each is shown.
 using CommunityToolkit.Mvvm.ComponentModel;
 

@@ -1,4 +1,4 @@
-// Gap written from its callers (Models/MainViewVM.cs, WorkstationCommand, WorkstationService, App,
+// Written from its callers (Models/MainViewVM.cs, WorkstationCommand, WorkstationService, App,
 // SettingsVM, the views): the rest of the main screen's view model. It holds the cut list (groups
 // of cut items by size and material), the history, the stock and tool state, the commands of the
 // WorkstationCommand keys, the server updates still to post, and the remote-tools hub connection

@@ -1,4 +1,4 @@
-// Gap written from its caller (Commands/SettingsCommand): the way back from the settings window
+// Written from its caller (Commands/SettingsCommand): the way back from the settings window
 // to the settings, the mirror of what the SettingsVM constructor reads from them.
 namespace Calrerel.Stratus.Workstation.Models
 {

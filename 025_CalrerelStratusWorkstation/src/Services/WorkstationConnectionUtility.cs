@@ -1,4 +1,4 @@
-// Gap written from its callers (SettingsVM's TigerMeasure test, ConnectCommand): connects the
+// Written from its callers (SettingsVM's TigerMeasure test, ConnectCommand): connects the
 // machine with the connection values shown in the settings window, keeping them in the settings
 // file when they differ, and tells what happened.
 using Calrerel.Stratus.Workstation.Models;

@@ -1,4 +1,4 @@
-// Gap written from its caller (SettingsVM.OnCreateSupportTicket): the support ticket form over a
+// Written from its caller (SettingsVM.OnCreateSupportTicket): the support ticket form over a
 // CreateSupportTicketVm, in its plainest form, built in code.
 using System.Windows.Controls;
 using System.Windows.Data;

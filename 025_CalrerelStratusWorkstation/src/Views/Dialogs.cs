@@ -1,4 +1,4 @@
-// Gaps written from their callers (WorkstationCommand, SettingsVM): the small dialogs of the
+// Written from their callers (WorkstationCommand, SettingsVM): the small dialogs of the
 // Workstation, in their plainest working form, built in code: a text prompt (heat number, ticket
 // number), the pause and resume-workflow choices, and the wait notice of long operations.
 using System.Windows.Controls;

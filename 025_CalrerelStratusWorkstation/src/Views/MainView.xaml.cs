@@ -1,4 +1,4 @@
-// Gap written from its callers (App's StartupUri, MainViewVM, WorkstationService, SettingsVM): the
+// Written from its callers (App's StartupUri, MainViewVM, WorkstationService, SettingsVM): the
 // main window's code-behind. On load it signs on, checks the application key, connects the
 // machine and the remote-tools hub; it shows or hides the grid's columns from the settings.
 using System.ComponentModel;

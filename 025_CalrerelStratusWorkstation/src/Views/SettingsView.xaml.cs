@@ -1,4 +1,4 @@
-// Gap written from its callers (Commands/SettingsCommand, SettingsVM through ISettingsView): the
+// Written from its callers (Commands/SettingsCommand, SettingsVM through ISettingsView): the
 // settings window's code-behind.
 using Calrerel.Stratus.Workstation.Interfaces;
 using Microsoft.Extensions.Logging;

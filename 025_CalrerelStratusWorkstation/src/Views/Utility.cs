@@ -1,4 +1,4 @@
-// Gap written from its caller (CutListHistoryView's row right-click): the readable listing of a
+// Written from its caller (CutListHistoryView's row right-click): the readable listing of a
 // history item. In the Views namespace so that it does not hide the global Utility of BelraDex,
 // which WorkstationService and Crippa_IO call.
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Gap written from its callers (Crippa_File.WriteBendItemXml / DeleteCrippaBatchBend and the
+// Written from its callers (Crippa_File.WriteBendItemXml / DeleteCrippaBatchBend and the
 // ReverseBend command): builds the Crippa bender's batch XML for one cut item's bend program.
 // A tube is <Tube><Name/><Section><Shape/><DimA/><Thickness/></Section><PolarList><Polar><Y/><B/>
 // <C/><R/></Polar>...</PolarList><CartesianList>...</CartesianList></Tube>; Crippa_File then sets

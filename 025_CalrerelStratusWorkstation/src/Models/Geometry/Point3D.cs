@@ -1,4 +1,4 @@
-// Gap written from its caller (Models/BendingModels.cs, which names this namespace): the 3D
+// Written from its caller (Models/BendingModels.cs, which names this namespace): the 3D
 // point and vector of the bend data, plain values read from and written to JSON.
 namespace Calrerel.Stratus.Workstation.Models.Geometry
 {
