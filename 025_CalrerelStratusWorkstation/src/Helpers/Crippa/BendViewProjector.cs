@@ -46,11 +46,11 @@ namespace Calrerel.Stratus.Workstation.Helpers.Crippa
             Vector3D viewDir = Normalize(new Vector3D(1, 0.6, 0.8));
             Vector3D worldUp = new Vector3D(0, 1, 0);
             var projected = Project(pts3D, viewDir, worldUp);
-            (double minX, double maxX, double minY, double maxY) b = BoundsOf(projected);
-            double minX = b.minX;
-            double maxX = b.maxX;
-            double minY = b.minY;
-            double maxY = b.maxY;
+            (double minX, double maxX, double minY, double maxY) bounds = BoundsOf(projected);
+            double minX = bounds.minX;
+            double maxX = bounds.maxX;
+            double minY = bounds.minY;
+            double maxY = bounds.maxY;
             double spanX = maxX - minX;
             double spanY = maxY - minY;
 
@@ -64,11 +64,11 @@ namespace Calrerel.Stratus.Workstation.Helpers.Crippa
                 viewDir = Normalize(new Vector3D(0.5, 1.0, 0.7));
                 worldUp = new Vector3D(1, 0, 0);
                 projected = Project(pts3D, viewDir, worldUp);
-                (double minX2, double maxX2, double minY2, double maxY2) b2 = BoundsOf(projected);
-                minX = b2.minX2;
-                maxX = b2.maxX2;
-                minY = b2.minY2;
-                maxY = b2.maxY2;
+                (double minX, double maxX, double minY, double maxY) retriedBounds = BoundsOf(projected);
+                minX = retriedBounds.minX;
+                maxX = retriedBounds.maxX;
+                minY = retriedBounds.minY;
+                maxY = retriedBounds.maxY;
                 spanX = maxX - minX;
                 spanY = maxY - minY;
             }

@@ -164,7 +164,7 @@ namespace Calrerel.Stratus.Workstation.Helpers.Crippa
             {
                 // Zero radii stay zero, since they mark straight sections; unparsable values are
                 // left as they are.
-                if (double.TryParse(rElem.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double val) && val != 0)
+                if (double.TryParse(rElem.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double existingRadius) && existingRadius != 0)
                 {
                     rElem.Value = formattedRadius;
                 }

@@ -306,22 +306,22 @@ public class ProtocolCommand
             else if (element.Type == ElementType.Constant)
             {
                 // Get the string value from the data array at the current index.
-                var value2 = Utility.GetString(data, index, element.Length);
+                var constantText = Utility.GetString(data, index, element.Length);
 
                 // Check if the constant value matches the expected value.
-                if (value2 != element.Name)
+                if (constantText != element.Name)
                 {
                     // A constant is compared as text over exactly its own length, so a longer run
                     // of characters in the data still passes and the remainder is read as the next
                     // element.
-                    return (false, $"Expected {element.Name} at index {index}, but got {value2}", result);
+                    return (false, $"Expected {element.Name} at index {index}, but got {constantText}", result);
                 }
 
                 // Increment the index by the length of the constant.
                 index += element.Length;
                 // Constants are appended as matched, so the result interleaves fixed text,
                 // bracketed commands and trimmed placeholder values in template order.
-                result += value2;
+                result += constantText;
 
                 // If the current constant is null-terminated, then increment the index again to skip the EOS value.
                 if (index < data.Length && data[index] == EOS)
