@@ -212,7 +212,7 @@ public partial class SettingsView : BaseWindow
             // Lists at most 5 jobs.
             queueStatus += GetPrintQueue(5);
 
-            var result2 = new ConfirmationView() {
+            new ConfirmationView() {
                 Message = queueStatus,
                 Owner = Application.Current.MainWindow,
                 ShowCancel = false,

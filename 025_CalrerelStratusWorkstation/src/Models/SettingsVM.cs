@@ -2528,8 +2528,7 @@ namespace Calrerel.Stratus.Workstation.Models
         private async Task OnTestTigerMeasure()
         {
             var app = (App)Application.Current;
-            var connectionResult = await WorkstationConnectionUtility.CheckAndConnectAsync(this, app.Settings, app.SettingsFilePath);
-            var result = connectionResult;
+            var result = await WorkstationConnectionUtility.CheckAndConnectAsync(this, app.Settings, app.SettingsFilePath);
 
             if (result.IsConnected)
             {

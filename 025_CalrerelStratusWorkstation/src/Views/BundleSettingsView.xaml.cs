@@ -25,8 +25,6 @@ namespace Calrerel.Stratus.Workstation.Views
         /// </summary>
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            var app = (App)Application.Current;
-
             // A new BundleSettingsVM replaces the previous one if Loaded fires again.
             bundleSettingsVM = new BundleSettingsVM(mainViewVM, Dispatcher);
 

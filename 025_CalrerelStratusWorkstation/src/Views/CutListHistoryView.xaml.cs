@@ -136,8 +136,6 @@ public partial class CutListHistoryView : BaseWindow
 
     private async void Window_Loaded(object sender, RoutedEventArgs e)
     {
-        var Settings = ((App)Application.Current).Settings;
-
         // Sorting waits for Loaded because the grid columns and rows have to exist before the
         // saved sort order can be applied to them.
         await _model.SortDataGridAsync(this.HistoryDataGrid);

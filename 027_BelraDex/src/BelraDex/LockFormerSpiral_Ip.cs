@@ -31,7 +31,7 @@ namespace BelraDex
             byte[] cmd = protocolCommand.GetCommand(string.Empty);
             if (Send(cmd, "Ping"))
             {
-                var (success, ack_nack, info) = ReadAckOrNackTimeout(protocolCommand, "Ping", timeoutMs);
+                var (success, _, info) = ReadAckOrNackTimeout(protocolCommand, "Ping", timeoutMs);
                 // success is also true for a NACK, so its text becomes the state too. On send
                 // failure or timeout, the state is whatever Send or the reader last set.
                 if (success)
@@ -61,13 +61,12 @@ namespace BelraDex
             byte[] cmd = protocolCommand.GetCommand(position.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture));
             if (Send(cmd, "MoveAndCut"))
             {
-                var (success, ack_nack, info1) = ReadAckOrNackTimeout(protocolCommand, "MoveAndCut", timeoutMs);
+                var (success, ack_nack, replyInfo) = ReadAckOrNackTimeout(protocolCommand, "MoveAndCut", timeoutMs);
                 ok = success;
-                byte ack_nack1 = ack_nack;
-                info = info1;
+                info = replyInfo;
                 // ACK is the only reply that counts as success. A NACK is a readable reply, yet
                 // still a failed cut.
-                if (ack_nack1 != ProtocolCommand.ACK)
+                if (ack_nack != ProtocolCommand.ACK)
                 {
                     ok = false;
                 }

@@ -271,11 +271,11 @@ namespace BelraDex
             // Concatenate data in buffer with data from network.
             Utility.Concat(ref buffer, data);
 
-            (bool isAck, string mess, string packet) = command.IsAck(buffer);
+            (bool isAck, string mess, _) = command.IsAck(buffer);
 
             if (isAck) { return (true, ProtocolCommand.ACK, mess); }
 
-            (bool isNack, string err, string packet1) = command.IsNack(buffer);
+            (bool isNack, string err, _) = command.IsNack(buffer);
 
             if (isNack) { return (true, ProtocolCommand.NACK, err); }
 
