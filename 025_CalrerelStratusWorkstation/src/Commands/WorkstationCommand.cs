@@ -1681,7 +1681,7 @@ namespace Calrerel.Stratus.Workstation.Commands
                     var skipMove = IsDeveloperMode;
                     // In backstop mode a target within 0.01 of the current position causes no
                     // physical move, yet it still counts as moved.
-                    if (_settings.DimensionMode == DimensionMode.BackStop && Math.Abs(tipPosition - newPosition) <= .01)
+                    if (_settings.DimensionMode == DimensionMode.BackStop && Math.Abs(tipPosition - newPosition) <= WorkstationService.MinimumMovementThreshold)
                     {
                         skipMove = true;
                     }
@@ -1910,7 +1910,7 @@ namespace Calrerel.Stratus.Workstation.Commands
             var showWarning = true;
             var currentPosition = WorkstationService.Instance.GetPosition(nameof(MoveCutLabelAutomatedLoop) + ".Setup");
 
-            if (!double.IsNaN(currentPosition) && !double.IsNaN(moveToHere) && Math.Abs(moveToHere - currentPosition) <= .01)
+            if (!double.IsNaN(currentPosition) && !double.IsNaN(moveToHere) && Math.Abs(moveToHere - currentPosition) <= WorkstationService.MinimumMovementThreshold)
             {
                 showWarning = false;
             }
@@ -1958,7 +1958,7 @@ namespace Calrerel.Stratus.Workstation.Commands
             }
             else if (Math.Abs(
                 position - newPosition + _settings.AutomaticPusherRetractionLength)
-                <= .01)
+                <= WorkstationService.MinimumMovementThreshold)
             {
                 // Example: position 25, target 30, retraction 5 gives |25 - 30 + 5| = 0, which is
                 // an error.
@@ -2019,7 +2019,7 @@ namespace Calrerel.Stratus.Workstation.Commands
             }
             else if (Math.Abs(
                 position - newPosition - _settings.AutomaticPusherRetractionLength)
-                <= .01)
+                <= WorkstationService.MinimumMovementThreshold)
             {
                 retractError = true;
                 message = $"Position {position} - new pos {newPosition} - " +
@@ -2147,9 +2147,9 @@ namespace Calrerel.Stratus.Workstation.Commands
 
                     // Only a gap above 0.01 causes a physical reset move. In backstop mode no move
                     // happens at all, and only the remaining length is reset.
-                    if (Math.Abs(currentPosition - resetTo) > .01)
+                    if (Math.Abs(currentPosition - resetTo) > WorkstationService.MinimumMovementThreshold)
                     {
-                        _logger.LogInformation("{Context}{ResetStockName}: Resetting tool position to stock length: {ResetValue}. Position: {Position} - Reset Val: {D} > Min threshold of {MinimumMovementThreshold}", context, nameof(ResetStock), resetTo, currentPosition, resetTo, .01);
+                        _logger.LogInformation("{Context}{ResetStockName}: Resetting tool position to stock length: {ResetValue}. Position: {Position} - Reset Val: {D} > Min threshold of {MinimumMovementThreshold}", context, nameof(ResetStock), resetTo, currentPosition, resetTo, WorkstationService.MinimumMovementThreshold);
                         if (IsDeveloperMode)
                         {
                             SetPositionAndResetStockLabel(resetTo);
