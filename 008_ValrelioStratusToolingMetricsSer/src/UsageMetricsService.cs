@@ -197,7 +197,7 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
 
             // A blank title falls back to the message's first line (split on CRLF or LF) for the
             // event name only.
-            var _title = string.IsNullOrWhiteSpace(title) ? message.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None).FirstOrDefault() : title;
+            var eventTitle = string.IsNullOrWhiteSpace(title) ? message.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None).FirstOrDefault() : title;
             var properties = new Dictionary<string, object>
                 {
                     { "Message", message },
@@ -206,7 +206,7 @@ namespace Valrelio.Stratus.Tooling.Metrics.Services
                     { "YesNo", yesno },
                     { "UseSystemMsgBox", useSystemMsgBox }
                 };
-            var aEvent = ConstructEvent($"MESSAGE_BOX: {_title}", properties);
+            var aEvent = ConstructEvent($"MESSAGE_BOX: {eventTitle}", properties);
             await SendEventAsync(aEvent);
         }
 
