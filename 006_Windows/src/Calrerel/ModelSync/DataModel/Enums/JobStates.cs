@@ -1,4 +1,4 @@
-// States ImportFromStratusService names in Calrerel.ModelSync.DataModel.Enums that stand in no
+// States the add-ins' ImportFromStratusService names in Calrerel.ModelSync.DataModel.Enums that stand in no
 // folder, with only the members it uses. The numbers are those the stand-in server
 // (stubs/StratusApi) stores for an active job's ActivityStateId and a job operation's state.
 namespace Calrerel.ModelSync.DataModel.Enums
