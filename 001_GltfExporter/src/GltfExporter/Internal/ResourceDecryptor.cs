@@ -5,7 +5,7 @@ namespace GltfExporter.Internal
 {
     /// <summary>
     /// Stand-in for the exporter's resource decoder. The exporter hides its own strings and an
-    /// embedded assembly in encrypted resources; by the owner's rule nothing is decoded here and no
+    /// embedded assembly in encrypted resources; nothing is decoded here and no
     /// plain text stands in their place, so StringTable and EmbeddedAssemblyLoader cannot start.
     /// </summary>
     internal static class ResourceDecryptor
