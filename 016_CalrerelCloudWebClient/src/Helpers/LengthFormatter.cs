@@ -14,7 +14,7 @@ public static class LengthFormatter
     public const double TOLERANCE_FOR_0 = 0.000001;
 
     /// <summary>
-    /// Despite the name "feet", the whole part is whole inches; e.g. 2.5 gives 2-1/2".
+    /// The whole part is whole inches; e.g. 2.5 gives 2-1/2".
     /// </summary>
     public static string FormatInchesFraction(double dInches, int iDenominatorPrecision = 16, bool displayZeros = false)
     {

@@ -249,7 +249,7 @@ public class GLTFExporter
     {
         try
         {
-            CLIGltf gltfModel = new CLIGltf();
+            CLIGltf gltfWriter = new CLIGltf();
 
             var fileDirectory = Path.GetDirectoryName(filePath);
             var fileName = Path.GetFileNameWithoutExtension(filePath);
@@ -257,7 +257,7 @@ public class GLTFExporter
 
             // Draco is requested from the writer only when compression is on; with IsCompressGLtf
             // false the Draco flag is ignored. GLB output is chosen by ExportExt alone.
-            if (gltfModel.ProcessModelToGLTF(filePath,fileDirectory,fileExtension,fileName,gltfPrimitives, exportOptions.ExportExt == ExportFormat.GLB, exportOptions.IsCompressGLtf ? exportOptions.IsDracoCompression : false))
+            if (gltfWriter.ProcessModelToGLTF(filePath,fileDirectory,fileExtension,fileName,gltfPrimitives, exportOptions.ExportExt == ExportFormat.GLB, exportOptions.IsCompressGLtf ? exportOptions.IsDracoCompression : false))
             {
                 return true;
             }
