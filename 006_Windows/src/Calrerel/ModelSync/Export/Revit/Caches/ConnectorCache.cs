@@ -1,7 +1,7 @@
 using Autodesk.Revit.DB;
 
-// Export.Revit caches and helpers the extractors call, with no copy in any folder; written
-// from their callers (the point, pipe-cut and olet extractors, PipeCache).
+// An Export.Revit cache the extractors call, with no copy in any folder; written from its
+// callers (the point, pipe-cut and olet extractors, PipeCache).
 namespace Calrerel.ModelSync.Export.Revit.Caches
 {
     /// <summary>
@@ -27,34 +27,6 @@ namespace Calrerel.ModelSync.Export.Revit.Caches
                 elementIdToConnectorsMap[element.Id] = connectors;
             }
             return connectors;
-        }
-    }
-}
-
-namespace Calrerel.ModelSync.Export.Revit.Extensions
-{
-    internal static class RevitUtils
-    {
-        /// <summary>
-        /// The connector of another element that this connector is joined to, looked up among its
-        /// references; false when it is joined to none.
-        /// </summary>
-        public static bool TryGetMatingPartFromReferencedConnectors(Document document, Connector connector, out Connector matingPart)
-        {
-            matingPart = null;
-            if (connector.IsConnected)
-            {
-                foreach (Connector referencedConnector in connector.AllRefs)
-                {
-                    if (referencedConnector.Owner != null && referencedConnector.Owner.Id != connector.Owner?.Id &&
-                        document.GetElement(referencedConnector.Owner.Id) != null)
-                    {
-                        matingPart = referencedConnector;
-                        return true;
-                    }
-                }
-            }
-            return false;
         }
     }
 }

@@ -1,9 +1,8 @@
 using Autodesk.Revit.DB;
-using Calrerel.ModelSync.Export.Revit.Extensions;
 
-// Members of ElementFilterProvider and MatingPartCadIdAndConnIndexService that their callers
-// (ElementExtractor, the assembly sub-extractors, the pipe-cut extractors) use and no copy holds.
-// Written from the callers and the fields each class's constructor sets.
+// Members of ElementFilterProvider that its callers (ElementExtractor, the assembly
+// sub-extractors) use and no copy holds. Written from the callers and the fields its constructor
+// sets.
 namespace Calrerel.ModelSync.Export.Revit.Providers
 {
     internal partial class ElementFilterProvider
@@ -45,27 +44,6 @@ namespace Calrerel.ModelSync.Export.Revit.Providers
                 return false;
             }
             return element is FabricationPart || connectorCache.GetConnectors(element).Any() || element.get_Geometry(options) != null;
-        }
-    }
-}
-
-namespace Calrerel.ModelSync.Export.Revit.Services
-{
-    internal partial class MatingPartCadIdAndConnIndexService
-    {
-        /// <summary>
-        /// The unique id of the element the connector is joined to and the index of the joined
-        /// connector among that element's connectors; null and -1 when it is joined to none.
-        /// </summary>
-        public void Get(Connector connector, out string matingPartCadId, out int matingPartConnIndex)
-        {
-            matingPartCadId = null;
-            matingPartConnIndex = -1;
-            if (RevitUtils.TryGetMatingPartFromReferencedConnectors(document, connector, out var matingConnector))
-            {
-                matingPartCadId = matingConnector.Owner.UniqueId;
-                matingPartConnIndex = connectorCache.GetConnectors(matingConnector.Owner).ToList().IndexOf(matingConnector);
-            }
         }
     }
 }

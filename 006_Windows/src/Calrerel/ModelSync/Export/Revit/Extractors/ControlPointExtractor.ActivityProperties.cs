@@ -1,0 +1,14 @@
+using Calrerel.ModelSync.Pipeline.Models;
+
+// The piece of the partial class ControlPointExtractor that no folder holds: the activity
+// properties IActivity requires (as the other extractors declare them, e.g. LevelExtractor,
+// ScopeBoxExtractor), written from their callers.
+namespace Calrerel.ModelSync.Export.Revit.Extractors
+{
+    internal partial class ControlPointExtractor
+    {
+        public ActivityDefinition ActivityDefinition { get; set; }
+
+        public Job Job { get; set; }
+    }
+}
