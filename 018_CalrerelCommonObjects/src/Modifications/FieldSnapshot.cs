@@ -33,7 +33,8 @@ namespace Calrerel.Common.Objects.Modifications
         }
 
         /// <summary>
-        /// References are paired by Id after the count check, so their order does not matter.
+        /// Field and alias references are paired by Id after the count check, so their order does not
+        /// matter.
         /// </summary>
         public bool Matches(object obj)
         {
@@ -51,6 +52,13 @@ namespace Calrerel.Common.Objects.Modifications
                     var matchingField = snapshot1.FieldReferences.Find(x => x.Id == reference.Id);
                     if (matchingField == null) return false;
                     if (!reference.Matches(matchingField)) return false;
+                }
+
+                foreach (var reference in AliasReferences)
+                {
+                    var matchingAlias = snapshot1.AliasReferences.Find(x => x.Id == reference.Id);
+                    if (matchingAlias == null) return false;
+                    if (!reference.Matches(matchingAlias)) return false;
                 }
 
                 return true;
