@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Calrerel.Common.Objects;
 using Calrerel.Common.Objects.Extensions;
+using Calrerel.Common.Objects.Modifications;
 using Calrerel.Cloud.Objects.Enums;
 using CloudMappings = Calrerel.Cloud.Objects.RevitAutoCADPropertyMappings;
 using CloudProjectSettings = Calrerel.Cloud.Objects.ProjectSettings;
@@ -34,6 +35,7 @@ public class RuleTests
         Assert.Equal("18.0000", PropertyDataType.DecimalFeet.GetFormattedPropertyValue(PropertyDataType.DecimalInches, "1.5"));
         Assert.Equal("abc", PropertyDataType.DecimalFeet.GetFormattedPropertyValue(PropertyDataType.DecimalInches, "abc"));
         Assert.Equal(string.Empty, PropertyDataType.DecimalFeet.GetFormattedPropertyValue(PropertyDataType.DecimalInches, "  "));
+        Assert.Equal((System.Math.PI / 4).ToString("F4"), PropertyDataType.AngleDegrees.GetFormattedPropertyValue(PropertyDataType.AngleRadians, "45"));
     }
 
     [Fact]
@@ -66,6 +68,13 @@ public class RuleTests
 
         Assert.Equal(length.Id, Assert.Single(snapshot.FieldReferences).Id);
         Assert.Equal(qty.Id, Assert.Single(snapshot.AliasReferences).Id);
+
+        // A later snapshot matches until an alias it uses changes.
+        FieldSnapshot Later() => new(new List<Calrerel.Common.Objects.Master.Alias> { qty },
+            new List<Calrerel.Common.Objects.Master.Field> { length, total }, total, new HashSet<string>());
+        Assert.True(snapshot.Matches(Later()));
+        qty.Properties.Add(new Calrerel.Common.Objects.Master.AliasProperty { Name = "Count" });
+        Assert.False(snapshot.Matches(Later()));
     }
 
     [Fact]

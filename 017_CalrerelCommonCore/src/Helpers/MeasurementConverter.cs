@@ -543,7 +543,7 @@ namespace Calrerel.Common.Core.Helpers
         {
             if (Math.Abs(dDegrees) > 0.000001)
             {
-                return (dDegrees * Math.PI / 180).ToString("F0");
+                return (dDegrees * Math.PI / 180).ToString("F4");
             }
             return "0";
         }
