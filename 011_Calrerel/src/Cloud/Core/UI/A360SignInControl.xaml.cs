@@ -589,12 +589,10 @@ namespace Calrerel.Cloud.Core.UI
             {
                 if (!string.IsNullOrEmpty(e.Uri))
                 {
-                    // Navigation work is marshalled onto the UI dispatcher, and Unwrap awaits the
-                    // inner task so that its exceptions reach the catch below.
-                    await Dispatcher.InvokeAsync(async () =>
-                    {
-                        await NavigationStartingAsync(e);
-                    }).Task.Unwrap();
+                    // Navigation work runs on the UI dispatcher at once, up to its first await,
+                    // so a Cancel it sets is seen before this handler returns; awaiting its task
+                    // brings its exceptions to the catch below.
+                    await Dispatcher.Invoke(() => NavigationStartingAsync(e));
                 }
             }
             catch (Exception ex)
