@@ -115,11 +115,10 @@ namespace ABI.Windows.Media.Protection
         {
             var commonVftbl = global::WinRT.IDelegateVftbl.AbiToProjectionVftbl;
 
-            // The block is sized as a full IDelegateVftbl but only slot 0 is copied from the
-            // common table, then slot 3 is overwritten; slots 0 to 2 are the IUnknown entries, and
-            // slot 3 is the delegate's Invoke entry.
+            // The whole common table is copied, then slot 3 is overwritten; slots 0 to 2 are the
+            // IUnknown entries, and slot 3 is the delegate's Invoke entry.
             var nativeVftbl = (IntPtr*)ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Windows.Media.Protection.ServiceRequestedEventHandler), sizeof(global::WinRT.IDelegateVftbl));
-            *nativeVftbl = *(IntPtr*)&commonVftbl;
+            *(global::WinRT.IDelegateVftbl*)nativeVftbl = commonVftbl;
             *(nativeVftbl + 3) = (IntPtr)(delegate* unmanaged[Stdcall]<nint, nint, nint, int>)&Do_Abi_Invoke;
 
             return (nint)nativeVftbl;
