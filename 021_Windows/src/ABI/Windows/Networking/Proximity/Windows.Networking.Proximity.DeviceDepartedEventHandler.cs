@@ -59,11 +59,11 @@ namespace ABI.Windows.Networking.Proximity
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr sender)
         {
-            // Maps the native this pointer back to the managed delegate that was registered under
-            // it.
-            global::Windows.Networking.Proximity.DeviceDepartedEventHandler __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Networking.Proximity.DeviceDepartedEventHandler>(thisPtr);
             try
             {
+                // Maps the native this pointer back to the managed delegate that was registered
+                // under it; a failed lookup is turned into an HRESULT like any other failure.
+                global::Windows.Networking.Proximity.DeviceDepartedEventHandler __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Networking.Proximity.DeviceDepartedEventHandler>(thisPtr);
                 // The sender pointer is converted to a projected device before the handler runs.
                 __this.Invoke(global::ABI.Windows.Networking.Proximity.ProximityDevice.FromAbi(sender));
 

@@ -32,13 +32,13 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_HasChildNodes_11(nint thisPtr, byte* value)
         {
-            // Resolves the managed object that was wrapped to produce thisPtr. All the callbacks
-            // below begin this way, so the same pointer always reaches the same managed instance.
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             bool __value = default;
             *value = 0;
             try
             {
+                // Resolves the managed object that was wrapped to produce thisPtr. All the callbacks
+                // below begin this way, so the same pointer always reaches the same managed instance.
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.HasChildNodes();
                 *value = (byte)(__value ? 1 : 0);
             }
@@ -62,11 +62,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_InsertBefore_13(nint thisPtr, nint newChild, nint referenceChild, nint* insertedChild)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.IXmlNode __insertedChild = default;
             *insertedChild = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __insertedChild = __this.InsertBefore(global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromAbi(newChild), global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromAbi(referenceChild));
                 *insertedChild = global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromManaged(__insertedChild);
             }
@@ -85,11 +85,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_ReplaceChild_14(nint thisPtr, nint newChild, nint referenceChild, nint* previousChild)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.IXmlNode __previousChild = default;
             *previousChild = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __previousChild = __this.ReplaceChild(global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromAbi(newChild), global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromAbi(referenceChild));
                 *previousChild = global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromManaged(__previousChild);
             }
@@ -108,11 +108,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_RemoveChild_15(nint thisPtr, nint childNode, nint* removedChild)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.IXmlNode __removedChild = default;
             *removedChild = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __removedChild = __this.RemoveChild(global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromAbi(childNode));
                 *removedChild = global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromManaged(__removedChild);
             }
@@ -131,11 +131,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_AppendChild_16(nint thisPtr, nint newChild, nint* appendedChild)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.IXmlNode __appendedChild = default;
             *appendedChild = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __appendedChild = __this.AppendChild(global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromAbi(newChild));
                 *appendedChild = global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromManaged(__appendedChild);
             }
@@ -154,11 +154,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_CloneNode_17(nint thisPtr, byte deep, nint* newNode)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.IXmlNode __newNode = default;
             *newNode = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __newNode = __this.CloneNode(deep != 0);
                 *newNode = global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromManaged(__newNode);
             }
@@ -177,9 +177,9 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Normalize_21(nint thisPtr)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __this.Normalize();
             }
             catch (global::System.Exception __exception__)
@@ -197,11 +197,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Attributes_10(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.XmlNamedNodeMap __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.Attributes;
                 *value = global::ABI.Windows.Data.Xml.Dom.XmlNamedNodeMap.FromManaged(__value);
             }
@@ -220,11 +220,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ChildNodes_5(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.XmlNodeList __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.ChildNodes;
                 *value = global::ABI.Windows.Data.Xml.Dom.XmlNodeList.FromManaged(__value);
             }
@@ -243,11 +243,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_FirstChild_6(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.IXmlNode __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.FirstChild;
                 *value = global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromManaged(__value);
             }
@@ -262,11 +262,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_LastChild_7(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.IXmlNode __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.LastChild;
                 *value = global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromManaged(__value);
             }
@@ -286,11 +286,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_LocalName_19(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             object __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.LocalName;
                 *value = global::WinRT.MarshalInspectable<object>.FromManaged(__value, true);
             }
@@ -309,11 +309,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_NamespaceUri_18(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             object __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.NamespaceUri;
                 *value = global::WinRT.MarshalInspectable<object>.FromManaged(__value, true);
             }
@@ -328,11 +328,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_NextSibling_9(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.IXmlNode __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.NextSibling;
                 *value = global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromManaged(__value);
             }
@@ -351,11 +351,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_NodeName_3(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             string __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.NodeName;
                 *value = global::WinRT.MarshalString.FromManaged(__value);
             }
@@ -374,11 +374,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_NodeType_2(nint thisPtr, global::Windows.Data.Xml.Dom.NodeType* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.NodeType __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.NodeType;
                 *value = __value;
             }
@@ -397,9 +397,9 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_NodeValue_1(nint thisPtr, nint value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __this.NodeValue = global::WinRT.MarshalInspectable<object>.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
@@ -417,11 +417,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_NodeValue_0(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             object __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.NodeValue;
                 *value = global::WinRT.MarshalInspectable<object>.FromManaged(__value, true);
             }
@@ -439,11 +439,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_OwnerDocument_12(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.XmlDocument __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.OwnerDocument;
                 *value = global::ABI.Windows.Data.Xml.Dom.XmlDocument.FromManaged(__value);
             }
@@ -458,11 +458,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ParentNode_4(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.IXmlNode __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.ParentNode;
                 *value = global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromManaged(__value);
             }
@@ -481,9 +481,9 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_Prefix_22(nint thisPtr, nint value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __this.Prefix = global::WinRT.MarshalInspectable<object>.FromAbi(value);
             }
             catch (global::System.Exception __exception__)
@@ -497,11 +497,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Prefix_20(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             object __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.Prefix;
                 *value = global::WinRT.MarshalInspectable<object>.FromManaged(__value, true);
             }
@@ -516,11 +516,11 @@ namespace ABI.Windows.Data.Xml.Dom
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_PreviousSibling_8(nint thisPtr, nint* value)
         {
-            var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
             global::Windows.Data.Xml.Dom.IXmlNode __value = default;
             *value = default;
             try
             {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Windows.Data.Xml.Dom.IXmlNode>(thisPtr);
                 __value = __this.PreviousSibling;
                 *value = global::WinRT.MarshalInterface<global::Windows.Data.Xml.Dom.IXmlNode>.FromManaged(__value);
             }
