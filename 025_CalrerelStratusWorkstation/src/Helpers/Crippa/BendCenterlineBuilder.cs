@@ -48,11 +48,10 @@ internal static class BendCenterlineBuilder
             {
                 if (!AreSamePoint(pts[pts.Count - 1], current)) pts.Add(current);
                 var arcEnd = ToPoint3D(rows[i + 1]);
-                // On success the next row was used as the arc end, so it is skipped; on failure
-                // both rows fall through to plain points.
+                // On success the next row, the arc end, is still taken in turn, so its saved point
+                // and its own radius are kept; on failure both rows fall through to plain points.
                 if (TryAddCartesianArcPoints(pts, current, arcEnd, row.R))
                 {
-                    i++;
                     continue;
                 }
             }
