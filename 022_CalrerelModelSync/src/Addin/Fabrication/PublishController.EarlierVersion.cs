@@ -70,9 +70,9 @@ namespace Calrerel.ModelSync.Addin.Fabrication
 
         public void Execute()
         {
-            // Starts true so that an exception thrown before the stamp is checked still clears the
+            // Starts false so that an exception thrown before the stamp is checked clears no
             // stamp.
-            var clearModelStampOnException = true;
+            var clearModelStampOnException = false;
 
             try
             {
@@ -86,6 +86,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
                 // A publish on a job that already carries a model stamp must keep that stamp if
                 // anything throws; only a stamp created during this run is cleared in the catch
                 // block.
+                clearModelStampOnException = true;
                 if (_stratusModelStampProvider.TryGet(out var stratusModelStamp) && stratusModelStamp != null && stratusModelStamp.HasValue())
                 {
                     clearModelStampOnException = false;

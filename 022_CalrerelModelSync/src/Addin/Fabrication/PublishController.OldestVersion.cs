@@ -64,9 +64,10 @@ namespace Calrerel.ModelSync.Addin.Fabrication
         /// </summary>
         public void Execute()
         {
-            // This stays true unless the job already carries a stamp with a value. The catch block
-            // uses it so that it only clears a stamp that this run may have written.
-            var isStratusExtract = true;
+            // Set after the initial checks: true unless the job then carries a stamp with a value.
+            // The catch block uses it so that it only clears a stamp that this run may have
+            // written.
+            var isStratusExtract = false;
             try
             {
                 _logger.Information($"Starting Publish Command");
@@ -76,6 +77,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
 
                 // The stamp is only trusted when TryGet succeeds, the stamp is non-null and
                 // HasValue is true. Otherwise the run is treated as a first extract.
+                isStratusExtract = true;
                 if (_stratusModelStampProvider.TryGet(out var stratusModelStamp) &&
                     stratusModelStamp != null &&
                     stratusModelStamp.HasValue())
@@ -120,7 +122,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
             }
             catch (Exception exception)
             {
-                // On failure, a stamp is cleared only when the job had none at the start, so an
+                // On failure, a stamp is cleared only when the job had none when it was read, so an
                 // existing publish link is never wiped.
                 if (isStratusExtract)
                     ClearStratusModelStamp();

@@ -85,9 +85,10 @@ namespace Calrerel.ModelSync.Addin.Fabrication
 
         public void Execute()
         {
-            // Stays true only when the job had no stamp with a value before this run. A stamp that
-            // existed before is never wiped on an exception.
-            bool clearModelStampOnException = true;
+            // Set from the stamp read after the initial checks: true only when the job then has no
+            // stamp with a value. Until that read nothing is cleared, so a stamp that existed
+            // before is never wiped on an exception.
+            bool clearModelStampOnException = false;
 
             try
             {
@@ -103,6 +104,7 @@ namespace Calrerel.ModelSync.Addin.Fabrication
 
                 // A stamp that already has a value marks a job published before, so that stamp
                 // must be kept if an error occurs.
+                clearModelStampOnException = true;
                 if (_stratusModelStampProvider.TryGet(out StratusModelStamp stratusModelStamp) && stratusModelStamp != null && stratusModelStamp.HasValue())
                 {
                     clearModelStampOnException = false;
