@@ -183,7 +183,8 @@ namespace Calrerel.ModelSync.Addin.Revit.Controllers
                 }
             }
 
-            var assemblyInstance = AssemblyHelper.CreateAssembly(document, selectionIds, namingConventionFields, true, revitAutoCADPropertyMappings.RevitPropertyForCreateAssemblies, revitAutoCADPropertyMappings.RevitPropertyToCreateAssemblies, _logger, out var assemblyName, out var errorMessage);
+            var assemblyName = string.Empty;
+            var assemblyInstance = AssemblyHelper.CreateAssembly(document, selectionIds, namingConventionFields, true, revitAutoCADPropertyMappings.RevitPropertyForCreateAssemblies, revitAutoCADPropertyMappings.RevitPropertyToCreateAssemblies, _logger, ref assemblyName, out var errorMessage);
             if (assemblyInstance != null)
             {
                 // ModelId is empty when the company and project came from the fallback rather than

@@ -33,10 +33,10 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
             bool usingAssemblyParameter,
             string propertyForAssemblyParameterName,
             ILogger logger,
-            out string assemblyName, out string message)
+            ref string assemblyName, out string message)
         {
-            // Out values start empty so every early return leaves them defined.
-            assemblyName = "";
+            // The message starts empty, and so does the name when the dialog is to choose it.
+            if (showDialog) assemblyName = "";
             message = "";
             AssemblyInstance assemblyInstance = null;
             try
@@ -47,8 +47,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                     return null;
                 }
 
-                // assemblyName was just set to empty, so this check always fails when showDialog
-                // is false.
+                // Without the dialog the caller must pass the name in.
                 if (!showDialog && string.IsNullOrEmpty(assemblyName))
                 {
                     message = "Must provide valid assembly name.";

@@ -23,9 +23,9 @@ public static class AssemblyHelper
     /// <param name="propertyForAssemblyParameterName">The Assembly Parameter name.</param>
     /// <param name="assemblyName">Name to use for the assembly.</param>
     /// <param name="message">The message.</param>
-    public static AssemblyInstance CreateAssembly(Document document, List<ElementId> elementIds, List<KeyValuePair<NamingConventionField, string>> companyNamingConventions, bool showDialog, bool usingAssemblyParameter, string propertyForAssemblyParameterName, ILogger logger, out string assemblyName, out string message)
+    public static AssemblyInstance CreateAssembly(Document document, List<ElementId> elementIds, List<KeyValuePair<NamingConventionField, string>> companyNamingConventions, bool showDialog, bool usingAssemblyParameter, string propertyForAssemblyParameterName, ILogger logger, ref string assemblyName, out string message)
     {
-        assemblyName = "";
+        if (showDialog) assemblyName = "";
         message = "";
         var assemblyInstance = default(AssemblyInstance);
 

@@ -16,9 +16,9 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
         /// parameter mode it also returns null after the parameter is written, so callers should
         /// read assemblyName in that case. Adds sub-components to the elementIds list passed in.
         /// </summary>
-        public static AssemblyInstance CreateAssembly(Document document, List<ElementId> elementIds, List<KeyValuePair<NamingConventionField, string>> companyNamingConventions, bool showDialog, bool usingAssemblyParameter, string propertyForAssemblyParameterName, ILogger logger, out string assemblyName, out string message)
+        public static AssemblyInstance CreateAssembly(Document document, List<ElementId> elementIds, List<KeyValuePair<NamingConventionField, string>> companyNamingConventions, bool showDialog, bool usingAssemblyParameter, string propertyForAssemblyParameterName, ILogger logger, ref string assemblyName, out string message)
         {
-            assemblyName = "";
+            if (showDialog) assemblyName = "";
             message = string.Empty;
             AssemblyInstance assemblyInstance = null;
 
@@ -30,8 +30,7 @@ namespace Calrerel.ModelSync.Addin.Revit.Helpers
                     return null;
                 }
 
-                // assemblyName has just been set to "", so when no dialog is shown this check
-                // always fails and returns.
+                // Without the dialog the caller must pass the name in.
                 if (!showDialog && string.IsNullOrEmpty(assemblyName))
                 {
                     message = "Must provide valid assembly name.";
